@@ -1,0 +1,19 @@
+namespace TaldaLor.ControlMicroBoard
+{
+    /// <summary>
+    /// Constants for communication with the usb interface card
+    /// </summary>
+    internal static class Constants
+    {
+        public const byte FLASH_BUTTON_ON = 1;
+        public const byte FLASH_STATE_FALSE = 0;
+        public const byte FLASH_STATE_TRUE = 1;
+        /// <summary>
+        /// Every data package exchanged with the board is this many bytes long.
+        /// </summary>
+        public const int PACKAGE_LENGTH = 62;
+        public static long VENDOR_ID = 6906L;
+        public static int VENDOR_ID_CODE = 26699;
+        public static int VERSION_CODE = 1313823410;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Threading.Tasks;
+
+namespace TaldaLor.ControlMicroBoard.DeviceController.Distance
+{
+    /// <summary>
+    /// IsPresence reflects the last UpdateAsync, adjusted by PresenceDistanceOffset.
+    /// </summary>
+    internal interface DistanceSensor
+    {
+        Task UpdateAsync();
+
+        int PresenceDistanceOffset { get; set; }
+
+        bool Enabled { get; set; }
+
+        bool IsPresence { get; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace TaldaLor.ControlMicroBoard.Models.I2C
+{
+    /// <summary>
+    /// End uses 255 so it cannot clash with the step commands.
+    /// </summary>
+    internal enum EI2CSequenceCommand
+    {
+        Invalid,
+        Start,
+        WriteByte,
+        ReadByte,
+        Stop,
+        End = 255
+    }
+}

@@ -1,0 +1,12 @@
+namespace TaldaLor.PanelControl.Models.USBHWInfo
+{
+    /// <summary>
+    /// None is zero, meaning no LED type.
+    /// </summary>
+    public enum ELedType
+    {
+        None,
+        LED4byte,
+        LED3byte
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace VAXSIPUSERAGENTCOMLib
+{
+    /// <summary>
+    /// Raised with no arguments when unregistering fails.
+    /// </summary>
+    [TypeIdentifier("b63b0ae6-3427-4552-974e-a4cba0c60883", "VAXSIPUSERAGENTCOMLib._IVaxVoIPSIPEvents_OnFailToUnRegisterEventHandler")]
+    public delegate void _IVaxVoIPSIPEvents_OnFailToUnRegisterEventHandler();
+}

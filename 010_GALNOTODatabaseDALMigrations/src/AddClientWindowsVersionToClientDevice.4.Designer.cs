@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(YouviEntities))]
+[Migration("20241025065352_AddClientWindowsVersionToClientDevice")]
+public partial class AddClientWindowsVersionToClientDevice : Migration
+{
+}

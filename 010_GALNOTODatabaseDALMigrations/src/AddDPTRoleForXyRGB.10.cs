@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220831125158_AddDPTRoleForXyRGB")]
+    public partial class AddDPTRoleForXyRGB : Migration
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddDPTRoleForXyRGB : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(YouviEntities))]
+[Migration("20220831125158_AddDPTRoleForXyRGB")]
+public partial class AddDPTRoleForXyRGB : Migration {
+}

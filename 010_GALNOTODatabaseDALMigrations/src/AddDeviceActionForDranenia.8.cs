@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220920071335_AddDeviceActionForDranenia")]
+    public partial class AddDeviceActionForDranenia : Migration
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddDoorintercomSetupIsMutedCall : Migration
+    {
+    }
+}

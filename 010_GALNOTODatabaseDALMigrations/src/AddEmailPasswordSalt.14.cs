@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(YouviEntities))]
+[Migration("20230707090507_AddEmailPasswordSalt")]
+public partial class AddEmailPasswordSalt : Migration
+{
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddEnergyMonitoringSensorsSetup : Migration
+    {
+    }
+}

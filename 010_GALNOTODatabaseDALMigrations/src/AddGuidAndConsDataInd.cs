@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Infrastructure;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20210907085930_AddGuidAndConsDataInd")]
+    public partial class AddGuidAndConsDataInd : Migration
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220916122509_AddHasErrorToShlDevice")]
+    partial class AddHasErrorToShlDevice
+    {
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20250911112452_AddHasErrorToShlDevice")]
+    public partial class AddHasErrorToShlDevice : Migration
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20230908130657_AddHvacContrModeDeviceAction")]
+    public partial class AddHvacContrModeDeviceAction : Migration
+    {
+    }
+}

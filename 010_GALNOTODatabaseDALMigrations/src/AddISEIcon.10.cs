@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+/// <inheritdoc />
+public partial class AddISEIcon : Migration
+{
+}

@@ -1,0 +1,21 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Metadata;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20230508085223_AddISEIcon")]
+    public partial class AddISEIcon : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+    }
+}

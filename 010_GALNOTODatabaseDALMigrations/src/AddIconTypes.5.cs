@@ -1,0 +1,13 @@
+#nullable disable
+
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddIconTypes : Migration
+    {
+    }
+}

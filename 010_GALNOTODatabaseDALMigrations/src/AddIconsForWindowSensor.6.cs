@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20250401075412_AddIconsForWindowSensor")]
+    public partial class AddIconsForWindowSensor : Migration
+    {
+    }
+}

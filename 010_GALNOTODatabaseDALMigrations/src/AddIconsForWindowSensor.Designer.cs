@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+#nullable disable
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(YouviEntities))]
+[Migration("20250401075412_AddIconsForWindowSensor")]
+public partial class AddIconsForWindowSensor : Migration
+{
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddNumericSensorDevice : Migration
+    {
+    }
+}

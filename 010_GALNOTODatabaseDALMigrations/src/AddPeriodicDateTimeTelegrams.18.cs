@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddPeriodicDateTimeTelegrams : Migration
+    {
+    }
+}

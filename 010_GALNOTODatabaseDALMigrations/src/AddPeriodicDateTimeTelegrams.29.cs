@@ -1,0 +1,146 @@
+using System;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddPeriodicDateTimeTelegrams : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The old keys must be dropped before Id can become the primary key of these tables.
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_telegrams",
+                table: "telegrams");
+
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_periodictelegrams",
+                table: "periodictelegrams");
+
+            migrationBuilder.AddColumn<int>(
+                name: "Id",
+                table: "telegrams",
+                type: "int",
+                nullable: false,
+                defaultValue: 0)
+                .Annotation("MySql:CharSet", "utf8mb4")
+                .Annotation("Relational:ColumnOrder", 0);
+
+            // SendAt is nullable, so existing periodic telegrams need no value and stay null.
+            migrationBuilder.AddColumn<DateTime>(
+                name: "SendAt",
+                table: "periodictelegrams",
+                type: "datetime",
+                nullable: true);
+
+            migrationBuilder.AddColumn<int>(
+                name: "Id",
+                table: "periodictelegrams",
+                type: "int",
+                nullable: false,
+                defaultValue: 0)
+                .Annotation("MySql:CharSet", "utf8mb4")
+                .Annotation("Relational:ColumnOrder", 0);
+
+            // Existing rows get IntervalType 0 and SendNumber 0. ColumnOrder only sets where the
+            // column is placed.
+            migrationBuilder.AddColumn<int>(
+                name: "IntervalType",
+                table: "periodictelegrams",
+                type: "int",
+                nullable: false,
+                defaultValue: 0)
+                .Annotation("Relational:ColumnOrder", 5);
+
+            migrationBuilder.AddColumn<int>(
+                name: "SendNumber",
+                table: "periodictelegrams",
+                type: "int",
+                nullable: false,
+                defaultValue: 0)
+                .Annotation("Relational:ColumnOrder", 3);
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_telegrams",
+                table: "telegrams",
+                column: "Id");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_periodictelegrams",
+                table: "periodictelegrams",
+                column: "Id");
+
+            // TransmitterAddress is no longer the primary key, so this unique index keeps one
+            // telegram per address.
+            migrationBuilder.CreateIndex(
+                name: "IX_telegrams_TransmitterAddress",
+                table: "telegrams",
+                column: "TransmitterAddress",
+                unique: true);
+
+            // This index keeps lookups by DeviceId on periodic telegrams after DeviceId stops
+            // being the key.
+            migrationBuilder.CreateIndex(
+                name: "FK_periodic_telegram_device",
+                table: "periodictelegrams",
+                column: "DeviceId");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Down restores TransmitterAddress and DeviceId as keys, so the unique index and Id
+            // columns are removed before that.
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_telegrams",
+                table: "telegrams");
+
+            migrationBuilder.DropIndex(
+                name: "IX_telegrams_TransmitterAddress",
+                table: "telegrams");
+
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_periodictelegrams",
+                table: "periodictelegrams");
+
+            migrationBuilder.DropIndex(
+                name: "FK_periodic_telegram_device",
+                table: "periodictelegrams");
+
+            migrationBuilder.DropColumn(
+                name: "Id",
+                table: "telegrams");
+
+            migrationBuilder.DropColumn(
+                name: "SendAt",
+                table: "periodictelegrams");
+
+            migrationBuilder.DropColumn(
+                name: "Id",
+                table: "periodictelegrams");
+
+            migrationBuilder.DropColumn(
+                name: "IntervalType",
+                table: "periodictelegrams");
+
+            migrationBuilder.DropColumn(
+                name: "SendNumber",
+                table: "periodictelegrams");
+
+            // Restoring this key fails if two rows share a TransmitterAddress. The unique index
+            // from Up rules that out while Up is in force.
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_telegrams",
+                table: "telegrams",
+                column: "TransmitterAddress");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_periodictelegrams",
+                table: "periodictelegrams",
+                column: "DeviceId");
+        }
+    }
+}

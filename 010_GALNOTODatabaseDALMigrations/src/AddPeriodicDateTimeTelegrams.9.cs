@@ -1,0 +1,9 @@
+using GALNOTO.Database.DAL.Models;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddPeriodicDateTimeTelegrams : Migration
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20211018090314_AddPressureSensorSetup")]
+    public partial class AddPressureSensorSetup : Migration
+    {
+        
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddRowToDeviceConfig : Migration
+    {
+    }
+}

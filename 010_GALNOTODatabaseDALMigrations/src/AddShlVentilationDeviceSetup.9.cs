@@ -1,0 +1,12 @@
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+/// <inheritdoc />
+public partial class AddShlVentilationDeviceSetup : Migration
+{
+}

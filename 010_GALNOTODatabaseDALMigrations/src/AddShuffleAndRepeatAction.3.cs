@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20211014092548_AddShuffleAndRepeatAction")]
+    public partial class AddShuffleAndRepeatAction : Migration
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Metadata;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20210728131047_AddSoundZoneDevice")]
+    public partial class AddSoundZoneDevice : Migration
+    {
+    }
+}

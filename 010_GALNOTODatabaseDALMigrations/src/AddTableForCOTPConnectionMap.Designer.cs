@@ -1,0 +1,18 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220917125710_AddTableForCOTPConnectionMap")]
+    partial class AddTableForCOTPConnectionMap
+    {
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,20 @@
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20251219134530_AddWeatherNightImages")]
+    public partial class AddWeatherNightImages : Migration
+    {
+    }
+}

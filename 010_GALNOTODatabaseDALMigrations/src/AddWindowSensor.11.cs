@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20250401074915_AddWindowSensor")]
+    public partial class AddWindowSensor : Migration
+    {
+    }
+}

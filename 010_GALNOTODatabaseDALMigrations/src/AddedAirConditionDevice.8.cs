@@ -1,0 +1,17 @@
+#nullable disable
+
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <summary>
+    /// Added AirCondition Device
+    /// </summary>
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20230718082329_AddedAirConditionDevice")]
+    public partial class AddedAirConditionDevice : Migration
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220713125017_AddedCustomButtonDevice")]
+    public partial class AddedCustomButtonDevice : Migration
+    {
+    }
+}

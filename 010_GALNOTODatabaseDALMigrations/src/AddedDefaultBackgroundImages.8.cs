@@ -1,0 +1,7 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+public partial class AddedDefaultBackgroundImages : Migration
+{
+}

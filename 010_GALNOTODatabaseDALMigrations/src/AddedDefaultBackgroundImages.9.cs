@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(GalnotoEntities))]
+[Migration("20230915132400_AddedDefaultBackgroundImages")]
+public partial class AddedDefaultBackgroundImages : Migration {
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Infrastructure;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20241126140840_AddedDefaultHVACModesSetpointTemperature")]
+    public partial class AddedDefaultHVACModesSetpointTemperature : Migration
+    {
+    }
+}

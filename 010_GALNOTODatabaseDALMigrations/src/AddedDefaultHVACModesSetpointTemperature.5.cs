@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20241126140840_AddedDefaultHVACModesSetpointTemperature")]
+    public partial class AddedDefaultHVACModesSetpointTemperature : Migration
+    {
+    }
+}

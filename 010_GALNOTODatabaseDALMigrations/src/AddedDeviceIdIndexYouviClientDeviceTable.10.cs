@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20230602122826_AddedDeviceIdIndexYouviClientDeviceTable")]
+    public partial class AddedDeviceIdIndexYouviClientDeviceTable : Migration
+    {
+    }
+}

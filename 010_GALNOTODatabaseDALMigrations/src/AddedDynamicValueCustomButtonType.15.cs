@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+ 
+#nullable disable
+ 
+namespace GALNOTO.Database.DAL.Migrations;
+ 
+/// <inheritdoc />
+public partial class AddedDynamicValueCustomButtonType : Migration
+{
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class AddedKnxText : Migration
+    {
+    }
+}

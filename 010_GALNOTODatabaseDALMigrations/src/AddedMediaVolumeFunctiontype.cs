@@ -1,0 +1,30 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddedMediaVolumeFunctiontype : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // Id 20 must be free; function type 130.
+            migrationBuilder.InsertData(
+                table: "datapointroles_plugin",
+                columns: new[] { "Id", "GroupAddress", "InterfaceType", "KNXSettingsId", "NotifyValuesDataType", "PluginId", "PluginName", "PluginZonesFunctionType", "PluginZonesIndex", "PluginZonesName", "Remark" },
+                values: new object[] { 20, "0/0/0", (short)0, null, (short)0, 1, "", (short)130, 0, "Media Volume", "" });
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Only the seeded row with Id 20 is removed.
+            migrationBuilder.DeleteData(
+                table: "datapointroles_plugin",
+                keyColumn: "Id",
+                keyValue: 20);
+        }
+    }
+}

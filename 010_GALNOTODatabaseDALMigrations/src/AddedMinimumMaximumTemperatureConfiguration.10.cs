@@ -1,0 +1,16 @@
+#nullable disable
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+/// <inheritdoc />
+[DbContext(typeof(YouviEntities))]
+[Migration("20250619225213_AddedMinimumMaximumTemperatureConfiguration")]
+public partial class AddedMinimumMaximumTemperatureConfiguration : Migration
+{
+}

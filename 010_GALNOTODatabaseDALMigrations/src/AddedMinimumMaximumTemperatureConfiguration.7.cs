@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using MySqlConnector;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddedMinimumMaximumTemperatureConfiguration : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20241030111504_AddedPercentageTemperatureControlConfigurations")]
+    public partial class AddedPercentageTemperatureControlConfigurations : Migration
+    {
+    }
+}

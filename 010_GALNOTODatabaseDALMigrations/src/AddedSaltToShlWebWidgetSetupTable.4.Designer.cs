@@ -1,0 +1,16 @@
+using GALNOTO.Database.DAL.Models;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Metadata;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20250717100939_AddedSaltToShlWebWidgetSetupTable")]
+    public partial class AddedSaltToShlWebWidgetSetupTable : Migration
+    {
+    }
+}

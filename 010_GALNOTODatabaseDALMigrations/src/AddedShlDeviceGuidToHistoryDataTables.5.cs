@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddedShlDeviceGuidToHistoryDataTables : Migration
+    {
+        private sealed partial class os
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#pragma warning disable 1591
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20210421114214_CableIconIncreasedLineWidth")]
+    public partial class CableIconIncreasedLineWidth : Migration
+    {
+        
+    }
+}

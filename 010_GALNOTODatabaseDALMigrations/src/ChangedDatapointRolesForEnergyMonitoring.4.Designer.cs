@@ -1,0 +1,17 @@
+using MySqlConnector;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20230809125553_ChangedDatapointRolesForEnergyMonitoring")]
+    public partial class ChangedDatapointRolesForEnergyMonitoring : Migration
+    {
+    }
+}

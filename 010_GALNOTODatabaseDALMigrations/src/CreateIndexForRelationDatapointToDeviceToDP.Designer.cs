@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20220812063919_CreateIndexForRelationDatapointToDeviceToDP")]
+    partial class CreateIndexForRelationDatapointToDeviceToDP
+    {
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            
+        }
+    }
+}

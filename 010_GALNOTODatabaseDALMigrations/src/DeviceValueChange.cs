@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations {
+    /// <inheritdoc />
+    public partial class DeviceValueChange : Migration { }
+}

@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(GalnotoEntities))]
+    [Migration("20220526130337_EditDatapiontRoles")]
+    public partial class EditDatapiontRoles : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class EncryptEmailPassword : Migration
+    {
+    }
+}

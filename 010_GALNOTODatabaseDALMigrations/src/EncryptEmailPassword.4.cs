@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+namespace GALNOTO.Database.DAL.Migrations;
+[DbContext(typeof(YouviEntities))]
+[Migration("20230707090544_EncryptEmailPassword")]
+public partial class EncryptEmailPassword : Migration
+{
+}

@@ -1,0 +1,14 @@
+#nullable disable
+
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class ExtendDeviceWithSecurePIN : Migration
+    {
+    }
+}

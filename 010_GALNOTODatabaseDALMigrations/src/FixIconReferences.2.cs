@@ -1,0 +1,7 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+public partial class FixIconReferences : Migration {
+}

@@ -1,0 +1,5 @@
+namespace GALNOTO.Database.DAL.Models;
+
+public partial class YouviAction
+{
+}

@@ -1,0 +1,6 @@
+namespace GALNOTO.Database.DAL.Models
+{
+    public partial class DeviceValueChange
+    {
+    }
+}

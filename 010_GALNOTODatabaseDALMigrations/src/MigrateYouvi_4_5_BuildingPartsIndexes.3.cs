@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20240122112529_MigrateYouvi_4_5_BuildingPartsIndexes")]
+    public partial class MigrateYouvi_4_5_BuildingPartsIndexes : Migration
+    {
+    }
+}

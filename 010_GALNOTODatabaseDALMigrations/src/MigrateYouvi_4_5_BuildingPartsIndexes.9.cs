@@ -1,0 +1,19 @@
+#pragma warning disable IDE1006 // Naming rule violation
+#pragma warning disable CA1861 // Avoid constant arrays as arguments
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Pomelo.EntityFrameworkCore.MySql.Metadata;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20240122112529_MigrateYouvi_4_5_BuildingPartsIndexes")]
+    public partial class MigrateYouvi_4_5_BuildingPartsIndexes : Migration
+    {
+    }
+}

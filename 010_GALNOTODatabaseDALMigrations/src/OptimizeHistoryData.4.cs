@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+  [DbContext(typeof(YouviEntities))]
+  [Migration("20231204152148_OptimizeHistoryData")]
+  public partial class OptimizeHistoryData : Migration
+  {
+  }
+}

@@ -1,0 +1,13 @@
+namespace GALNOTO.Database.DAL.Migrations
+{
+    using Microsoft.EntityFrameworkCore;
+    using Microsoft.EntityFrameworkCore.Infrastructure;
+    using Microsoft.EntityFrameworkCore.Migrations;
+    using GALNOTO.Database.DAL.Models;
+
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20210728123428_RemoveManuallyAddedSoundSystem")]
+    public partial class RemoveManuallyAddedSoundSystem : Migration
+    {
+    }
+}

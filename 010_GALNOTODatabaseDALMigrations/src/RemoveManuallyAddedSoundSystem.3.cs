@@ -1,0 +1,8 @@
+#pragma warning disable
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+public partial class RemoveManuallyAddedSoundSystem : Migration
+{
+}

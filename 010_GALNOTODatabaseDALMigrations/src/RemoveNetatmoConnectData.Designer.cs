@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+public partial class RemoveNetatmoConnectData : Migration
+{
+}

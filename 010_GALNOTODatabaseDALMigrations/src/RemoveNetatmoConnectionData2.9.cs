@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+/// <inheritdoc />
+[DbContext(typeof(GalnotoEntities))]
+[Migration("20221031102328_RemoveNetatmoConnectionData2")]
+public partial class RemoveNetatmoConnectionData2 : Migration {
+}

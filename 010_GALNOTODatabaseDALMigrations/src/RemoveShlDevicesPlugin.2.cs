@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class RemoveShlDevicesPlugin : Migration
+    {
+    }
+}

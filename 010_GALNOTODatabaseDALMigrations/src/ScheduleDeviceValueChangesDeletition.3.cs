@@ -1,0 +1,12 @@
+#nullable disable
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+/// <inheritdoc />
+[DbContext(typeof(YouviEntities))]
+[Migration("20240620101059_ScheduleDeviceValueChangesDeletition")]
+public partial class ScheduleDeviceValueChangesDeletition : Migration
+{
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using MySqlConnector;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    /// <inheritdoc />
+    
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20240215163359_SecurePINasStringTypMigration")]
+    public partial class SecurePINasStringTypMigration : Migration
+    {
+    }
+}

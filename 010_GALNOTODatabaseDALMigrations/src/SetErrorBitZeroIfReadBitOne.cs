@@ -1,0 +1,70 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    public partial class SetErrorBitZeroIfReadBitOne : Migration
+    {
+        /// <summary>
+        /// Runs only against the youvidev schema because of the USE statement; the _Mysql and _ANT
+        /// variants target other schemas.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql("USE youvidev;");
+            // Creating the procedure again fails if it already exists, since nothing drops it
+            // first.
+            migrationBuilder.Sql(@"
+CREATE DEFINER=CURRENT_USER PROCEDURE `prSetLIR0IfL1`(IN `aiShlDeviceID` INT(8))
+BEGIN
+	SELECT
+		LIR,
+        IF(Read1 = 0, 0, LIR) AS NewLIR
+        INTO @Lir0,@OldLir
+	FROM ShlDevice
+    WHERE ShlDeviceID = `aiShlDeviceID`;
+    
+    IF ((@Lir0 != @OldLir) OR @Lir0 IS NULL) THEN
+		UPDATE ShlDevice
+		SET
+			LIR = @Lir0,
+			LastUpdateTime = UTC_TIMESTAMP()
+		WHERE
+			ShlDeviceID = `aiShlDeviceID`;
+    END IF;
+    
+	SELECT
+		ShlDeviceID,
+		GaAddress,
+		Read1,
+		CIR,
+        IF((Read1 = 0), 0, LIR) AS LIR
+	FROM ShlDevice
+	WHERE
+		ShlDeviceID = `aiShlDeviceID`;
+END
+");
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql("USE youvidev;");
+
+            migrationBuilder.Sql(@"CREATE DEFINER=CURRENT_USER PROCEDURE prSetLIR0IfL1
+(
+  IN aiShlDeviceID INT(8)
+)
+BEGIN
+
+	SELECT
+		ShlDeviceID,
+		GaAddress,
+		Read1,
+		CIR,
+		LIR
+	FROM ShlDevice
+	WHERE
+		ShlDeviceID = `aiShlDeviceID`;
+END");
+        }
+    }
+}

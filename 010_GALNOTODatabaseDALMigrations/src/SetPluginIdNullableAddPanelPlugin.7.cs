@@ -1,0 +1,18 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+    using Microsoft.EntityFrameworkCore.Infrastructure;
+    using Microsoft.EntityFrameworkCore.Metadata;
+    using Microsoft.EntityFrameworkCore.Migrations;
+    using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+    using global::GALNOTO.Database.DAL.Models;
+
+    /// <inheritdoc />
+    [DbContext(typeof(YouviEntities))]
+    [Migration("20210324132900_SetPluginIdNullableAddPanelPlugin")]
+    public partial class SetPluginIdNullableAddPanelPlugin : Migration
+    {
+    }
+}

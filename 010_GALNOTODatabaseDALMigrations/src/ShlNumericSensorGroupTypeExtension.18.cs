@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Pomelo.EntityFrameworkCore.MySql.Metadata;
+using GALNOTO.Database.DAL.Models;
+
+#nullable disable
+
+namespace GALNOTO.Database.DAL.Migrations
+{
+   /// <inheritdoc />
+   [DbContext(typeof(GalnotoEntities))]
+   [Migration("20240227080758_ShlNumericSensorGroupTypeExtension")]
+   public partial class ShlNumericSensorGroupTypeExtension : Migration
+   {
+   }
+}

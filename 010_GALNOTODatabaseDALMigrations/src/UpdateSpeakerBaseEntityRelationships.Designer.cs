@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using MySqlConnector;
+using GALNOTO.Database.DAL.Models;
+
+namespace GALNOTO.Database.DAL.Migrations;
+
+[DbContext(typeof(YouviEntities))]
+[Migration("20210804090043_UpdateSpeakerBaseEntityRelationships")]
+public partial class UpdateSpeakerBaseEntityRelationships : Migration
+{
+}

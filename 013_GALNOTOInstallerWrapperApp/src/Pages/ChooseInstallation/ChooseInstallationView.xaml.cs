@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace GALNOTO.InstallerWrapper.App.Pages.ChooseInstallation
+{
+    public partial class ChooseInstallationView : UserControl
+    {
+        public ChooseInstallationView()
+        {
+            InitializeComponent();
+        }
+    }
+}

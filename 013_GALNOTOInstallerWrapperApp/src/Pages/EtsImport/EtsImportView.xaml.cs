@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace GALNOTO.InstallerWrapper.App.Pages.EtsImport
+{
+    public partial class EtsImportView : UserControl
+    {
+        public EtsImportView()
+        {
+            InitializeComponent();
+        }
+    }
+}

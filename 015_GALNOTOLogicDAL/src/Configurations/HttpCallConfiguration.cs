@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using GALNOTO.Logic.DAL.Model.Activities;
+using GALNOTO.Logic.Domain.Groups;
+
+namespace GALNOTO.Logic.DAL.Configurations
+{
+    internal partial class HttpCallConfiguration : IEntityTypeConfiguration<HttpCallCommand>
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore;
+using GALNOTO.Logic.DAL.Model.Triggers;
+
+namespace GALNOTO.Logic.DAL.Configurations
+{
+    /// <summary>
+    /// The dependent side holds the foreign key, so a StateTrigger, Timer or DeviceTrigger row
+    /// points at its Trigger and each TriggerId can appear once.
+    /// </summary>
+    internal class TriggerConfiguration : IEntityTypeConfiguration<Trigger>
+    {
+        public void Configure(EntityTypeBuilder<Trigger> t)
+        {
+            // Without HasForeignKey, EF Core cannot tell which side of a one-to-one is dependent.
+            t.HasOne(fo => fo.StateTrigger)
+                .WithOne(s => s.Trigger)
+                .HasForeignKey<StateTrigger>(e => e.TriggerId);
+
+            t.HasOne(fo => fo.Timer)
+                .WithOne(s => s.Trigger)
+                .HasForeignKey<Timer>(e => e.TriggerId);
+
+            t.HasOne(fo => fo.DeviceTrigger)
+                .WithOne(s => s.Trigger)
+                .HasForeignKey<DeviceTrigger>(e => e.TriggerId);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace GALNOTO.Logic.DAL.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddBckColorAleaWaitField : Migration
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
+
+namespace GALNOTO.Logic.DAL.Migrations
+{
+    public partial class InitalMigration : Migration
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace GALNOTO.Logic.Domain.Exceptions
+{
+    /// <summary>
+    /// Carries the type and ids of the entities that still reference the entity an operation is
+    /// blocked on.
+    /// </summary>
+    public class EntityInUseException : Exception
+    {
+        public Type UsedByType;
+        public ICollection<int> UsedByEntityIds { get; set; }
+
+    }
+}

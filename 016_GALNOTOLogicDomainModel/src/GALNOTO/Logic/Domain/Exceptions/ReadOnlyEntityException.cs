@@ -1,0 +1,13 @@
+using System;
+using GALNOTO.Logic.Domain.Model.Scenes;
+
+namespace GALNOTO.Logic.Domain.Exceptions
+{
+    public class ReadOnlyEntityException : Exception
+    {
+        /// <summary>
+        /// Any enum value can be assigned, so readers must check its actual enum type.
+        /// </summary>
+        public Enum Type { get; set; }
+    }
+}

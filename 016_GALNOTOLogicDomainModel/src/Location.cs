@@ -1,0 +1,39 @@
+using System;
+
+namespace GALNOTO.Logic.Domain.Model {
+    public partial class Location {
+        #region Public properties
+
+        public string CityName { get; set; }
+        public double Longitude { get; set; }
+        public double Latitude { get; set; }
+        #endregion
+
+        #region Public methods
+
+        /// <summary>
+        /// Longitude comes before latitude here.
+        /// </summary>
+        public override string ToString() {
+            return $"{CityName}, {Longitude}, {Latitude}";
+        }
+
+        public override bool Equals(object obj) {
+            if(this == obj)
+                return true;
+
+            // Coordinates match within ERROR rather than exactly, so tiny rounding differences
+            // still count as the same place. CityName is not compared.
+            return obj is Location location &&
+                   Math.Abs(Longitude - location.Longitude) < ERROR &&
+                   Math.Abs(Latitude - location.Latitude) < ERROR;
+        }
+
+        public override int GetHashCode() {
+            return CityName.GetHashCode()
+                   + 32 * Longitude.GetHashCode()
+                   + 32 * Latitude.GetHashCode();
+        }
+        #endregion
+    }
+}

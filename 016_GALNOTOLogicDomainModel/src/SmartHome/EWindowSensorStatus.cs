@@ -1,0 +1,10 @@
+namespace GALNOTO.Logic.Domain.Model.SmartHome;
+/// <summary>
+/// Closed is 0, so a default-initialised field reads as Closed.
+/// </summary>
+public enum EWindowSensorStatus
+{
+    Closed = 0,
+    Tilted = 1,
+    Open = 2,
+}

@@ -1,0 +1,60 @@
+using GALNOTO.Logic.Domain.Helpers;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+
+namespace GALNOTO.Logic.Domain.Model.Triggers
+{
+    public class HttpTrigger : Trigger
+    {
+        private List<string> urls;
+
+        public List<string> URLs
+        {
+            get { return urls; }
+            set { urls = value; }
+        }
+
+        public HttpTrigger(int id, string name)
+            : base(id, name, ETriggerType.HTTP)
+        {
+            // URLs are fixed when the trigger is built; a later change of address or port is not
+            // reflected until a new trigger is created.
+            URLs = GetLanAddresses(id);
+        }
+
+        public static List<string> GetLanAddresses(int id)
+        {
+            List<IPAddress> mylocalhostIPAddress = new();
+            var networkInterfaces = NetworkInterface.GetAllNetworkInterfaces()
+                    .Where(network => network.OperationalStatus == OperationalStatus.Up);
+
+            foreach (NetworkInterface netWork in networkInterfaces)
+            {
+                var networkInterfaceProperties = netWork.GetIPProperties();
+                var iPInterfaceProperties = networkInterfaceProperties.UnicastAddresses.Select(uni => uni.Address);
+
+                foreach (IPAddress address in iPInterfaceProperties)
+                {
+                    if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
+                        networkInterfaceProperties.GatewayAddresses != null &&
+                        !address.Equals(IPAddress.Loopback))
+                    {
+                        mylocalhostIPAddress.Add(address);
+                    }
+                }
+            }
+
+            // The configuration is read again for every address, not once per call.
+            return mylocalhostIPAddress
+                .Select(ip => $"http://{ip}:{YouviServicesConfigurationManager.Read().LogicServicePort}/trigger/{id}")
+                .ToList();
+        }
+
+        public override string ToString()
+        {
+            return base.ToString() + "\nUrls:\n" + string.Join("\n", URLs);
+        }
+    }
+}

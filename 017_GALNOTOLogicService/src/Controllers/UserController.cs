@@ -1,0 +1,36 @@
+using GALNOTO.Logic.DAL.Model.YouviUser;
+using GALNOTO.Logic.Service.Interfaces;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using System.Net.Http;
+
+namespace GALNOTO.Logic.Service.Controllers
+{
+    [ApiController]
+    public class UserController : ControllerBase
+    {
+        private IYouviCryptoManagementService youviCryptoManagementService;
+        public UserController(IYouviCryptoManagementService managementService) 
+        {
+            this.youviCryptoManagementService = managementService;
+        }
+
+        /// <summary>
+        /// Open to anonymous callers because this is where a token is first obtained.
+        /// </summary>
+        [HttpPost]
+        [AllowAnonymous]
+        [ProducesResponseType(typeof(YouviUserDTO), 200)]
+        [Route("~/api/v2/users/login")]
+        public IActionResult YouviLogin(YouviUserDTO user)
+        {
+            var user1 = youviCryptoManagementService.Login(user);
+            // Only the token is copied onto the request object, so the response echoes what the
+            // client sent plus the token, not the stored record.
+            user.Token = user1.Token;
+            return this.Ok(user);
+        }
+
+
+    }
+}

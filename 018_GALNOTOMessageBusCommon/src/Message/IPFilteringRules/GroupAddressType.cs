@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Message.IPFilteringRules
+{
+    public enum GroupAddressType
+    {
+        OneLevel,
+        TwoLevel,
+        ThreeLevel
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Message.KnxConnection
+{
+    public enum IpCommunicationMode
+    {
+        NotDefined,
+        Tunnelling,
+        Routing
+    }
+}

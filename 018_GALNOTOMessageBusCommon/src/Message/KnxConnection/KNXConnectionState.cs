@@ -1,0 +1,11 @@
+namespace GALNOTO.MessageBus.Common.Message.KnxConnection
+{
+    public enum KNXConnectionState
+    {
+        Closed,
+        Opening,
+        Open,
+        Limited,
+        Available
+    }
+}

@@ -1,0 +1,11 @@
+namespace GALNOTO.MessageBus.Common.Message.Licensing
+{
+    public enum EBelriniaOsLicenseType
+    {
+        UnknownLicense,
+        TrialLicense,
+        TrialLicenseExpired,
+        FullLicense,
+        InvalidLicense
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Message.Settings
+{
+    public enum EConnectionType
+    {
+        TP_UART,
+        IP,
+        USB
+    }
+}

@@ -1,0 +1,19 @@
+using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
+using System;
+
+namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
+{
+    public class CityNameResponseMessage : PluginWebSocketMessage<CityNameResponse>
+    {
+        /// <summary>
+        /// Reuses the request id as ObjectId so the reply reaches its requester.
+        /// </summary>
+        public CityNameResponseMessage(CityNameResponse city, Guid requestId)
+        {
+            ObjectId = requestId;
+            NameSpace = "plugin_User_Information";
+            Event = "response";
+            Payload = city;
+        }
+    }
+}

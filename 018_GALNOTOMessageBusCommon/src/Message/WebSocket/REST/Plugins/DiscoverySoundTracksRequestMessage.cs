@@ -1,0 +1,19 @@
+using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
+using System;
+
+namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
+{
+    /// <summary>
+    /// Fresh ObjectId per request for matching the reply.
+    /// </summary>
+    public class DiscoverySoundTracksRequestMessage : PluginWebSocketMessage<DiscoverySoundTracksRequest>
+    {
+        public DiscoverySoundTracksRequestMessage(DiscoverySoundTracksRequest request)
+        {
+            ObjectId = Guid.NewGuid();
+            NameSpace = "plugin_Discovery_SonosTrack";
+            Event = "request";
+            Payload = request;
+        }
+    }
+}

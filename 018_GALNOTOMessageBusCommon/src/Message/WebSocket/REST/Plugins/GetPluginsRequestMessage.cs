@@ -1,0 +1,18 @@
+using System;
+
+namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
+{
+    /// <summary>
+    /// Carries no payload; only the routing fields are set.
+    /// </summary>
+    public class GetPluginsRequestMessage : PluginWebSocketMessage
+    {
+        public GetPluginsRequestMessage()
+        {
+            NameSpace = "set.support";
+            // A new id per request, used to match the GetPluginsResponseMessage that answers it.
+            ObjectId = Guid.NewGuid();
+            Event = "getPlugins";
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
+using System;
+
+namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
+{
+    /// <summary>
+    /// A new ObjectId per request is the key for matching the read-value response.
+    /// </summary>
+    public class PluginReadValueRequestMessage : PluginWebSocketMessage<PluginReadValueRequest>
+    {
+        public PluginReadValueRequestMessage(PluginReadValueRequest request)
+        {
+            ObjectId = Guid.NewGuid();
+            NameSpace = "set.support";
+            Event = "pluginReadValue";
+            Payload = request;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common
+{
+    public enum MessageBusConnectionState
+    {
+        NotConnected,
+        Connected
+    }
+}

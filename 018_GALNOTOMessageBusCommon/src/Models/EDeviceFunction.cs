@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models
+{
+    public enum EDeviceFunction
+    {
+        HeatingCooling,
+        Heating,
+        Cooling
+    }
+}

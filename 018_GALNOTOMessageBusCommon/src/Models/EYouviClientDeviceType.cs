@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models
+{
+    public enum EYouviClientDeviceType
+    {
+        PANEL,
+        MOBILE
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models.ExternalModule
+{
+    public enum EExternalModuleProcessType
+    {
+        WINDOWS_SERVICE,
+        APP,
+        DAEMON_PROCESS
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models.ExternalModule
+{
+    public enum EExternalModuleType
+    {
+        PROCESS,
+        APP,
+        WIDGET
+    }
+}

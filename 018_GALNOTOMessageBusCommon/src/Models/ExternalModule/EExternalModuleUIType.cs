@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.ExternalModule
+{
+    public enum EExternalModuleUIType
+    {
+        WEB_PAGE,
+        APP
+    }
+}

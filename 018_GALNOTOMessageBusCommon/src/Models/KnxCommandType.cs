@@ -1,0 +1,10 @@
+namespace GALNOTO.MessageBus.Common.Models
+{
+    public enum KnxCommandType
+    {
+        None,
+        Read,
+        Response,
+        Write
+    }
+}

@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.Plugins
+{
+    public enum EAuthType
+    {
+        OAuthCodeType,
+        FreeParams
+    }
+}

@@ -1,0 +1,12 @@
+namespace GALNOTO.MessageBus.Common.Models.ScheduledTask
+{
+    public enum EScheduleType
+    {
+        None,
+        DateTime,
+        Daily,
+        Monthly,
+        Yearly,
+        Interval
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace GALNOTO.MessageBus.Common.Models.ScheduledTask.Response
+{
+    /// <summary>
+    /// Defines the <see cref="YearlyTaskResponse" />.
+    /// </summary>
+    public class YearlyTaskResponse : TaskResponse
+    {
+        /// <summary>
+        /// Gets or sets the DayOfMonth.
+        /// </summary>
+        public int DayOfMonth { get; set; }
+
+        /// <summary>
+        /// Gets or sets the Month.
+        /// </summary>
+        public int Month { get; set; }
+
+        /// <summary>
+        /// Overrides the Command.
+        /// </summary>
+        public override List<CommandModel> Commands { get; set; }
+    }
+}

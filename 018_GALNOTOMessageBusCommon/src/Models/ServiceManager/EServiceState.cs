@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models.ServiceManager
+{
+    public enum EServiceState
+    {
+        Stopped,
+        Running,
+        StartPending
+    }
+}

@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
+{
+    public enum EBuildingPartType
+    {
+        FLOOR,
+        ROOM
+    }
+}

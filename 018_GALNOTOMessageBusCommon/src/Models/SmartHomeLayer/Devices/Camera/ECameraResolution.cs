@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
+{
+    public enum ECameraResolution
+    {
+        Low,
+        High
+    }
+}

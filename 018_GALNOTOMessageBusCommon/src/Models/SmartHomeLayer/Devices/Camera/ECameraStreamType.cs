@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
+{
+    public enum ECameraStreamType
+    {
+        JPEG,
+        MJPEG,
+        RTSP
+    }
+}

@@ -1,0 +1,32 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
+
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
+
+/// <summary>
+/// Carries one feedback address and the current CO2 value.
+/// </summary>
+public class CO2SensorDTO : SmartHomeDeviceDTO
+{
+    public EDeviceFamily DeviceFamilyType;
+    #region Properties
+
+    public string FeedbackAddress { get; set; }
+
+    #endregion
+
+    #region constructors
+
+    /// <summary>
+    /// Deserialization constructor; Value is left unset.
+    /// </summary>
+    public CO2SensorDTO(){}
+    
+    public CO2SensorDTO(KnxCO2Sensor viewDevice) : base(viewDevice)
+    {
+        // The feedback datapoint is required; a null one throws here.
+        FeedbackAddress = viewDevice.FeedbackDatapoint.GroupAddress;
+        Value = viewDevice.Value;
+    }
+    
+    #endregion
+}

@@ -1,0 +1,156 @@
+using System.Linq;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
+
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
+{
+    /// <summary>
+    /// Carries switch, dimming and brightness group addresses per colour channel, with an optional
+    /// white channel, plus the current value.
+    /// </summary>
+    public class MultiChannelRGBLightDTO : RGBLightDTO
+    {
+        /// <summary>
+        /// Parameterless constructor for deserialization; it sets an empty value so Value is never
+        /// null before being filled, while all addresses stay null.
+        /// </summary>
+        public MultiChannelRGBLightDTO()
+        {
+            RGBLightType = ERGBLightType.MultiChannel;
+            
+            Value = new RGBLightValue();
+        }
+
+        /// <summary>
+        /// Builds the DTO from a configured light by looking up each group address by datapoint
+        /// role, so the role set on each datapoint decides which property it fills.
+        /// </summary>
+        public MultiChannelRGBLightDTO(MultiChannelRGBLight rgbLight)
+            : base(rgbLight)
+        {
+            // Set after the base constructor so the type is always multi-channel, whatever the
+            // base assigns.
+            RGBLightType = ERGBLightType.MultiChannel;
+
+            // Single throws when a required role is missing or appears more than once, so every
+            // red, green and blue switch and brightness datapoint must exist exactly once or
+            // construction fails.
+            RedSwitchWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchRedRgbLightWrite).GroupAddress;
+            RedSwitchFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchRedRgbLightFeedback)
+                    .GroupAddress;
+
+            // Dimming addresses are optional: SingleOrDefault yields null when the role is absent,
+            // and the property stays null. It still throws if the role appears twice.
+            DeviceDatapoint redDimmingWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.DimmRedRgbLightWrite);
+            RedDimmingWriteAddress = redDimmingWriteAddress?.GroupAddress;
+
+            RedBrightnessWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessRedRgbLightWrite)
+                    .GroupAddress;
+            RedBrightnessFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessRedRgbLightFeedback)
+                    .GroupAddress;
+
+            GreenSwitchWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchGreenRgbLightWrite)
+                    .GroupAddress;
+            GreenSwitchFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchGreenRgbLightFeedback)
+                    .GroupAddress;
+
+            DeviceDatapoint greenDimmingWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.DimmGreenRgbLightWrite);
+            GreenDimmingWriteAddress = greenDimmingWriteAddress?.GroupAddress;
+
+            GreenBrightnessWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessGreenRgbLightWrite)
+                    .GroupAddress;
+            GreenBrightnessFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessGreenRgbLightFeedback)
+                    .GroupAddress;
+
+            BlueSwitchWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchBlueRgbLightWrite)
+                    .GroupAddress;
+            BlueSwitchFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchBlueRgbLightFeedback)
+                    .GroupAddress;
+
+            DeviceDatapoint blueDimmingWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.DimmBlueRgbLightWrite);
+            BlueDimmingWriteAddress = blueDimmingWriteAddress?.GroupAddress;
+
+            BlueBrightnessWriteAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessBlueRgbLightWrite)
+                    .GroupAddress;
+            BlueBrightnessFeedbackAddress =
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessBlueRgbLightFeedback)
+                    .GroupAddress;
+
+            // Every white-channel datapoint is optional; a plain RGB light without white leaves
+            // all five white addresses null.
+            DeviceDatapoint whiteSwitchWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchWhiteRgbLightWrite);
+            WhiteSwitchWriteAddress = whiteSwitchWriteAddress?.GroupAddress;
+            DeviceDatapoint whiteSwitchFeedbackAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.SwitchWhiteRgbLightFeedback);
+            WhiteSwitchFeedbackAddress = whiteSwitchFeedbackAddress?.GroupAddress;
+
+            DeviceDatapoint whiteDimmingWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.DimmWhiteRgbLightWrite);
+            WhiteDimmingWriteAddress = whiteDimmingWriteAddress?.GroupAddress;
+
+            DeviceDatapoint whiteBrightnessWriteAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.BrightnessWhiteRgbLightWrite);
+            WhiteBrightnessWriteAddress = whiteBrightnessWriteAddress?.GroupAddress;
+
+            DeviceDatapoint whiteBrightnessFeedbackAddress =
+                rgbLight.Datapoints.SingleOrDefault(
+                    dp => dp.DatapointRole == EDatapointRole.BrightnessWhiteRgbLightFeedback);
+            WhiteBrightnessFeedbackAddress = whiteBrightnessFeedbackAddress?.GroupAddress;
+
+            // Value is taken from the source light as is, so this DTO and the light share the same
+            // value object rather than a copy made here.
+            Value = rgbLight.Value;
+            // The white channel counts as supported only when a white brightness write address was
+            // found; the white switch, dimming and feedback addresses play no part, so a light
+            // with white switching but no white brightness write datapoint reports false.
+            SupportSeparateWhiteChannel = string.IsNullOrEmpty(WhiteBrightnessWriteAddress) ? false : true;
+        }
+
+        public string RedSwitchWriteAddress { get; set; }
+        public string RedSwitchFeedbackAddress { get; set; }
+        public string RedDimmingWriteAddress { get; set; }
+        public string RedBrightnessWriteAddress { get; set; }
+        public string RedBrightnessFeedbackAddress { get; set; }
+
+        public string GreenSwitchWriteAddress { get; set; }
+        public string GreenSwitchFeedbackAddress { get; set; }
+        public string GreenDimmingWriteAddress { get; set; }
+        public string GreenBrightnessWriteAddress { get; set; }
+        public string GreenBrightnessFeedbackAddress { get; set; }
+
+        public string BlueSwitchWriteAddress { get; set; }
+        public string BlueSwitchFeedbackAddress { get; set; }
+        public string BlueDimmingWriteAddress { get; set; }
+        public string BlueBrightnessWriteAddress { get; set; }
+        public string BlueBrightnessFeedbackAddress { get; set; }
+
+        public string WhiteSwitchWriteAddress { get; set; }
+        public string WhiteSwitchFeedbackAddress { get; set; }
+        public string WhiteDimmingWriteAddress { get; set; }
+        public string WhiteBrightnessWriteAddress { get; set; }
+        public string WhiteBrightnessFeedbackAddress { get; set; }
+        public bool SupportSeparateWhiteChannel { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum EDeviceGroupType
+    {
+        Lights,
+        Sensors,
+        HVAC,
+        Shades,
+        Switches,
+        SoundZones,
+        Cameras,
+        DoorIntercoms,
+        Gateways,
+        Scenes,
+        Others,
+        Windows
+    }
+}

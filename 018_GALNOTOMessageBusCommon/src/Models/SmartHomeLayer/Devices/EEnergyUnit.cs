@@ -1,0 +1,12 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum EEnergyUnit
+    {
+        mA7x,
+        mA9x,
+        KW,
+        W,
+        KWh,
+        Wh
+    }
+}

@@ -1,0 +1,11 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum ELightDimmingType
+    {
+        Default,
+        RedLight,
+        GreenLight,
+        BlueLight,
+        WhiteLight
+    }
+}

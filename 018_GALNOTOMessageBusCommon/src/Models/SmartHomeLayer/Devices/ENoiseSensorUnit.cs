@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum ENoiseSensorUnit
+    {
+        WPerm2,
+        dB
+    }
+}

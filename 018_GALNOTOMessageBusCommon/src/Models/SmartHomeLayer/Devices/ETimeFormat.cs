@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum ETimeFormat
+    {
+        hh,
+        HH
+    }
+}

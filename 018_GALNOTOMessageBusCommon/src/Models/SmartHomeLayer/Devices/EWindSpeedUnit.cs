@@ -1,0 +1,9 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
+{
+    public enum EWindSpeedUnit
+    {
+        MPerS,
+        KmPerH,
+        Knots
+    }
+}

@@ -1,0 +1,59 @@
+using GALNOTO.MessageBus.Common.Interfaces;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
+using TaldaLor;
+using TaldaLor.Interface;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
+{
+    public abstract class KnxDevice : SmartHomeDevice, IKNXTelegramHandle
+    {
+        protected readonly ITelegramsSender telegramsSender;
+
+        protected KnxDevice() { }
+
+        protected KnxDevice(ITelegramsSender telegramsSender)
+        {
+            this.telegramsSender = telegramsSender;
+            // Each constructor that takes a sender starts with an empty list, so subclasses can
+            // add datapoints right after the base call.
+            this.Datapoints = new List<DeviceDatapoint>();
+        }
+
+        protected KnxDevice(EDeviceType deviceType, string name, ITelegramsSender telegramsSender) : base(deviceType, name)
+        {
+            this.telegramsSender = telegramsSender;
+            this.Datapoints = new List<DeviceDatapoint>();
+        }
+
+        protected KnxDevice(SmartHomeDeviceDTO deviceDTO, ITelegramsSender telegramsSender) : base(deviceDTO)
+        {
+            this.telegramsSender = telegramsSender;
+            this.Datapoints = new List<DeviceDatapoint>();
+        }
+
+        public List<DeviceDatapoint> Datapoints { get; set; }
+
+        public abstract void HandleTelegram(BelriniaTelegram telegram);
+
+        /// <summary>
+        /// Sends one read request per datapoint flagged both as feedback and readable; null entries
+        /// are skipped. Replies arrive later through HandleTelegram, so the returned task completes
+        /// without waiting for them.
+        /// </summary>
+        public override Task ReadDeviceValue()
+        {
+            foreach (var datapoint in Datapoints)
+            {
+                if (datapoint != null && datapoint.FeedbackFlag == true && datapoint.ReadFlag == true)
+                {
+                    // A read request carries no value, so a single zero byte is passed as the
+                    // payload.
+                    telegramsSender.SendRawCommand(datapoint.GroupAddress, new byte[1], KnxCommandType.Read);
+                }
+            }
+            return Task.CompletedTask;
+        }
+    }
+}

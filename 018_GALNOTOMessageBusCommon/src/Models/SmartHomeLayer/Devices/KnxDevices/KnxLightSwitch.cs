@@ -1,0 +1,38 @@
+using TaldaLor.API.Model;
+using TaldaLor.API.Model.DatapointTypes;
+using GALNOTO.MessageBus.Common.Interfaces;
+using GALNOTO.MessageBus.Common.Models.ActiveSmartHome;
+using GALNOTO.MessageBus.Common.Models.ActiveSmartHome.Devices.DeviceInterfaces;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
+
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
+    /// <summary>
+    /// Light switch: all behaviour comes from AbstractSwitch; this class only fixes the device type
+    /// to SWITCH in the name-based constructor and reports the light group.
+    /// </summary>
+    public class KnxLightSwitch : AbstractSwitch {
+
+        /// <summary>
+        /// Parameterless and private, so it can only be called from inside this class or by
+        /// reflection.
+        /// </summary>
+        private KnxLightSwitch() {
+        }
+
+        public KnxLightSwitch(ITelegramsSender telegramsSender) : base(telegramsSender) {
+        }
+
+        public KnxLightSwitch(string name, DeviceDatapoint writeDatapoint, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.SWITCH, name, writeDatapoint, feedbackDatapoint, telegramsSender) {
+        }
+
+        public KnxLightSwitch(SwitchDTO lightSwitchDTO, ITelegramsSender telegramsSender) : base(lightSwitchDTO, telegramsSender) {
+        }
+
+        /// <summary>
+        /// Places every instance in the light group, whatever the DTO or datapoints say.
+        /// </summary>
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.DGT_LIGHT;
+    }
+}

@@ -1,0 +1,8 @@
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
+{
+    public enum EIconType
+    {
+        YouviIcon,
+        BackgroundImage
+    }
+}

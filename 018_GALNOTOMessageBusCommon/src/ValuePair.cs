@@ -1,0 +1,6 @@
+internal struct ValuePair
+{
+	public int First;
+
+	public int Second;
+}

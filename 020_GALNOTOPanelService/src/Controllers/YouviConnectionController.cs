@@ -1,0 +1,57 @@
+using Microsoft.AspNetCore.Mvc;
+using TaldaLor.Common.Utils.CommonLogging;
+using GALNOTO.PanelService.Models;
+using GALNOTO.PanelService.Models.Discovery;
+using GALNOTO.PanelService.Services.YouviConnection;
+
+namespace GALNOTO.PanelService.Controllers
+{
+    [ApiController]
+    [Route("api/v1/youvi-connection")]
+    public class YouviConnectionController : ControllerBase
+    {
+        private static readonly LogManagerFactory logger = LogManager.GetLogger<YouviConnectionController>();
+
+        private IYouviConnectionService yvcService;
+
+        public YouviConnectionController(IYouviConnectionService youviConnectionService)
+        {
+            yvcService = youviConnectionService;
+        }
+
+        [HttpPost]
+        [Route("connect")]
+        public async Task<IActionResult> Connect(YouviConnectionModelDTO youviConnectionModel)
+        {
+            try
+            {
+                // Awaited, so the 200 is returned only after the connection attempt finishes.
+                await yvcService.Connect(youviConnectionModel);
+                return Ok();
+            }
+            catch (Exception ex)
+            {
+                logger.Error("An error occured", ex);
+                return StatusCode(StatusCodes.Status500InternalServerError);
+            }
+        }
+
+        [HttpPost]
+        [Route("synchronized-connect")]
+        public IActionResult SynchronizedConnect(ConnectorModel youvi)
+        {
+            try
+            {
+                // Called synchronously; the request thread blocks until SynchronizedConnect
+                // returns or throws.
+                yvcService.SynchronizedConnect(youvi);
+                return Ok();
+            }
+            catch (Exception ex)
+            {
+                logger.Error("Connecting visu failed", ex);
+                return StatusCode(StatusCodes.Status500InternalServerError);
+            }
+        }
+    }
+}

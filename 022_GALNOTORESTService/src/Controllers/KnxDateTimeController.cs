@@ -1,0 +1,103 @@
+using System;
+using GALNOTO.REST.Service.Services;
+using GALNOTO.REST.Service.Services.KnxDateTime;
+using Microsoft.AspNetCore.Mvc;
+using TaldaLor.Common.Utils.CommonLogging;
+using GALNOTO.REST.Service.Models;
+
+namespace GALNOTO.REST.Service.Controllers
+{
+    [ApiController]
+    [Produces("application/json")]
+    public class KnxDateTimeController : ControllerBase
+    {
+        private static readonly LogManagerFactory logger = LogManager.GetLogger<KnxDateTimeController>();
+
+        private readonly IKnxDateTimeService knxDateTimeService;
+
+        public KnxDateTimeController(IKnxDateTimeService service)
+        {
+            this.knxDateTimeService = service;
+        }
+
+        /// <summary>
+        /// Gets knx date time settings.
+        /// </summary>
+        [HttpGet]
+        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), 200)]
+        [Route("~/api/v4/knx-datetime")]
+        public IActionResult Get()
+        {
+            try
+            {
+                return this.Ok(knxDateTimeService.GetSettings());
+            }
+            catch (Exception ex)
+            {
+                // Logged as a warning and rethrown, so the framework still turns the failure into
+                // an error response.
+                logger.Warn("Unexpected exception during getting of knx-datetime settings", ex);
+
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Upates knx date time settings
+        /// </summary>
+        [HttpPut]
+        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), 200)]
+        [ProducesResponseType(typeof(UpdateSettingsResult), 400)]
+        [Route("~/api/v4/knx-datetime")]
+        public IActionResult Update([FromBody] GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
+        {
+            try
+            {
+                // The result is mapped one-to-one onto a response; each validation failure becomes
+                // a 400 carrying both the enum value and a fixed message code, so clients can
+                // branch on either.
+                var res = knxDateTimeService.UpdateSettings(settings);
+                switch (res)
+                {
+                    case EUpdateKnxDateTimeResult.Ok:
+                        // Echoes the request body back as the stored settings; the service result
+                        // is only a status, not a reloaded copy.
+                        return Ok(settings);
+                    case EUpdateKnxDateTimeResult.InvalidDateAddress:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.InvalidDateAddress, Message = "DSKB08" });
+                    case EUpdateKnxDateTimeResult.InvalidTimeAddress:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.InvalidTimeAddress, Message = "DSKB07" });
+                    case EUpdateKnxDateTimeResult.ZeroInterval:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.ZeroInterval, Message = "DSKB06" });
+                    case EUpdateKnxDateTimeResult.WrongDateAddressLength:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.WrongDateAddressLength, Message = "DSKB04" });
+                    case EUpdateKnxDateTimeResult.WrongTimeAddressLength:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.WrongTimeAddressLength, Message = "DSKB01" });
+                    case EUpdateKnxDateTimeResult.SameAddresses:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.SameAddresses, Message = "DSKB11" });
+                    // Any enum value added to the service without a case here surfaces as an
+                    // exception, which the catch below logs and rethrows.
+                    default:
+                        throw new InvalidOperationException($"Unknown '{res}' result of UpdateKnxDateTimeSettings.");
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.Warn("Unexpected exception during updating of knx-datetime settings", ex);
+                throw;
+            }
+        }
+
+
+        /// <summary>
+        /// Body of every 400 from Update: Error is the failing check, Message the code shown to the
+        /// client.
+        /// </summary>
+        public class UpdateSettingsResult
+        {
+            public EUpdateKnxDateTimeResult Error { get; set; }
+
+            public string Message { get; set; }
+        }
+    }
+}

@@ -1,0 +1,256 @@
+using Microsoft.AspNetCore.Mvc;
+using Newtonsoft.Json.Linq;
+using GALNOTO.MessageBus.Common.Models.RESTLayer.DTO.BinaryTelegram;
+using GALNOTO.MessageBus.Common.Models.RESTLayer.DTO.Messages;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.WebWidget;
+using GALNOTO.REST.Service.Models.DTO.Building.Area.UpdateDesign;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Tracks;
+using Microsoft.Extensions.Options;
+using GALNOTO.REST.Service.Domain.Interfaces.Messages;
+using GALNOTO.REST.Service.Services.Client.Interface;
+using GALNOTO.REST.Service.Services.Interfaces;
+using GALNOTO.REST.Service.Services.ProjectDesign;
+using GALNOTO.REST.Service.Services.ProjectDesign.Messages;
+using GALNOTO.REST.Service.Services.Messages.TestMessages;
+using GALNOTO.REST.Service.Services.Telegrams;
+
+namespace GALNOTO.REST.Service.Controllers
+{
+    public partial class SmartHomeController : ControllerBase
+    {
+        #region "Methods"
+        /// <summary>
+        /// Gets all tracks of a bus device
+        /// </summary>
+        /// <param name="zoneDeviceId">Ist die ZoneDevice ID für welche als Eingangsquelle verwendet werden kann eine ZoneDevice ID ohne ein lokales Medienspeicher</param>
+        [HttpGet]
+        [Route("~/api/v4/smart-home/{zoneDeviceId}/tracks")]
+        [ProducesResponseType(200)]
+        public async Task<IActionResult> AvailableZoneSources(Guid zoneDeviceId)
+        {
+            // The method is marked async yet awaits nothing, so the repository call runs
+            // synchronously on the request thread.
+            try
+            {
+                // This empty list is replaced by the repository result on the next assignment, so
+                // the response is whatever the repository returns, including null if it returns
+                // null.
+                var result = new List<SourceTrack>();
+
+                // The zone device id is only a lookup key; an unknown id is not rejected here, and
+                // the outcome depends on the repository.
+                result = registry.Repositories.ZoneSources.AvailableZoneSources(zoneDeviceId);
+                return Ok(result);
+            }
+            catch (Exception ex)
+            {
+                // Any failure, including a lookup for an unknown zone, is turned into a problem
+                // response instead of propagating, so the declared 200 is not the only status
+                // callers can receive.
+                return ExceptionTelemetryAndReturnProblem(ex);
+            }
+        }
+        #endregion
+
+        #region "Private Methods"
+        /// <summary>
+        /// Method to convert device DTOs into dynamically created smart home devices
+        /// </summary>
+        /// <param name="receivedDTO"></param>
+        /// <returns></returns>
+        private SmartHomeDevice ConvertDTOToDevice(JObject receivedDTO)
+        {
+            SmartHomeDevice result;
+            // Dispatch is on the exact lowercase "type" value: string matching is case-sensitive,
+            // so "Switch" or "LIGHTSWITCH" falls to the default branch and throws. A missing
+            // "type" property makes the indexer return null and ToString then throws
+            // NullReferenceException, not ArgumentException.
+            switch (receivedDTO["type"]!.ToString())
+            {
+                case "switch":
+                    // The null-forgiving operator only silences the compiler: ToObject on a
+                    // JObject yields an instance, but fields absent from the JSON keep their
+                    // defaults, so constructors see unset values rather than an error.
+                    result = new KnxSwitch(receivedDTO.ToObject<SwitchDTO>()!, exe);
+                    break;
+                case "lightswitch":
+                    result = new KnxLightSwitch(receivedDTO.ToObject<SwitchDTO>()!, exe);
+                    break;
+                case "lightdimming":
+                    // Dimming lights built from JSON are always created in step mode; the DTO does
+                    // not choose the dimming type on this path.
+                    result = new KnxLightDimming(receivedDTO.ToObject<LightDimmingDTO>()!, ELightDimmingType.Step, exe);
+                    break;
+                case "blind":
+                    result = new KnxBlind(receivedDTO.ToObject<BlindDTO>()!, exe);
+                    break;
+                case "slateblind":
+                    result = new KnxSlateBlind(receivedDTO.ToObject<SlateBlindDTO>()!, exe);
+                    break;
+                case "updownblind":
+                    result = new KnxUpDownBlind(receivedDTO.ToObject<UpDownBlindDTO>()!, exe);
+                    break;
+                case "weatherstation":
+                    result = new KnxWeatherStation(receivedDTO.ToObject<WeatherStationDTO>()!, exe);
+                    break;
+                case "temperaturesensor":
+                    result = new KnxTemperatureSensor(receivedDTO.ToObject<TemperatureSensorDTO>()!, exe);
+                    break;
+                case "colorlight":
+                    result = ConvertDTOToColorLight(receivedDTO);
+                    break;
+                case "temperaturecontrol":
+                    result = ConvertDTOToTemperatureControl(receivedDTO);
+                    break;
+                case "text":
+                    result = new KnxText(receivedDTO.ToObject<TextDTO>()!, exe);
+                    break;
+                case "numericsensor":
+                    result = new KnxNumericSensor(receivedDTO.ToObject<NumericSensorDTO>()!, exe);
+                    break;
+                case "energysensor":
+                    result = new KnxEnergySensor(receivedDTO.ToObject<EnergySensorDTO>()!, exe);
+                    break;
+                case "windsensor":
+                    result = new KnxWindSensor(receivedDTO.ToObject<WindSensorDTO>()!, exe);
+                    break;
+                case "brightnesssensor":
+                    // Several sensor kinds share ViewSingleDTO, so the concrete class comes only
+                    // from the "type" string, never from the DTO's shape.
+                    result = new KnxBrightnessSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    break;
+                case "binarysensor":
+                    result = new KnxBinarySensor(receivedDTO.ToObject<BinarySensorDTO>()!, exe);
+                    break;
+                case "humiditysensor":
+                    result = new KnxHumiditySensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    break;
+                case "percentagesensor":
+                    result = new KnxPercentageSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    break;
+                case "timesensor":
+                    result = new KnxTimeSensor(receivedDTO.ToObject<TimeSensorDTO>()!, exe);
+                    break;
+                case "camera":
+                    // Cameras and web widgets are built without exe, unlike the bus devices around
+                    // them.
+                    result = new CameraDevice(receivedDTO.ToObject<CameraDeviceDTO>()!);
+                    break;
+                case "dooropener":
+                    // The door intercom is the only device here that takes exf in addition to exe.
+                    result = new DoorIntercomDevice(receivedDTO.ToObject<DoorIntercomDeviceDTO>()!, exe, exf);
+                    break;
+                case "noisesensor":
+                    result = new KnxNoiseSensor(receivedDTO.ToObject<NoiseSensorDTO>()!, exe);
+                    break;
+                case "winddirectionsensor":
+                    result = new KnxWindDirectionSensor(receivedDTO.ToObject<ViewSingleDTO>()!,
+                        exe);
+                    break;
+                case "pressuresensor":
+                    result = new KnxPressureSensor(receivedDTO.ToObject<PressureSensorDTO>()!, exe);
+                    break;
+                case "co2sensor":
+                    result = new KnxCO2Sensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    break;
+                case "runningstate":
+                    // These group-style types ("runningstate", "generalswitch", "group",
+                    // "boolsensor", "remoteheating") all go through one converter, which must tell
+                    // them apart itself from the JSON.
+                    result = ConvertDTOToGroupFunction(receivedDTO);
+                    break;
+                case "generalswitch":
+                    result = ConvertDTOToGroupFunction(receivedDTO);
+                    break;
+                case "group":
+                    result = ConvertDTOToGroupFunction(receivedDTO);
+                    break;
+                case "boolsensor":
+                    result = ConvertDTOToGroupFunction(receivedDTO);
+                    break;
+                case "rainsensor":
+                    result = new KnxRainSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    break;
+                case "hvac":
+                    result = ConvertDTOToVentilation(receivedDTO);
+                    break;
+                case "energymonitoring":
+                    result = new KnxEnergyMonitoring(receivedDTO.ToObject<EnergyMonitoringDTO>()!, exe);
+                    break;
+                case "custombutton":
+                    result = ConvertDTOToCustomButton(receivedDTO);
+                    break;
+                case "iseremote":
+                    result = new KnxISERemoteDevice(receivedDTO.ToObject<ISERemoteDeviceDTO>()!, exe);
+                    break;
+                case "airconditioning":
+                    result = new KnxAirConditioning(receivedDTO.ToObject<AirConditioningDTO>()!, exe);
+                    break;
+                case "windowsensor":
+                    result = new KnxWindowSensor(receivedDTO.ToObject<WindowSensorDTO>()!, exe);
+                    break;
+                case "remoteheating":
+                    result = ConvertDTOToGroupFunction(receivedDTO);
+                    break;
+                case "webwidget":
+                    result = new WebWidgetDevice(receivedDTO.ToObject<WebWidgetDTO>()!);
+                    break;
+                default:
+                    // The type value is passed as the paramName argument, so it appears in the
+                    // exception's parameter name rather than in its message text; callers reading
+                    // only Message will not see which type was rejected.
+                    throw new ArgumentException("Provided module type not supported yet", receivedDTO["type"]!.ToString());
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Method to convert temperature control DTO into a dynamically created temperature control
+        /// </summary>
+        /// <param name="receivedDTO"></param>
+        /// <returns></returns>
+        private KnxTemperatureControl ConvertDTOToTemperatureControl(JObject receivedDTO)
+        {
+            KnxTemperatureControl result;
+            // Temperature controls need a second discriminator: "servicetype" selects the concrete
+            // subclass, so a DTO with type "temperaturecontrol" must also carry it or the indexer
+            // yields null and ToString throws.
+            switch (receivedDTO["servicetype"]!.ToString())
+            {
+                case "absolutesetpoint":
+                    result = new AbsoluteSetpointTempControl(receivedDTO.ToObject<AbsoluteSetpointTempControlDTO>()!,
+                        exe);
+                    break;
+                case "absoluteoffset":
+                    result = new AbsoluteOffsetTempControl(receivedDTO.ToObject<AbsoluteOffsetTempControlDTO>()!, exe);
+                    break;
+                case "percentageoffset":
+                    result = new PercentageOffsetTempControl(receivedDTO.ToObject<PercentageOffsetTempControlDTO>()!,
+                        exe);
+                    break;
+                case "bitoffset":
+                    result = new BitOffsetTempControl(receivedDTO.ToObject<BitOffsetTempControlDTO>()!, exe);
+                    break;
+                case "multiservicesetpoint":
+                    result = new MultiAbsoluteSetpointTempControl(receivedDTO.ToObject<MultiAbsoluteSetpointTempControlDTO>()!,
+                        exe);
+                    break;
+                default:
+                    // Unlike the device switch, the offending value is not reported here; the
+                    // literal "servicetype" names the property that failed.
+                    throw new ArgumentException("Provided temperature control service type not supported yet",
+                        "servicetype");
+            }
+
+            return result;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.AspNetCore.Mvc;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using TaldaLor.API.Model.SmartHomeLayer.Shades;
+using TaldaLor.Common;
+using TaldaLor.Crypto.RestClient;
+using GALNOTO.MessageBus.Common.Models.Project;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilation;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.WindowSensor;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ventilation;
+using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
+using GALNOTO.REST.Service.Models.ShlDefinitions;
+using GALNOTO.REST.Service.Services.Project;
+using GALNOTO.REST.Service.Services.Telegrams;
+using GALNOTO.REST.Service.ViewModels.SmartHome;
+
+namespace GALNOTO.REST.Service.Controllers
+{
+    public partial class SmartHomeController : ControllerBase
+    {
+        private KnxRGBLight ConvertDTOToColorLight(JObject json)
+        {
+            // A missing "Type" property throws NullReferenceException. An unrecognised type throws
+            // ArgumentException naming "Type".
+            KnxRGBLight light = json["Type"].ToString() switch
+            {
+                RGBLightDTO.TheType => new SingleChannelRGBLight(json.ToObject<SingleChannelRGBLightDTO>(), exe),
+
+                MultiChannelFeedbackRGBLightDTO.TheType => new MultiChannelFeedbackRGBLight(json.ToObject<MultiChannelFeedbackRGBLightDTO>(), exe),
+                MultiChannelRGBLightDTO.TheType => new MultiChannelRGBLight(json.ToObject<MultiChannelRGBLightDTO>(), exe),
+                XyYRGBLightDTO.TheType => new XyYRGBLight(json.ToObject<XyYRGBLightDTO>(), exe),
+                SingleChannelRGBWLightDTO.TheType => new SingleChannelRGBWLight(json.ToObject<SingleChannelRGBWLightDTO>(), exe),
+                HSVRGBLightDTO.TheType => new HSVRGBLight(json.ToObject<HSVRGBLightDTO>(), exe),
+                _ => throw new ArgumentException("Unknown type", "Type")
+            };
+
+            return light;
+        }
+
+        private KnxVentilation ConvertDTOToVentilation(JObject json)
+        {
+            // Only the preset and fan-speed variants are accepted. Any other type is rejected.
+            KnxVentilation ventilation = json["Type"].ToString() switch
+            {
+                VentilationPresetControlDTO.TheType => new VentilationPresetControl(json.ToObject<VentilationPresetControlDTO>()!, exe),
+                VentilationFanSpeedControlDTO.TheType => new VentilationFanSpeedControl(json.ToObject<VentilationFanSpeedControlDTO>()!, exe),
+                _ => throw new ArgumentException("Unknown type", "Type")
+            };
+
+            return ventilation;
+        }
+
+        private GroupFunction ConvertDTOToGroupFunction(JObject json)
+        {
+            GroupFunction groupFunction = json["Type"].ToString() switch
+            {
+                GroupLightsDTO.TheType => new GroupLights(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                GroupShadesDTO.TheType => new GroupShades(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                GroupTemperatureControlsDTO.TheType => new GroupTemperatureControls(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                GroupSwitchesDTO.TheType => new GroupSwitches(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                GroupAirConditionsDTO.TheType => new GroupAirConditions(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                GroupWindowSensorsDTO.TheType => new GroupWindowSensors(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
+                _ => throw new ArgumentException("Unknown type", "Type")
+            };
+
+            return groupFunction;
+        }
+
+        private List<SmartHomeDevice> GetSubDevices(JObject json)
+        {
+            // The group type constants are compared against the "SubDevices" value. Any other
+            // value gives an empty list, so the group is built with no sub-devices.
+            switch (json["SubDevices"].ToString())
+            {
+                // All six group kinds fall through to the same collection of the devices listed in
+                // ItemIds.
+                case GroupLightsDTO.TheType:
+                case GroupShadesDTO.TheType:
+                case GroupTemperatureControlsDTO.TheType:
+                case GroupSwitchesDTO.TheType:
+                case GroupAirConditionsDTO.TheType:
+                case GroupWindowSensorsDTO.TheType:
+                    List<SmartHomeDevice> subDevices = new List<SmartHomeDevice>();
+                    foreach (var item in json["ItemIds"])
+                    {
+                        // Guid.Parse throws FormatException on a malformed id. The dictionary
+                        // indexer below throws KeyNotFoundException for an id that is not among
+                        // the current devices.
+                        Guid id = Guid.Parse(item["Id"].ToString());
+                        subDevices.Add(exc.Current.SmartHomeDevices[id]);
+                    }
+
+                    return subDevices;
+                default:
+                    return new();
+            }
+        }
+
+        private CustomButtonDevice ConvertDTOToCustomButton(JObject json)
+        {
+            CustomButtonDTO buttonDto = json.ToObject<CustomButtonDTO>()!;
+            // Only the first action button decides the datapoint handling. An empty ActionButtons
+            // list throws ArgumentOutOfRangeException here.
+            var firstButton = buttonDto.ActionButtons[0];
+            ActionButtonDTO buttonAction = firstButton;
+            DatapointTypeDTO? datapointTypeDTO = null;
+            // Other action button kinds skip both lookups and leave datapointTypeDTO null.
+            if (buttonAction is ActionGroupAddressButtonDTO gaButton)
+            {
+                // If no group address matches, datapointTypeDTO stays null and is passed on as
+                // null.
+                var to = exi.GroupAddresses.FirstOrDefault(n => n.Id == gaButton.TargetGroupAddressId);
+                datapointTypeDTO = to?.DatapointType;
+            }
+            else if (buttonAction is ActionDynamicValueButtonDTO customButton)
+            {
+                // These lookups write their results into the DTO itself, so the datapoint ids
+                // reach CustomButtonDevice through buttonDto rather than through datapointTypeDTO.
+                customButton.WriteAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.TargetGroupAddressId)?.DatapointType.Id;
+                customButton.SliderFeedbackAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.SourceGroupAddressId)?.DatapointType.Id;
+                if (!string.IsNullOrEmpty(customButton.FeedbackAddress))
+                {
+                    customButton.FeedbackAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.FeedbackAddress)?.DatapointType.Id;
+                }
+
+                // && binds tighter than ||, so this throws when the write or slider datapoint is
+                // missing, or when a feedback address is given but has no datapoint. An empty
+                // feedback address never causes the throw.
+                if (customButton.WriteAddressDatapointId == null ||
+                    customButton.SliderFeedbackAddressDatapointId == null ||
+                    customButton.FeedbackAddressDatapointId == null &&
+                    !string.IsNullOrEmpty(customButton.FeedbackAddress))
+                {
+                    throw new Exception("No datapoint type for action");
+                }
+            }
+
+            return new CustomButtonDevice(buttonDto, exe, exl, datapointTypeDTO);
+        }
+
+        private BuildingPart2 CreateBuilding2(EpdBuildingPart buildingPart, List<GalnotoUserDevicePermissionModel> permissions = null)
+        {
+            // A null permissions list means no filtering. This branch copies the device ids
+            // unchanged and recurses without permissions.
+            if (permissions == null)
+            {
+                BuildingPart2 building = new BuildingPart2
+                {
+                    Id = buildingPart.Id,
+                    Name = buildingPart.Name,
+                    IconId = buildingPart.IconId,
+                    ImageId = buildingPart.ImageId,
+                    Index = buildingPart.Index,
+                    BuildingPartType = buildingPart.BuildingPartType,
+                    BuildingParts = buildingPart.SubBuildingParts.Select(part => CreateBuilding2(part)).OrderBy(part => part.Index).ToList()
+                };
+                building.DeviceIds = buildingPart.SmartHomeDeviceIds;
+                return building;
+            }
+
+            BuildingPart2 filteredBuilding = new BuildingPart2
+            {
+                Id = buildingPart.Id,
+                Name = buildingPart.Name,
+                IconId = buildingPart.IconId,
+                ImageId = buildingPart.ImageId,
+                Index = buildingPart.Index,
+                BuildingPartType = buildingPart.BuildingPartType,
+                BuildingParts = buildingPart.SubBuildingParts.Select(part => CreateBuilding2(part, permissions)).OrderBy(part => part.Index).ToList()
+            };
+            // Only ids that appear in some permission's DeviceId are kept. An empty permissions
+            // list therefore empties every device set in the tree, while a null list keeps all
+            // ids.
+            filteredBuilding.DeviceIds = buildingPart.SmartHomeDeviceIds
+                .Where(deviceId => permissions.Any(permission => permission.DeviceId == deviceId))
+                .ToHashSet();
+            return filteredBuilding;
+        }
+    }
+}

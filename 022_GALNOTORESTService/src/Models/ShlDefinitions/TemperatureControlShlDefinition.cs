@@ -1,0 +1,129 @@
+using Newtonsoft.Json;
+using TaldaLor.Common.Utils.CommonLogging;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using GALNOTO.MessageBus.Common.Models.Project;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
+using GALNOTO.REST.Service.SmartHomeParser;
+
+namespace GALNOTO.REST.Service.Models.ShlDefinitions;
+
+public class TemperatureControlShlDefinition : AbstractShlDefinition
+{
+    private static readonly LogManagerFactory _logger = LogManager.GetLogger<TemperatureControlShlDefinition>();
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int SetpointWrite
+    {
+        set;
+        get;
+    }
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int AbsoluteOffsetWrite
+    {
+        set;
+        get;
+    }
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int SetpointFeedback
+    {
+        set;
+        get;
+    }
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int ActualTemperature
+    {
+        set;
+        get;
+    }
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int HVACModeWrite
+    {
+        set;
+        get;
+    }
+
+    [DefaultValue(-1)]
+    [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
+    public int HVACModeFeedback
+    {
+        set;
+        get;
+    }
+
+    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> akList, IEnumerable<EpdGroupAddress> allAks, int currentDeviceChNumber, DeviceFactory deviceFactory)
+    {
+        var setpointWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointWrite, false, akList);
+        var absOffset = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(AbsoluteOffsetWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTempd), EDatapointRole.TemperatureControlModeTempOffset, false, akList);
+        var setpointFeedBack = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointFeedback, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointStatus, true, akList);
+        var actTemperature = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ActualTemperature, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlCurrentTempEpd, true, akList);
+        var hvacModeWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControlModeEpd, false, akList);
+
+        var hvacChannel = CalculateAbsoluteChannelNumber(HVACModeFeedback, currentDeviceChNumber);
+        var isValidEncoding = IsKnxSpecifiedHvacEncoding(device, hvacChannel);
+        var hvacmodeRaw = isValidEncoding ? typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode) : typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACModeMDTCustom);
+
+        var hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, hvacChannel, hvacmodeRaw, EDatapointRole.TemperatureControValveMode, true, akList);
+        if (hvacModeWrite != null && hvacModeFeedback == null)
+        {
+            hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControValveMode, true, akList);
+        }
+
+        var dpIs = new List<DeviceDatapoint>() { setpointWrite, absOffset, setpointFeedBack, actTemperature, hvacModeWrite, hvacModeFeedback }.Where(item => item != null);
+
+        var knxDevices = new List<KnxDevice>();
+        try
+        {
+            if (IsPossibleTemperatureControl(dpIs))
+            {
+                DeviceDatapoint[] controlDps = new[] { dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlModeTempOffset || item.DatapointRole == EDatapointRole.TemperatureControlSetpointWrite), dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd) };
+                var controlName = ParserShared.GetDeviceName(controlDps, allAks);
+                var temperaturControl = deviceFactory.CreateTemperatureControl(controlName, null, dpIs);
+                knxDevices.Add(temperaturControl);
+            }
+            else
+            {
+                _logger.Warn("For channel {0} and physical address {1} {2}, an incomplete temperature control is created!", currentDeviceChNumber, device.PhysicalAddress, device.Name);
+            }
+        }
+        catch (Exception ex)
+        {
+            _logger.Warn("Unable to create TemperatureControl", ex);
+        }
+
+        return knxDevices;
+    }
+
+    private bool IsPossibleTemperatureControl(IEnumerable<DeviceDatapoint> dpIs)
+    {
+        if (dpIs.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd)
+            && dpIs.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlSetpointStatus))
+        {
+            return dpIs.Count() > 4;// mind minimal: 5 dps -> setpointwrite, absoluteoffset, setpointfb, actualTemp, hvacmode
+        }
+
+        return false;
+    }
+
+    private bool IsKnxSpecifiedHvacEncoding(DeviceDTO device, int currentDeviceChNumber)
+    {
+        const string dpIdPart = "DatapointType_H.";
+        var dp = device.Datapoints.SingleOrDefault(item => item.ChannelNumber == currentDeviceChNumber);
+        return dp?.DatapointType?.Id == $"{dpIdPart}HVACModeKNXStandard";
+    }
+}

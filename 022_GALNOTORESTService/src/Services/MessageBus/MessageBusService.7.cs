@@ -1,0 +1,172 @@
+using System;
+using System.Configuration;
+using System.Net;
+using System.Threading;
+using GALNOTO.MessageBus.Common;
+using GALNOTO.MessageBus.Common.Helpers;
+using GALNOTO.MessageBus.Common.Message.BaseModels.IoTBridge;
+using GALNOTO.MessageBus.Common.Message.FloorplanPictures;
+using GALNOTO.MessageBus.Common.Message.Geo;
+using GALNOTO.MessageBus.Common.Message.IoTBridge;
+using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
+using GALNOTO.MessageBus.Common.Message.Scenes;
+using GALNOTO.MessageBus.Common.Message.Sen.Starter;
+using GALNOTO.MessageBus.Common.Message.Settings;
+using GALNOTO.MessageBus.Common.Message.SubScribtionAccount;
+using GALNOTO.MessageBus.Common.Message.WiFi;
+using GALNOTO.MessageBus.Common.Models.Discovery;
+using GALNOTO.REST.Service.Files;
+using GALNOTO.REST.Service.Models;
+using GALNOTO.REST.Service.Models.Databse;
+using GALNOTO.REST.Service.Models.PushNotification;
+using GALNOTO.REST.Service.Shl.Manager;
+using GALNOTO.REST.Service.WebsocketHandlers;
+using TaldaLor.Common.Utils.CommonLogging;
+using System.Net.Sockets;
+using TaldaLor.Interface.DeviceConfigurations;
+using GALNOTO.MessageBus.Common.Message.BaseModels;
+using GALNOTO.MessageBus.Common.Message.KnxConnection;
+using GALNOTO.MessageBus.Common.Message.Sen.Diagnostic;
+using GALNOTO.MessageBus.Common.Message.IPRouters;
+using GALNOTO.MessageBus.Common.Message.Statistics.SystemAnalytics;
+using GALNOTO.MessageBus.Common.Message.Licing;
+using GALNOTO.REST.Service.Shl.Manager.Licensing;
+using TaldaLor.Interface.DeviceConfigurations.ProductSearch;
+using Newtonsoft.Json.Linq;
+using GALNOTO.REST.Service.Shl.Manager.Sen;
+using GALNOTO.MessageBus.Common.Message.KnxIpInterface;
+
+namespace GALNOTO.REST.Service.Services.MessageBus
+{
+    public partial class MessageBusService : IMessageBusService, IDisposable
+    {
+        /// <summary>
+        /// The four events keep their handlers in private fields updated through CombineHandler and
+        /// RemoveHandler instead of compiler-generated accessors, so add and remove stay atomic
+        /// with respect to each other.
+        /// </summary>
+        public event EventHandler<IoTBridgeLicenseStatusMessage> IoTBridgeLicenseStatus
+        {
+            add { CombineHandler(ref dkm, value); }
+            remove { RemoveHandler(ref dkm, value); }
+        }
+
+        public event EventHandler<IPFilteringRulesResponseMessage> FilterCheckChangedReceived
+        {
+            add { CombineHandler(ref dkn, value); }
+            remove { RemoveHandler(ref dkn, value); }
+        }
+
+        public event EventHandler<BelriniaOsSettingsResponseMessage> SettingsReceived
+        {
+            add { CombineHandler(ref dko, value); }
+            remove { RemoveHandler(ref dko, value); }
+        }
+
+        public event EventHandler<IPInterfacesResponseMessage> IPInterfacesReceived
+        {
+            add { CombineHandler(ref dkp, value); }
+            remove { RemoveHandler(ref dkp, value); }
+        }
+
+        public MessageBusService()
+        {
+            // The bus address comes from appSettings under the name of
+            // ConfigurationConsts.MessageBusIp; a missing or empty value stops construction,
+            // because every later step needs an address.
+            var ipaddress = ConfigurationManager.AppSettings[nameof(ConfigurationConsts.MessageBusIp)];
+            if (string.IsNullOrEmpty(ipaddress))
+            {
+                diy.Info(nameof(ConfigurationConsts.MessageBusIp) + " must be configured");
+                // Logged before throwing so the reason shows up even if the caller swallows the
+                // exception.
+                throw new ArgumentException(nameof(ConfigurationConsts.MessageBusIp));
+            }
+
+            // The subscribe and publish ports come from the shared services configuration, so this
+            // client uses the same endpoints as the other services on the bus.
+            YouviServicesConfiguration youviServicesConfiguration = YouviServicesConfigurationManager.Read();
+            // IPAddress.Parse throws FormatException for a value that is present but not a valid
+            // address.
+            dja = new MessageBusAdapter(
+                     IPAddress.Parse(ipaddress), youviServicesConfiguration.ZeroMQSubPort, youviServicesConfiguration.ZeroMQPubPort, DualStackSocketMode.IPv6Udp == ConfigurationConsts.DualStackSocketMode);
+            // The handler is attached before any subscription is made, so no reply that arrives
+            // right after subscribing is missed.
+            dja.MessageReceived += MessageBusAdapter_MessageReceived;
+            // Only the command names listed here are delivered; a new reply type needs its own
+            // SubscribeToMessage call or it will never reach this service.
+            dja.SubscribeToMessage(IoTBridgeLicenseStatusMessage.CommandName);
+            dja.SubscribeToMessage(IoTBridgeResetLicenseStatusMessage.CommandName);
+
+            dja.SubscribeToMessage(CheckIPFilteringActivationResponseMessage.CommandName);
+            dja.SubscribeToMessage(GetFilterRulesResponseMessage.CommandName);
+            dja.SubscribeToMessage(SystemSettingsResponseMessage.CommandName);
+            dja.SubscribeToMessage(GetIPInterfacesResponseMessage.CommandName);
+            dja.SubscribeToMessage(GetRouterLicenseResponseMessage.CommandName);
+            dja.SubscribeToMessage(DownloadAndReplaceRouterFirmwareResponseMessage.CommandName);
+            dja.SubscribeToMessage(ClickCounterResetResponseMessage.CommandName);
+            dja.SubscribeToMessage(GetReportRouterIISResponseMessage.CommandName);
+
+
+            dja.SubscribeToMessage(KnxIpRouterTstConnectionResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterWifiListResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterWifiConnectionResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterFirmwareVersionResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterReadTemperatureResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterFrequencyBandResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterMacAddressResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterGetClientConfigurationResponseMessage.CommandName);
+            dja.SubscribeToMessage(KnxIpRouterSetClientConfigurationResponseMessage.CommandName);
+
+            dja.SubscribeToMessage(ResetIpRouterResponseMessage.CommandName);
+            dja.SubscribeToMessage(UpdateRouterResponseMessage.CommandName);
+            dja.SubscribeToMessage(GetRouterUpdateInfoResponseMessage.CommandName);
+            dja.SubscribeToMessage(UpgradeDateResponseMessage.CommandName);
+            dja.SubscribeToMessage(ProductSamrtSearchByManufacturerReponseMessage.CommandName);
+            dja.SubscribeToMessage(ProductSamrtSearchReponseMessage.CommandName);
+
+            dja.SubscribeToMessage(YOUVISubScribeResponseMessage.CommandName);
+            dja.SubscribeToMessage(YOUVIFailedSubScribeResponseMessage.CommandName);
+        }
+
+        /// <summary>
+        /// Adds a handler without a lock: it builds the combined delegate from a snapshot and
+        /// publishes it with CompareExchange only if the field still holds that snapshot. If
+        /// another thread changed the field in between, the loop retries with the newer value, so
+        /// concurrent subscriptions are never lost. Delegates are immutable, so readers always see
+        /// either the old or the new list.
+        /// </summary>
+        private static void CombineHandler<T>(ref EventHandler<T> handlerField, EventHandler<T> value)
+        {
+            EventHandler<T> current = handlerField;
+            EventHandler<T> previous;
+            do
+            {
+                previous = current;
+                var combined = (EventHandler<T>)Delegate.Combine(previous, value);
+                // Returns the value that was in the field; it equals previous only when the swap
+                // took effect.
+                current = Interlocked.CompareExchange(ref handlerField, combined, previous);
+            }
+            while (current != previous);
+        }
+
+        /// <summary>
+        /// Lock-free counterpart of CombineHandler using the same compare-and-retry loop. Removing
+        /// a handler that was never added leaves the list unchanged, and removing the last one sets
+        /// the field to null, so raisers must tolerate a null field.
+        /// </summary>
+        private static void RemoveHandler<T>(ref EventHandler<T> handlerField, EventHandler<T> value)
+        {
+            EventHandler<T> current = handlerField;
+            EventHandler<T> previous;
+            do
+            {
+                previous = current;
+                var remaining = (EventHandler<T>)Delegate.Remove(previous, value);
+                current = Interlocked.CompareExchange(ref handlerField, remaining, previous);
+            }
+            while (current != previous);
+        }
+    }
+}

@@ -1,0 +1,287 @@
+using TaldaLor.Interface.Model;
+using TaldaLor.Interface.Util;
+using System.Collections.Concurrent;
+using GALNOTO.Database.DAL.Interfaces;
+using GALNOTO.MessageBus.Common.Enums;
+using GALNOTO.MessageBus.Common.Helpers;
+using GALNOTO.MessageBus.Common.Message.IPFilterRules;
+using GALNOTO.MessageBus.Common.Models.Project;
+using GALNOTO.MessageBus.Common.Models.Server;
+using GALNOTO.MessageBus.Common.Queries.Interfaces;
+using GALNOTO.MessageBus.Common.Utils;
+using GALNOTO.REST.Service.Models.DTO.IpRouter;
+using GALNOTO.REST.Service.Operations.Exceptions;
+using GALNOTO.REST.Service.Services.ProjectDiscoveryService;
+using GALNOTO.REST.Service.Services.Server;
+using GALNOTO.REST.Service.Services.Server.Interfaces;
+using GALNOTO.REST.Service.Services.WebSocket;
+using GALNOTO.REST.Service.Util;
+
+namespace GALNOTO.REST.Service.Services.Project
+{
+    public partial class ProjectsService : IProjectsService, IDisposable, IIndividualAddressesService, IGroupAddressesService, IBuildingService
+    {
+        private RangeIPFilterRule ConvertGroupAddressesToFilters()
+        {
+            var rootFilter = new RangeIPFilterRule() { Description = "Group addresses" };
+
+            // Without an address style, the filter is a flat list with one rule per group address
+            // and no range levels.
+            if (Current.GroupAddressStyle == GroupAddressStyle.None)
+            {
+                rootFilter.Children = Current.GroupAddresses.Select(ga => new GroupAddressIPFilterRule(ga.Value)).Cast<AbstractIPFilterRule>().ToList();
+            }
+            else
+            {
+                // Addresses sharing the same Address key become one range rule whose children are
+                // the individual group-address rules; its description comes from the first address
+                // in the group.
+                var addressFilterRules = Current.GroupAddresses.Select(ga => ga.Value).GroupBy(it => it.Address);
+                var parentsGroupAddressRangeFilterRules = new List<RangeIPFilterRule>();
+
+                foreach (var addressFilterRule in addressFilterRules)
+                {
+                    var parentGroupAddressRangeFilterRule = new RangeIPFilterRule();
+
+                    parentGroupAddressRangeFilterRule.Address = addressFilterRule.Key;
+
+                    // The range description is read from AdditionalAddressInfo, and this checks
+                    // chr's style while the surrounding branch checks Current's style. The first
+                    // entry is used for two-level addresses and the second entry otherwise, so a
+                    // group without enough entries throws.
+                    if (chr.GroupAddressStyle == GroupAddressStyle.TwoLevel)
+                    {
+                        parentGroupAddressRangeFilterRule.Description = addressFilterRule.First().AdditionalAddressInfo.First();
+                    }
+                    else
+                    {
+                        parentGroupAddressRangeFilterRule.Description = addressFilterRule.First().AdditionalAddressInfo.Skip(1).First();
+                    }
+
+                    parentGroupAddressRangeFilterRule.Children = new List<AbstractIPFilterRule>(addressFilterRule.Select(it => new GroupAddressIPFilterRule(it)));
+                    parentsGroupAddressRangeFilterRules.Add(parentGroupAddressRangeFilterRule);
+                }
+
+                // With three levels, the range rules are grouped again by Address. Each group gets
+                // a further range rule whose description is the first AdditionalAddressInfo entry
+                // of a matching address.
+                if (Current.GroupAddressStyle == GroupAddressStyle.ThreeLevel)
+                {
+                    var groupedAddresses = Current.GroupAddresses.Select(ga => ga.Value).GroupBy(it => it.Address);
+                    var rangeFilterRules = parentsGroupAddressRangeFilterRules.GroupBy(it => it.Address);
+
+                    foreach (var addressFilterRule in rangeFilterRules)
+                    {
+                        var childGroupAddressRangeFilterRule = new RangeIPFilterRule();
+
+                        // First throws if no group of addresses has this key. The keys come from
+                        // the same addresses, so a match is expected.
+                        childGroupAddressRangeFilterRule.Description = groupedAddresses.First(it => it.Key == addressFilterRule.Key).First().AdditionalAddressInfo.First();
+
+                        childGroupAddressRangeFilterRule.Address = addressFilterRule.Key;
+                        childGroupAddressRangeFilterRule.Children = new List<AbstractIPFilterRule>(addressFilterRule);
+
+                        // This adds to the root's existing Children list, so the list must already
+                        // exist on a new RangeIPFilterRule.
+                        rootFilter.Children.Add(childGroupAddressRangeFilterRule);
+                    }
+
+                }
+                else
+                {
+                    rootFilter.Children.AddRange(parentsGroupAddressRangeFilterRules);
+                }
+            }
+
+            return rootFilter;
+        }
+
+        public GroupAddressDTO UpdateGroupAddress(GroupAddressDTO model)
+        {
+            lock (this.chq)
+            {
+                // A length of zero with a known datapoint type is taken as unset, so the length is
+                // filled from the type's size.
+                if (model.Length == 0 && model.DatapointType != null)
+                {
+                    model.Length = model.DatapointType.Size;
+                }
+
+                // Lookups go through the converted key rather than the raw text, so the same
+                // address can be written in different forms.
+                string address = GetGroupAddressKey(model.Address);
+
+                if (!Current.GroupAddresses.ContainsKey(address))
+                {
+                    chd.Info("Group address '{0}' is not existing", model.Address);
+                    return null;
+                }
+
+                // The default project is kept in memory only; the stored copy is written only for
+                // other projects.
+                if (!this.chr.IsDefaultProject)
+                {
+                    this.chj.UpdateGroupAddress(this.chr.Id, model);
+                }
+
+                // The stored DTO is changed in place, so anyone holding a reference to it sees the
+                // new values.
+                var existingValue = Current.GroupAddresses[address];
+
+                existingValue.Description = model.Description;
+                existingValue.DatapointType = model.DatapointType;
+                existingValue.AdditionalAddressInfo = model.AdditionalAddressInfo;
+
+                chd.Info("Group address '{0}' is updated", model.Address);
+
+                // Filter rules are built from the addresses, so they are rebuilt after every
+                // change and then stored and sent to clients.
+                UpdateCurrentFilters();
+
+                if (!this.chr.IsDefaultProject)
+                {
+                    this.chj.UpdateFilterRules(this.chr.Id, this.chr.InboundFilterRule, this.chr.OutboundFilterRule);
+                }
+
+                SendGroupAddress(WebSocketEvents.Update, existingValue);
+                SendFilterRules();
+
+                return existingValue;
+            }
+        }
+
+        public GroupAddressDTO DeleteGroupAddress(string address)
+        {
+            // This is logged before the existence check, so it also appears when nothing is
+            // deleted.
+            chd.Info("Group address '{0}' is deleted", address);
+
+            lock (this.chq)
+            {
+                string groupAddress = GetGroupAddressKey(address);
+
+                if (!Current.GroupAddresses.ContainsKey(groupAddress))
+                {
+                    chd.Info("Group address '{0}' could not be deleted, because it does not exist in the current GroupAddresses.", address);
+                    return null;
+                }
+
+                if (!this.chr.IsDefaultProject)
+                {
+                    // The store is given the address as passed in, while the in-memory dictionary
+                    // uses the converted key.
+                    this.chj.DeleteGroupAddress(this.chr.Id, address);
+                }
+
+                var deletedValue = Current.GroupAddresses[groupAddress];
+
+                Current.GroupAddresses.Remove(groupAddress);
+
+                chd.Info("Group address '{0}' is deleted", address);
+
+                UpdateCurrentFilters();
+
+                if (!this.chr.IsDefaultProject)
+                {
+                    this.chj.UpdateFilterRules(this.chr.Id, this.chr.InboundFilterRule, this.chr.OutboundFilterRule);
+                }
+
+                SendGroupAddress(WebSocketEvents.Remove, deletedValue);
+                SendFilterRules();
+
+                return deletedValue;
+            }
+        }
+
+        public IEnumerable<BuildingPartDTO> BuildingParts
+        {
+            get
+            {
+                lock (this.chq)
+                {
+                    // The live collection is returned. The lock covers only the read of the
+                    // reference, not later enumeration by the caller.
+                    return Current.BuildingParts;
+                }
+            }
+        }
+
+        public BuildingPartDTO GetBuildingPart(string id)
+        {
+            chd.Info("GetBuildingPart {0}", id);
+            lock (this.chq)
+            {
+                return GetBuildingPartById(id, Current.BuildingParts);
+            }
+        }
+
+        /// <summary>
+        /// This is a depth-first search in which a part is checked before its children, and the
+        /// first match wins. It returns null when nothing matches.
+        /// </summary>
+        private BuildingPartDTO GetBuildingPartById(string id, IList<BuildingPartDTO> buildingParts)
+        {
+            foreach (var buildingPart in buildingParts)
+            {
+                if (buildingPart.Id == id)
+                {
+                    return buildingPart;
+                }
+
+                var recursiveValue = GetBuildingPartById(id, buildingPart.BuildingParts);
+
+                if (recursiveValue != null)
+                {
+                    return recursiveValue;
+                }
+            }
+
+            return null;
+        }
+
+        private string GetGroupAddressKey(string address)
+        {
+            return GroupAddressUtil.ConvertGroupAddress(address);
+        }
+
+        public void LoadProjects()
+        {
+            chd.Info("LoadProjects started {0}", DateTime.UtcNow);
+
+            lock (this.chq)
+            {
+                // If the store returns something other than a Dictionary<int, ProjectModel>, chf
+                // becomes null and the loop below throws.
+                this.chf = this.chj.GetAllProjects() as Dictionary<int, ProjectModel>;
+
+                foreach (var project in this.chf.Values)
+                {
+                    DatapointTypeConverter.GenerateDatapointTypesOfDataPointsTypeDTOs(project);
+                }
+
+                if (this.chf.Any())
+                {
+                    // SingleOrDefault throws if more than one project is marked current. When none
+                    // is marked, the first project is used.
+                    var project = this.chf.Values.Where(x => x.IsCurrent).SingleOrDefault();
+
+                    if (project != null)
+                    {
+                        this.chr = project;
+                    }
+                    else
+                    {
+                        this.chr = this.chf.Values.FirstOrDefault();
+                    }
+
+                    // Clients are told about the current project and change handling runs only
+                    // when at least one project was loaded.
+                    SendCurrentProject();
+                    DoCurrentProjectChanged();
+                }
+            }
+
+            chd.Info("LoadProjects ended {0}", DateTime.UtcNow);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using GALNOTO.SDK.DevicePlugins.Connector.DTOs;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Pushed without a request, so ObjectId is left unset.
+    /// </summary>
+    public class ConnectionChangedMessage : GalnotoWebSocketMessage<ConnectionStateDTO>
+    {
+        /// <summary>
+        /// Sends the connection state as given, without checking it.
+        /// </summary>
+        public ConnectionChangedMessage(ConnectionStateDTO args)
+        {
+            this.NameSpace = "EventBus.Plugins";
+            this.Event = "Event.Plugins.Message.ConnectionChanged";
+            this.Payload = args;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Reply to a device-create request.
+    /// </summary>
+    public class CreateDeviceResponseMessage : GalnotoWebSocketMessage<CreateDeviceResponse>
+    {
+        public CreateDeviceResponseMessage(CreateDeviceResponse response, Guid requestId)
+        {
+            this.Payload = response;
+            // Echoing the request id pairs the reply with its request.
+            this.ObjectId = requestId;
+            this.Event = "Event.Plugins.Message.DeviceCreatedResponse";
+            this.NameSpace = "EventBus.Plugins";
+        }
+    }
+}

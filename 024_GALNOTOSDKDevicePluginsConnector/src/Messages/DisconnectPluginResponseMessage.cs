@@ -1,0 +1,19 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Reply to a disconnect request.
+    /// </summary>
+    public class DisconnectPluginResponseMessage : GalnotoWebSocketMessage<DisconnectPluginResponse>
+    {
+        public DisconnectPluginResponseMessage(DisconnectPluginResponse response, Guid requestId)
+        {
+            this.NameSpace = "EventBus.Plugins";
+            this.Event = "Event.Plugins.Message.DisconnectPluginResponse";
+            // Echoing the request id correlates this reply with the disconnect call.
+            this.ObjectId = requestId;
+            this.Payload = response;
+        }
+    }
+}

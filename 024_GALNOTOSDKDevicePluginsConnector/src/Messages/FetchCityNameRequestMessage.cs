@@ -1,0 +1,18 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+	/// <summary>
+	/// Asks the hub for the city name. The request has no payload.
+	/// </summary>
+	public class FetchCityNameRequestMessage : GalnotoWebSocketMessage
+	{
+		public FetchCityNameRequestMessage()
+		{
+			this.Event = "Event.Plugins.Message.FetchCityNameRequest";
+			// A fresh id per instance, so each request can be matched to its reply.
+			this.ObjectId = Guid.NewGuid();
+			this.NameSpace = "EventBus.Plugins";
+		}
+	}
+}

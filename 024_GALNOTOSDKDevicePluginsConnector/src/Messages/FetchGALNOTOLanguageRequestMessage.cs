@@ -1,0 +1,18 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+	/// <summary>
+	/// Asks for the hub language. It goes on the language bus, not the plugins bus.
+	/// </summary>
+	public class FetchGALNOTOLanguageRequestMessage : GalnotoWebSocketMessage
+	{
+		public FetchGALNOTOLanguageRequestMessage()
+		{
+			this.Event = "Event.Language.Message.FetchGALNOTOLanguageRequest";
+			// A new id per request lets the reply be matched to it.
+			this.ObjectId = Guid.NewGuid();
+			this.NameSpace = "EventBus.Language";
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Asks which building part holds a given device.
+    /// </summary>
+    public class GetBuildingPartIdRequestMessage : GalnotoWebSocketMessage<GetBuildingPartIdRequest>
+    {
+        public GetBuildingPartIdRequestMessage(Guid deviceId, Guid pluginId)
+        {
+            this.Event = "Event.Plugins.Message.GetBuildingPartIdRequest";
+            this.NameSpace = "EventBus.Plugins";
+            // Each request gets a fresh id so the reply can be matched to it.
+            this.ObjectId = Guid.NewGuid();
+            this.Payload = new GetBuildingPartIdRequest(deviceId, pluginId);
+        }
+    }
+}

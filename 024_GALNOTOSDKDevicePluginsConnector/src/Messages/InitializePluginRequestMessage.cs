@@ -1,0 +1,11 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// An inbound request to initialize a plugin.
+    /// </summary>
+    public class InitializePluginRequestMessage : GalnotoWebSocketMessage<InitializePluginRequest>
+    {
+    }
+}

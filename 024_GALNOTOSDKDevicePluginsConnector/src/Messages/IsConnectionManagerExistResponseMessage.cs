@@ -1,0 +1,19 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Reply to the connection manager existence check.
+    /// </summary>
+    public class IsConnectionManagerExistResponseMessage : GalnotoWebSocketMessage<IsConnectionManagerExistsResponse>
+    {
+        public IsConnectionManagerExistResponseMessage(IsConnectionManagerExistsResponse response, Guid requestId)
+        {
+            this.NameSpace = "EventBus.Plugins";
+            this.Event = "Event.Plugins.Message.IsConnectionManagerExistResponse";
+            // The request id is echoed so the checker can pair the answer with its request.
+            this.ObjectId = requestId;
+            this.Payload = response;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+    /// <summary>
+    /// Reply to a move request, filled from the incoming JSON.
+    /// </summary>
+    public class MoveDeviceToRoomResponseMessage : GalnotoWebSocketMessage<MoveDeviceToRoomResponse>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using GALNOTO.SDK.DevicePlugins.Connector.Operations;
+
+namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
+{
+	/// <summary>
+	/// Sent without a request id, so ObjectId is left unset.
+	/// </summary>
+	public class NewTokenRequestMessage : GalnotoWebSocketMessage<NewTokenRequest>
+    {
+        public NewTokenRequestMessage(NewTokenRequest payload)
+        {
+            this.Event = "Event.Plugins.Message.NewTokenRequest";
+            this.NameSpace = "EventBus.Plugins";
+            // The payload is stored as given. The plugin id and OAuth data inside it are not
+            // checked.
+            this.Payload = payload;
+        }
+    }
+}

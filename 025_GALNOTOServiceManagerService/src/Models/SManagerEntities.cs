@@ -1,0 +1,25 @@
+using Microsoft.EntityFrameworkCore;
+using GALNOTO.ServiceManager.Service.Helper;
+
+namespace GALNOTO.ServiceManager.Service.Models
+{
+    /// <summary>
+    /// No fluent mappings; the table and column rules come from attributes on the entity.
+    /// </summary>
+    public class SManagerEntities : DbContext
+    {
+        public DbSet<SManagerExternalModuleInformation> SManagerExternalModuleInformations { get; set; }
+
+        protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
+        {
+            // AutoDetect opens a connection to ask the server for its version, so configuring each
+            // new context needs a reachable database.
+            optionsBuilder.UseMySql(ConnectionStringManager.Instance.ConnectionString, ServerVersion.AutoDetect(ConnectionStringManager.Instance.ConnectionString));
+        }
+
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+        }
+
+    }
+}
