@@ -6,18 +6,20 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.Common.Utilities;
-using TaldaLor.RestClient;
+using TaldaLor.Crypto.Common.Enums;
 
 namespace TaldaLor.Crypto.RestClient
 {
     public partial class RestClientCrypto : IDisposable
     {
+#if OTHER_VERSION // other version of Get2<T> in RestClientCrypto.4.cs
         private async Task<RestClientResponse<T>> Get2<T>(string requestUri,
             Dictionary<string, string> headers = null)
         {
             var request = new HttpRequestMessage(HttpMethod.Get, requestUri);
             return await SendRequest<T>(request, useExternalTokenHttpClient: true);
         }
+#endif
 
         /// <summary>
         ///     Performs a PUT Request to the specified URL
@@ -58,6 +60,7 @@ namespace TaldaLor.Crypto.RestClient
 
         // #### SESSION SECURITY ####
 
+#if OTHER_VERSION // other version of SendRequest<T> in RestClientCrypto.7.cs
         private async Task<RestClientResponse<T>> SendRequest<T>(HttpRequestMessage request,
             TimeSpan? timeout = default, bool useExternalTokenHttpClient = false)
         {
@@ -85,6 +88,7 @@ namespace TaldaLor.Crypto.RestClient
                 return await response.ToRestClientResponseAsync<T>(cryptoManager);
             }
         }
+#endif
 
         #region encryption functions
 
@@ -168,6 +172,7 @@ namespace TaldaLor.Crypto.RestClient
 
         #region private methods
 
+#if OTHER_VERSION // other version of EnsureInitialized in RestClientCrypto.5.cs
         /// <summary>
         ///     initializes the class with the required information
         /// </summary>
@@ -189,7 +194,9 @@ namespace TaldaLor.Crypto.RestClient
                 // ignore
             }
         }
+#endif
 
+#if OTHER_VERSION // other version: the handshake on a client is RetrieveKeyHandshakeAsync in RestClientCrypto.7.cs
         private async Task InitializeHttpClient(HttpClient httpClient, bool useExternalTokenHttpClient)
         {
             await EnsureInitialized();
@@ -205,6 +212,7 @@ namespace TaldaLor.Crypto.RestClient
                     new AuthenticationHeaderValue(RestApiKeys.ApiKeyBelrinia2, accessToken);
             }
         }
+#endif
 
         private void SetAuthorizationHeader(string token, HttpClient httpClient)
         {
@@ -233,6 +241,7 @@ namespace TaldaLor.Crypto.RestClient
 
         #region public methods
 
+#if OTHER_VERSION // other version of InitializeLogin in RestClientCrypto.5.cs
         public async Task<RestClientResponse<object>> InitializeLogin(bool forceInitialize = false)
         {
             if (!await ReLoginRestService())
@@ -254,6 +263,7 @@ namespace TaldaLor.Crypto.RestClient
 
             return null;
         }
+#endif
 
         /// <summary>
         /// Should be used to override existing token only

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using TaldaLor.Crypto.Common.Interfaces;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.Common.Utilities;
 using System;

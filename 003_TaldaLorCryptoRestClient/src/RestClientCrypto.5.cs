@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using TaldaLor.Common.API.Models;
 using TaldaLor.Crypto.Common;
 using TaldaLor.Crypto.Common.Models;
 using System;
@@ -8,7 +7,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
-using TaldaLor.Crypto.Common.Configurations;
 
 namespace TaldaLor.Crypto.RestClient
 {
@@ -71,10 +69,10 @@ namespace TaldaLor.Crypto.RestClient
                         // uninitialized and the next call retries.
                         securityInitialized = false;
                         cryptoManager = new RijndaelManaged();
-                        await InitializeHttpClient(HttpClient, false);
+                        await RetrieveKeyHandshakeAsync(HttpClient, false);
                         if (useExternalTokenHttpClient)
                         {
-                            await InitializeHttpClient(tokenProviderHttpClient, true);
+                            await RetrieveKeyHandshakeAsync(tokenProviderHttpClient, true);
                         }
                         securityInitialized = true;
                         log.Info(ResourceStrings.GetResourceString(26994));

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using TaldaLor.Common.Horus;
 using TaldaLor.Crypto.Common.Models;
 using System;
 using System.Collections.Generic;

@@ -12,13 +12,12 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using TaldaLor.Common.Loggin;
 
 namespace TaldaLor.Crypto.RestClient
 {
     public partial class RestClientCrypto : IDisposable
     {
-        private async Task<RestClientResponse<T>> SendRequest<T>(HttpRequestMessage request, TimeSpan? timeout, bool useExternalTokenHttpClient) where T : class
+        private async Task<RestClientResponse<T>> SendRequest<T>(HttpRequestMessage request, TimeSpan? timeout, bool useExternalTokenHttpClient = false)
         {
             log.Info($"Sending message [{request.Method}] for '{(useExternalTokenHttpClient ? tokenProviderBaseAddress : baseAddress)}{request.RequestUri}'...");
 
@@ -88,7 +87,7 @@ namespace TaldaLor.Crypto.RestClient
             return response;
         }
 
-        public async Task<RestClientResponse<T>> SendAsync<T>(HttpMethod method, string requestUri, object body = null, TimeSpan? timeout = null, string contentType = ContentTypes.ApplicationJson, Dictionary<string, string> uriParameters = null, Dictionary<string, string> headers = null, string accept = null) where T : class
+        public async Task<RestClientResponse<T>> SendAsync<T>(HttpMethod method, string requestUri, object body = null, TimeSpan? timeout = null, string contentType = ContentTypes.ApplicationJson, Dictionary<string, string> uriParameters = null, Dictionary<string, string> headers = null, string accept = null)
         {
             if (timeout == null) 
               timeout = defaultWaitTime;
@@ -154,7 +153,7 @@ namespace TaldaLor.Crypto.RestClient
             httpClient.DefaultRequestHeaders.Add("ns_server_whisper_id", keyHandshakeResponse.Body.SessionId);
         }
 
-        public async Task<RestClientResponse<T>> UploadFileAsync<T>(string requestUri, string name, string fileName, string filePath, TimeSpan? timeout = null) where T : class
+        public async Task<RestClientResponse<T>> UploadFileAsync<T>(string requestUri, string name, string fileName, string filePath, TimeSpan? timeout = null)
         {
             if (timeout == null) timeout = defaultWaitTime;
             try
@@ -163,7 +162,7 @@ namespace TaldaLor.Crypto.RestClient
 
                 // Encoding.Default depends on the platform, so the server must decode the file
                 // name bytes with the same encoding.
-                string encryptedFileName = System.Convert.ToBase64String(cryptoManager.EncryptionStrategy.Encryt(System.Text.Encoding.Default.GetBytes(fileName)));
+                string encryptedFileName = System.Convert.ToBase64String(CryptoHelper.Encrypt(fileName, cryptoManager));
 
                 // Each pass opens the file again, because the stream from the previous attempt was
                 // consumed and disposed.

@@ -13,8 +13,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common.Models;
-using TaldaLor.Crypto.Common.Models.TokenAuth;
-using TaldaLor.Utilities.CryptoUtils;
 
 namespace TaldaLor.Crypto.RestClient
 {
@@ -23,7 +21,7 @@ namespace TaldaLor.Crypto.RestClient
 	//</summary>
 	public partial class RestClientCrypto : IDisposable
 	{
-		private static readonly LogManagerFactory log = LogManagerFactory.Get(typeof(RestClientCrypto));
+		private static readonly LogManagerFactory log = LogManager.GetLogger(typeof(RestClientCrypto));
 		private static SemaphoreSlim initializeSecurityLock = new SemaphoreSlim(1, 1);
 		private static SemaphoreSlim initializeAccessTokenLock = new SemaphoreSlim(1);
 		public HttpClient HttpClient { get; private set; }
@@ -86,7 +84,7 @@ namespace TaldaLor.Crypto.RestClient
 		}
 		//<summary>
 		//Initializes the crypto settings and connections.
-		public void InitializeYouviSecurity(string publicKeyUri, string handshakeUri, string loginURI, string username, string password, string refreshTokenUri = null, Uri tokenProviderBaseAddress = null)
+		public RestClientCrypto InitializeYouviSecurity(string publicKeyUri, string handshakeUri, string loginURI, string username, string password, string refreshTokenUri = null, Uri serviceBaseAddress = null)
 		{
 			this.publicKeyUri = publicKeyUri;
 			this.handshakeUri = handshakeUri;
@@ -95,12 +93,13 @@ namespace TaldaLor.Crypto.RestClient
 			this.password = password;
 			this.refreshTokenUri = refreshTokenUri;
 			this.useSecureYouviConnection = true;
-			bool useTokenProvider = tokenProviderBaseAddress != null;
-			if (!useTokenProvider) return;
-			this.tokenProviderBaseAddress = tokenProviderBaseAddress;
+			bool useTokenProvider = serviceBaseAddress != null;
+			if (!useTokenProvider) return this;
+			this.tokenProviderBaseAddress = serviceBaseAddress;
 			this.useExternalTokenHttpClient = true;
 			// the token provider http client is using the same httpclienthandler
 			tokenProviderHttpClient = CreateHttpClient(tokenProviderBaseAddress, httpClientHandler);
+			return this;
 		}
 		//<summary>
 		//Executes an asynchron http-post request.
@@ -174,6 +173,7 @@ namespace TaldaLor.Crypto.RestClient
 			}
 			return CreateResponse<T>(response, response.StatusCode);
 		}
+#if OTHER_VERSION // other version of Get<T> in RestClientCrypto.4.cs (which retries after 401/403)
 		//<summary>
 		//Executes an asynchron http-get request.
 		//<param name="timeout"></param>
@@ -183,6 +183,7 @@ namespace TaldaLor.Crypto.RestClient
 		{
 			return await SendRequestAsync<T>(HttpMethod.Get, requestUri, null, timeout, null, uriParameters, headers, accept);
 		}
+#endif
 		//<summary>
 		//Executes an asynchron http-upload request.
 		//<param name="timeout"></param>
@@ -242,7 +243,7 @@ namespace TaldaLor.Crypto.RestClient
 		public async Task<RestClientResponse<object>> Download(string requestUri, string filePath, Dictionary<string, string> uriParameters = null, TimeSpan? timeout = null)
 		{
 			var response = await Get<object>(requestUri, timeout, uriParameters, null, null);
-			if (!response.Successfull)
+			if (!response.IsSuccess)
 				return response;
 			if (response.Body == null)
 				return response;

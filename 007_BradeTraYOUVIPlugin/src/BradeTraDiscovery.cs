@@ -10,12 +10,12 @@ namespace BradeTra.YOUVI.Plugin
     public partial class BradeTraDiscovery : DiscoveryManager
     {
         private readonly IRestClientContainer panelRestClientContainer;
-        private readonly IYouviOperations youviOperation;
+        private readonly IGalnotoOperations youviOperation;
         private RestClientCryptoContainer restClientContainer;
         private readonly string InstanceId = "<INSTANCE_ID>";
         private static readonly string USER_AGENT = "<USER_AGENT>";
 
-        public BradeTraDiscovery(IRestClientContainer panelRestClientContainer, IYouviOperations youviOperation)
+        public BradeTraDiscovery(IRestClientContainer panelRestClientContainer, IGalnotoOperations youviOperation)
         {
             this.panelRestClientContainer = panelRestClientContainer;
             this.restClientContainer = new RestClientCryptoContainer();
@@ -31,12 +31,12 @@ namespace BradeTra.YOUVI.Plugin
 
             // Read once before the loop so every device in a single discovery run is named in the
             // same language.
-            string youviLanguage = await youviOperation.GetActiveYOUVILanguage();
+            string youviLanguage = await youviOperation.GetActiveGALNOTOLanguage();
 
             // The local YOUVI REST interface is reached over localhost on the port YOUVI reports.
             // The client is secured with the panel client id and the YOUVI interface credentials
             // before any call is made.
-            var restClient = restClientContainer.Instance($"http://localhost:{youviOperation.YOUVIRestPort}").InitializeYouviSecurity(Constants.PANEL_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_SECRET, InstanceId, USER_AGENT, serviceBaseAddress: null);
+            var restClient = restClientContainer.Instance($"http://localhost:{youviOperation.GALNOTORestPort}").InitializeYouviSecurity(Constants.PANEL_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_SECRET, InstanceId, USER_AGENT, serviceBaseAddress: null);
 
             var response = await restClient.Get<List<YouviClientPanelDevice>>(Constants.YOUVICLIENT_DEVICES_API_SUFFIX);
 

@@ -3,9 +3,13 @@ namespace BradeTra.YOUVI.Plugin
     public static class Constants
     {
         /// <summary>
-        /// Both sensor reads append their own path segment to this prefix, "/air" and "/light".
+        /// The panel service's (020) API; the reads append their own path segment, "/air-sensor" and
+        /// "/brightness-sensor".
         /// </summary>
-        public static readonly string PANEL_API_PREFIX = "/api/taldalor/panel";
+        public static readonly string PANEL_API_PREFIX = "api/v1/panel";
+        public static readonly string PANEL_GET_ALL_DEVICES_API_SUFFIX = "/available-devices";
+        public static readonly string YOUVICLIENT_DEVICES_API_SUFFIX = "api/v4/clients";
+        public static readonly string PANEL_CLIENT_ID = "BradeTra.YOUVI.Plugin";
         public static readonly string PanelWebSocketChannel = "panel-channel";
     }
 }

@@ -18,6 +18,12 @@ namespace BradeTra.YOUVI.Plugin
     // Config
     public class PanelAirSensorConfiguration : CO2DeviceConfiguration
     {
+        public PanelAirSensorConfiguration()
+        {
+            // Registered by the plugin as the panel's air quality sensor.
+            DeviceType = EDeviceType.AirQualitySensor;
+        }
+
         [TranslationAttribute("en", "Panel Ip address")]
         [TranslationAttribute("de", "Panel Ip address")]
         [TranslationAttribute("fr", "Panel Ip address")]
@@ -55,7 +61,7 @@ namespace BradeTra.YOUVI.Plugin
             var panelWebSocketClient = _webSocketClientContainer.RegisterWebSocketPanelClient(PanelIpAddress, PanelPort);
 
             //Connect web socket
-            if (panelWebSocketClient!.PanelWebSocketState == BaseWebSocketClient.WebSocketState.Disconnected)
+            if (panelWebSocketClient!.PanelWebSocketState == EPanelWebSocketState.Disconnected)
             {
                 panelWebSocketClient.Connect();
             }
@@ -97,7 +103,7 @@ namespace BradeTra.YOUVI.Plugin
 
         public override async Task Read()
         {
-            var response = await _restClientContainer.GetRestClient(PanelIpAddress, PanelPort).Get<AirValue>($"{Constants.PANEL_API_PREFIX}/air");
+            var response = await _restClientContainer.GetRestClient(PanelIpAddress, PanelPort).Get<AirValue>($"{Constants.PANEL_API_PREFIX}/air-sensor");
             // A failed fetch is logged and leaves the last CO2 value and its listeners untouched.
             if (!response!.IsSuccess)
             {

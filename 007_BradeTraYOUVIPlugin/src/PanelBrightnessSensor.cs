@@ -56,7 +56,7 @@ namespace BradeTra.YOUVI.Plugin
             var panelWebSocketClient = _webSocketClientContainer.RegisterWebSocketPanelClient(PanelIpAddress, PanelPort);
 
             //Connect web socket
-            if (panelWebSocketClient!.PanelWebSocketState == BaseWebSocketClient.WebSocketState.Disconnected)
+            if (panelWebSocketClient!.PanelWebSocketState == EPanelWebSocketState.Disconnected)
             {
                 panelWebSocketClient.Connect();
             }
@@ -103,7 +103,7 @@ namespace BradeTra.YOUVI.Plugin
         public override async Task Read()
         {
             var response = await _restClientContainer.GetRestClient(PanelIpAddress, PanelPort)
-                .Get<BrightnessValue>($"{Constants.PANEL_API_PREFIX}/light");
+                .Get<BrightnessValue>($"{Constants.PANEL_API_PREFIX}/brightness-sensor");
             // When the fetch fails, only the error is logged and no value-changed event is raised.
             if (!response!.IsSuccess)
             {

@@ -34,7 +34,7 @@ namespace BradeTra.YOUVI.Plugin
             //register client
             var webSocketClient = _webSocketClientContainer.RegisterWebSocketPanelClient(PanelIpAddress, PanelPort);
             //connect
-            if (webSocketClient.PanelWebSocketState == PanelWebSocketState.Disconnected)
+            if (webSocketClient.PanelWebSocketState == EPanelWebSocketState.Disconnected)
             {
                 webSocketClient.Connect();
             }
@@ -77,7 +77,7 @@ namespace BradeTra.YOUVI.Plugin
         public override async Task Read()
         {
             var restClient = _restClientContainer.GetRestClient(PanelIpAddress, PanelPort);
-            var response = await restClient.Get<DistanceInfo>($"{Constants.PANEL_API_PREFIX}/Distance");
+            var response = await restClient.Get<DistanceInfo>($"{Constants.PANEL_API_PREFIX}/distance-sensor");
             if (response.IsSuccess)
             {
                 // As with socket messages, only an explicit true gives 1.

@@ -10,6 +10,12 @@ namespace BradeTra.YOUVI.Plugin
     /// </summary>
     public class PanelDistanceSensorConfiguration : BinaryDeviceConfiguration
     {
+        public PanelDistanceSensorConfiguration()
+        {
+            // Registered by the plugin as the panel's presence sensor.
+            DeviceType = GALNOTO.SDK.DevicePlugins.Devices.EDeviceType.WallMountedPresenceSensor;
+        }
+
         /// <summary>
         /// IP Address of the panel
         /// </summary>

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 using Newtonsoft.Json;
 using TaldaLor.Crypto.Common.Models;
 using BradeTra.YOUVI.Plugin.Models;
@@ -44,7 +45,7 @@ namespace BradeTra.YOUVI.Plugin
             // connected.
             PanelSignalRClient panelSignalRClient = _webSocketClientContainer.RegisterWebSocketPanelClient(PanelIpAddress, PanelPort);
 
-            if (panelSignalRClient.PanelWebSocketState != BradeTraSignalRState.Connected)
+            if (panelSignalRClient.PanelWebSocketState != EPanelWebSocketState.Connected)
                 panelSignalRClient.Connect();
 
             panelSignalRClient.MessageReceived += _panelSignalRClient_MessageReceived;
@@ -80,32 +81,32 @@ namespace BradeTra.YOUVI.Plugin
             {
                 var restClient = _restClientContainer.GetRestClient(PanelIpAddress, PanelPort);
 
-                if (command.Action == EAction.TURNOFF)
+                if (command.Action == EAction.Off)
                 {
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}led/off", null);
+                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=false", null);
                     return;
                 }
 
-                if (command.Action == EAction.TURNON)
+                if (command.Action == EAction.On)
                 {
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}led/on", null);
+                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=true", null);
                     return;
                 }
 
-                if (command.Action == EAction.RGB_SET_BRIGHTNESS)
+                if (command.Action == EAction.Brightness)
                 {
                     // The brightness parameter is placed into the URL path as given.
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}led/brightness/{command.Parameter}", null);
+                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/brightness/{command.Parameter}", null);
                     return;
                 }
 
-                if (command.Action == EAction.RGB_SET_COLOR)
+                if (command.Action == EAction.Color)
                 {
                     // FromHtml accepts hex such as "#FF8000" or a colour name; "#FF8000" gives
                     // R=255, G=128, B=0. Alpha is not sent.
                     var color = System.Drawing.ColorTranslator.FromHtml(command.Parameter);
 
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}led/color", new RGBColor() { B = color.B, G = color.G, R = color.R });
+                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/color", new RGBColor() { B = color.B, G = color.G, R = color.R });
                     return;
                 }
             }
@@ -125,7 +126,7 @@ namespace BradeTra.YOUVI.Plugin
             {
                 var restClient = _restClientContainer.GetRestClient(PanelIpAddress, PanelPort);
 
-                var result = await restClient.Get<LedInfo>($"{Constants.PANEL_API_PREFIX}led");
+                var result = await restClient.Get<LedInfo>($"{Constants.PANEL_API_PREFIX}/led-device");
 
                 if (!result.IsSuccess)
                 {

@@ -7,7 +7,7 @@ namespace GALNOTO.Configuration.Service;
 /// <summary>
 /// A component with no markup, parameters or overrides, so it renders nothing and routes no pages.
 /// </summary>
-public class App : ComponentBase
+public partial class App : ComponentBase
 {
 }
 #pragma warning restore CS9113 // Parameter is unread.

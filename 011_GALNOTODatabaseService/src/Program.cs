@@ -15,7 +15,6 @@ using GALNOTO.Database.DAL;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.MySqlDataProvider;
 using GALNOTO.MessageBus.Common.Helpers;
-using GALNOTO.MessageBus.Common.Services;
 using GALNOTO.MessageBus.Common.WindowsService;
 
 namespace GALNOTO.Database.Service

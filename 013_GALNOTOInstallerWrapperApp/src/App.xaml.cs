@@ -6,7 +6,6 @@ using GALNOTO.InstallerWrapper.App.MainView;
 using GALNOTO.InstallerWrapper.App.Services.Installation;
 using GALNOTO.InstallerWrapper.App.Services.MessageDialog;
 using GALNOTO.InstallerWrapper.App.Services.Navigation;
-using GALNOTO.InstallerWrapper.App.Services.SoftwareDocumentation;
 using GALNOTO.InstallerWrapper.App.Utilities;
 using System;
 using System.Configuration;

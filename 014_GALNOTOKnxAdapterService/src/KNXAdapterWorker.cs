@@ -119,28 +119,33 @@ internal partial class KNXAdapterWorker : IDisposable
     private void InitializeMessageBusAdapter(IPAddress ipadress)
     {
         _messageBusAdapter = new MessageBusAdapter(ipadress, _serviceConfig.ZeroMQSubPort, _serviceConfig.ZeroMQPubPort, true);
-        _messageBusAdapter.SubscribeToMessage(nameof(GetAvailableUsbInterfacesMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(GetAvailableTpPortsMessage));
+        _messageBusAdapter.SubscribeToMessage(GetAvailableUsbInterfacesMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(GetAvailableTpPortsMessage.MessageTopic);
 
         // The receive handler is attached before the remaining subscriptions, so no subscribed
         // message arrives without a handler.
         _messageBusAdapter.MessageReceived += BusMonitorAdapter_MessageReceived;
 
-        _messageBusAdapter.SubscribeToMessage(nameof(OpenKnxConnectionUSBMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(OpenKnxConnectionIPMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(ReconnectMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(CloseConnectionMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(GetConnectionStateMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(GetPhysicalAddressMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(IPFilteringRulesResponseMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(RestartUSBConnectionMessage));
+        _messageBusAdapter.SubscribeToMessage(OpenKnxConnectionUSBMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(OpenKnxConnectionIPMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(ReconnectMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(CloseConnectionMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(GetConnectionStateMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(GetPhysicalAddressMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(IPFilteringRulesResponseMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(RestartUSBConnectionMessage.MessageTopic);
 
-        _messageBusAdapter.SubscribeToMessage(nameof(GetAvailableIpInterfacesMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(GetSelectedIpInterfaceMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(SetSelectedIpInterfaceMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(GetKnxIPRoutingMulticastAddressMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(SetKnxIPRoutingMulticastAddressMessage));
-        _messageBusAdapter.SubscribeToMessage(nameof(OpenKnxConnectionTPMessage));
+        _messageBusAdapter.SubscribeToMessage(GetAvailableIpInterfacesMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(GetSelectedIpInterfaceMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(SetSelectedIpInterfaceMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(GetKnxIPRoutingMulticastAddressMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(SetKnxIPRoutingMulticastAddressMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(OpenKnxConnectionTPMessage.MessageTopic);
+        // Licence answers (GetLicense), telegrams to send (KnxService) and the OS settings
+        // (ReconnectService) arrive on these three.
+        _messageBusAdapter.SubscribeToMessage(LicenseInfoResponseMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(BelriniaTelegramMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(KnxConstants.ConfigChanged);
 
         log.Info("KnxAdapter_KnxAdapterWorker_InitializeMessageBusAdapter_Subscribed");
     }
@@ -159,7 +164,7 @@ internal partial class KNXAdapterWorker : IDisposable
         // link reports IPConnected.
         SendConnectionState();
 
-        if (e.ConnectionState == EConnectionState.IPConnected)
+        if (e.State == EConnectionState.IPConnected)
         {
             _physicalAddress = _openConnectionService.RouterConfig.PhysicalAddress;
             PersistConnectionInfo();
@@ -218,7 +223,7 @@ internal partial class KNXAdapterWorker : IDisposable
         }
 
         // Branches are tested in order and the first match wins. So a missing USB interface is
-        // reported as USBNotFound even when a busy client app is also running.
+        // reported as NoDevicesFound even when a busy client app is also running.
         if (_ipRouter.Status.ConnectionState == EConnectionState.IPConnected
             && _ipRouter.Status.CableState == ECableState.Connected)
         {
@@ -227,31 +232,31 @@ internal partial class KNXAdapterWorker : IDisposable
         }
         else if (_ipRouter.Status.ConnectionState == EConnectionState.Disconnected)
         {
-            connectionStateMessage.ConnectionState = KNXConnectionState.Disconnected;
+            connectionStateMessage.ConnectionState = KNXConnectionState.Closed;
             connectionStateMessage.Error = EClosedError.None;
         }
         else if (_ipRouter.Status.ConnectionState == EConnectionState.IPConnected
                  && _ipRouter.Status.CableState == ECableState.Disconnected)
         {
-            connectionStateMessage.ConnectionState = KNXConnectionState.Broken;
-            connectionStateMessage.Error = EClosedError.UsbAndIpMissed;
+            connectionStateMessage.ConnectionState = KNXConnectionState.Limited;
+            connectionStateMessage.Error = EClosedError.KNXAdapterDisconnected;
         }
         else if (_ipRouter.Status.ConnectionState == EConnectionState.NotConnected
                  && !FindUsbInterfaces().Any())
         {
             connectionStateMessage.ConnectionState = KNXConnectionState.Closed;
-            connectionStateMessage.Error = EClosedError.USBNotFound;
+            connectionStateMessage.Error = EClosedError.NoDevicesFound;
         }
         else if (_ipRouter.Status.ConnectionState == EConnectionState.NotConnected 
                  && GetPossibleUSBClientApps().Count > 0)
         {
             connectionStateMessage.ConnectionState = KNXConnectionState.Closed;
-            connectionStateMessage.Error = EClosedError.CONNECTION_BUSY;
+            connectionStateMessage.Error = EClosedError.UsbDeviceTaken;
         } 
         else
         {
             connectionStateMessage.ConnectionState = KNXConnectionState.Closed;
-            connectionStateMessage.Error = EClosedError.UnknownReason;
+            connectionStateMessage.Error = EClosedError.Unknown;
         }
 
         _messageBusAdapter.SendMessage(connectionStateMessage);
@@ -452,7 +457,7 @@ internal partial class KNXAdapterWorker : IDisposable
                 }
             }
 
-            if (licenseInfoResponse.LicenseType is ELicenseType.Failed or ELicenseType.Expired)
+            if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
             {
                 // Required license has not been found
                 InvalidLicenseCloseConnection();
@@ -521,7 +526,7 @@ internal partial class KNXAdapterWorker : IDisposable
         // Get License
         var licenseInfoResponse = await GetLicense(GetHardwareKey(usbInterfaceDevice));
         
-        if (licenseInfoResponse.LicenseType is ELicenseType.Failed or ELicenseType.Expired)
+        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
         {
             // Required license has not been found
             InvalidLicenseCloseConnection();
@@ -553,7 +558,7 @@ internal partial class KNXAdapterWorker : IDisposable
         // Get License
         var licenseInfoResponse = await GetLicense(GetHardwareKey(tpInterfaceDevice));
         
-        if (licenseInfoResponse.LicenseType is ELicenseType.Failed or ELicenseType.Expired)
+        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
         {
             // Required license has not been found
             InvalidLicenseCloseConnection();
@@ -660,9 +665,9 @@ internal partial class KNXAdapterWorker : IDisposable
         try
         {
             log.Debug("KnxAdapter_KnxAdapterWorker_HandleTelegramReceived_Telegram: {0},{1},{2}", e.Telegram.SourceAddress, BitConverter.ToString(e.Telegram.DestinationAddress), BitConverter.ToString(e.Telegram.Payload));
-            // Every received telegram is forwarded as Incoming. Errors are logged so that a bad
+            // Every received telegram is forwarded with the adapter as its source, which KnxService does not send back to the line. Errors are logged so that a bad
             // telegram does not escape into the router's event.
-            _messageBusAdapter.SendMessage(new BelriniaTelegramMessage(new BelriniaTelegram(e.Telegram, null), BelriniaTelegramSource.Incoming));
+            _messageBusAdapter.SendMessage(new BelriniaTelegramMessage(new BelriniaTelegram(e.Telegram, null), BelriniaTelegramSource.KnxAdapter));
         }
         catch (Exception exc)
         {
@@ -676,7 +681,7 @@ internal partial class KNXAdapterWorker : IDisposable
 
         // Closed with MissingLicense is published before the router is stopped, so listeners learn
         // the reason before any state change events from the stop.
-        _messageBusAdapter.SendMessage(new ConnectionStateMessage(KNXConnectionState.Closed, EClosedError.MissingLicense));
+        _messageBusAdapter.SendMessage(new ConnectionStateMessage(KNXConnectionState.Closed, EClosedError.InvalidLicense));
         _ipRouter.StopIPRouter();
     }
 

@@ -10,9 +10,6 @@ using Microsoft.Extensions.Hosting;
 namespace GALNOTO.KnxAdapter.Service
 {
     using TaldaLor.Common.Utils.CommonLogging;
-    using GALNOTO.MessageBus.Common.Manager;
-    using GALNOTO.MessageBus.Common.Tools;
-    using GALNOTO.KnxAdapter.Service.Config;
 
     /// <summary>
     /// Hosted service that owns the bus worker and signals Main through the shared completion

@@ -4,6 +4,8 @@ using GALNOTO.Logic.DAL.Helpers;
 using GALNOTO.Logic.DAL.Model;
 using GALNOTO.Logic.DAL.Model.Crypto;
 using GALNOTO.Logic.DAL.Model.Triggers;
+using Action = GALNOTO.Logic.DAL.Model.Action;
+using Timer = GALNOTO.Logic.DAL.Model.Triggers.Timer;
 
 namespace GALNOTO.Logic.DAL;
 

@@ -2,6 +2,11 @@ namespace GALNOTO.Logic.Domain.Model
 {
     public class State
     {
+        /// <summary>
+        /// Name of the entity in not-found and in-use errors.
+        /// </summary>
+        public const string EntityId = "State";
+
         private int id;
         public int Id
         {

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using GALNOTO.MessageBus.Common.Helpers;
-using GALNOTO.MessageBus.Common.Services;
 using GALNOTO.MessageBus.Common.WindowsService;
 using OperatingSystem = TaldaLor.Common.Utils.OperatingSystem;
 

@@ -1,8 +1,6 @@
 using Microsoft.Extensions.Hosting;
 using TaldaLor.Common;
 using TaldaLor.Common.Utils.CommonLogging;
-using GALNOTO.MessageBus.Extensions;
-using GALNOTO.MessageBus.Service.BusManager;
 
 namespace GALNOTO.MessageBus.Service;
 

@@ -22,14 +22,14 @@ using GALNOTO.PanelService.Services.BradeTra;
 using GALNOTO.PanelService.Services.SignalR;
 using GALNOTO.PanelService.Services.SignalRClient;
 using GALNOTO.PanelService.Services.TouchScreenControl;
-using GALNOTO.PanelService.Services.GalnotoConnection;
-using GALNOTO.PanelService.Services.GalnotoRestService;
+using GALNOTO.PanelService.Services.YouviConnection;
+using GALNOTO.PanelService.Services.YouviRestService;
 
 namespace GALNOTO.PanelService
 {
     public class Program
     {
-        private static TaldaLor.Common.Utils.CommonLogging.LogManagerFactory.ILogger? logger;
+        private static TaldaLor.Common.Utils.CommonLogging.LogManagerFactory? logger;
         private static void Main(string[] args)
         {
             // Set Current Directory with .exe directory!
@@ -73,12 +73,12 @@ namespace GALNOTO.PanelService
 
             _ = builder.Services.AddSwaggerGen(options =>
             {
-                _ = options.SwaggerDoc("v1", new OpenApiInfo { Title = "GALNOTO.PanelService REST-API", Version = "v1" });
+                options.SwaggerDoc("v1", new OpenApiInfo { Title = "GALNOTO.PanelService REST-API", Version = "v1" });
                 // Set the comments path for the Swagger JSON and UI.
                 string fileName = $"{Assembly.GetExecutingAssembly().GetName().Name}.xml";
                 string filePath = Path.Combine(AppContext.BaseDirectory, fileName);
-                _ = options.IncludeXmlComments(filePath, includeControllerXmlComments: false);
-                _ = options.UseInlineDefinitionsForEnums();
+                options.IncludeXmlComments(filePath, includeControllerXmlComments: false);
+                options.UseInlineDefinitionsForEnums();
             });
 
             _ = builder.Services.AddSignalR();
@@ -89,13 +89,13 @@ namespace GALNOTO.PanelService
             _ = builder.Services.AddSingleton<PanelDevicesService>();
             _ = builder.Services.AddTransient<IPanelConfigurationService, PanelConfigurationService>();
             _ = builder.Services.AddSingleton<IPanelButtonService, PanelButtonService>();
-            _ = builder.Services.AddSingleton<IGalnotoConnectionService, GalnotoConnectionService>();
+            _ = builder.Services.AddSingleton<IYouviConnectionService, YouviConnectionService>();
             _ = builder.Services.AddSingleton<IClientInstallerService, ClientInstallerService>();
             _ = builder.Services.AddSingleton<IPanelDevicesRepository, PanelDevicesRepository>();
             _ = builder.Services.AddSingleton<IBradeTraService, BradeTraService>();
             _ = builder.Services.AddSingleton<INetworkService, NetworkService>();
-            _ = builder.Services.AddSingleton<IGalnotoRestService, GalnotoRestService>();
-            _ = builder.Services.AddSingleton<IGalnotoLogicService, GalnotoLogicService>();
+            _ = builder.Services.AddSingleton<IYouviRestService, YouviRestService>();
+            _ = builder.Services.AddSingleton<IYouviLogicService, YouviLogicService>();
             _ = builder.Services.AddSingleton<TouchscreenControlService>();
 
             logger?.Info("Configure MVC");
@@ -147,6 +147,7 @@ namespace GALNOTO.PanelService
             _ = app.Services.GetService<IBradeTraService>();
             _ = app.Services.GetService<INetworkService>();
             _ = app.Services.GetService<TouchscreenControlService>();
+            _ = app.Services.GetService<IPanelButtonService>();
 
             app.Run();
         }

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.SDK.DevicePlugins.Devices;
 
 namespace GALNOTO.SDK.DevicePlugins;

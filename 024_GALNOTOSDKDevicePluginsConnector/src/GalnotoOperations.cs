@@ -1,3 +1,4 @@
+using OAuthGrantTypeCodeParameters = GALNOTO.MessageBus.Common.Models.Plugins.OAuthGrantTypeCodeParameters;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -36,7 +37,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector
         /// T is the caller's own parameter type; this class does not check that it matches what was
         /// stored for the plugin.
         /// </summary>
-        public async Task<T> GetConnectionParameters<T>()
+        public async Task<T> GetConnectionParameters<T>() where T : class
         {
             return await pluginsService.GetConnectionParameters<T>(pluginId);
         }
@@ -50,7 +51,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector
         {
             get
             {
-                return pluginsService.GALNOTORestPort;                
+                return pluginsService.YOUVIRestPort;                
             }
         }
 
@@ -79,7 +80,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector
         public async Task RemoveDeviceFromGALNOTO(Guid deviceId)
         {
             // Only the device id is passed, not the plugin id.
-            await pluginsService.RemoveDeviceFromGALNOTO(deviceId);
+            await pluginsService.RemoveDeviceFromYOUVI(deviceId);
         }
 
         /// <summary>

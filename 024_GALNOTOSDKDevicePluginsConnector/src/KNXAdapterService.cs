@@ -63,7 +63,7 @@ public class KNXAdapterService : IKNXAdapter, IDisposable
     public void SendRawCommand(string destinationAddress, byte[] data, KnxCommandType knxCommandType)
     {
         // A read carries no payload, so any data passed in is replaced by a single zero byte.
-        if(knxCommandType == KnxCommandType.R)
+        if(knxCommandType == KnxCommandType.Read)
         {
             data = new byte[1];
         }
@@ -73,7 +73,7 @@ public class KNXAdapterService : IKNXAdapter, IDisposable
     private void ValidateCommand(KNXCommandModel command)
     {
         // Reads must carry no value; null and empty both pass.
-        if(command.KnxCommandType == KnxCommandType.R)
+        if(command.KnxCommandType == KnxCommandType.Read)
         {
             if(!string.IsNullOrEmpty(command.Value))
             {

@@ -15,7 +15,6 @@ using Microsoft.AspNetCore.Http;
 using GALNOTO.ServiceManager.Service.Services.OSHandler;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Converters;
-using GALNOTO.MessageBus.Common.Services;
 using GALNOTO.ServiceManager.Service.Services.Network;
 using GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
 using Newtonsoft.Json.Converters;
@@ -36,7 +35,7 @@ public class Program
     /// A static initializer, so the port is read before Main's first line runs. A failure here
     /// surfaces as a TypeInitializationException outside the try/catch, before any logger exists.
     /// </summary>
-    public static readonly string ListeningAddress = $"http://*:{GalnotoServicesConfigurationManager.Read().ServiceManagerPort}";
+    public static readonly string ListeningAddress = $"http://*:{YouviServicesConfigurationManager.Read().ServiceManagerPort}";
     private static LogManagerFactory log;
     private static LogLevelManagerService logLevelManager;
     #endregion
@@ -149,7 +148,7 @@ public class Program
         });
 
         builder.Services.AddAuthentication(StringTable.Lookup(31904))
-        .AddJwtBearer(token =>
+        .AddJwtBearer(StringTable.Lookup(31904), token =>
         {
             token.RequireHttpsMetadata = false;
             // Keeps the raw token in the authentication properties so it can be read later in the
@@ -188,6 +187,7 @@ public class Program
         builder.Services.AddSingleton<IExternalModuleInformationService, ExternalModuleInformationService>();
         builder.Services.AddSingleton<CryptoMemoryCache>();
         builder.Services.AddTransient<IDatabaseInitializerService, DatabaseInitializerService>();
+        builder.Services.AddSingleton<GALNOTO.ServiceManager.Service.Services.UserManagement.IUserManagementService, GALNOTO.ServiceManager.Service.Services.UserManagement.UserManagementService>();
 
         try
         {

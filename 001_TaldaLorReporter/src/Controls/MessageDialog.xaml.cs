@@ -120,7 +120,7 @@ public partial class MessageDialog : Window
     /// <summary>
     /// Read-only: outside code can read the dialog type but cannot change it.
     /// </summary>
-    public DialogType DialogType => dialogType;
+    public DialogType DialogType { get => dialogType; set => dialogType = value; }
 
     /// <summary>
     /// Wrappers only call GetValue and SetValue; bindings use the dependency property directly and

@@ -10,5 +10,10 @@ namespace TaldaLor.Reporter.MainWindow
             // InitializeComponent builds the XAML content; named elements are null until it runs.
             InitializeComponent();
         }
+
+        private void CloseButton_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace TaldaLor.ControlMicroBoard
     /// This is a singleton reached through Instance. It owns a single USB connection and the sensor
     /// and LED controllers built on it.
     /// </summary>
-    public sealed class BradeTra
+    public sealed partial class BradeTra
     {
         private static readonly LogManagerFactory Logger = LogManager.GetLogger<BradeTra>();
 
@@ -122,16 +122,16 @@ namespace TaldaLor.ControlMicroBoard
                 try
                 {
                     var sequence =
-                        I2CSequenceFactory.CreatePingSequence(slave);
+                        I2CSequenceFactory.GenerateSendSequence(slave);
 
                     var message = new I2CDiscoveryMessage(sequence);
 
-                    var reply = await _connection.ProcessKNXRequestAsync(message);
+                    var reply = await _connection.SendMessageAsync(message);
 
                     // Index 1 of the decoded sequences is read as the ping reply, and a parameter
                     // of 0x00 counts as the slave answering. Any other value skips the slave
                     // without counting it as failed.
-                    var result = ((List<I2CSequence>)message.Decrypt(reply))[1].Param == 0x00;
+                    var result = ((List<I2CSequence>)message.convertToObject(reply))[1].Param == 0x00;
 
                     if (result)
                     {
@@ -289,7 +289,7 @@ namespace TaldaLor.ControlMicroBoard
         private void OnConnectionStateChanged(object sender, ConnectionStateEventArgs e)
         {
             // Any state other than Connected is treated as a lost connection.
-            if (e.State == ConnectionState.Connected)
+            if (e.State == EConnectionState.Connected)
             {
                 _isConnected = true;
                 _connectionStateChanged?.Invoke(this, true);
@@ -336,9 +336,9 @@ namespace TaldaLor.ControlMicroBoard
             TestConnected();
 
             var message = new FirmwareMessage();
-            var replyRaw = await _connection.ProcessKNXRequestAsync(message);
+            var replyRaw = await _connection.SendMessageAsync(message);
             
-            var responseObject = message.Decrypt(replyRaw);
+            var responseObject = message.convertToObject(replyRaw);
             string response = (string)responseObject;
 
             return response;
@@ -355,9 +355,9 @@ namespace TaldaLor.ControlMicroBoard
             TestConnected();
 
             var firmwareMessage = new FirmwareMessage();
-            byte[] fw_rep_raw = await _connection.ProcessKNXRequestAsync(firmwareMessage);
+            byte[] fw_rep_raw = await _connection.SendMessageAsync(firmwareMessage);
 
-            var fw_obj = firmwareMessage.Decrypt(fw_rep_raw);
+            var fw_obj = firmwareMessage.convertToObject(fw_rep_raw);
 
             // The firmware reply must parse as a Version string, for example "5.1.0". A reply that
             // does not parse makes Version throw, and Connect fails.
@@ -373,9 +373,9 @@ namespace TaldaLor.ControlMicroBoard
             Logger.Info($"HW info supported. Minimum: {MIN_RESET_SUPPORT_VERSION}");
 
             var hwInfoMessage = new HWInfoMessage(v);
-            byte[] hwinfo_rep_raw = await _connection.ProcessKNXRequestAsync(hwInfoMessage);
+            byte[] hwinfo_rep_raw = await _connection.SendMessageAsync(hwInfoMessage);
 
-            var hwInfo_obj = hwInfoMessage.Decrypt(hwinfo_rep_raw);
+            var hwInfo_obj = hwInfoMessage.convertToObject(hwinfo_rep_raw);
 
             return (USBBoardHWInfo) hwInfo_obj;
         }
@@ -398,7 +398,7 @@ namespace TaldaLor.ControlMicroBoard
             if (brightness > 30)
                 brightness = 30;
 
-            await _ambientLedController.TurnOnLeds(new LEDLight(color, brightness));
+            await _ambientLedController.SetLED(new LEDLight(color, brightness));
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace TaldaLor.ControlMicroBoard
             TestConnected();
 
             // Turning off sends black at brightness 0 through the same TurnOnLeds call.
-            await _ambientLedController.TurnOnLeds(new LEDLight(new Color(0, 0, 0), 0));
+            await _ambientLedController.SetLED(new LEDLight(new Color(0, 0, 0), 0));
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace TaldaLor.ControlMicroBoard
             var rmessage = new DeviceResetMessage();
             // The reply is only awaited and not decoded, so nothing confirms that the reset was
             // applied.
-            var reply_resetRaw = _connection.ProcessKNXRequestAsync(rmessage);
+            var reply_resetRaw = _connection.SendMessageAsync(rmessage);
 
             await reply_resetRaw;
         }

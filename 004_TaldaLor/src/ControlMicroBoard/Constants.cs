@@ -3,7 +3,7 @@ namespace TaldaLor.ControlMicroBoard
     /// <summary>
     /// Constants for communication with the usb interface card
     /// </summary>
-    internal static class Constants
+    internal static partial class Constants
     {
         public const byte FLASH_BUTTON_ON = 1;
         public const byte FLASH_STATE_FALSE = 0;

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 using GALNOTO.SDK.DevicePlugins.Devices.RGB;
 
 namespace BradeTra.YOUVI.Plugin.Models

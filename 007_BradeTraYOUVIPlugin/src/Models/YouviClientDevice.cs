@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.SDK.DevicePlugins.Devices;
 
 namespace BradeTra.YOUVI.Plugin.Models

@@ -49,7 +49,7 @@ namespace BradeTra.YOUVI.Plugin.Services
 
                     await CloseConnection();
 
-                    string url = $"https://{PanelIpAddress}:{PanelPort}/sensor";
+                    string url = $"http://{PanelIpAddress}:{PanelPort}/MessagingHub";
 
                     BradeTraPlugin.log.Information("PanelSignalRClient::Connect() - try connect sensor: Url=" + url);
 
@@ -58,9 +58,9 @@ namespace BradeTra.YOUVI.Plugin.Services
                         .WithAutomaticReconnect()
                         .Build();
 
-                    // Each ModelUpdated payload from the hub is passed unchanged to
+                    // Each ReceivePanelMessage payload from the panel service's hub is passed unchanged to
                     // MessageReceived listeners.
-                    _connection.On<string>("ModelUpdated", ProcessMessageFromServer);
+                    _connection.On<string>("ReceivePanelMessage", ProcessMessageFromServer);
 
                     // Automatic reconnect covers dropped links; Closed only fires once those
                     // attempts give up, and then OnClosed runs the first-connect retry loop again.

@@ -12,10 +12,6 @@ namespace GALNOTO.InstallerWrapper.App.Controls
     {
         #region Fields
 
-        /// <summary>
-        /// Never assigned in this class, so DialogType always reports Info, the first enum member,
-        /// unless set elsewhere in the partial class.
-        /// </summary>
         private DialogType dialogType;
         #endregion
 
@@ -95,12 +91,10 @@ namespace GALNOTO.InstallerWrapper.App.Controls
             set { SetValue(DialogTitleProperty, value); }
         }
 
-        /// <summary>
-        /// Read-only from outside; the backing field is the only source of the value.
-        /// </summary>
         public DialogType DialogType
         {
             get { return dialogType; }
+            set { dialogType = value; }
         }
 
         public ImageSource MessageTypeImageSource

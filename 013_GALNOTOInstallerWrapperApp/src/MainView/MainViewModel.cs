@@ -214,7 +214,7 @@ namespace GALNOTO.InstallerWrapper.App.MainView
 			log.Info("Action: Cancel.");
 			// Cancel removes whatever the parameters report as installed, server first and then
 			// client, and then always jumps to FINISH.
-			if (installationService.Parameters.IsYOUVIInstalled)
+			if (installationService.Parameters.IsGALNOTOInstalled)
 			{
 				installationService.UnistallApplication(ETypeOfApplication.BelriniaOs);
 			}
@@ -280,8 +280,8 @@ namespace GALNOTO.InstallerWrapper.App.MainView
 					// For ControlOnly the client is pointed at the remote server's address and id.
 					// Otherwise it gets the local LAN or loopback address, and Guid.Empty as the
 					// id.
-					var ipAddress = parameters.InstallationType == EInstallationType.ControlOnly ? parameters.YOUVIIpAddress : IPHelper.FindLanAddressOrLoopback();
-					var idBelriniaOs = parameters.InstallationType == EInstallationType.ControlOnly ? parameters.YOUVIId : Guid.Empty;
+					var ipAddress = parameters.InstallationType == EInstallationType.ControlOnly ? parameters.GALNOTOIpAddress : IPHelper.FindLanAddressOrLoopback();
+					var idBelriniaOs = parameters.InstallationType == EInstallationType.ControlOnly ? parameters.GALNOTOId : Guid.Empty;
 					var hiddenArgument = $" --hide --os-address={ipAddress} --os-id={idBelriniaOs}";
 					if (parameters.InstallationType is EInstallationType.Full)
 					{

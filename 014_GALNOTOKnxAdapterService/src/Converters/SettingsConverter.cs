@@ -73,12 +73,12 @@ namespace GALNOTO.KnxAdapter.Service.Converters
                 ipAddress = await TryReadLanAddress();
             }
             result.IPAddress = ipAddress;
-            result.RoutingInboundFilterRules = GetFilterRules(routerConfiguration.RoutingInboundFilterRules, routerConfiguration.GroupAddressType);
+            result.RoutingInboundFilterRules = GetFilterRules(routerConfiguration.RoutingInboundFilterRules, (GroupAddressType)routerConfiguration.GroupAddressType);
             // This static field is shared by every caller and is read later by
             // ConvertRangeIPFilterRuleToFilterRules; until GetRouterSettings has run with a
             // configuration, that method uses the enum's default value.
-            SettingsConverter.DefaultGroupAddressType = routerConfiguration.GroupAddressType;
-            result.RoutingOutboundFilterRules = GetFilterRules(routerConfiguration.RoutingOutboundFilterRules, routerConfiguration.GroupAddressType);
+            SettingsConverter.DefaultGroupAddressType = (GroupAddressType)routerConfiguration.GroupAddressType;
+            result.RoutingOutboundFilterRules = GetFilterRules(routerConfiguration.RoutingOutboundFilterRules, (GroupAddressType)routerConfiguration.GroupAddressType);
             // Reads back the value just stored, so it equals routerConfiguration.GroupAddressType
             // unless another thread has written the field in between.
             result.GroupAddressType = DefaultGroupAddressType;

@@ -1,17 +1,8 @@
 using System;
 using System.Net.Sockets;
-using TaldaLor.API.AddressConfiguration;
-using TaldaLor.API.Common;
-using TaldaLor.API.Configuration;
-using TaldaLor.API.Configuration.TpUart;
-using TaldaLor.API.Device.Common;
-using TaldaLor.API.Telegrams;
-using TaldaLor.API.Tools;
 using TaldaLor.Common;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.IP.Router;
-using TaldaLor.Interface.Config;
-using GALNOTO.KnxAdapter.Service.Models;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 
@@ -45,7 +36,7 @@ namespace GALNOTO.KnxAdapter.Service.Services
         {
             try
             {
-                if (message.BelriniaTelegramSource != BelriniaTelegramSource.None && message.BelriniaTelegramSource != BelriniaTelegramSource.KNXAdapter)
+                if (message.BelriniaTelegramSource != BelriniaTelegramSource.None && message.BelriniaTelegramSource != BelriniaTelegramSource.KnxAdapter)
                 {
                     TaldaLor.Interface.Driver.Telegram belriniaTelegram = message.BelriniaTelegram.CreateTelegram();
                     TaldaLor.Interface.Driver.DriverResult result = _ipRouter.SendMessage(belriniaTelegram);

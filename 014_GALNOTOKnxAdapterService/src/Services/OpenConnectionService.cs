@@ -1,11 +1,8 @@
-using TaldaLor.Common.Extension;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.IP.Router;
-using TaldaLor.IP.Router.Common.Persistence;
 using TaldaLor.IP.Router.Settings;
 using System.Collections.Concurrent;
 using System.IO.Ports;
-using TaldaLor.HidSharp.Hid.Api;
 using TaldaLor.Interface.Driver;
 using GALNOTO.KnxAdapter.Service.Converters;
 using GALNOTO.MessageBus.Common;
@@ -103,8 +100,8 @@ namespace GALNOTO.KnxAdapter.Service.Services
                 state = await this.OpenConnection(message);
 
                 var debugMessage = state == EConnectionState.Open
-                    ? new KnxConnectionDebugMessage() { State = EConnectionDebugState.Connected }
-                    : new KnxConnectionDebugMessage() { State = EConnectionDebugState.Error };
+                    ? new KnxConnectionDebugMessage() { State = EConnectionDebugState.ConnectingToKnxNetworkFinished }
+                    : new KnxConnectionDebugMessage() { State = EConnectionDebugState.TpUartConnectionParametersAreWrong };
 
                 this._messageBusAdapter.SendMessage(debugMessage);
             }
@@ -112,13 +109,13 @@ namespace GALNOTO.KnxAdapter.Service.Services
             {
                 Log.Warn(ex.ToString());
                 state = EConnectionState.Closed;
-                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.AccessDenied });
+                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.TpUartComPortIsUsed });
             }
             catch (System.IO.IOException ex)
             {
                 Log.Warn(ex.ToString());
                 state = EConnectionState.Closed;
-                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.Error });
+                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.TpUartConnectionParametersAreWrong });
             }
             catch (Exception ex)
             {
@@ -129,7 +126,7 @@ namespace GALNOTO.KnxAdapter.Service.Services
             Log.Info("Connection State", state);
             // Sent on every path, including unexpected exceptions, so listeners always receive one
             // final message; Result is true only when the state is Open.
-            this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.Exit, IsFinal = true, Result = state == EConnectionState.Open});
+            this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.ConnectingToKnxNetworkFinished, IsFinal = true, Result = state == EConnectionState.Open});
         }
 
         private Task<EConnectionState> OpenConnection(BaseMessage message)
@@ -144,7 +141,7 @@ namespace GALNOTO.KnxAdapter.Service.Services
             // completions no-ops, so only the first outcome counts.
             _ = Task.Run(async () =>
             {
-                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.DataTransferRequest });
+                this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.ConnectionCheckingParameters });
 
                 // Shared by every completion path: it detaches the state handler and disposes the
                 // timeout source, and the null check keeps a second call from disposing the source
@@ -166,7 +163,7 @@ namespace GALNOTO.KnxAdapter.Service.Services
                     // raised during StartIPRouter is not lost.
                     this._iPRouterWorker.KnxConnectionStateChanged += OnKnxConnectionStateChanged;
 
-                    this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.DataTransferAck });
+                    this._messageBusAdapter.SendMessage(new KnxConnectionDebugMessage() { State = EConnectionDebugState.ConnectingToKnxNetwork });
 
                     // Timeout of 3000 ms; if neither a final router state nor a failure arrives
                     // first, the registered callback completes the task with Closed.

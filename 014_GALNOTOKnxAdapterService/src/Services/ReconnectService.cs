@@ -12,8 +12,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
 using GALNOTO.KnxAdapter.Service.Converters;
-using GALNOTO.KnxAdapter.Service.DirectoryHelpers;
-using GALNOTO.KnxAdapter.Service.Test;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message;
@@ -170,7 +168,7 @@ internal class ReconnectService : IDisposable
         msg ??= new BelriniaOsSettingsResponseMessage();
         if (SettingsInitialized(msg))
         {
-            if (msg.ConnectionType == EConnectionType.Usb)
+            if (msg.ConnectionType == EConnectionType.USB)
             {
                 if (!string.IsNullOrEmpty(msg.UsbSettings?.DevicePath))
                 {
@@ -184,7 +182,7 @@ internal class ReconnectService : IDisposable
                 }
             }
 
-            if (msg.ConnectionType == EConnectionType.Tp)
+            if (msg.ConnectionType == EConnectionType.TP_UART)
             {
                 if (!string.IsNullOrEmpty(msg.TpUartSettings?.PortName))
                 {
@@ -205,7 +203,7 @@ internal class ReconnectService : IDisposable
                                  .FirstOrDefault(x => new UsbInterfaceDevice(x).Equals(msg.UsbSettings))
                              ?? foundUsbDevices.First();
                 msg.UsbSettings = new UsbInterfaceDevice(device);
-                msg.ConnectionType = EConnectionType.Usb;
+                msg.ConnectionType = EConnectionType.USB;
             }
         }
         else if (foundTpPorts.Any())
@@ -213,7 +211,7 @@ internal class ReconnectService : IDisposable
             if (!porteUpdated)
             {
                 msg.TpUartSettings.PortName = foundTpPorts.FirstOrDefault();
-                msg.ConnectionType = EConnectionType.Tp;
+                msg.ConnectionType = EConnectionType.TP_UART;
             }
         }
 
@@ -262,11 +260,11 @@ internal class ReconnectService : IDisposable
 
     private async Task<BaseMessage> GetOpenConnectionMessage(BelriniaOsSettingsResponseMessage settingsMessage)
     {
-        var tp = settingsMessage.ConnectionType is EConnectionType.Tp;
+        var tp = settingsMessage.ConnectionType is EConnectionType.TP_UART;
 
         if (!tp)
         {
-            var usb = settingsMessage.ConnectionType == EConnectionType.Usb;
+            var usb = settingsMessage.ConnectionType == EConnectionType.USB;
 
             if (usb)
             {

@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using GALNOTO.Logic.DAL.Model.Activities;
 using GALNOTO.Logic.DAL.Model.Checks;
 using GALNOTO.Logic.DAL.Model.Triggers;
-using GALNOTO.Logic.Domain.Groups;
 
 namespace GALNOTO.Logic.DAL.Configurations
 {

@@ -2,7 +2,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using GALNOTO.Logic.DAL.Model.Activities;
 using GALNOTO.Logic.DAL.Model.Checks;
-using GALNOTO.Logic.Domain.Groups;
 
 namespace GALNOTO.Logic.DAL.Configurations
 {

@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using GALNOTO.Logic.DAL.Model.Activities;
-using GALNOTO.Logic.Domain.Groups;
 
 namespace GALNOTO.Logic.DAL.Configurations
 {

@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore;
 using GALNOTO.Logic.DAL.Model.Triggers;
+using Timer = GALNOTO.Logic.DAL.Model.Triggers.Timer;
 
 namespace GALNOTO.Logic.DAL.Configurations
 {

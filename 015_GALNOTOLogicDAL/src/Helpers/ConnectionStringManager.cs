@@ -22,8 +22,11 @@ namespace GALNOTO.Logic.DAL.Helpers
         {
             // Both strings are built once, when the single instance is created, and they differ
             // only in the database name.
-            ConnectionString = SetupMySQLConnection("seasmarthome").ConnectionString;
-            ConnectionStringTemp = SetupMySQLConnection("youvi_temp").ConnectionString;
+            // The names the data migration's SQL uses (youvilogic.project, youvilogic_temp); YOUVI_LOGIC_DB_NAME
+            // chooses another database (tests).
+            string db = System.Environment.GetEnvironmentVariable("YOUVI_LOGIC_DB_NAME") ?? "youvilogic";
+            ConnectionString = SetupMySQLConnection(db).ConnectionString;
+            ConnectionStringTemp = SetupMySQLConnection(db + "_temp").ConnectionString;
         }
 
         public static ConnectionStringManager Instance
@@ -41,11 +44,13 @@ namespace GALNOTO.Logic.DAL.Helpers
         private MySqlConnectionStringBuilder SetupMySQLConnection(string db)
         {
             MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder();
-            builder.Server = "localhost";
+            // The local MariaDB, as for the other parts: YOUVI_DB_HOST, YOUVI_DB_PORT, YOUVI_DB_USER and
+            // YOUVI_DB_PASSWORD, defaults 127.0.0.1:3306, root and empty.
+            builder.Server = System.Environment.GetEnvironmentVariable("YOUVI_DB_HOST") ?? "127.0.0.1";
             builder.Database = db;
-            builder.UserID = "youvi";
-            builder.Password = "YOUR_DB_PASSWORD";
-            builder.Port = 3306;
+            builder.UserID = System.Environment.GetEnvironmentVariable("YOUVI_DB_USER") ?? "root";
+            builder.Password = System.Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty;
+            builder.Port = uint.TryParse(System.Environment.GetEnvironmentVariable("YOUVI_DB_PORT"), out uint port) ? port : 3306;
             builder.SslMode = MySqlSslMode.None;
 
             return builder;

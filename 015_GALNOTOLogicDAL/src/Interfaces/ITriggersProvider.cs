@@ -30,11 +30,11 @@ public interface ITriggersProvider {
     /// <summary>
     /// Sunset is declared non-null here while sunrise may be null.
     /// </summary>
-    Task<(SunsetTrigger Sunset, SunriseTrigger? Sunrise)> LoadAstroTriggers();
+    Task<(SunsetTrigger sunset, SunriseTrigger? sunrise)> LoadAstroTriggers();
     /// <summary>
     /// Coordinates are passed with the pair because sunrise and sunset times depend on the site.
     /// </summary>
-    Task<(SunsetTrigger Sunset, SunriseTrigger? SunRise)> SaveAstroTriggers(SunsetTrigger sunset, SunriseTrigger sunrise, double longitude, double latitude);
+    Task<(SunsetTrigger sunset, SunriseTrigger? sunrise)> SaveAstroTriggers(SunsetTrigger sunset, SunriseTrigger sunrise, double longitude, double latitude);
 
     Task<ICollection<KNXTelegramTrigger>> LoadKnxTriggers();
 }

@@ -2,7 +2,6 @@ using AutoMapper;
 using Microsoft.EntityFrameworkCore;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Logic.DAL.Interfaces;
-using GALNOTO.Logic.DAL.Mappings;
 using GALNOTO.Logic.DAL.Model;
 using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Domain.Interfaces;
@@ -16,6 +15,8 @@ using GALNOTO.Logic.Domain.Model.Activities.KNXTelegram;
 using GALNOTO.Logic.Domain.Model.Activities.VisuAction;
 using GALNOTO.Logic.Domain.Model.Activities.ToastNotification;
 using GALNOTO.Logic.Domain.Model.SmartHome;
+using GALNOTO.Logic.Domain.Model.Communication;
+using GALNOTO.MessageBus.Common.Models;
 
 namespace GALNOTO.Logic.DAL.Providers;
 
@@ -51,7 +52,7 @@ public class ActionsProvider : IActionsProvider
 
 	public async Task<ICollection<RoutineAction>> LoadActions()
 	{
-		using var context = new GalnotoLogicDbContext();
+		using var context = new YouviLogicDbContext();
 
 		// Only one project is expected to be flagged as current. If none is flagged, the Id access
 		// below throws.
@@ -93,7 +94,7 @@ public class ActionsProvider : IActionsProvider
 
 	public async Task<RoutineAction> LoadAction(int id)
 	{
-		using var context = new GalnotoLogicDbContext();
+		using var context = new YouviLogicDbContext();
 
 		var dalAction = await LoadActionEntity(id, context);
 
@@ -102,7 +103,7 @@ public class ActionsProvider : IActionsProvider
 
 	public async Task<RoutineAction> SaveAction(RoutineAction newAction)
 	{
-		using var context = new GalnotoLogicDbContext();
+		using var context = new YouviLogicDbContext();
 
 		var dalAction = _mapper.Map<Action>(newAction);
 		var currentProject = await context.Projects.FirstOrDefaultAsync(p => p.IsCurrent);
@@ -117,7 +118,7 @@ public class ActionsProvider : IActionsProvider
 
 	public async Task<RoutineAction> UpdateAction(RoutineAction updatedAction)
 	{
-		using var context = new GalnotoLogicDbContext();
+		using var context = new YouviLogicDbContext();
 
 		var action = await LoadActionEntity(updatedAction.Id, context);
 		// The result is not used and only adds a full load of all actions before the update.
@@ -135,7 +136,7 @@ public class ActionsProvider : IActionsProvider
 
 	public async Task<RoutineAction> DeleteAction(int id)
 	{
-		using var context = new GalnotoLogicDbContext();
+		using var context = new YouviLogicDbContext();
 
 		var dalAction = await context.Actions.FindAsync(id);
 
@@ -173,7 +174,7 @@ public class ActionsProvider : IActionsProvider
 	/// This uses the same include set as LoadActions, so both paths produce fully populated
 	/// activities. If no action has the id, an EntityNotFoundException is thrown.
 	/// </summary>
-	private async Task<Action> LoadActionEntity(int id, GalnotoLogicDbContext context)
+	private async Task<Action> LoadActionEntity(int id, YouviLogicDbContext context)
 	{
 		var action = await context.Actions
 			.Include(a => a.Activities).ThenInclude(a => a.HttpCallCommand)

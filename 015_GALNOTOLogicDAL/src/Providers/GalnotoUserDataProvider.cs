@@ -24,7 +24,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         private const string INITIALIZE_USER
             = @"
-                INSERT INTO securelogicusers (Username, Password, Salt) VALUES ('galnoto_user', @password, @salt); 
+                INSERT INTO SecureLogicUsers (Username, Password, Salt) VALUES ('galnoto_user', @password, @salt); 
             ";
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         public GalnotoUserDTO GetUser(string username)
         {
-            using (var ctx = new GalnotoLogicDbContext())
+            using (var ctx = new YouviLogicDbContext())
             {
                 var user = ctx.SecureLogicUsers
                     .Where(u => u.Username == username)

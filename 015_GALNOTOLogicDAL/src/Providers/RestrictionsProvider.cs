@@ -177,8 +177,8 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         // restriction's own references in the same way.
         GALNOTO.Logic.Domain.Model.Restriction[] restrictions = await System.Threading.Tasks.Task.WhenAll(restriction.RestrictionReferenceChecks.Select(c => this.GetReferenceRestriction(c.RestrictionReferenceId, knownRestrictions)));
         System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck> restrictionReferenceChecks = restrictions.Select(r => new GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck(r));
-        System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.DayCheck> dayChecks = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Day).Select(c => new GALNOTO.Logic.Domain.Model.Checks.DayCheck(c.Longitude, c.Latitude));
-        System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.NightCheck> nightCheck = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Night).Select(c => new GALNOTO.Logic.Domain.Model.Checks.NightCheck(c.Longitude, c.Latitude));
+        System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.DayCheck> dayChecks = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Day).Select(c => new GALNOTO.Logic.Domain.Model.Checks.DayCheck(c.Longitude, c.Latitude));
+        System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.NightCheck> nightCheck = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Night).Select(c => new GALNOTO.Logic.Domain.Model.Checks.NightCheck(c.Longitude, c.Latitude));
         // Checks come back grouped by kind in a fixed order: time range, device value, state
         // value, reference, day, then night. The order in which they were saved is not kept.
         System.Collections.Generic.List<GALNOTO.Logic.Domain.Model.Checks.Check> checks = timeRangeChecks.Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(deviceValueChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(stateValueChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(restrictionReferenceChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(dayChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(nightCheck).ToList();
@@ -226,7 +226,7 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
             DeviceValueChecks = restriction.Checks.OfType<GALNOTO.Logic.Domain.Model.Checks.DeviceValueCheck>().Select<GALNOTO.Logic.Domain.Model.Checks.DeviceValueCheck, GALNOTO.Logic.DAL.Model.Checks.DeviceValueCheck>(MapDeviceValueCheck).ToList(),
             RestrictionReferenceChecks = restriction.Checks.OfType<GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck>().Select<GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck, GALNOTO.Logic.DAL.Model.Checks.RestrictionReferenceCheck>(MapRestrictionReferenceCheck).ToList(),
             StateValueChecks = restriction.Checks.OfType<GALNOTO.Logic.Domain.Model.Checks.StateValueCheck>().Select(c => this._mapper.Map<GALNOTO.Logic.DAL.Model.Checks.StateValueCheck>(c)).ToList(),
-            DayNightChecks = restriction.Checks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Day || c.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Night).Select<GALNOTO.Logic.Domain.Model.Checks.Check, GALNOTO.Logic.DAL.Model.Checks.DayNightCheck>(MapDayNightCheck).ToList()
+            DayNightChecks = restriction.Checks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Day || c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Night).Select<GALNOTO.Logic.Domain.Model.Checks.Check, GALNOTO.Logic.DAL.Model.Checks.DayNightCheck>(MapDayNightCheck).ToList()
         };
     }
 
@@ -260,7 +260,7 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         System.Collections.Generic.ICollection<GALNOTO.Logic.Domain.Model.Restriction> restrictions = await this.LoadRestrictions();
         // A restriction is added once for every day or night check it holds. With two such checks
         // it appears twice and is updated twice by UpdateDayNightRestrictions.
-        result.AddRange(restrictions.SelectMany(r => r.Checks, (r, check) => new { restriction = r, check }).Where(x => x.check.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Day || x.check.Type == GALNOTO.Logic.Domain.Model.Checks.CheckType.Night).Select(x => x.restriction));
+        result.AddRange(restrictions.SelectMany(r => r.Checks, (r, check) => new { restriction = r, check }).Where(x => x.check.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Day || x.check.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Night).Select(x => x.restriction));
         return result;
     }
 }

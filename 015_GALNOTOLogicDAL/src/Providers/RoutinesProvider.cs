@@ -69,7 +69,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         public async Task<Routine> LoadRoutine(int id)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 DAL.Model.Routine routine = await LoadRoutineEntity(id, dbContext);
 
@@ -82,7 +82,7 @@ namespace GALNOTO.Logic.DAL.Providers
         {
             ICollection<Routine> routines = new List<Routine>();
 
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 // Only routines of the project marked IsCurrent are returned.
                 DAL.Model.Project project = await dbContext.Projects.FirstOrDefaultAsync(project => project.IsCurrent);
@@ -114,7 +114,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// </summary>
         public async Task<ICollection<Routine>> LoadRoutines(Trigger trigger)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 List<DAL.Model.Routine> entities = await dbContext.Routines.Where(routine => routine.TriggerId == trigger.Id).ToListAsync();
 
@@ -126,7 +126,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         public async Task<Routine> SaveRoutine(Routine newRoutine)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 // The new routine always belongs to the project marked IsCurrent, whatever project
                 // the caller had in mind.
@@ -155,7 +155,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         public async Task<Routine> UpdateRoutine(Routine updatedRoutine)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 // Throws EntityNotFoundException for an unknown id. Only the listed fields are
                 // copied; the project stays unchanged.
@@ -181,7 +181,7 @@ namespace GALNOTO.Logic.DAL.Providers
         {
             Routine routine = await LoadRoutine(id);
 
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 // A separate context is used because LoadRoutine disposes its own.
                 DAL.Model.Routine entity = await dbContext.Routines.FindAsync(id);
@@ -215,7 +215,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// <summary>
         /// Get the routine entity with the given id. Throw an entity not found exception if no routine with the given id exists.
         /// </summary>
-        private async Task<DAL.Model.Routine> LoadRoutineEntity(int id, GalnotoLogicDbContext dbContext)
+        private async Task<DAL.Model.Routine> LoadRoutineEntity(int id, YouviLogicDbContext dbContext)
         {
             DAL.Model.Routine routine = await dbContext.Routines.FindAsync(id);
 
@@ -237,7 +237,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// </summary>
         public async Task<ICollection<RoutineHistoryItem>> LoadRoutineHistories(int items, int offset)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 ICollection<RoutineHistoryItem> routineHistoryItems = new List<RoutineHistoryItem>();
 
@@ -261,7 +261,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// </summary>
         public async Task<RoutineHistoryItem> SaveRoutineHistoryItem(RoutineHistoryItem newRoutineHistory)
         {
-            using (var dbContext = new GalnotoLogicDbContext())
+            using (var dbContext = new YouviLogicDbContext())
             {
                 DAL.Model.RoutineHistoryItem routineHistory = new DAL.Model.RoutineHistoryItem()
                 {
@@ -308,7 +308,7 @@ namespace GALNOTO.Logic.DAL.Providers
         {
             try
             {
-                using (var dbContext = new GalnotoLogicDbContext())
+                using (var dbContext = new YouviLogicDbContext())
                 {
                     DAL.Model.Project project = await dbContext.Projects.FirstOrDefaultAsync(project => project.IsCurrent);
 
@@ -410,7 +410,7 @@ namespace GALNOTO.Logic.DAL.Providers
         {
             try
             {
-                using (var dbContext = new GalnotoLogicDbContext())
+                using (var dbContext = new YouviLogicDbContext())
                 {
                     DAL.Model.Project project = await dbContext.Projects.FirstOrDefaultAsync(project => project.IsCurrent);
 
@@ -495,7 +495,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// matching list. A null restriction never matches. Routines already disabled are set again
         /// without harm, and all changes are written in one SaveChanges call.
         /// </summary>
-        private void DisableRoutines(GalnotoLogicDbContext dbContext, List<DAL.Model.Routine> routines, List<int> triggerIds, List<int> actionIds, List<int> restrictionIds)
+        private void DisableRoutines(YouviLogicDbContext dbContext, List<DAL.Model.Routine> routines, List<int> triggerIds, List<int> actionIds, List<int> restrictionIds)
         {
             foreach (DAL.Model.Routine routine in routines)
             {

@@ -95,7 +95,7 @@ public partial class TriggersProvider : ITriggersProvider
 
         // Include loads the Trigger row because the mapping below reads its Name; the filter on
         // type keeps only records whose parent trigger is marked as a bus-telegram trigger.
-        var triggers = await ctx.KNXTelegramTriggers.Where(t=>t.Trigger.Type == ETriggerType.KNXTelegram).Include(t=>t.Trigger).ToArrayAsync();
+        var triggers = await ctx.KNXTelegramTriggers.Where(t=>t.Trigger.Type == ETriggerType.KNXTelegramCommand).Include(t=>t.Trigger).ToArrayAsync();
         var result = new List<KNXTelegramTrigger>();
         foreach (var deviceTrigger in triggers)
         {

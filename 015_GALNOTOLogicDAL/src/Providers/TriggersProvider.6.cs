@@ -10,7 +10,6 @@ using GALNOTO.Logic.Domain.Model.Triggers.DeviceValueChanged;
 using GALNOTO.Logic.Domain.Model.Triggers.Timers;
 using Trigger = GALNOTO.Logic.Domain.Model.Triggers.Trigger;
 using GALNOTO.Logic.Domain.Exceptions;
-using GALNOTO.Logic.DAL.Migrations;
 using GALNOTO.Logic.DAL.Model.Activities;
 using KNXTelegramTrigger = GALNOTO.Logic.Domain.Model.Triggers.KNXTelegramTrigger;
 using DatabaseKNXTelegramTrigger = GALNOTO.Logic.DAL.Model.Triggers.KNXTelegramTrigger;
@@ -145,7 +144,7 @@ namespace GALNOTO.Logic.DAL.Providers
                 Trigger = new Model.Triggers.Trigger
                 {
                     Name = sunsetTrigger.Name,
-                    Type = ETriggerType.AstroSunset,
+                    Type = ETriggerType.Sunset,
                     ProjectId = projectId
                 }
             };
@@ -158,7 +157,7 @@ namespace GALNOTO.Logic.DAL.Providers
                 Trigger = new Model.Triggers.Trigger
                 {
                     Name = sunriseTrigger.Name,
-                    Type = ETriggerType.AstroSunrise,
+                    Type = ETriggerType.Sunrise,
                     ProjectId = projectId
                 }
             };

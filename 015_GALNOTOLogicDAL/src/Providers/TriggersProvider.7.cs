@@ -4,13 +4,11 @@ using GALNOTO.Logic.DAL.Model.Triggers;
 using AutoMapper;
 using Microsoft.EntityFrameworkCore;
 using GALNOTO.Logic.Domain.Model;
-using GALNOTO.Logic.Domain.Model.Devices;
 using GALNOTO.Logic.Domain.Model.Triggers;
 using GALNOTO.Logic.Domain.Model.Triggers.DeviceValueChanged;
 using GALNOTO.Logic.Domain.Model.Triggers.Astro;
 using GALNOTO.Logic.Domain.Model.Triggers.Timers;
 using Timer = GALNOTO.Logic.DAL.Model.Triggers.Timer;
-using AstroType = GALNOTO.Logic.Domain.Model.Triggers.Astro.AstroType;
 
 namespace GALNOTO.Logic.DAL.Providers;
 
@@ -80,7 +78,7 @@ public partial class TriggersProvider : ITriggersProvider
     /// </summary>
     public async Task UpdateTrigger(Domain.Model.Triggers.Trigger trigger)
     {
-        using var context = new GalnotoLogicDbContext();
+        using var context = new YouviLogicDbContext();
 
         //load the trigger from DB
         var dbTrigger = await context.Triggers.FindAsync(trigger.Id);
@@ -125,7 +123,7 @@ public partial class TriggersProvider : ITriggersProvider
             dbKnxTelegramTrigger.TriggerId = trigger.Id;
             context.KNXTelegramTriggers.Add(dbKnxTelegramTrigger);
         }
-        else if (trigger.Type != TriggerType.Astro)
+        else if (trigger is not Domain.Model.Triggers.Astro.AstroTrigger)
         {
             // An astro trigger keeps only its name and type here. Its old details are already
             // removed and none are added.

@@ -17,14 +17,14 @@ namespace GALNOTO.Logic.Domain.Model.Activities
 
         public DeviceActivity(SmartHomeCommand command, System.TimeSpan delay, IActivityExecutor<DeviceActivity> executor) : base(delay)
         {
-            Type = EActivityType.Device;
+            Type = EActivityType.SmartHome;
             _activityExecutor = executor;
             Command = command;
         }
 
         public DeviceActivity(SmartHomeCommand command, IActivityExecutor<DeviceActivity> executor) : base()
         {
-            Type = EActivityType.Device;
+            Type = EActivityType.SmartHome;
             _activityExecutor = executor;
             Command = command;
         }
@@ -43,7 +43,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities
         {
             // Logging happens before the wait, so the entry marks when the step was scheduled, not
             // when the command was sent.
-            _logger.Info<DeviceActivity>("Executing {Activity}", this);
+            _logger.Info("Executing {Activity}", this);
 
             // delay execution
             await Task.Delay(Delay);

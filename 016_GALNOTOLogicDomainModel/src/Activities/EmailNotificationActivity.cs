@@ -17,7 +17,7 @@ public class EmailNotificationActivity : Activity
         Subject = subject;
         TextBody = textBody;
         To = to;
-        Type = EActivityType.NotificationEmail;
+        Type = EActivityType.EmailNotification;
     }
 
     /// <summary>
@@ -32,7 +32,7 @@ public class EmailNotificationActivity : Activity
     public async override Task Execute()
     {
         
-            _Log.Info<EmailNotificationActivity>($"Execute {this}");
+            _Log.Info($"Execute {this}");
 
             // The delay is awaited before the executor runs, so a cancelled or stopped caller only
             // avoids sending if it stops during this wait.

@@ -9,6 +9,11 @@ public abstract class Check
 
     public ECheckType Type { get; protected set; }
 
+    /// <summary>
+    /// Message of a comparison that the checked value does not allow (LESS and GREATER need a number).
+    /// </summary>
+    public const string ComparisonOperatorError = "The comparison operator is not supported for this value.";
+
     public abstract Task<bool> IsPassing();
 
     public override string ToString() =>

@@ -26,6 +26,19 @@ namespace GALNOTO.Logic.Domain.Model.Checks
         /// <summary>
         /// Only the range bounds are printed; the daylight-saving flag is left out of the text.
         /// </summary>
+        /// <summary>
+        /// Passes while the local time of day lies in [StartOfRange, EndOfRange); a range whose end is before its
+        /// start runs over midnight.
+        /// </summary>
+        public override Task<bool> IsPassing()
+        {
+            TimeSpan now = DateTime.Now.TimeOfDay;
+            bool inRange = StartOfRange <= EndOfRange
+                ? now >= StartOfRange && now < EndOfRange
+                : now >= StartOfRange || now < EndOfRange;
+            return Task.FromResult(inRange);
+        }
+
         public override string ToString()
         {
             return base.ToString() + $" [startOfRange: {StartOfRange}, endOfRange: {EndOfRange}";

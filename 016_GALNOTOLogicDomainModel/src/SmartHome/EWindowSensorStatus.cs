@@ -4,6 +4,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome;
 /// </summary>
 public enum EWindowSensorStatus
 {
+    Unknown = -1,
     Closed = 0,
     Tilted = 1,
     Open = 2,

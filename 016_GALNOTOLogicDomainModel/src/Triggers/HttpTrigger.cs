@@ -17,7 +17,7 @@ namespace GALNOTO.Logic.Domain.Model.Triggers
         }
 
         public HttpTrigger(int id, string name)
-            : base(id, name, ETriggerType.HTTP)
+            : base(id, name, ETriggerType.Http)
         {
             // URLs are fixed when the trigger is built; a later change of address or port is not
             // reflected until a new trigger is created.
@@ -46,9 +46,10 @@ namespace GALNOTO.Logic.Domain.Model.Triggers
                 }
             }
 
-            // The configuration is read again for every address, not once per call.
+            // The configuration is read again for every address, not once per call. The path is the
+            // route of the triggers controller that fires the trigger.
             return mylocalhostIPAddress
-                .Select(ip => $"http://{ip}:{YouviServicesConfigurationManager.Read().LogicServicePort}/trigger/{id}")
+                .Select(ip => $"http://{ip}:{GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().LogicServicePort}/api/triggers/http-trigger/{id}")
                 .ToList();
         }
 

@@ -1,4 +1,4 @@
-using GALNOTO.Logic.DAL.Model.YouviUser;
+using GALNOTO.Logic.DAL.Model.GalnotoUser;
 using GALNOTO.Logic.Service.Interfaces;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -20,9 +20,9 @@ namespace GALNOTO.Logic.Service.Controllers
         /// </summary>
         [HttpPost]
         [AllowAnonymous]
-        [ProducesResponseType(typeof(YouviUserDTO), 200)]
+        [ProducesResponseType(typeof(GalnotoUserDTO), 200)]
         [Route("~/api/v2/users/login")]
-        public IActionResult YouviLogin(YouviUserDTO user)
+        public IActionResult YouviLogin(GalnotoUserDTO user)
         {
             var user1 = youviCryptoManagementService.Login(user);
             // Only the token is copied onto the request object, so the response echoes what the

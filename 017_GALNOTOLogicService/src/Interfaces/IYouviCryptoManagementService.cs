@@ -1,4 +1,4 @@
-using GALNOTO.Logic.DAL.Model.YouviUser;
+using GALNOTO.Logic.DAL.Model.GalnotoUser;
 
 namespace GALNOTO.Logic.Service.Interfaces
 {
@@ -7,6 +7,6 @@ namespace GALNOTO.Logic.Service.Interfaces
         /// <summary>
         /// Throws EntityNotFoundException when the name or password does not match.
         /// </summary>
-        YouviUserDTO Login(YouviUserDTO user);
+        GalnotoUserDTO Login(GalnotoUserDTO user);
     }
 }

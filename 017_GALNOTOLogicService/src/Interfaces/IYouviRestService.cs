@@ -26,7 +26,7 @@ public interface IYouviRestService : IActivityExecutor<DeviceActivity>, IDeviceP
     /// <summary>
     /// Carries the address that changed together with the updated device.
     /// </summary>
-    event EventHandler<(string address, SmartHomeDevice device)>? DeviceValueChanged;
+    event EventHandler<(string propertyName, SmartHomeDevice device)>? DeviceValueChanged;
 
     event EventHandler<Location>? LocationChanged;
 

@@ -5,15 +5,14 @@ using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Domain.Interfaces;
 using GALNOTO.Logic.Domain.Model;
 using GALNOTO.Logic.Domain.Model.Activities;
-using GALNOTO.Logic.Domain.Model.Activities.EmailNotification;
 using GALNOTO.Logic.Domain.Model.Activities.Http;
 using GALNOTO.Logic.Domain.Model.Activities.KNXTelegram;
 using GALNOTO.Logic.Domain.Model.Activities.ToastNotification;
 using GALNOTO.Logic.Domain.Model.Activities.VisuAction;
-using GALNOTO.Logic.Domain.Model.FilterObject;
 using GALNOTO.Logic.Domain.Model.SmartHome.Devices.CustomButton;
 using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Model.Actions;
+using GALNOTO.MessageBus.Common.Models;
 using ActivityDTO = GALNOTO.Logic.Service.Model.Activities.ActivityDTO;
 using ActionReferenceActivityDTO = GALNOTO.Logic.Service.Model.Activities.ActionReferenceActivityDTO;
 using HttpActivityDTO = GALNOTO.Logic.Service.Model.Activities.HttpActivityDTO;
@@ -28,7 +27,7 @@ namespace GALNOTO.Logic.Service.Services;
 
 internal class ActionsService: IActionsService
 {
-    private readonly IGalnotoRestService _galnotoRestService;
+    private readonly IYouviRestService _galnotoRestService;
     private readonly IActivityExecutor<HttpCallActivity> _httpActivityExecutor;
     private readonly IActionsProvider _actionsProvider;
     private readonly IStatesService _statesService;
@@ -40,7 +39,7 @@ internal class ActionsService: IActionsService
     private readonly IActivityExecutor<VisuActionActivity> _visuActivityExecutor;
 
     public ActionsService(
-        IGalnotoRestService galnotoRestService,
+        IYouviRestService galnotoRestService,
         IActivityExecutor<HttpCallActivity> httpActivityExecutor,
         IActionsProvider actionsProvider,
         IStatesService statesService,

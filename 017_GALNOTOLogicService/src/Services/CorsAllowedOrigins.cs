@@ -38,7 +38,7 @@ namespace GALNOTO.Logic.Service.Services
             var logicConfig = LogicUIServiceConfigurationManager.Read();
             // 18011 is used when no logic UI configuration can be read.
             var logicUIPort = logicConfig?.LogicUIServicePort ?? 18011;
-            var youviUiPort = YouviServicesConfigurationManager.Read().YouviConfigurationServicePort;
+            var youviUiPort = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().YouviConfigurationServicePort;
 
             return new[]
             {

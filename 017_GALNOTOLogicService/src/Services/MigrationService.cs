@@ -1,8 +1,6 @@
 using TaldaLor.Common.Utils.CommonLogging;
-using GALNOTO.Logic.DAL.Ctx;
 using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Domain.Model.Activities;
-using GALNOTO.Logic.Domain.Model.BackgroundTasks;
 using GALNOTO.Logic.Domain.Model.Checks;
 using GALNOTO.Logic.Domain.Model.Triggers;
 using GALNOTO.Logic.Domain.Model.Triggers.DeviceValueChanged;
@@ -66,7 +64,7 @@ namespace GALNOTO.Logic.Service.Services
         {
             // Only devices whose type is CustomButton are matched. If there are none, the list is
             // empty, nothing matches, and the marker file is still written.
-            return (await _youviRestService.FetchAllDevices()).Where(d => d.DeviceType == Domain.Model.SmartHome.Devices.DeviceType.CustomButton).Select(cs => cs.Id).ToList();
+            return (await _youviRestService.FetchAllDevices()).Where(d => d.DeviceType == Domain.Model.SmartHome.Devices.EDeviceType.CustomButton).Select(cs => cs.Id).ToList();
         }
 
         private async Task RemoveOldPushButtonRoutines(List<Guid> customButtonIds)

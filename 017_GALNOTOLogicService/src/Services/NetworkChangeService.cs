@@ -5,7 +5,6 @@ using Microsoft.AspNetCore.Cors.Infrastructure;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
-using GALNOTO.Logic.Domain.Extensions;
 using GALNOTO.Logic.Service.Helpers;
 
 namespace GALNOTO.Logic.Service.Services

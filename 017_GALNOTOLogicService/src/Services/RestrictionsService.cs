@@ -1,12 +1,10 @@
 using System.Drawing;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Logic.DAL.Interfaces;
-using GALNOTO.Logic.Domain.Enumerators;
 using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Domain.Interfaces;
 using GALNOTO.Logic.Domain.Model;
 using GALNOTO.Logic.Domain.Model.Checks;
-using GALNOTO.Logic.Domain.Model.Devices;
 using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Model.Checks;
 using GALNOTO.Logic.Service.Model.Restrictions;
@@ -78,7 +76,7 @@ namespace GALNOTO.Logic.Service.Services
             // The license is checked first, so no check lookups run without a valid license.
             if(!await licenseService.IsLicenseValid())
             {
-                throw new LicenseException("Invalid license", ERequestedAction.CREATE);
+                throw new LicenseException("Invalid license", ERequestedAction.Create);
             }
 
             // The checks are built concurrently. WhenAll keeps the order of request.Checks, and a
@@ -97,14 +95,14 @@ namespace GALNOTO.Logic.Service.Services
         {
             if(!await licenseService.IsLicenseValid())
             {
-                throw new LicenseException("Invalid license", ERequestedAction.UPDATE);
+                throw new LicenseException("Invalid license", ERequestedAction.Update);
             }
 
             var checks = await Task.WhenAll(
                         from check in request.Checks
                         select GetCheckInstance(check));
 
-            var referenceChecks = checks.Where(check => check.Type == ECheckType.RESTRICTION_REFERENCE).ToList();
+            var referenceChecks = checks.Where(check => check.Type == ECheckType.RestrictionReference).ToList();
 
             // Referencing the same restriction twice in one update is rejected as a circular
             // reference, even when no actual cycle exists.
@@ -178,7 +176,7 @@ namespace GALNOTO.Logic.Service.Services
                 // through to the ArgumentException below.
                 if (location != null)
                 {
-                    if (dayNightCheckDTO.Type == ECheckType.DAY_CHECK)
+                    if (dayNightCheckDTO.Type == ECheckType.Day)
                     {
                         return new DayCheck(location.Longitude, location.Latitude);
                     }
@@ -222,7 +220,7 @@ namespace GALNOTO.Logic.Service.Services
         {
             var restriction = await GetById(restrictionReferenceId);
 
-            var checks = restriction.Checks.Where(check => check.Type == ECheckType.RESTRICTION_REFERENCE).ToList();
+            var checks = restriction.Checks.Where(check => check.Type == ECheckType.RestrictionReference).ToList();
 
             foreach (RestrictionReferenceCheck refCheck in checks)
             {

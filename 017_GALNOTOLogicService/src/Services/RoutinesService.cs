@@ -216,7 +216,7 @@ namespace GALNOTO.Logic.Service.Services
             }
             catch (Exception e)
             {
-                _Log.Warn($"Failed to disable Routine with the removed device (id: {device.DeviceId})!", e);
+                _Log.Warn($"Failed to disable Routine with the removed device (id: {device.Id})!", e);
             }
         }
     }

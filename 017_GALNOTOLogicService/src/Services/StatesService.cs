@@ -17,11 +17,11 @@ namespace GALNOTO.Logic.Service.Services
     {
         private readonly IStatesProvider _statesProvider;
         private readonly ILicenseService _licenseService;
-        private readonly IGalnotoRestService _rest;
+        private readonly IYouviRestService _rest;
 
         public event EventHandler<State>? StateChanged;
 
-        public StatesService(IStatesProvider statesProvider, ILicenseService licenseService, IGalnotoRestService rest)
+        public StatesService(IStatesProvider statesProvider, ILicenseService licenseService, IYouviRestService rest)
         {
             _statesProvider = statesProvider;
             _licenseService = licenseService;
@@ -51,7 +51,7 @@ namespace GALNOTO.Logic.Service.Services
         public async Task<State> UpdateState(UpdateStateRequest request)
         {
             if (!await _licenseService.IsLicenseValid())
-                throw new LicenseException("Du benötigst eine gültige Premium-Lizenz", ERequestedAction.Edit);
+                throw new LicenseException("Du benötigst eine gültige Premium-Lizenz", ERequestedAction.Update);
             State state = new State(request.Id, request.Name, request.OnText, request.OffText);
             state = await _statesProvider.UpdateState(state);
             return state;
@@ -85,7 +85,7 @@ namespace GALNOTO.Logic.Service.Services
         public async Task<State> ChangeState(ChangeStateValueRequest request)
         {
             if (!await _licenseService.IsLicenseValid())
-                throw new LicenseException("Du benötigst eine gültige Premium-Lizenz", ERequestedAction.Edit);
+                throw new LicenseException("Du benötigst eine gültige Premium-Lizenz", ERequestedAction.Update);
             State state = await _statesProvider.ChangeState(request.StateId, request.IsOn);
 
             IEnumerable<CustomButtonDevice>? smartHomeDevices = await GetLogicStateDevices();

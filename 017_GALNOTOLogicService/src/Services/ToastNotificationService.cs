@@ -10,9 +10,9 @@ namespace GALNOTO.Logic.Service.Services
     public class ToastNotificationService :
         IActivityExecutor<ToastNotificationActivity>
     {
-        private readonly IGalnotoRestService _GalnotoRest;
+        private readonly IYouviRestService _GalnotoRest;
 
-        public ToastNotificationService(IGalnotoRestService rest) => _GalnotoRest = rest;
+        public ToastNotificationService(IYouviRestService rest) => _GalnotoRest = rest;
 
         public async Task Execute(ToastNotificationActivity activity)
         {

@@ -15,7 +15,6 @@ using GALNOTO.Logic.Service.Model.Triggers.Timers;
 using GALNOTO.Logic.DAL.Interfaces;
 using GALNOTO.Logic.Domain.Model.Checks;
 using GALNOTO.Logic.Service.Interfaces;
-using GALNOTO.Logic.Service.Model.Systems;
 using GALNOTO.Logic.Service.Model.WebSocket;
 using Location = GALNOTO.Logic.Domain.Model.Location;
 
@@ -33,7 +32,7 @@ internal class TriggersService : ITriggersService
     private readonly IStatesService _statesService;
     private readonly ITriggersProvider _triggersProvider;
     private readonly ILicenseService _licenseService;
-    private static readonly ETriggerType[] Ag5NotAllowedTriggerTypes = [ETriggerType.SunSet, ETriggerType.SunRise];
+    private static readonly ETriggerType[] Ag5NotAllowedTriggerTypes = [ETriggerType.Sunset, ETriggerType.Sunrise];
     private readonly ConcurrentDictionary<int, CacheTrigger> _cacheTriggers = new ();
 
     public TriggersService(IYouviRestService youviRestService, 
@@ -180,7 +179,7 @@ internal class TriggersService : ITriggersService
         // license check runs before the read-only check, so an expired license is reported first.
         var isLicenseRequired = request.TriggerInfo.Type != ETriggerType.Http;
         if (isLicenseRequired && !await _licenseService.IsLicenseValid())
-            throw new LicenseException("License has expired.", ERequestedAction.Add);
+            throw new LicenseException("License has expired.", ERequestedAction.Create);
         
         // Sunrise and sunset triggers are created and maintained only by this service from the
         // location data, so clients may not create, update or delete them.
@@ -500,11 +499,11 @@ internal class TriggersService : ITriggersService
             await _semaphoreSlim.WaitAsync();
 
             //Remove cache trigger to fire next calculation event
-            _cacheTriggers.FirstOrDefault(t => t.Value.Type == ETriggerType.SunSet).Deconstruct(out _, out var oldSunset);
+            _cacheTriggers.FirstOrDefault(t => t.Value.Type == ETriggerType.Sunset).Deconstruct(out _, out var oldSunset);
             if (oldSunset is SunsetTrigger sunsetTrigger)
                 RemoveTriggerFromCache(sunsetTrigger.Id);
             
-            _cacheTriggers.FirstOrDefault(t => t.Value.Type == ETriggerType.SunRise).Deconstruct(out _, out var oldSunrise);
+            _cacheTriggers.FirstOrDefault(t => t.Value.Type == ETriggerType.Sunrise).Deconstruct(out _, out var oldSunrise);
             if (oldSunrise is SunriseTrigger sunriseTrigger)
                 RemoveTriggerFromCache(sunriseTrigger.Id);
             

@@ -21,8 +21,8 @@ namespace GALNOTO.Logic.Service.Services
         /// <summary>
         /// The messaging service is injected once and shared by every Execute call.
         /// </summary>
-        private readonly IGalnotoRestService adu;
-        public VisuActionService(IGalnotoRestService rest)
+        private readonly IYouviRestService adu;
+        public VisuActionService(IYouviRestService rest)
         {
             adu = rest;
         }
@@ -42,12 +42,11 @@ namespace GALNOTO.Logic.Service.Services
 
             // setup message for device
             var widgetSizeCommand = action.ActionCommand as VisuChangeWidgetSizeCommand;
-            // A widget resize is passed as its concrete type so that the matching constructor
-            // overload is chosen. Every other action command, including null, goes to the general
-            // overload.
+            // A widget resize also carries its widget; every other action command only the action
+            // and its parameter.
             var msg = widgetSizeCommand != null
-                ? new VisuActionDeviceMessage(widgetSizeCommand, action.ClientId)
-                : new VisuActionDeviceMessage(action.ActionCommand, action.ClientId);
+                ? new VisuActionDeviceMessage { Type = GALNOTO.MessageBus.Common.Models.EDeviceMessageType.VisuAction, ClientId = action.ClientId, ActionType = widgetSizeCommand.Action, WidgetId = widgetSizeCommand.WidgetId, Parameter = widgetSizeCommand.Parameter }
+                : new VisuActionDeviceMessage { Type = GALNOTO.MessageBus.Common.Models.EDeviceMessageType.VisuAction, ClientId = action.ClientId, ActionType = action.ActionCommand.Action, Parameter = action.ActionCommand.Parameter };
 
 			// The device message is serialized to JSON here and sent as a status response, so the
 			// client receives it as a state update rather than as a reply to a request.

@@ -7,7 +7,6 @@ using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Extensions;
 using GALNOTO.Logic.Service.Model.WebSocket;
-using SettingsGroupAddress = GALNOTO.Logic.Service.Model.Settings.KNX.GroupAddress;
 
 namespace GALNOTO.Logic.Service.Services;
 
@@ -29,7 +28,8 @@ public class WebSocketService : IWebSocketService
 
     public async Task OpenWSConnection(IPAddress ipAddress)
     {
-        var messageBusUrl = $"http://{ipAddress}/ws/logic";
+        // The REST service's hub, on its port from the services configuration.
+        var messageBusUrl = $"http://{ipAddress}:{GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort}/youviWebSocket";
         _connection = new HubConnectionBuilder()
             .WithUrl(messageBusUrl)
             .WithAutomaticReconnect()
@@ -40,7 +40,7 @@ public class WebSocketService : IWebSocketService
         _connection.Closed += Connection_Closed;
 
         // Incoming messages arrive on the same hub method name that SendMessage invokes outward.
-        _connection.On<string>(nameof(IWSProxy.SendMessage), HandleWebSocketMessage);
+        _connection.On<string>(nameof(IWSProxy.ReceiveMessageFromYouvi), HandleWebSocketMessage);
         Log.Info($"Connecting to Messagebus using WebSocket: {messageBusUrl}");
         try
         {
@@ -131,7 +131,7 @@ public class WebSocketService : IWebSocketService
         {
             // Send errors are logged and swallowed, so callers get no sign of failure. This
             // includes a null connection before opening or after closing.
-            var methodResult = await _connection!.InvokeAsync<string>(nameof(IWSProxy.SendMessage), message);
+            var methodResult = await _connection!.InvokeAsync<string>(nameof(IWSProxy.SendMessageToYouvi), message);
         }
         catch (Exception ex)
         {
@@ -146,22 +146,26 @@ public class WebSocketService : IWebSocketService
             // The JSON is parsed once here only to read the type. Each handler then deserializes
             // the original string into its own typed message.
             var messageObj = JObject.Parse(jsonMessage);
-            // A missing MessageType throws and is logged below. Unknown types fall through the
-            // switch and are dropped silently.
-            var messageType = messageObj.GetValue("MessageType")!.ToString();
+            // The REST hub names the channel in NameSpace; a MessageType, where sent, wins. A message
+            // with neither throws and is logged below. Unknown types fall through the switch and are
+            // dropped silently.
+            var messageType = (messageObj.GetValue("MessageType") ?? messageObj.GetValue("NameSpace"))!.ToString();
 
             switch (messageType)
             {
                 case nameof(SmartHomeWebSocketMessage):
+                case "shl_deviceValueChanged":
                     HandleSmartHomeMessage(jsonMessage);
                     break;
                 case nameof(ProjectWebSocketMessage):
+                case "SmartHome":
                     HandleProjectMessage(jsonMessage);
                     break;
                 case nameof(SettingsWebSocketMessage):
                     HandleSettingsMessage(jsonMessage);
                     break;
                 case nameof(TelegramWebSocketMessage):
+                case "telegramReceived":
                     HandleTelegramMessage(jsonMessage);
                     break;
             }

@@ -3,17 +3,18 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
 using GALNOTO.Logic.DAL.Helpers;
 using GALNOTO.Logic.DAL.Interfaces;
-using GALNOTO.Logic.DAL.Model.YouviUser;
+using GALNOTO.Logic.DAL.Model.GalnotoUser;
 using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Service.Interfaces;
 using Microsoft.IdentityModel.Tokens;
+using Utility = GALNOTO.Logic.DAL.Helpers.Utility;
 
 namespace GALNOTO.Logic.Service.Services
 {
     public class YouviCryptoManagementService : IYouviCryptoManagementService
     {
-        private IYouviUserDataProvider userDataProvider;
-        public YouviCryptoManagementService(IYouviUserDataProvider provider) 
+        private IGalnotoUserDataProvider userDataProvider;
+        public YouviCryptoManagementService(IGalnotoUserDataProvider provider) 
         {
             this.userDataProvider = provider;  
         }
@@ -22,7 +23,7 @@ namespace GALNOTO.Logic.Service.Services
         /// Checks the caller's plain password against the stored salted hash and returns the stored
         /// user with a fresh signed token attached.
         /// </summary>
-        public YouviUserDTO Login(YouviUserDTO user) 
+        public GalnotoUserDTO Login(GalnotoUserDTO user) 
         {
             var storedUser = userDataProvider.GetUser(user.Username);
             // A missing user and a wrong password throw the same exception, so the caller cannot

@@ -4,7 +4,6 @@ using GALNOTO.Logic.Domain.Helpers;
 using GALNOTO.Logic.Domain.Interfaces;
 using GALNOTO.Logic.Domain.Model;
 using GALNOTO.Logic.Domain.Model.Activities;
-using GALNOTO.Logic.Domain.Model.SignalR;
 using GALNOTO.Logic.Domain.Model.SmartHome;
 using GALNOTO.Logic.Domain.Model.SmartHome.Devices;
 using GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values;
@@ -13,6 +12,7 @@ using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Model.Activities;
 using GALNOTO.Logic.Service.Model.License;
 using GALNOTO.Logic.Service.Model.WebSocket;
+using GALNOTO.Logic.Service.Model.WebSocket.PayloadModels;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
 using TaldaLor.Common.Utils.CommonLogging;
@@ -76,7 +76,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
         _restClientCryptoContainer = restClientCryptoContainer;
         // The client's base address and the URLs built per call both use this port, so the two
         // must stay consistent.
-        port = YouviServicesConfigurationManager.Read().RESTServicePort;
+        port = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort;
         restClient = _restClientCryptoContainer.Instance($"http://localhost:{port}");
         restClient.InitializeYouviSecurity("YOUR_API_KEY", "postman", "http://localhost/", proxyEndpointableExceptionsEndpoint, proxyClientIdentifier);
     }
@@ -164,7 +164,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
     {
         // Only Value and Removed actions are forwarded. Any other device action is dropped
         // silently.
-        if (e.Message.DeviceAction == DeviceAction.Value)
+        if (e.Message.DeviceAction == EDeviceAction.PropertyUpdated)
         {
             // The handler is copied to a local first, so an unsubscribe between the null check and
             // the call cannot cause a null invocation.
@@ -176,7 +176,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
 
             eventHandler(this, (e.Message.UpdatedProperty, e.Message.Device));
         }
-        else if (e.Message.DeviceAction == DeviceAction.Removed)
+        else if (e.Message.DeviceAction == EDeviceAction.DeviceRemoved)
         {
             var eventHandler = DeviceRemoved;
             if (eventHandler == null)
@@ -434,7 +434,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
         queryParams.Add("project", "1");
         Log.Info("Loading license from {0}", url);
 
-        var response = await restClient.Get<LicenseModel>(url, queryParams: queryParams);
+        var response = await restClient.Get<LicenseModel>(url, uriParameters: queryParams);
         if (response.IsSuccess)
         {
             Log.Info("Successfully loaded license.", response.Body);
@@ -471,7 +471,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
         queryParams.Add("DestinationAddress", destinationAddress);
         Log.Info("Loading payload from {0}", url);
 
-        var response = await restClient.Get<byte[]>(url, queryParams: queryParams);
+        var response = await restClient.Get<byte[]>(url, uriParameters: queryParams);
         if (response.IsSuccess)
         {
             Log.Info("Loaded payload for {0}, {1}, {2}", destinationAddress, datapointTypeNumber, value);

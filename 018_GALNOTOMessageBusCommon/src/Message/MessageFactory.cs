@@ -233,24 +233,24 @@ namespace GALNOTO.MessageBus.Common.Message
             // expects the object's type to match its topic.
             if (message.Topic == BelriniaBusTopics.ACTIVATE_LICENSE_REQUEST)
             {
-                messageType = (byte)ELicenseMessageType.ActivateLicenseRequest;
+                messageType = (byte)ELicenseMessageType.ActivateLicenseRequestMessage;
                 // The text is encoded as ASCII, and DecodeMessage reads it back with the same
                 // encoding.
                 serializedObject = System.Text.Encoding.ASCII.GetBytes(ObjectSerializer.SerializeObject(message as ActivateLicenseRequestMessage));
             }                
             else if (message.Topic == BelriniaBusTopics.ACTIVATE_LICENSE_RESPONSE)
             {                
-                messageType = (byte)ELicenseMessageType.ActivateLicenseResponse;
+                messageType = (byte)ELicenseMessageType.ActivateLicenseResponseMessage;
                 serializedObject = System.Text.Encoding.ASCII.GetBytes(ObjectSerializer.SerializeObject(message as ActivateLicenseResponseMessage));
             }                
             else if (message.Topic == BelriniaBusTopics.LICENSE_INFO_REQUEST)
             {
-                messageType = (byte)ELicenseMessageType.LicenseInfoRequest;
+                messageType = (byte)ELicenseMessageType.LicenseInfoRequestMessage;
                 serializedObject = System.Text.Encoding.ASCII.GetBytes(ObjectSerializer.SerializeObject(message as LicenseInfoRequestMessage));
             }                
             else if (message.Topic == BelriniaBusTopics.LICENSE_INFO_RESPONSE)
             {
-                messageType = (byte)ELicenseMessageType.LicenseInfoResponse;
+                messageType = (byte)ELicenseMessageType.LicenseInfoResponseMessage;
                 serializedObject = System.Text.Encoding.ASCII.GetBytes(ObjectSerializer.SerializeObject(message as LicenseInfoResponseMessage));
             }                
             else
@@ -291,18 +291,18 @@ namespace GALNOTO.MessageBus.Common.Message
             // through to the default branch and returns null instead of throwing.
             switch (messageType)
             {
-                case (ELicenseMessageType.ActivateLicenseRequest):
+                case (ELicenseMessageType.ActivateLicenseRequestMessage):
                     // Skip(1) drops the type marker before the text is decoded. Each case decodes
                     // with ASCII because EncodeMessage writes ASCII.
                     return ObjectSerializer.DeserializeObject<ActivateLicenseRequestMessage>(System.Text.Encoding.ASCII.GetString(data.Skip(1).ToArray()));
 
-                case (ELicenseMessageType.ActivateLicenseResponse):
+                case (ELicenseMessageType.ActivateLicenseResponseMessage):
                     return ObjectSerializer.DeserializeObject<ActivateLicenseResponseMessage>(System.Text.Encoding.ASCII.GetString(data.Skip(1).ToArray()));
 
-                case (ELicenseMessageType.LicenseInfoRequest):
+                case (ELicenseMessageType.LicenseInfoRequestMessage):
                     return ObjectSerializer.DeserializeObject<LicenseInfoRequestMessage>(System.Text.Encoding.ASCII.GetString(data.Skip(1).ToArray()));
 
-                case (ELicenseMessageType.LicenseInfoResponse):
+                case (ELicenseMessageType.LicenseInfoResponseMessage):
                     return ObjectSerializer.DeserializeObject<LicenseInfoResponseMessage>(System.Text.Encoding.ASCII.GetString(data.Skip(1).ToArray()));
 
                 default:

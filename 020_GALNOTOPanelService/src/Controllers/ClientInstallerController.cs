@@ -49,7 +49,7 @@ namespace GALNOTO.PanelService.Controllers
         [Route("/installed-dependencies")]
         public IActionResult GetInstalledDependecies()
         {
-            return Ok(_clientUpdateService.GetInstalledGALNOTODependencies());
+            return Ok(_clientUpdateService.GetInstalledYOUVIDependencies());
         }
 
         [HttpPost]
@@ -116,7 +116,7 @@ namespace GALNOTO.PanelService.Controllers
                             using (var targetStream = System.IO.File.Create(currentUpdFile))
                             {
                                 await section.Body.CopyToAsync(targetStream);
-                                _logger.Info<string>("Copied the uploaded file {0}.", currentUpdFile);
+                                _logger.Info("Copied the uploaded file {0}.", currentUpdFile);
                             }
 
                             var result = await _clientUpdateService.UpdateClientApplications(currentUpdFile);
@@ -196,7 +196,7 @@ namespace GALNOTO.PanelService.Controllers
                             using (var targetStream = System.IO.File.Create(currentUpdFile))
                             {
                                 await section.Body.CopyToAsync(targetStream);
-                                _logger.Info<string>("Copied the uploaded file {0}.", currentUpdFile);
+                                _logger.Info("Copied the uploaded file {0}.", currentUpdFile);
                             }
 
                             resultSuccess = await _clientUpdateService.InstallVisu(currentUpdFile);

@@ -7,7 +7,7 @@ using GALNOTO.PanelService.Services.Configuration;
 using GALNOTO.PanelService.Services.BradeTra;
 using GALNOTO.PanelService.Services.PanelButton;
 using GALNOTO.PanelService.Services.SignalRClient;
-using GALNOTO.PanelService.Services.GalnotoRestService;
+using GALNOTO.PanelService.Services.YouviRestService;
 using TaldaLor.Visu.Services.Routines;
 using GALNOTO.PanelService.Models.SmartHome;
 using GALNOTO.PanelService.Models.SmartHome.ValueModels;
@@ -27,16 +27,16 @@ namespace GALNOTO.PanelService.Controllers
         IPanelConfigurationService panelConfigurationService,
         ISignalRClientService signalRClientService,
         IBradeTraService panelControlService,
-        IGalnotoRestService restService,
-        IGalnotoLogicService logicService,
+        IYouviRestService restService,
+        IYouviLogicService logicService,
         IPanelButtonService panelButtonConfigurationService) : ControllerBase
     {
         private static readonly LogManagerFactory Logger = LogManager.GetLogger<ConfigurationController>();
         private readonly IPanelConfigurationService _configurationService = panelConfigurationService;
         private readonly ISignalRClientService _signalRClient = signalRClientService;
         private readonly IBradeTraService _panelControlService = panelControlService;
-        private readonly IGalnotoRestService _restService = restService;
-        private readonly IGalnotoLogicService _logicService = logicService;
+        private readonly IYouviRestService _restService = restService;
+        private readonly IYouviLogicService _logicService = logicService;
         private readonly IPanelButtonService _panelButtonConfigurationService = panelButtonConfigurationService;
 
         /// <summary>

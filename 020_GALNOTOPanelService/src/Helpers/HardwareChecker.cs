@@ -10,7 +10,7 @@ namespace GALNOTO.PanelService.Helpers
     /// Holds static device identification and WMI or registry lookups. Callers get a fallback value
     /// on failure instead of an exception.
     /// </summary>
-    public class HardwareChecker
+    public partial class HardwareChecker
     {
         public static bool IsControlPro { get; private set; }
         public static bool IsControlMini { get; private set; }
@@ -301,7 +301,7 @@ namespace GALNOTO.PanelService.Helpers
                         // that into an empty string.
                         information = value["Manufacturer"].ToString()!;
                     }
-                    else if (infoType == EMotherboardInfoType.Product)
+                    else if (infoType == EMotherboardInfoType.Model)
                     {
                         information = value["Product"].ToString()!;
                     }

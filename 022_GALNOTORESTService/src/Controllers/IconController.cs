@@ -89,7 +89,7 @@ namespace GALNOTO.REST.Service.Controllers
                     
                     // Core icons and background images live in separate stores, so the icon type
                     // picks which delete runs.
-                    if (iconToRemove.Type == EIconType.ShlCoreIcon)
+                    if (iconToRemove.Type == EIconType.YouviIcon)
                         _iconsService.DeleteGalnotoIcon(iconToRemove.ResourceName);
                     else
                         _iconsService.DeleteBackgroundImage(iconToRemove.ResourceName);
@@ -133,7 +133,7 @@ namespace GALNOTO.REST.Service.Controllers
 
                 // && binds tighter than ||. Non-form requests are rejected for every type, and the
                 // svg check applies only to core icons.
-                if (!Request.HasFormContentType || iconType == EIconType.ShlCoreIcon && !IsIconSvgFormat(file.FileName))
+                if (!Request.HasFormContentType || iconType == EIconType.YouviIcon && !IsIconSvgFormat(file.FileName))
                 {
                     Logger.Info("Files should be compatible with svg format!");
                     return StatusCode(StatusCodes.Status406NotAcceptable);
@@ -141,7 +141,7 @@ namespace GALNOTO.REST.Service.Controllers
 
                 var category = _iconProvider.FindCategory(0);
 
-                if (iconType == EIconType.ShlCoreIcon)
+                if (iconType == EIconType.YouviIcon)
                 {
                     // The stored name returned by the service may differ from the client's file
                     // name. The resource name is taken from the returned value.
@@ -183,7 +183,7 @@ namespace GALNOTO.REST.Service.Controllers
                 Logger.Error("IconService/UploadIcon()", e);
                 // Core icons are deleted by full path and background images by the name without
                 // extension, matching what each delete call receives elsewhere in this method.
-                if (iconType == EIconType.ShlCoreIcon)
+                if (iconType == EIconType.YouviIcon)
                     _iconsService.DeleteGalnotoIcon(fullFilePath);
                 else
                     _iconsService.DeleteBackgroundImage(fileName);                

@@ -9,15 +9,8 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.WebWidget;
-using GALNOTO.REST.Service.Models.DTO.Building.Area.UpdateDesign;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Tracks;
 using Microsoft.Extensions.Options;
-using GALNOTO.REST.Service.Domain.Interfaces.Messages;
-using GALNOTO.REST.Service.Services.Client.Interface;
-using GALNOTO.REST.Service.Services.Interfaces;
-using GALNOTO.REST.Service.Services.ProjectDesign;
-using GALNOTO.REST.Service.Services.ProjectDesign.Messages;
-using GALNOTO.REST.Service.Services.Messages.TestMessages;
 using GALNOTO.REST.Service.Services.Telegrams;
 
 namespace GALNOTO.REST.Service.Controllers

@@ -10,9 +10,6 @@ using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.Primitives;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Gateway;
-using GALNOTO.REST.Service.BackupSync.Export;
-using GALNOTO.REST.Service.BackupSync.Import;
-using GALNOTO.REST.Service.Models.ShlDefinitions.Weather;
 using YouviUser = GALNOTO.MessageBus.Common.Models.YouviUsers.YouviUser;
 using EResultCancelAction = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Gateway.EResultCancelAction;
 

@@ -15,7 +15,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.SoundSystem;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.CustomJsonConverter;
 using GALNOTO.MessageBus.Common.Models.YouviUsers;
-using GALNOTO.REST.Service.Adapters;
 using GALNOTO.REST.Service.ViewModels.SmartHome;
 using Newtonsoft.Json;
 

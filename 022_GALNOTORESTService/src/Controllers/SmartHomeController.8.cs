@@ -16,7 +16,6 @@ using TaldaLor.API.Model;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using GALNOTO.REST.Service.Models.Exceptions;
-using GALNOTO.REST.Service.Models.ShlDefinitions.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Position;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
@@ -27,7 +26,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Light;
 using TaldaLor.API.Interfaces;
 using GALNOTO.Database.DAL.DAO.HouseSvc.ETS.ETSProject;
 using TaldaLor.Common;
-using GALNOTO.REST.Service.Models.DTO.Widgets;
 
 namespace GALNOTO.REST.Service.Controllers
 {

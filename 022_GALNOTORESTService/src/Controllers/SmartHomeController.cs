@@ -10,7 +10,6 @@ using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.RestClient;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.YouviUsers;
-using GALNOTO.MessageBus.Helpers.DataManipulation;
 using GALNOTO.REST.Service.Services.OptionalDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Enums;

@@ -14,7 +14,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.REST.Service.Helpers.SmartHomeDevices;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.SmartHomeDevices;
 using GALNOTO.REST.Service.SmartHomeParser;

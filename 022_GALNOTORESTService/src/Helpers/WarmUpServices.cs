@@ -8,7 +8,6 @@ using GALNOTO.REST.Service.Services.ExternalModules;
 using GALNOTO.REST.Service.Services.Filter;
 using GALNOTO.REST.Service.Services.License;
 using GALNOTO.REST.Service.Services.License.TrialMark;
-using GALNOTO.REST.Service.Services.Remanence;
 
 namespace GALNOTO.REST.Service.Helpers
 {

@@ -6,15 +6,12 @@ using TaldaLor.Common.Utils.CommonLogging;
 using BELRINIA.Common.Utils;
 using BELRINIA.Database.DAL;
 using System.Net.Http;
-using YOUVI.CommandConverter.Common;
 using GALNOTO.Database.DAL;
-using GALNOTO.IconRepository.IconFileManager;
 using GALNOTO.MessageBus.Common.Message.Devices;
 using GALNOTO.MessageBus.Common.Message.Panel;
 using GALNOTO.MessageBus.Common.Message.TaskDefinition;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Plugins;
-using GALNOTO.REST.Service.Models.ConnectTask;
 using GALNOTO.REST.Service.Models.YouiviModules;
 
 namespace GALNOTO.REST.Service.Helpers

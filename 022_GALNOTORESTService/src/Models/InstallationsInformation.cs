@@ -1,5 +1,4 @@
 using System;
-using GALNOTO.REST.Service.Services.Installations;
 
 namespace GALNOTO.REST.Service.Models
 {

@@ -1,8 +1,5 @@
 namespace GALNOTO.REST.Service.SmartHomeParser;
 
-using Database.DAL.Interfaces;
-using MessageBus.Common.Models.Project;
-using MessageBus.Common.Models.SmartHomeLayer;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.Repository.Definitions.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;

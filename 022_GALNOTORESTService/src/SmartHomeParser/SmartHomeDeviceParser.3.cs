@@ -8,7 +8,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Rollert
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Weather;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
-using GALNOTO.REST.Service.Parser;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

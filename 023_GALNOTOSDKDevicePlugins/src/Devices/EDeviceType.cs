@@ -183,4 +183,18 @@ public enum EDeviceType
     [Translation("de", "Fenster Sensor")]
     [Translation("fr", "Détecteur de fenêtre")]
     WindowSensor = 49,
+    /// <summary>
+    /// Air quality (CO2) sensor of a wall panel.
+    /// </summary>
+    [Translation("en", "Air quality sensor")]
+    [Translation("de", "Luftqualitätssensor")]
+    [Translation("fr", "Détecteur de qualité de l'air")]
+    AirQualitySensor = 60,
+    /// <summary>
+    /// Presence sensor of a wall panel.
+    /// </summary>
+    [Translation("en", "Presence sensor")]
+    [Translation("de", "Präsenzmelder")]
+    [Translation("fr", "Détecteur de présence")]
+    WallMountedPresenceSensor = 61,
 }

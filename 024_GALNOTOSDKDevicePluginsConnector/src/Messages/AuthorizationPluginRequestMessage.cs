@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// An inbound request. Event, namespace and id come from the received message itself.
 	/// </summary>
-	public class AuthorizationPluginRequestMessage : GalnotoWebSocketMessage<AuthorizationPluginRequest>
+	public class AuthorizationPluginRequestMessage : YouviWebSocketMessage<AuthorizationPluginRequest>
 	{
 	}
 }

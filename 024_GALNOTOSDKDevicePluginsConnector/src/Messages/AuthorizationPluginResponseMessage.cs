@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// Reply to an authorization request, routed back on the plugins bus.
 	/// </summary>
-	public class AuthorizationPluginResponseMessage : GalnotoWebSocketMessage<AuthorizationPluginResponse>
+	public class AuthorizationPluginResponseMessage : YouviWebSocketMessage<AuthorizationPluginResponse>
 	{
 		public AuthorizationPluginResponseMessage(AuthorizationPluginResponse response, Guid requestId)
 		{
 			this.Payload = response;
 			// Reusing the request id as ObjectId lets the sender match this reply to its request.
 			this.ObjectId = requestId;
-			this.Event = "Event.Plugins.Message.AuthorizationPluginResponse";
-			this.NameSpace = "EventBus.Plugins";
+			this.Event = "authorizePluginResponse";
+			this.NameSpace = "events.bus.plugin";
 		}
 	}
 }

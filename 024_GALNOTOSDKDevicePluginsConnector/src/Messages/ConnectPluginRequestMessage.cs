@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request, built by deserialization rather than by a constructor.
     /// </summary>
-    public class ConnectPluginRequestMessage : GalnotoWebSocketMessage<ConnectPluginRequest>
+    public class ConnectPluginRequestMessage : YouviWebSocketMessage<ConnectPluginRequest>
     {
     }
 }

@@ -5,12 +5,12 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply to a connect request.
     /// </summary>
-    public class ConnectPluginResponseMessage : GalnotoWebSocketMessage<ConnectPluginResponse>
+    public class ConnectPluginResponseMessage : YouviWebSocketMessage<ConnectPluginResponse>
     {
         public ConnectPluginResponseMessage(ConnectPluginResponse response, Guid requestId)
         {
-            this.NameSpace = "EventBus.Plugins";
-            this.Event = "Event.Plugins.Message.ConnectPluginResponse";
+            this.NameSpace = "events.bus.plugin";
+            this.Event = "connectPluginResponse";
             // Echoing the request id lets the waiting sender match this reply.
             this.ObjectId = requestId;
             this.Payload = response;

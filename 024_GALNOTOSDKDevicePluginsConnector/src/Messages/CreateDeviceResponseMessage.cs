@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply to a device-create request.
     /// </summary>
-    public class CreateDeviceResponseMessage : GalnotoWebSocketMessage<CreateDeviceResponse>
+    public class CreateDeviceResponseMessage : YouviWebSocketMessage<CreateDeviceResponse>
     {
         public CreateDeviceResponseMessage(CreateDeviceResponse response, Guid requestId)
         {
             this.Payload = response;
             // Echoing the request id pairs the reply with its request.
             this.ObjectId = requestId;
-            this.Event = "Event.Plugins.Message.DeviceCreatedResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "createDeviceResponse";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

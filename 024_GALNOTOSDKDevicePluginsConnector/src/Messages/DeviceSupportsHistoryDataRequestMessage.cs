@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request asking whether a device supports history data.
     /// </summary>
-    public class DeviceSupportsHistoryDataRequestMessage : GalnotoWebSocketMessage<DeviceSupportsHistoryDataRequest>
+    public class DeviceSupportsHistoryDataRequestMessage : YouviWebSocketMessage<DeviceSupportsHistoryDataRequest>
     {
         
     }

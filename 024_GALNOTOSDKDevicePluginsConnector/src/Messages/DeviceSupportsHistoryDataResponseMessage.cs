@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply about history support. It takes no request id.
     /// </summary>
-    public class DeviceSupportsHistoryDataResponseMessage : GalnotoWebSocketMessage<DeviceSupportsHistoryDataResponse>
+    public class DeviceSupportsHistoryDataResponseMessage : YouviWebSocketMessage<DeviceSupportsHistoryDataResponse>
     {
         /// <summary>
         /// ObjectId stays unset here, so a receiver cannot correlate this reply by id.
@@ -13,8 +13,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         public DeviceSupportsHistoryDataResponseMessage(DeviceSupportsHistoryDataResponse response)
         {
             this.Payload = response;
-            this.Event = "Event.Plugins.Message.DeviceSupportsHistoryDataResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "deviceSupportsHistoryDataResponse";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

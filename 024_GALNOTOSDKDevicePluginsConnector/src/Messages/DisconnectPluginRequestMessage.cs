@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to disconnect a plugin.
     /// </summary>
-    public class DisconnectPluginRequestMessage : GalnotoWebSocketMessage<DisconnectPluginRequest>
+    public class DisconnectPluginRequestMessage : YouviWebSocketMessage<DisconnectPluginRequest>
     {
     }
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to discover sound playlists.
     /// </summary>
-    public class DiscoverPlayListRequestMessage : GalnotoWebSocketMessage<DiscoverySoundPlayListRequest>
+    public class DiscoverPlayListRequestMessage : YouviWebSocketMessage<DiscoverySoundPlayListRequest>
     {
 
     }

@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply with discovered playlists.
     /// </summary>
-    public class DiscoverPlayListResponseMessage : GalnotoWebSocketMessage<DiscoverySoundPlayListResponse>
+    public class DiscoverPlayListResponseMessage : YouviWebSocketMessage<DiscoverySoundPlayListResponse>
     {
         public DiscoverPlayListResponseMessage(DiscoverySoundPlayListResponse response, Guid requestId)
         {
             this.Payload = response;
             // The request id is echoed so the sender can pair the playlists with its request.
             this.ObjectId = requestId;
-            this.Event = "Event.Plugins.Message.DiscoveryPlayListResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "pluginSoundPlayListDiscoveryResponse";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

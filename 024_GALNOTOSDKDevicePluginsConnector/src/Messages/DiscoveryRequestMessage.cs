@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound device discovery request. Its fields come from the incoming JSON.
     /// </summary>
-    public class DiscoveryRequestMessage : GalnotoWebSocketMessage<DiscoveryDevicesRequest>
+    public class DiscoveryRequestMessage : YouviWebSocketMessage<DiscoveryDevicesRequest>
     {
     }
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to discover sound tracks.
     /// </summary>
-    public class DiscoverySoundTracksRequestMessage : GalnotoWebSocketMessage<DiscoverySoundTracksRequest>
+    public class DiscoverySoundTracksRequestMessage : YouviWebSocketMessage<DiscoverySoundTracksRequest>
     {
 
     }

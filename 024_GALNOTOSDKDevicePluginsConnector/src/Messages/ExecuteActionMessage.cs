@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to run an action on a device.
     /// </summary>
-    public class ExecuteActionMessage : GalnotoWebSocketMessage<ActionRequest>
+    public class ExecuteActionMessage : YouviWebSocketMessage<ActionRequest>
     {
         
     }

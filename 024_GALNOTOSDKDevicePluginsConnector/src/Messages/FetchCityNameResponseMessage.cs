@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// Reply carrying the city name. It is filled from the incoming JSON.
 	/// </summary>
-	public class FetchCityNameResponseMessage : GalnotoWebSocketMessage<CityNameResponse>
+	public class FetchCityNameResponseMessage : YouviWebSocketMessage<CityNameResponse>
 	{
 	}
 }

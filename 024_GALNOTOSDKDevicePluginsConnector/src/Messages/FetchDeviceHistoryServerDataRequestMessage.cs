@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// An inbound request for device history data.
 	/// </summary>
-	public class FetchDeviceHistoryServerDataRequestMessage : GalnotoWebSocketMessage<FetchDeviceHistoryServerDataRequest>
+	public class FetchDeviceHistoryServerDataRequestMessage : YouviWebSocketMessage<FetchDeviceHistoryServerDataRequest>
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply with history data. It takes no request id.
     /// </summary>
-    public class FetchDeviceHistoryServerDataResponseMessage : GalnotoWebSocketMessage<FetchDeviceHistoryServerDataResponse>
+    public class FetchDeviceHistoryServerDataResponseMessage : YouviWebSocketMessage<FetchDeviceHistoryServerDataResponse>
     {
         /// <summary>
         /// ObjectId stays unset, so correlation has to rely on the payload.
@@ -13,8 +13,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         public FetchDeviceHistoryServerDataResponseMessage(FetchDeviceHistoryServerDataResponse response)
         {
             this.Payload = response;
-            this.Event = "Event.Plugins.Message.FetchDeviceHistoryServerDataResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "fetchHistoryServerDataResponse";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

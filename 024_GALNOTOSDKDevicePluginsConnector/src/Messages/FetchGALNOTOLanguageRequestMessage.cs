@@ -5,14 +5,14 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// Asks for the hub language. It goes on the language bus, not the plugins bus.
 	/// </summary>
-	public class FetchGALNOTOLanguageRequestMessage : GalnotoWebSocketMessage
+	public class FetchGALNOTOLanguageRequestMessage : YouviWebSocketMessage
 	{
 		public FetchGALNOTOLanguageRequestMessage()
 		{
-			this.Event = "Event.Language.Message.FetchGALNOTOLanguageRequest";
+			this.Event = "getYOUVILanguageRequest";
 			// A new id per request lets the reply be matched to it.
 			this.ObjectId = Guid.NewGuid();
-			this.NameSpace = "EventBus.Language";
+			this.NameSpace = "events.bus.plugin";
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// Reply carrying the language. It is filled from the incoming JSON.
 	/// </summary>
-	public class FetchGALNOTOLanguageResponseMessage : GalnotoWebSocketMessage<LanguageResponse>
+	public class FetchGALNOTOLanguageResponseMessage : YouviWebSocketMessage<LanguageResponse>
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply with the building part id, read from the incoming JSON.
     /// </summary>
-    public class GetBuildingPartIdResponseMessage : GalnotoWebSocketMessage<GetBuildingPartIdResponse>
+    public class GetBuildingPartIdResponseMessage : YouviWebSocketMessage<GetBuildingPartIdResponse>
     {
 
     }

@@ -3,7 +3,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// The payload is just the plugin id, as a plain Guid.
     /// </summary>
-    public class GetConnectionParamsRequestMessage : GalnotoWebSocketMessage<Guid>
+    public class GetConnectionParamsRequestMessage : YouviWebSocketMessage<Guid>
     {
         /// <summary>
         /// Requests the connection params message.
@@ -12,8 +12,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         public GetConnectionParamsRequestMessage(Guid pluginId)
         {
             this.Payload = pluginId;
-            this.Event = "Event.Plugins.Message.GetDeviceConfigurationRequest";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "getConnectionParamsRequest";
+            this.NameSpace = "events.bus.plugin";
             // A fresh id per request lets the configuration reply be correlated.
             this.ObjectId = Guid.NewGuid();
         }

@@ -3,7 +3,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request for the plugin list. It has no payload.
     /// </summary>
-    public class GetPluginsRequestMessage : GalnotoWebSocketMessage
+    public class GetPluginsRequestMessage : YouviWebSocketMessage
     {
 
     }

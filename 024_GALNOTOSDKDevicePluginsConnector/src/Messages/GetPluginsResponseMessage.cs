@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply listing the available plugins.
     /// </summary>
-    public class GetPluginsResponseMessage : GalnotoWebSocketMessage<IEnumerable<PluginDTO>>
+    public class GetPluginsResponseMessage : YouviWebSocketMessage<IEnumerable<PluginDTO>>
     {
         /// <summary>
         /// Gets the available plugins message.
@@ -13,8 +13,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         /// <param name="plugins"></param>
         public GetPluginsResponseMessage(IEnumerable<PluginDTO> plugins, Guid requestId)
         {
-            this.NameSpace = "EventBus.Plugins";
-            this.Event = "Event.Plugins.Message.GetPluginsResponse";
+            this.NameSpace = "events.bus.plugin";
+            this.Event = "getPluginsResponse";
             // The request id is echoed so the caller can match the list to its request.
             this.ObjectId = requestId;
             this.Payload = plugins;

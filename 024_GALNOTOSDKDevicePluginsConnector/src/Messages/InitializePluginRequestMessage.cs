@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to initialize a plugin.
     /// </summary>
-    public class InitializePluginRequestMessage : GalnotoWebSocketMessage<InitializePluginRequest>
+    public class InitializePluginRequestMessage : YouviWebSocketMessage<InitializePluginRequest>
     {
     }
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound check for whether a connection manager exists.
     /// </summary>
-    public class IsConnectionManagerExistMessage : GalnotoWebSocketMessage<IsConnectionManagerExistsRequest>
+    public class IsConnectionManagerExistMessage : YouviWebSocketMessage<IsConnectionManagerExistsRequest>
     {
     }
 }

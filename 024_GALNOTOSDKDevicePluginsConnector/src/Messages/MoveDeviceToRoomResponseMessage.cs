@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply to a move request, filled from the incoming JSON.
     /// </summary>
-    public class MoveDeviceToRoomResponseMessage : GalnotoWebSocketMessage<MoveDeviceToRoomResponse>
+    public class MoveDeviceToRoomResponseMessage : YouviWebSocketMessage<MoveDeviceToRoomResponse>
     {
     }
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Internal only. It is built inside the SDK and is not a public message type.
     /// </summary>
-    internal class PluginCreateDeviceRequestMessage : GalnotoWebSocketMessage<PluginCreateDeviceRequest>
+    internal class PluginCreateDeviceRequestMessage : YouviWebSocketMessage<PluginCreateDeviceRequest>
     {
         public PluginCreateDeviceRequestMessage(PluginCreateDeviceRequest request)
         {

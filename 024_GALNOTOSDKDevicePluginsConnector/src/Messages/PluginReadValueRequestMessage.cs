@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// An inbound request to read a device value.
     /// </summary>
-    public class PluginReadValueRequestMessage : GalnotoWebSocketMessage<ReadDeviceValueRequest>
+    public class PluginReadValueRequestMessage : YouviWebSocketMessage<ReadDeviceValueRequest>
     {
 
     }

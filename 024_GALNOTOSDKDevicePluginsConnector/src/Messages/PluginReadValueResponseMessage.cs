@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply carrying the value read from the device.
     /// </summary>
-    public class PluginReadValueResponseMessage : GalnotoWebSocketMessage<ReadDeviceValueResponse>
+    public class PluginReadValueResponseMessage : YouviWebSocketMessage<ReadDeviceValueResponse>
     {
         public PluginReadValueResponseMessage(ReadDeviceValueResponse response, Guid requestId)
         {
             this.Payload = response;
             // Echoing the request id lets the reader match this reply.
             this.ObjectId = requestId;
-            this.Event = "Event.Plugins.Message.DiscoveryDevicesResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "readDeviceValueRequest";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Announces the started plugin service and lists its plugins.
     /// </summary>
-    public class PluginsServiceStartedMessage : GalnotoWebSocketMessage<IEnumerable<PluginDTO>>
+    public class PluginsServiceStartedMessage : YouviWebSocketMessage<IEnumerable<PluginDTO>>
     {
         /// <summary>
         /// Sent unprompted, so ObjectId is not set.
@@ -13,8 +13,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         public PluginsServiceStartedMessage(IEnumerable<PluginDTO> plugins)
         {
             this.Payload = plugins;
-            this.NameSpace = "EventBus.Plugins";
-            this.Event = "Event.Plugins.Message.PluginsServiceStarted";
+            this.NameSpace = "events.bus.plugin";
+            this.Event = "pluginServiceStarted";
         }
     }
 }

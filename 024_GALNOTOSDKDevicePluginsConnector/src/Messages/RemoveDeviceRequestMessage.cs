@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// An inbound request to remove a device.
 	/// </summary>
-	public class RemoveDeviceRequestMessage : GalnotoWebSocketMessage<RemoveDeviceRequest>
+	public class RemoveDeviceRequestMessage : YouviWebSocketMessage<RemoveDeviceRequest>
 	{
 	}
 }

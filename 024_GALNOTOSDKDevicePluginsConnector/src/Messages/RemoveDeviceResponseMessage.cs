@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// Reply to a remove request.
 	/// </summary>
-	public class RemoveDeviceResponseMessage : GalnotoWebSocketMessage<RemoveDeviceResponse>
+	public class RemoveDeviceResponseMessage : YouviWebSocketMessage<RemoveDeviceResponse>
 	{
 		public RemoveDeviceResponseMessage(RemoveDeviceResponse response, Guid requestId)
 		{
 			this.Payload = response;
 			// The request id is echoed to pair this reply with its request.
 			this.ObjectId = requestId;
-			this.Event = "Event.Plugins.Message.RemoveDeviceResponse";
-			this.NameSpace = "EventBus.Plugins";
+			this.Event = "removeDeviceResponse";
+			this.NameSpace = "events.bus.plugin";
 		}
 	}
 }

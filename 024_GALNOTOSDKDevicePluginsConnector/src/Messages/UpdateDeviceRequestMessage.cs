@@ -5,7 +5,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
 	/// <summary>
 	/// An inbound update request, filled from the incoming JSON.
 	/// </summary>
-	public class UpdateDeviceRequestMessage : GalnotoWebSocketMessage<UpdateDeviceRequest>
+	public class UpdateDeviceRequestMessage : YouviWebSocketMessage<UpdateDeviceRequest>
 	{
 	}
 }

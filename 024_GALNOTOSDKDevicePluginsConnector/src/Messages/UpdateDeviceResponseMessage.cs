@@ -5,15 +5,15 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
     /// <summary>
     /// Reply to an update request.
     /// </summary>
-    public class UpdateDeviceResponseMessage : GalnotoWebSocketMessage<UpdateDeviceResponse>
+    public class UpdateDeviceResponseMessage : YouviWebSocketMessage<UpdateDeviceResponse>
     {
         public UpdateDeviceResponseMessage(UpdateDeviceResponse response, Guid requestId)
         {
             this.Payload = response;
             // Echoing the request id lets the updater match this reply to its call.
             this.ObjectId = requestId;
-            this.Event = "Event.Plugins.Message.UpdateDeviceResponse";
-            this.NameSpace = "EventBus.Plugins";
+            this.Event = "updateDeviceResponse";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

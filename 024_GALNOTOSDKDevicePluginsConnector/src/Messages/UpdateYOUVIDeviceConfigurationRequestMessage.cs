@@ -11,8 +11,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Messages
         public UpdateYOUVIDeviceConfigurationRequestMessage(UpdateDeviceConfigurationRequest request)
         {
             this.Payload = request;
-            this.Event = "DEVICE-UPDATE-REGISTER-REQUEST";
-            this.NameSpace = "ENGINE_LOGIC";
+            this.Event = "updateDeviceConfigurationRequest";
+            this.NameSpace = "events.bus.plugin";
         }
     }
 }

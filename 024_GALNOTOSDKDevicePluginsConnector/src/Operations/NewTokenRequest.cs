@@ -1,3 +1,4 @@
+using OAuthGrantTypeCodeParameters = GALNOTO.MessageBus.Common.Models.Plugins.OAuthGrantTypeCodeParameters;
 using GALNOTO.SDK.DevicePlugins.Common.Models.Operations;
 
 namespace GALNOTO.SDK.DevicePlugins.Connector.Operations

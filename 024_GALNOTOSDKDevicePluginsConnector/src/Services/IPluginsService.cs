@@ -1,3 +1,4 @@
+using OAuthGrantTypeCodeParameters = GALNOTO.MessageBus.Common.Models.Plugins.OAuthGrantTypeCodeParameters;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

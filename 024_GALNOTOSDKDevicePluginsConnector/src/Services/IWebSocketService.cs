@@ -21,7 +21,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
         public event EventHandler<GetConnectionParamsResponseMessage> GetConnectionParamsResponseReceived;
         public event EventHandler<DiscoveryRequestMessage> DiscoveryDevicesRequestReceived;
         public event EventHandler<FetchCityNameResponseMessage> CityNameResponseReceived;
-        public event EventHandler<FetchYOUVILanguageResponseMessage> YOUVILanguageResponseReceived;
+        public event EventHandler<FetchGALNOTOLanguageResponseMessage> YOUVILanguageResponseReceived;
         public event EventHandler<DiscoverySoundTracksRequestMessage> DiscoverySoundTracksRequestReceived;
         public event EventHandler<DiscoverPlayListRequestMessage> DiscoveryPlayListRequestReceived;
         public event EventHandler<IsConnectionManagerExistMessage> YOUVIConnectionManagerRequestReceived;

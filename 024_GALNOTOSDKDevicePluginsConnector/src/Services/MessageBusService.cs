@@ -1,10 +1,8 @@
 using Microsoft.Extensions.Logging;
 using TaldaLor.Common.GroupAddress;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.Interface.Communication;
 using TaldaLor.Interface.Driver;
 using System.Net;
-using GALNOTO.DigitalTwin.Common.Models;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Extensions;
 using GALNOTO.MessageBus.Common.Helpers;
@@ -14,13 +12,6 @@ using GALNOTO.MessageBus.Common.Message.Settings;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Common.Models.BelriniaOsSettings;
-using GALNOTO.MessageBus.Common.Nats;
-using GALNOTO.MessageBus.Common.Topic.Name;
-using static GALNOTO.MessageBus.Common.Topic.Name.BelriniaMessageTopicName;
-using static GALNOTO.MessageBus.Common.Topic.Name.BelriniaServiceTopicName;
-using static GALNOTO.MessageBus.Common.Topic.Name.GalnotoIPCServerTopicName;
-using static GALNOTO.MessageBus.Common.Topic.Name.GalnotoIPCServiceTopicName;
 
 namespace GALNOTO.SDK.DevicePlugins.Connector.Services;
 
@@ -53,20 +44,20 @@ public class MessageBusService : IDisposable
 
     private IndividualAddress? ifbAddress;
 
-    private readonly string ipAddress = GALNOTO.Common.Constants.Host;
+    private readonly string ipAddress = GALNOTO.MessageBus.Common.Constants.LocalHostName;
 
     private MessageBusService()
     {
-        var galnotoConfig = GalnotoServicesConfigurationManager.Read();
+        var galnotoConfig = YouviServicesConfigurationManager.Read();
         messageBusAdapter = new MessageBusAdapter(IPAddress.Parse(ipAddress), galnotoConfig.ZeroMQSubPort, galnotoConfig.ZeroMQPubPort, true);
 
         // The handler is attached before subscribing so messages on these topics are handled from
         // the first one delivered.
         messageBusAdapter.MessageReceived += MessageReceived;
 
-        messageBusAdapter.SubscribeToMessage(BelriniaResponseBelriniaOsSettings);
-        messageBusAdapter.SubscribeToMessage(BelriniaMessageTopicName.BelriniaTelegram);
-        messageBusAdapter.SubscribeToMessage(BelriniaMessageTopicName.ConnectionState);
+        messageBusAdapter.SubscribeToMessage(BelriniaOsSettingsResponseMessage.MessageTopic);
+        messageBusAdapter.SubscribeToMessage(BelriniaTelegramMessage.MessageTopic);
+        messageBusAdapter.SubscribeToMessage(ConnectionStateMessage.MessageTopic);
 
         // Subscriptions are registered before the settings request so the reply carrying the
         // physical address is not missed.
@@ -171,7 +162,7 @@ public class MessageBusService : IDisposable
 
     private void MessageReceived(object? sender, BaseMessage message)
     {
-        if (message.Topic == BelriniaMessageTopicName.BelriniaTelegram)
+        if (message.Topic == BelriniaTelegramMessage.MessageTopic)
         {
             // A telegram-topic message that is not a BelriniaTelegramMessage is still raised, with
             // a null telegram, so subscribers must handle null.
@@ -179,7 +170,7 @@ public class MessageBusService : IDisposable
             BelriniaTelegram belriniaTelegram = belriniaTelegramMessage is null ? null : belriniaTelegramMessage.BelriniaTelegram;
             OnBelriniaTelegramReceived(belriniaTelegram);
         }
-        else if (message.Topic == BelriniaMessageTopicName.ConnectionState)
+        else if (message.Topic == ConnectionStateMessage.MessageTopic)
         {
             var connectionStateMessage = message as ConnectionStateMessage;
             // ConnectionState is updated before the event fires, so handlers reading the property
@@ -187,7 +178,7 @@ public class MessageBusService : IDisposable
             ConnectionState = connectionStateMessage!.ConnectionState;
             OnConnectionStateMessageChanged(ConnectionState);
         }
-        else if (message.Topic == BelriniaResponseBelriniaOsSettings)
+        else if (message.Topic == BelriniaOsSettingsResponseMessage.MessageTopic)
         {
             OnBelriniaOsSettingsResposeReceived(message as BelriniaOsSettingsResponseMessage);
         }

@@ -1,3 +1,4 @@
+using OAuthGrantTypeCodeParameters = GALNOTO.MessageBus.Common.Models.Plugins.OAuthGrantTypeCodeParameters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -7,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using TaldaLor.Common.Tasks;
 using GALNOTO.SDK.DevicePlugins.Connector.DTOs;
 using GALNOTO.SDK.DevicePlugins.Connector.Extensions;
 using GALNOTO.SDK.DevicePlugins.Connector.Mappers;
@@ -29,7 +31,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     /// Device lists keyed by plugin id. Each plugin added through AddPlugin gets an entry here.
     /// </summary>
     private readonly IDictionary<Guid, ICollection<SmartHomeDevice>> pluginDevices;
-    private static readonly Common.Logging.ILog log = Common.Logging.LogManager.GetLogger<PluginsService>();
+    private static readonly global::Common.Logging.ILog log = global::Common.Logging.LogManager.GetLogger<PluginsService>();
     /// <summary>
     /// Serializes plugin initialization requests.
     /// </summary>
@@ -314,7 +316,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       var request = new GetConnectionParamsRequestMessage(pluginId);
       // The handler is attached through the subscriber callback and filtered by ObjectId, so
       // concurrent requests of the same kind do not receive each other's responses.
-      GetConnectionParamsResponseMessage m = await (TaskExtension.Run(action: () =>
+      GetConnectionParamsResponseMessage m = await (TaskExtension.Run<GetConnectionParamsResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -344,7 +346,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       // The type needs a public parameterless constructor. Configure and Build run before Id is
       // assigned, so the plugin only sees its id through the YouviOperations passed in.
       var plugin = (YouviPlugin)Activator.CreateInstance(type);
-      var pluginConfiguration = new PluginConfiguration(new YouviOperations(pluginId, this), knxAdapter);
+      var pluginConfiguration = new PluginConfiguration(new GalnotoOperations(pluginId, this), knxAdapter);
       plugin.Configure(pluginConfiguration);
       pluginConfiguration.Build();
 
@@ -374,7 +376,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       var plugin = (YouviPlugin)Activator.CreateInstance(type);
       // The id is read straight after construction, so it is whatever the plugin's constructor
       // set.
-      var pluginConfiguration = new PluginConfiguration(new YouviOperations(plugin.Id, this), knxAdapter);
+      var pluginConfiguration = new PluginConfiguration(new GalnotoOperations(plugin.Id, this), knxAdapter);
       plugin.Configure(pluginConfiguration);
       pluginConfiguration.Build();
 
@@ -395,7 +397,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     public async Task<string> GetConfiguredCityName()
     {
       var request = new FetchCityNameRequestMessage();
-      FetchCityNameResponseMessage m = await (TaskExtension.Run(action: () =>
+      FetchCityNameResponseMessage m = await (TaskExtension.Run<FetchCityNameResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -415,8 +417,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
 
     public async Task<string> GetConfiguredLanguage()
     {
-      var request = new FetchYOUVILanguageRequestMessage();
-      FetchYOUVILanguageResponseMessage m = await (TaskExtension.Run(action: () =>
+      var request = new FetchGALNOTOLanguageRequestMessage();
+      FetchGALNOTOLanguageResponseMessage m = await (TaskExtension.Run<FetchGALNOTOLanguageResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -879,7 +881,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       };
 
       // The server is told first; the local removal follows whether or not that send succeeds.
-      this.webSocketService.SendMessage(new RemoveYOUVIDeviceConfiguraitonReqMessage(request));
+      this.webSocketService.SendMessage(new RemoveGALNOTODeviceConfiguraitonReqMessage(request));
 
       this.RemoveDevice(request);
     }
@@ -894,7 +896,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     public async Task<string> GetDeviceBuildingPartId(Guid deviceId, Guid pluginId)
     {
       var request = new GetBuildingPartIdRequestMessage(deviceId, pluginId);
-      var m = await TaskExtension.Run(action: () =>
+      var m = await TaskExtension.Run<GetBuildingPartIdResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -914,7 +916,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     public async Task<bool> MoveDeviceToBuildingPart(Guid deviceId, string sourceRoom, string destinationRoom, Guid pluginId)
     {
       var request = new MoveDeviceToRoomRequestMessage(deviceId, pluginId, sourceRoom, destinationRoom);
-      var m = await TaskExtension.Run(action: () =>
+      var m = await TaskExtension.Run<MoveDeviceToRoomResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>

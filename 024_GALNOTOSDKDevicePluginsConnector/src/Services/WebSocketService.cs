@@ -30,7 +30,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
         public event EventHandler<GetConnectionParamsResponseMessage> GetConnectionParamsResponseReceived;
         public event EventHandler<DiscoveryRequestMessage> DiscoveryDevicesRequestReceived;
         public event EventHandler<FetchCityNameResponseMessage> CityNameResponseReceived;
-        public event EventHandler<FetchYOUVILanguageResponseMessage> YOUVILanguageResponseReceived;
+        public event EventHandler<FetchGALNOTOLanguageResponseMessage> YOUVILanguageResponseReceived;
         public event EventHandler<DiscoverySoundTracksRequestMessage> DiscoverySoundTracksRequestReceived;
         public event EventHandler<DiscoverPlayListRequestMessage> DiscoveryPlayListRequestReceived;
         public event EventHandler<IsConnectionManagerExistMessage> YOUVIConnectionManagerRequestReceived;
@@ -204,7 +204,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
                     break;
                 case "getYOUVILanguageResponse":
                     log.Info("Fetch language response received");
-                    var languageRespMessage = JsonConvert.DeserializeObject<FetchYOUVILanguageResponseMessage>(jsonMessage.ToString());
+                    var languageRespMessage = JsonConvert.DeserializeObject<FetchGALNOTOLanguageResponseMessage>(jsonMessage.ToString());
                     YOUVILanguageResponseReceived?.Invoke(this, languageRespMessage);
                     break;
                 case "pluginSoundTracksDiscoveryRequest":

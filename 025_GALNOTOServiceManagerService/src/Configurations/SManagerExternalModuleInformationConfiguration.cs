@@ -4,7 +4,7 @@ using GALNOTO.ServiceManager.Service.Models;
 
 namespace GALNOTO.ServiceManager.Service.Configurations
 {
-    internal class SManagerExternalModuleInformationConfiguration : IEntityTypeConfiguration<SManagerExternalModuleInformation>
+    internal partial class SManagerExternalModuleInformationConfiguration : IEntityTypeConfiguration<SManagerExternalModuleInformation>
     {
         public void Configure(EntityTypeBuilder<SManagerExternalModuleInformation> builder)
         {

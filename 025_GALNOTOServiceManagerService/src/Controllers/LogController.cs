@@ -2,7 +2,6 @@ using Ionic.Zip;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Caching.Memory;
-using TaldaLor.Common.Response;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common.Utilities;
 using System.Net.Mime;
@@ -50,8 +49,8 @@ namespace GALNOTO.ServiceManager.Service.Controllers
                     return Forbid();
                 }
 
-                // check if logs was already exported and saved to disk
-                CryptoManagerContainer? container = cryptoMemoryCache.Cache.Get("logs" + encryptionKey.ToString()) as CryptoManagerContainer;
+                // the crypto session of this request (stored by the crypto middleware at the handshake)
+                CryptoManagerContainer? container = cryptoMemoryCache.Cache.Get(CryptoMiddlewareConstants.CryptoManagerContainerKey + encryptionKey.ToString()) as CryptoManagerContainer;
                 if (container != null) {
                     // Create zip file with all logs.
                     using (ZipFile zip = new ZipFile())

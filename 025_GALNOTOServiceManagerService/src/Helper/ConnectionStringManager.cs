@@ -47,10 +47,10 @@ namespace GALNOTO.ServiceManager.Service.Helper
                 Server = "127.0.0.1",
                 Database = "galnoto_service_manager",
                 UserID = "root",
-                Password = "<database-password>",
+                Password = Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty,
                 CharacterSet = "utf8",
                 ConnectionTimeout = 60,
-                Port = Convert.ToUInt32(GalnotoServicesConfigurationManager.Read().MySQLServerPort),
+                Port = Convert.ToUInt32(YouviServicesConfigurationManager.Read().MySQLServerPort),
                 SslMode = MySqlSslMode.None
             };
         }

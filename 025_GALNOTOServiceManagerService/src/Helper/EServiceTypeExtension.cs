@@ -14,16 +14,16 @@ namespace GALNOTO.ServiceManager.Service.Helper
             // text, so that text cannot tell services apart.
             return serviceType switch
             {
-                EServiceType.ConfigurationService => "galnoto-configuration-service",
-                EServiceType.DataService => "galnoto-data-service",
-                EServiceType.StructureService => "galnoto-structure-service",
-                EServiceType.HardwareService => "galnoto-hardware-service",
-                EServiceType.DiscoveryManagerService => "galnoto-discovery-manager-service",
-                EServiceType.LanguageService => "galnoto-language-service",
-                EServiceType.LicenseManagerService => "galnoto-license-manager-service",
-                EServiceType.ProjectService => "galnoto-project-service",
-                EServiceType.PermissionService => "galnoto-permission-service",
-                EServiceType.ExternalBackendModules => "External Modules",
+                EServiceType.BelriniaRestService => "YOUVI - REST Service",
+                EServiceType.KnxAdapterService => "YOUVI - KNX Adapter",
+                EServiceType.MessageBusService => "YOUVI - MessageBus",
+                EServiceType.WebMonitorService => "YOUVI - Bus Monitor Service",
+                EServiceType.LogicService => "YOUVI - Logic Service",
+                EServiceType.ServiceManagerService => "YOUVI - Service Manager",
+                EServiceType.DatabaseService => "YOUVI - Database Service",
+                EServiceType.YouviMySqlService => "YOUVI - MySQL",
+                EServiceType.YouviConfigurationService => "YOUVI - Configuration Service",
+                EServiceType.PluginService => "YOUVI - Plugin Service",
                 _ => "Unknown service"
             };
         }

@@ -12,7 +12,7 @@ namespace GALNOTO.ServiceManager.Service.Helper
         /// <summary>
         /// A null argument throws NullReferenceException here, because no null check is made.
         /// </summary>
-        public static ExternalModuleInformationModel Map(SManagerExternalModuleInformation sManagerExternalModule)
+        public static ExternalModuleInformationModel Map(this SManagerExternalModuleInformation sManagerExternalModule)
         {
             return new ExternalModuleInformationModel
             {
@@ -22,7 +22,7 @@ namespace GALNOTO.ServiceManager.Service.Helper
             };
         }
 
-        public static SManagerExternalModuleInformation Map(ExternalModuleInformationModel externalModule)
+        public static SManagerExternalModuleInformation Map(this ExternalModuleInformationModel externalModule)
         {
             return new SManagerExternalModuleInformation
             {

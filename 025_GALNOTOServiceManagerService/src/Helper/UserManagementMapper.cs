@@ -1,5 +1,4 @@
 using GALNOTO.MessageBus.Common;
-using GALNOTO.MessageBus.Common.Models.Enums;
 using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
 using GALNOTO.ServiceManager.Service.Models;
 

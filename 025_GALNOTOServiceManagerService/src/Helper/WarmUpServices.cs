@@ -43,7 +43,7 @@ namespace GALNOTO.ServiceManager.Service.Helper
             RestClientCryptoContainer restClientCryptoContainer = services.GetService<RestClientCryptoContainer>();
 
             // The address uses plain HTTP on the loopback address.
-            RestClientCrypto restClientCrypto = restClientCryptoContainer.Instance($"http://127.0.0.1:{GalnotoServicesConfigurationManager.Read().RESTServicePort}");
+            RestClientCrypto restClientCrypto = restClientCryptoContainer.Instance($"http://127.0.0.1:{YouviServicesConfigurationManager.Read().RESTServicePort}");
             restClientCrypto.InitializeGalnotoSecurity
                 (
                     serviceAppName: "service-manager",

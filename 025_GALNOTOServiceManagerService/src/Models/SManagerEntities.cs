@@ -4,11 +4,13 @@ using GALNOTO.ServiceManager.Service.Helper;
 namespace GALNOTO.ServiceManager.Service.Models
 {
     /// <summary>
-    /// No fluent mappings; the table and column rules come from attributes on the entity.
+    /// Table and column rules come from attributes on the entities, keys and indexes from the Configurations classes.
     /// </summary>
     public class SManagerEntities : DbContext
     {
         public DbSet<SManagerExternalModuleInformation> SManagerExternalModuleInformations { get; set; }
+
+        public DbSet<SManagerUser> SManagerUsers { get; set; }
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
@@ -19,6 +21,7 @@ namespace GALNOTO.ServiceManager.Service.Models
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
+            modelBuilder.ApplyConfigurationsFromAssembly(typeof(SManagerEntities).Assembly);
         }
 
     }

@@ -51,57 +51,55 @@ namespace GALNOTO.ServiceManager.Service.OSServiceProviders
         }
 
         /// <summary>
-        /// Fixed start-up chain: MessageBus needs Engine, Engine needs UserInterface, Webserver and
+        /// Fixed start-up chain: MessageBus needs Database, Database needs MySQL, REST and
         /// ServiceManager need MessageBus. Any other name gives an empty list.
         /// </summary>
         public List<string> ServicesDependedOn(string serviceName)
         {
-            if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBus).Name() ||
-                serviceName == ServiceControllerConfiguration.For(EServiceType.Webserver).Name() ||
-                serviceName == ServiceControllerConfiguration.For(EServiceType.ServiceManager).Name() ||
-                serviceName == ServiceControllerConfiguration.For(EServiceType.Engine).Name())
+            if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name() ||
+                serviceName == ServiceControllerConfiguration.For(EServiceType.BelriniaRestService).Name() ||
+                serviceName == ServiceControllerConfiguration.For(EServiceType.ServiceManagerService).Name() ||
+                serviceName == ServiceControllerConfiguration.For(EServiceType.DatabaseService).Name())
             {
-                if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBus).Name())
+                if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name())
                 {
-                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.Engine).Name() };
+                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.DatabaseService).Name() };
                 }
-                if (serviceName == ServiceControllerConfiguration.For(EServiceType.Engine).Name())
+                if (serviceName == ServiceControllerConfiguration.For(EServiceType.DatabaseService).Name())
                 {
-                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.UserInterface).Name() };
+                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.YouviMySqlService).Name() };
                 }
-                // Only Webserver or ServiceManager can reach here, since the other two names
+                // Only REST or ServiceManager can reach here, since the other two names
                 // returned above.
-                return new List<string>() { ServiceControllerConfiguration.For(EServiceType.MessageBus).Name() };
+                return new List<string>() { ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name() };
             }
             return new List<string>();
         }
 
         /// <summary>
-        /// Inverse of ServicesDependedOn: UserInterface has Engine dependent on it, Engine has
-        /// MessageBus, MessageBus has Webserver, ServiceManager and UserInterface. The
-        /// UserInterface entry is absent from ServicesDependedOn.
+        /// Inverse of ServicesDependedOn: MySQL has Database dependent on it, Database has
+        /// MessageBus, MessageBus has REST and ServiceManager.
         /// </summary>
         public List<string> DependentServices(string serviceName)
         {
-            if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBus).Name() ||
-                serviceName == ServiceControllerConfiguration.For(EServiceType.UserInterface).Name() ||
-                serviceName == ServiceControllerConfiguration.For(EServiceType.Engine).Name())
+            if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name() ||
+                serviceName == ServiceControllerConfiguration.For(EServiceType.YouviMySqlService).Name() ||
+                serviceName == ServiceControllerConfiguration.For(EServiceType.DatabaseService).Name())
             {
-                if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBus).Name())
+                if (serviceName == ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name())
                 {
                     return new List<string>()
                     {
-                        ServiceControllerConfiguration.For(EServiceType.Webserver).Name(),
-                        ServiceControllerConfiguration.For(EServiceType.ServiceManager).Name(),
-                        ServiceControllerConfiguration.For(EServiceType.UserInterface).Name()
+                        ServiceControllerConfiguration.For(EServiceType.BelriniaRestService).Name(),
+                        ServiceControllerConfiguration.For(EServiceType.ServiceManagerService).Name()
                     };
                 }
-                if (serviceName == ServiceControllerConfiguration.For(EServiceType.UserInterface).Name())
+                if (serviceName == ServiceControllerConfiguration.For(EServiceType.YouviMySqlService).Name())
                 {
-                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.Engine).Name() };
+                    return new List<string>() { ServiceControllerConfiguration.For(EServiceType.DatabaseService).Name() };
                 }
-                // Only Engine can reach here.
-                return new List<string>() { ServiceControllerConfiguration.For(EServiceType.MessageBus).Name() };
+                // Only Database can reach here.
+                return new List<string>() { ServiceControllerConfiguration.For(EServiceType.MessageBusService).Name() };
             }
             return new List<string>();
         }

@@ -3,10 +3,8 @@ using System.Data.Common;
 using System.Linq;
 using Common.Logging;
 using MySqlConnector;
-using GALNOTO.Crypto.RestClient.Services.Crypto;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
-using GALNOTO.ServiceManager.Service.Constants;
 using GALNOTO.ServiceManager.Service.Helper;
 using GALNOTO.ServiceManager.Service.Models;
 

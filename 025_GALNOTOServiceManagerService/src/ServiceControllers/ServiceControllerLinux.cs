@@ -13,7 +13,7 @@ namespace GALNOTO.ServiceManager.Service.ServiceControllers
     /// shell script, and the cache changes only when the script's result agrees.
     /// </summary>
     [SupportedOSPlatform("linux")]
-    public class ServiceControllerLinux : IServiceController
+    public partial class ServiceControllerLinux : IServiceController
     {
         private readonly object statusLock = new();
         /// <summary>
@@ -97,7 +97,7 @@ namespace GALNOTO.ServiceManager.Service.ServiceControllers
             // This module never goes through the script for its state check and is always treated
             // as active.
             if (ServiceName == "GALNOTO.World.LaunchPad.Console") return true;
-            return ManageService(GetParameterModel(), ELinuxDaemonCommand.isActive);
+            return ManageService(GetParameterModel(), ELinuxDaemonCommand.STATUS);
         }
         public void Start()
         {
@@ -110,7 +110,7 @@ namespace GALNOTO.ServiceManager.Service.ServiceControllers
                     return;
                 }
 
-                bool isStarted = ManageService(GetParameterModel(), ELinuxDaemonCommand.start);
+                bool isStarted = ManageService(GetParameterModel(), ELinuxDaemonCommand.START);
 
                 // Waits before the activity check so the daemon has time to come up; the lock
                 // stays held for the whole wait.
@@ -136,7 +136,7 @@ namespace GALNOTO.ServiceManager.Service.ServiceControllers
             lock (statusLock)
             {
 
-                bool isStopped = ManageService(GetParameterModel(), ELinuxDaemonCommand.stop);
+                bool isStopped = ManageService(GetParameterModel(), ELinuxDaemonCommand.STOP);
 
                 // Waits the same delay so the stop has taken effect before the daemon is checked
                 // for inactivity.
@@ -243,6 +243,15 @@ namespace GALNOTO.ServiceManager.Service.ServiceControllers
                     "BusinessLogicService" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.BusinessLogicService.Start.Service.dll"),
                     "PipewireEchoCancel" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "no file exists"),
                     "PipewireVB-Audio-Cable" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "no file exists"),
+                    "YOUVI - REST Service" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.REST.Service.dll"),
+                    "YOUVI - KNX Adapter" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.KnxAdapter.Service.dll"),
+                    "YOUVI - MessageBus" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.MessageBus.Service.dll"),
+                    "YOUVI - Logic Service" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.Logic.Service.dll"),
+                    "YOUVI - Service Manager" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.ServiceManager.Service.dll"),
+                    "YOUVI - Database Service" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.Database.Service.dll"),
+                    "YOUVI - MySQL" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "mariadb"),
+                    "YOUVI - Configuration Service" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.Configuration.Service.dll"),
+                    "YOUVI - Plugin Service" => new LinuxServiceParameterModel(LinuxServiceFolderHelper.ServiceFolders[ServiceName], "GALNOTO.SDK.DevicePlugins.Connector.dll"),
                     _ => throw new InvalidOperationException("ServiceName is invalid")
                 };
             }

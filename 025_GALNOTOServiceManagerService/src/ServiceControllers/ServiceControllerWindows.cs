@@ -4,7 +4,7 @@ using System.ServiceProcess;
 namespace GALNOTO.ServiceManager.Service.ServiceControllers
 {
     [SupportedOSPlatform("windows")]
-    public class ServiceControllerWindows : IServiceController
+    public partial class ServiceControllerWindows : IServiceController
     {
         /// <summary>
         /// Serializes Status reads with Start, Stop and Refresh on the shared ServiceController.

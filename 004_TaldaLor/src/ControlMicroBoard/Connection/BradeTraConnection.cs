@@ -90,7 +90,7 @@ namespace TaldaLor.ControlMicroBoard.Connection
             if (AttemptToOpenConnection() == false) 
             {
                 Logger.Info("BradeTraConnection.Connect - could not connect to device", _panelDevice.ToString());
-                ChangeConnectionState(EConnectionState.Disconnected, EConnectionStateChangedReason.CouldNotOpenConnectionToDevice);
+                ChangeConnectionState(EConnectionState.Disconnected, EConnectionStateChangedReason.OpenFailed);
                 return false;
             }
             
@@ -98,7 +98,7 @@ namespace TaldaLor.ControlMicroBoard.Connection
 
             // The state is set to Connected before the first read starts, so Connected is already
             // true when data arrives.
-            ChangeConnectionState(EConnectionState.Connected, EConnectionStateChangedReason.None);
+            ChangeConnectionState(EConnectionState.Connected, EConnectionStateChangedReason.Connected);
             StartPanelConnectionHandler();
   
             return true;
@@ -108,7 +108,9 @@ namespace TaldaLor.ControlMicroBoard.Connection
 
         #region Public Methods
 
-        public async Task<byte[]> SendAsync(BaseMessage message)
+        public bool IsConnected() => Connected;
+
+        public async Task<byte[]> SendMessageAsync(BaseMessage message)
         {
             // Wait for open processes
             await _countingSemaphore.WaitAsync();
@@ -154,7 +156,7 @@ namespace TaldaLor.ControlMicroBoard.Connection
                         }
                         // The status of the sequence is at index 1, so the parsed list needs at
                         // least two entries. A non-zero value there is treated as an I2C error.
-                        List<I2CSequence> sequence = (List<I2CSequence>)message.GetValueFromStream(result);
+                        List<I2CSequence> sequence = (List<I2CSequence>)message.convertToObject(result);
                         if (sequence[1].Param != 0)
                         {
                             Logger.Warn("BradeTraConnection.SendAsync: I2C Error 0x04, no sequences are obtained");
@@ -362,12 +364,12 @@ namespace TaldaLor.ControlMicroBoard.Connection
 
             // The queue is drained as long as it holds a complete message. Partial data stays
             // queued until the following reads complete it.
-            while (HIDMessageHandler.IsMessageComplete(Data))
+            while (HIDMessageHandler.ContainsTerminatingMessage(Data))
             {
                 Logger.Debug("BradeTraConnection.AwaitPipeReadCompletion in data available - queue size {0}{1}{2}", Data.Count, Environment.NewLine, Data.Count == 0 ? "" : BitConverter.ToString(Data.ToArray()[0].Data));
-                HidResponse hidMessage = new HidResponse(HIDMessageHandler.GetNextReport(Data));
+                HidResponse hidMessage = new HidResponse(HIDMessageHandler.GenerateResponseMessage(Data));
 
-                if (HIDMessageHandler.HandleStatusCode(Data) == false)
+                if (HIDMessageHandler.VerifyResponseMessage(Data) == false)
                 {
                     Logger.Error("BradeTraConnection.AwaitPipeReadCompletion I2CError 0x04");
                 }

@@ -10,6 +10,8 @@ namespace TaldaLor.ControlMicroBoard.Connection
     /// </summary>
     internal interface IBradeTraConnection
     {
+        bool Connect();
+
         bool IsConnected();
 
         event EventHandler<ConnectionStateEventArgs> ConnectionStateChanged;

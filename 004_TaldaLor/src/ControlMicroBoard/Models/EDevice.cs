@@ -6,10 +6,13 @@ namespace TaldaLor.ControlMicroBoard.Models
     public enum EDevice
     {
         Led,
-        BrightnessSensor,
-        DistanceSensor,
-        AirSensor,
+        Brightness,
+        Distance,
+        Air,
         SideButtons,
-        PatButton
+        PatButton,
+        Camera,
+        BTN_HMDFLT_S1,
+        BTN_ANLGDFLT_S22
     }
 }

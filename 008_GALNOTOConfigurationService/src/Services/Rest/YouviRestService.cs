@@ -32,7 +32,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         public event EventHandler<UserSettingsModel>? SettingsChanged;
 
         //----------| Constructor |-----------------------------
-        public YouviRestService(IWebSocketService webSocketService, RestClientCryptoContainer container)
+        public YouviRestService(IWebSocketService webSocketService, RestClientCryptoContainer container, Microsoft.Extensions.Configuration.IConfiguration configuration)
         {
             _webSocketService = webSocketService;
 
@@ -40,8 +40,9 @@ namespace GALNOTO.Configuration.Service.Services.Rest
             // The port is read once at construction. Every URL below uses it, so a changed
             // configuration takes effect only after a restart.
             PORT = YouviServicesConfigurationManager.Read().RESTServicePort;
-            _restClient = container.Instance($"https://localhost:{PORT}");
-            _restClient.InitializeYouviSecurity("00000000-0000-0000-0000-000000000000", "JALSANIA-YouviConfigurationService", "************", "", "", "************", null);
+            _restClient = container.Instance($"http://localhost:{PORT}");
+            // The service user comes from the settings "YouviRestService:Username" / "YouviRestService:Password".
+            _restClient.InitializeGalnotoSecurity("00000000-0000-0000-0000-000000000000", "JALSANIA-YouviConfigurationService", "************", configuration["YouviRestService:Username"] ?? "", configuration["YouviRestService:Password"] ?? "", "************", null);
         }
 
         public async Task Initialize(string Template, string Values)
@@ -159,7 +160,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         /// </summary>
         public async Task<UserSettingsModel> FetchSettings()
         {
-            string url = $"https://localhost:{PORT}/{SettingsEndpoint}";
+            string url = $"http://localhost:{PORT}/{SettingsEndpoint}";
 
             _logger.Info("FetchSettings: '{0}'", url);
 
@@ -184,7 +185,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         {
             try
             {
-                string url = $"https://localhost:{PORT}/{SettingsEndpoint}";
+                string url = $"http://localhost:{PORT}/{SettingsEndpoint}";
 
                 _logger.Info("SaveSettings: {0} to '{1}'", userSettings, url);
 
@@ -212,7 +213,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         /// </summary>
         public async Task<TestMailResponse> TestEmailSettings()
         {
-            string url = $"https://localhost:{PORT}/{EmailTestEndpoint}";
+            string url = $"http://localhost:{PORT}/{EmailTestEndpoint}";
 
             _logger.Info("Request Email Test Settings: '{0}'", url);
 

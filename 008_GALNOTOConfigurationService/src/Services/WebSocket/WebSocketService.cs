@@ -17,7 +17,8 @@ namespace GALNOTO.Configuration.Service.Services.WebSocket
         public event EventHandler<SettingsWebSocketMessage> SettingsMessageReceived;
         public async Task OpenWSConnection(IPAddress ipAddress)
         {
-            string url = $"ws://{ipAddress}/hubs/youvi?from-service=Configuration";
+            // The REST service (022) hosts the hub at /youviWebSocket on its REST port.
+            string url = $"http://{ipAddress}:{GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort}/youviWebSocket?from-service=Configuration";
             
             // Wait for lock
             await _connectionLock.WaitAsync().ConfigureAwait(false);
@@ -36,7 +37,7 @@ namespace GALNOTO.Configuration.Service.Services.WebSocket
 
                 // Handlers are registered before StartAsync, so no message that arrives during the
                 // handshake is missed.
-                _connection.On<string>("ReceiveMessage", HandleWebSocketMessage);
+                _connection.On<string>("ReceiveMessageFromYouvi", HandleWebSocketMessage);
             
                 _connection.Closed += Connection_Closed;
                 _connection.Reconnecting += Connection_Reconnecting;

@@ -17,8 +17,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.ChooseInstallation
         private readonly IDiscoveryService discoveryService;
         private readonly INavigationService navigationService;
         private readonly IInstallationService installationService;
-        private List<GalnotoOsInformation> ossInNetwork;
-        private GalnotoOsInformation selectedOs;
+        private List<YouviOsInformation> ossInNetwork;
+        private YouviOsInformation selectedOs;
         private bool changeClientInstallation;
 
         public ChooseInstallationViewModel()
@@ -87,7 +87,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.ChooseInstallation
             }
         }
 
-        public IEnumerable<GalnotoOsInformation> OssInNetwork
+        public IEnumerable<YouviOsInformation> OssInNetwork
         {
             get => ossInNetwork;
             set
@@ -105,7 +105,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.ChooseInstallation
         /// </summary>
         public bool HasYouvis => OssInNetwork?.Count() > 0;
 
-        public GalnotoOsInformation SelectedOs
+        public YouviOsInformation SelectedOs
         {
             get => selectedOs;
             set

@@ -8,5 +8,13 @@ namespace GALNOTO.InstallerWrapper.App.Pages.EtsImport
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// PasswordBox.Password cannot be bound, so each change hands the box to the view model's command.
+        /// </summary>
+        private void PasswordBox_PasswordChanged(object sender, System.Windows.RoutedEventArgs e)
+        {
+            (DataContext as EtsImportViewModel)?.PasswordChangedCommand.Execute(passwordBox);
+        }
     }
 }

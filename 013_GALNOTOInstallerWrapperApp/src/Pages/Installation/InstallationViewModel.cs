@@ -1,3 +1,4 @@
+using System.IO;
 using CommunityToolkit.Mvvm.ComponentModel;
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Collections.ObjectModel;
@@ -332,8 +333,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     messageDialogService.HideMessageDialog();
                     tcs.TrySetResult(false);                    
                 },
-                true, // Show cancel button
-                false, // Transparent background
+                true, // center of screen
+                false, // always visible
                 objName, newVersion, objName, oldVersion
                 );
 
@@ -1188,8 +1189,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
 
                     navigationService.IsCancelEnabled = true;
                 },
-                true, // show cancel button
-                false, // Transparent background
+                true, // center of screen
+                false, // always visible
                 installationService.GetInstalledVersion(typeOfApplication), installationService.GetInstallerApplicationVersion(typeOfApplication)
                 );
 
@@ -1416,8 +1417,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                         ShowManualRestartDialogOnce(ref manualRestartDialogShown);
                     }
                 },
-                true, // Show cancel button
-                false, // Transparent background
+                true, // center of screen
+                false, // always visible
                 null
                 );
             }

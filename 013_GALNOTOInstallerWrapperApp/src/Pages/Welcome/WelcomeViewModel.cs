@@ -43,9 +43,9 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Welcome
             switch (LocalizeDictionary.Instance.Culture.TwoLetterISOLanguageName.ToLowerInvariant())
             {
                 case "de":
-                    return "YOUVI.InstallerWrapper.App.license_de.rtf";
+                    return Constants.Licence_de;
                 default:
-                    return "YOUVI.InstallerWrapper.App.license_en.rtf";
+                    return Constants.Licence_en;
             }
         }
 

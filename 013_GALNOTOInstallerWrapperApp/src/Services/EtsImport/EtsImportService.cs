@@ -1,3 +1,4 @@
+using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using IonicZip = Ionic.Zip;
 

@@ -30,7 +30,7 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
         /// The ETS path, installation type and password are optional and apply only to components
         /// that take a project file; the tuple also reports whether a reboot is needed.
         /// </summary>
-        Task<(bool isInstalled, bool needsReboot)> InstallApplication(ETypeOfApplication application, string etsFilePath = "", EInstallationType? installationType = null, string etsPassword = "");
+        Task<(bool isInstalled, bool reStartRequired)> InstallApplication(ETypeOfApplication application, string etsFilePath = "", EInstallationType? installationType = null, string etsPassword = "");
         /// <summary>
         /// Both methods report success as a bool rather than throwing.
         /// </summary>

@@ -15,7 +15,7 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
 {
     public class InstallationService: IInstallationService
     {
-        private static readonly CommonLogging.LogManagerFactory log = CommonLogging.LogManager.GetLogger<InstallationService>();
+        private static readonly TaldaLor.Common.Utils.CommonLogging.LogManagerFactory log = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<InstallationService>();
 
         /// <summary>
         /// The bundled runtime installers are named from this version, and
@@ -425,7 +425,7 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
             return version.Substring(0, lastPoint);
         }
 
-        public Task<(bool Successed, bool RestartsRequired)> InstallApplication(
+        public Task<(bool isInstalled, bool reStartRequired)> InstallApplication(
             ETypeOfApplication applicationType,
             string etsFilePath = "",
             EInstallationType? installationType = null,
@@ -847,7 +847,7 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
             switch (application)
             {
                 case ETypeOfApplication.BelriniaOs:
-                    parameters.IsYOUVIInstalled = isInstalled;
+                    parameters.IsGALNOTOInstalled = isInstalled;
                     break;
 
                 case ETypeOfApplication.BelriniaClient:

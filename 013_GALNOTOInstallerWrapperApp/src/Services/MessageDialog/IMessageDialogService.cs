@@ -11,9 +11,9 @@ namespace GALNOTO.InstallerWrapper.App.Services.MessageDialog
         void ShowConfirmationDialog(
             DialogType dialogType,
             string description,
-            bool centerOfScreen,
+            bool centerOfScreen = false,
             bool alwaysVisible = false,
-            string[] descriptionFormatParams = null
+            params string[] descriptionFormatParams
             );
 
         /// <summary>
@@ -26,9 +26,9 @@ namespace GALNOTO.InstallerWrapper.App.Services.MessageDialog
             string description,
             string leftButtonText,
             Action leftButtonAction,
-            bool centerOfScreen,
+            bool centerOfScreen = false,
             bool alwaysVisible = false,
-            string[] descriptionFormatParams = null
+            params string[] descriptionFormatParams
             );
 
         void ShowMessageDialog(
@@ -39,9 +39,9 @@ namespace GALNOTO.InstallerWrapper.App.Services.MessageDialog
             Action leftButtonAction,
             string rightButtonText,
             Action rightButtonAction,
-            bool centerOfScreen,
+            bool centerOfScreen = false,
             bool alwaysVisible = false,
-            string[] descriptionFormatParams = null
+            params string[] descriptionFormatParams
             );
 
         /// <summary>
@@ -58,9 +58,9 @@ namespace GALNOTO.InstallerWrapper.App.Services.MessageDialog
            Action rightButtonAction,
            string thirdButtonText,
            Action thirdButtonAction,
-           bool centerOfScreen,
+           bool centerOfScreen = false,
            bool alwaysVisible = false,
-           string[] descriptionFormatParams = null
+           params string[] descriptionFormatParams
            );
 
         /// <summary>

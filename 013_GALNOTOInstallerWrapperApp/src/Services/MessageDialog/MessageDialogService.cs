@@ -84,7 +84,7 @@ class MessageDialogService : IMessageDialogService
     /// Single-button dialog whose OK button only hides the dialog.
     /// </summary>
     public void ShowConfirmationDialog(DialogType dialogType, string description,
-        bool centerOfScreen, bool alwaysVisible = false, string[]? descriptionFormatParms = null)
+        bool centerOfScreen = false, bool alwaysVisible = false, params string[]? descriptionFormatParms)
     {
         ShowMessageDialog("Title", dialogType, description,
             "OK", () =>
@@ -99,7 +99,7 @@ class MessageDialogService : IMessageDialogService
     /// </summary>
     public void ShowMessageDialog(string dialogTitle, DialogType dialogType, string description,
         string? leftButtonText, Action? leftButtonAction,
-        bool centerOfScreen, bool alwaysVisible = false, string[]? descriptionFormatParms = null)
+        bool centerOfScreen = false, bool alwaysVisible = false, params string[]? descriptionFormatParms)
     {
         ShowMessageDialog(dialogTitle, dialogType, description,
             !string.IsNullOrEmpty(leftButtonText), leftButtonText, leftButtonAction,
@@ -114,7 +114,7 @@ class MessageDialogService : IMessageDialogService
     public void ShowMessageDialog(string dialogTitle, DialogType dialogType, string description,
         string? leftButtonText, Action? leftButtonAction,
         string? rightButtonText, Action? rightButtonAction,
-        bool centerOfScreen, bool alwaysVisible = false, string[]? descriptionFormatParms = null)
+        bool centerOfScreen = false, bool alwaysVisible = false, params string[]? descriptionFormatParms)
     {
         ShowMessageDialog(dialogTitle, dialogType, description,
             !string.IsNullOrEmpty(leftButtonText), leftButtonText, leftButtonAction,
@@ -130,7 +130,7 @@ class MessageDialogService : IMessageDialogService
         string? leftButtonText, Action? leftButtonAction,
         string? rightButtonText, Action? rightButtonAction,
         string? thirdButtonText, Action? thirdButtonAction,
-        bool centerOfScreen, bool alwaysVisible = false, string[]? descriptionFormatParms = null)
+        bool centerOfScreen = false, bool alwaysVisible = false, params string[]? descriptionFormatParms)
     {
         ShowMessageDialog(dialogTitle, dialogType, description,
             !string.IsNullOrEmpty(leftButtonText), leftButtonText, leftButtonAction,

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

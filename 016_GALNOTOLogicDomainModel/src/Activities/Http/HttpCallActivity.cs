@@ -18,7 +18,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
         {
             _m_executor = executor;
             Command = command;
-            Type = EActivityType.Http;
+            Type = EActivityType.HttpCall;
 
         }
 
@@ -29,7 +29,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
         {
             _m_executor = executor;
             Command = command;
-            Type = EActivityType.Http;
+            Type = EActivityType.HttpCall;
 
         }
 

@@ -20,7 +20,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.ToastNotification
         public ToastNotificationActivity(string title, string content, bool isImportant, string clientId, TimeSpan delay, IActivityExecutor<ToastNotificationActivity> executor) : base(delay)
         {
             _Executor = executor;
-            Type = EActivityType.SendToastNotificationAction;
+            Type = EActivityType.ToastNotification;
             Title = title;
             Content = content;
             ClientId = clientId;

@@ -16,7 +16,7 @@ public class VisuActionActivity : Activity
         ActionCommand = actionCommand;
         _executor = executor;
         ClientId = clientId;
-        Type = EActivityType.VisuAction;
+        Type = EActivityType.Visu;
     }
 
     public VisuActionCommand ActionCommand { get; set; }
@@ -29,7 +29,7 @@ public class VisuActionActivity : Activity
         
             // The entry is logged before the delay, so the log shows when the activity was
             // started, not when the action is sent.
-            _Log.Info<VisuActionActivity>($"Execute {this}");
+            _Log.Info($"Execute {this}");
 
             await Task.Delay(this.Delay);
 

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models;
 using System;
 
 namespace GALNOTO.Logic.Domain.Model.Activities.VisuAction

@@ -12,7 +12,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices
         /// </summary>
         public GroupAirCondition() : base()
         {
-            DeviceType = EDeviceType.GroupAirConditions;
+            DeviceType = EDeviceType.GroupAirCondition;
             Value = new GroupAirConditionsValue();
         }
         public GroupAirConditionsValue Value { get => value; set => this.value = value; }

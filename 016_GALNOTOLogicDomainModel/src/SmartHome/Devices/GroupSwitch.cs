@@ -12,7 +12,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices
         /// </summary>
         public GroupSwitch() : base()
         {
-            DeviceType = EDeviceType.GroupSwitches;
+            DeviceType = EDeviceType.GroupSwitch;
             Value = new GroupSwitchesValue();
         }
         public GroupSwitchesValue Value { get => value; set => this.value = value; }

@@ -12,7 +12,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices
         /// </summary>
         public GroupTemperatureControl() : base()
         {
-            DeviceType = EDeviceType.GroupTemperatureControls;
+            DeviceType = EDeviceType.GroupTemperature;
             Value = new GroupTemperatureControlsValue();
 
         }

@@ -7,7 +7,7 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
         #region Constructor
 
         public YearlyTrigger(int id, string name, DateTime time, int month, int dayOfMonth)
-            : base(id, name, ETriggerType.Yearly)
+            : base(id, name, ETriggerType.YearlyTimer)
         {
             this.Time = time;
             this.Month = month;

@@ -28,8 +28,8 @@ public class ActionProfile : Profile
         CreateMap<DAL.Model.Activities.SmartHomeCommand, Domain.Model.SmartHome.SmartHomeCommand>();
         CreateMap<VisuActionCommand, DAL.Model.Activities.VisuActionCommand>();
         CreateMap<VisuChangeThemeCommand, DAL.Model.Activities.VisuActionCommand>();
-        CreateMap<DAL.Model.Activities.EmailNotification, Domain.Model.Activities.EmailNotification>();
-        CreateMap<Domain.Model.Activities.EmailNotification, DAL.Model.Activities.EmailNotification>();
+        CreateMap<DAL.Model.Activities.EmailNotification, Domain.Model.Communication.EmailNotification>();
+        CreateMap<Domain.Model.Communication.EmailNotification, DAL.Model.Activities.EmailNotification>();
         // Reading back, WidgetId comes from the nested size record, so this assumes that record
         // was stored; rows saved from other visu commands have it null.
         CreateMap<DAL.Model.Activities.VisuActionCommand, VisuChangeWidgetSizeCommand>()

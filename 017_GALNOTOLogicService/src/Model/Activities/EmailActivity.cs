@@ -1,6 +1,5 @@
 using GALNOTO.Logic.Domain.Model.Activities;
 using GALNOTO.Logic.Domain.Model.SmartHome.Devices;
-using GALNOTO.Logic.Domain.Types;
 
 namespace GALNOTO.Logic.Service.Model.Activities;
 /// <summary>

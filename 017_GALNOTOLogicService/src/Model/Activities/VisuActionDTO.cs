@@ -1,4 +1,4 @@
-using static GALNOTO.Logic.Domain.Model.Activities.VisuAction;
+using GALNOTO.MessageBus.Common.Models;
 
 namespace GALNOTO.Logic.Service.Model.Activities
 {

@@ -32,7 +32,7 @@ public class DeviceValueCheckValidator : AbstractValidator<DeviceValueCheckDTO>
     /// </summary>
     private bool BeSupportedForProperty(object propertyValue, EComparisonOperator comparisonOperator)
     {
-        if (comparisonOperator == EComparisonOperator.GreaterThan || comparisonOperator == EComparisonOperator.LessThan)
+        if (comparisonOperator == EComparisonOperator.GREATER || comparisonOperator == EComparisonOperator.LESS)
             return IsNumeric(propertyValue);
         else
             return true;

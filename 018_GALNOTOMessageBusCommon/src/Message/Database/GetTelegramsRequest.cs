@@ -1,8 +1,8 @@
 using GALNOTO.MessageBus.Common.Models;
-using GALNOTO.MessageBus.Common.Models.ERepeat;
+using static GALNOTO.MessageBus.Common.Models.ERepeat;
 using System;
 using System.Collections.Generic;
-using GALNOTO.MessageBus.Common.Models.EPriority;
+using static GALNOTO.MessageBus.Common.Models.EPriority;
 
 namespace GALNOTO.MessageBus.Common.Message.Database
 {

@@ -4,7 +4,6 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilterRules
     using System.Collections.Generic;
     using System.Linq;
 
-    using TaldaLor.API.Model.Backend;
 
     /// <summary>
     /// Base node of an IP filter rule tree. A range holds children, and a group address is a leaf.

@@ -49,11 +49,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
         /// overload allows a different configuration source to be supplied.
         /// </summary>
         public DeviceFactory(ITelegramsSender telegramsSender, IPluginCommunication pluginCommunication, IWebSocketSender webSocketSender, RestClientCryptoContainer container)
-            : this(telegramsSender, pluginCommunication, webSocketSender, container, new GalnotoServicesConfigurationManagerProxy())
+            : this(telegramsSender, pluginCommunication, webSocketSender, container, new YouviServicesConfigurationManagerProxy())
         {
         }
 
-        public DeviceFactory(ITelegramsSender telegramsSender, IPluginCommunication pluginCommunication, IWebSocketSender webSocketSender, RestClientCryptoContainer container, IGalnotoServicesConfigurationManager galnotoServicesConfigurationManager) 
+        public DeviceFactory(ITelegramsSender telegramsSender, IPluginCommunication pluginCommunication, IWebSocketSender webSocketSender, RestClientCryptoContainer container, IYouviServicesConfigurationManager galnotoServicesConfigurationManager) 
         { 
             this.telegramsSender = telegramsSender;
             this.pluginCommunication = pluginCommunication;

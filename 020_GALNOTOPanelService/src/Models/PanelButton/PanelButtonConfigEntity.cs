@@ -14,6 +14,14 @@ namespace GALNOTO.PanelService.Models.PanelButton
         /// The user has tapped the panel.
         /// </summary>
         PatButton = 1,
+
+        MenuButton = 2,
+
+        EntryPage = 3,
+
+        DigitalButton = 4,
+
+        AnalogButton = 5,
     }
 
     /// <summary>

@@ -11,11 +11,11 @@ public class DistanceInfo
     public int                             OffScreenTimeout  { get; set; }
     public bool                            IsPresent         { get; set; }
 
-    public DistanceInfo(bool isOn, int distanceOffSet, int offScreenTimeout, bool isPresent)
+    public DistanceInfo(bool isOn, int offSet, int screenOffTimeout, bool isPresent)
     {
         IsOn = isOn;
         IsPresent = isPresent;
-        OffScreenTimeout = offScreenTimeout;
-        DistanceOffSet = distanceOffSet;
+        OffScreenTimeout = screenOffTimeout;
+        DistanceOffSet = offSet;
     }
 }

@@ -15,6 +15,12 @@ namespace GALNOTO.PanelService.Models.PanelInfo
         /// <summary>
         /// EPanelLed Type Notification.
         /// </summary>
-        Notification
+        Notification,
+
+        Micro,
+
+        Control,
+
+        Unknown
     }
 }

@@ -81,5 +81,29 @@ namespace GALNOTO.PanelService.Models.SignalRMessageModelEvents
         /// Represents the event raised when panel information updated
         /// </summary>
         PanelInformationChanged,
+
+        DistanceNotPresent,
+
+        DistanceEnabled,
+
+        LedChanged,
+
+        BrightnessValue,
+
+        AirValue,
+
+        PanelInfoData_Response,
+
+        PanelIp_Change,
+
+        YouviConnectionInfoRequest,
+
+        StartVisuResponseEvent,
+
+        InstallDependency,
+
+        ReloadCache,
+
+        GetApplicationVersions,
     }
 }

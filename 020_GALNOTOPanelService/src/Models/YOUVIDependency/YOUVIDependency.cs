@@ -6,7 +6,7 @@ public class YOUVIDependency
     /// Fixed once per instance from the operating system's bitness, not the process's, and has no
     /// setter.
     /// </summary>
-    private readonly EOSArchitecture _architecture = Environment.Is64BitOperatingSystem ? EOSArchitecture.OS64 : EOSArchitecture.OS32;
+    private readonly EOSArchitecture _architecture = Environment.Is64BitOperatingSystem ? EOSArchitecture.x64 : EOSArchitecture.x86;
     public EOSArchitecture Architecture
     {
         get { return _architecture; }

@@ -14,7 +14,7 @@ using GALNOTO.PanelService.Models;
 using GALNOTO.PanelService.Models.PanelInfo;
 using GALNOTO.PanelService.PanelDevicesConfiguration;
 using GALNOTO.PanelService.Services.SignalR;
-using static GALNOTO.PanelService.Models.SignalRMessageModelEvents;
+using GALNOTO.PanelService.Models.SignalRMessageModelEvents;
 using Color = TaldaLor.ControlMicroBoard.Models.Color;
 
 namespace GALNOTO.PanelService.Services.BradeTra
@@ -173,17 +173,18 @@ namespace GALNOTO.PanelService.Services.BradeTra
             {
                 switch (slave)
                 {
-                    case EI2CSlave.Distance:
+                    case EI2CSlave.DistanceSensor1st:
                         if (_panelSettings.IsDistanceSensorOn)
                         {
                             EnableDistanceSensor();
                         }
 
                         break;
-                    case EI2CSlave.Brightness:
+                    case EI2CSlave.BrightnessSensor1st:
+                    case EI2CSlave.BrightnessSensor2nd:
                     // Brightness and Air are handled together, so a reset of either one re-enables
                     // the brightness sensor.
-                    case EI2CSlave.Air:
+                    case EI2CSlave.AirSensor1st:
                         if (_panelSettings.IsBrightnessSensorOn)
                         {
                             EnableBrightnessSensor();

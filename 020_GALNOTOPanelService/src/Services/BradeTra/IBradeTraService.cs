@@ -1,8 +1,5 @@
 using TaldaLor.ControlMicroBoard.Models;
 using TaldaLor.PanelControl.Models.AirSensor;
-using TaldaLor.PanelControl.Models.IO;
-using TaldaLor.PanelControl.Services;
-using TaldaLor.PanelControl.Services.LightSensor;
 using GALNOTO.PanelService.Models.PanelInfo;
 
 namespace GALNOTO.PanelService.Services.BradeTra

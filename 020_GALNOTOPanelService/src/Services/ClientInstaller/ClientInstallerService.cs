@@ -6,12 +6,12 @@ using GALNOTO.PanelService.Models;
 using GALNOTO.PanelService.Models.SignalRMessageModelEvents;
 using GALNOTO.PanelService.Services.SignalR;
 using TaldaLor.Common.Tasks;
-using GALNOTO.PanelService.Models.GALNOTODependency;
+using GALNOTO.PanelService.Models.YOUVIDependency;
 using Newtonsoft.Json.Bson;
 
 namespace GALNOTO.PanelService.Services.ClientInstaller;
 
-public class ClientInstallerService : IClientInstallerService
+public partial class ClientInstallerService : IClientInstallerService
 {
     private readonly string _processName = "GALNOTO.PanelService.Updater";
     IMessagingHubService _messagingHub;
@@ -113,7 +113,7 @@ public class ClientInstallerService : IClientInstallerService
     /// Gets the list of GALNOTO dependencies that are installed on the system.
     /// </summary>
     /// <returns>The list of installed dependencies.</returns>
-    public GALNOTODependency GetInstalledGALNOTODependencies()
+    public YOUVIDependency GetInstalledYOUVIDependencies()
     {
         var result = new List<EDependency>();
 
@@ -121,7 +121,8 @@ public class ClientInstallerService : IClientInstallerService
         // reported as installed.
         foreach (EDependency dependency in Enum.GetValues(typeof(EDependency)))
         {
-            bool isInstalled = dependency switch
+            // The dependencies are Windows runtimes: elsewhere none counts as installed.
+            bool isInstalled = OperatingSystem.IsWindows() && dependency switch
             {
                 EDependency.CppRedistributable2022 => IsCppRedistributable2022Installed(),
                 EDependency.WebView2Runtime => IsWebView2RuntimeInstalled(),
@@ -137,7 +138,7 @@ public class ClientInstallerService : IClientInstallerService
             }
         }
 
-        return new GALNOTODependency(result);
+        return new YOUVIDependency(result);
     }
 
     /// <summary>

@@ -1,17 +1,18 @@
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Visu.Services.Routines;
 using System.Text.Json;
+using GALNOTO.PanelService.Models;
 using GALNOTO.PanelService.Models.Discovery;
 using GALNOTO.PanelService.Models.PanelButton;
 using GALNOTO.PanelService.Services.SignalR;
-using GALNOTO.PanelService.Services.GalnotoConnection;
-using GALNOTO.PanelService.Services.GalnotoRestService;
+using GALNOTO.PanelService.Services.YouviConnection;
+using GALNOTO.PanelService.Services.YouviRestService;
 
 namespace GALNOTO.PanelService.Services.PanelButton;
 
 public class PanelButtonService : IPanelButtonService
 {
-    public PanelButtonService(IGalnotoConnectionService connectionService, IMessagingHubService messageHub, IGalnotoLogicService galnotoLogicService, IGalnotoRestService galnotoRestService)
+    public PanelButtonService(IYouviConnectionService connectionService, IMessagingHubService messageHub, IYouviLogicService galnotoLogicService, IYouviRestService galnotoRestService)
     {
         _connectionService = connectionService;
         _galnotoLogicService = galnotoLogicService;
@@ -20,7 +21,7 @@ public class PanelButtonService : IPanelButtonService
         messageHub.MessageReceived += OnButtonLayoutChanged;
         _messageHub = messageHub;
 
-        _connectionService.CurrentGalnotoChanged += OnCurrentGalnotoChanged;
+        _connectionService.CurrentYouviChanged += OnCurrentYouviChanged;
 
         // The configuration is loaded in the constructor and reloaded whenever the current
         // controller changes; any unsaved changes for the previous controller are discarded.
@@ -29,14 +30,14 @@ public class PanelButtonService : IPanelButtonService
 
     private static LogManagerFactory _log = LogManager.GetLogger<PanelButtonService>();
 
-    private void OnCurrentGalnotoChanged(object? sender, ConnectorModel e)
+    private void OnCurrentYouviChanged(object? sender, ConnectorModel e)
     {
         LoadButtonConfiguration();
     }
 
-    private IGalnotoConnectionService? _connectionService;
-    private IGalnotoLogicService? _galnotoLogicService;
-    private IGalnotoRestService? _galnotoRestService;
+    private IYouviConnectionService? _connectionService;
+    private IYouviLogicService? _galnotoLogicService;
+    private IYouviRestService? _galnotoRestService;
     private IMessagingHubService? _messageHub;
     private List<PanelButtonConfig>? _config;
 
@@ -45,7 +46,7 @@ public class PanelButtonService : IPanelButtonService
         try
         {
 
-            var currentGalnoto = _connectionService?.CurrentGalnoto;
+            var currentGalnoto = _connectionService?.CurrentYouvi;
             // Without a current controller the literal "null" is used, so all unconnected sessions
             // share a single file.
             var galnotoId = currentGalnoto?.Id.ToString() ?? "null";
@@ -82,7 +83,7 @@ public class PanelButtonService : IPanelButtonService
     {
         try
         {
-            var currentGalnoto = _connectionService?.CurrentGalnoto;
+            var currentGalnoto = _connectionService?.CurrentYouvi;
             var galnotoId = currentGalnoto?.Id.ToString() ?? "null";
             var fileName = Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),

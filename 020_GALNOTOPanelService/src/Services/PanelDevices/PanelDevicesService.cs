@@ -6,6 +6,7 @@ using GALNOTO.PanelService.Services.Configuration;
 using GALNOTO.PanelService.Services.Network;
 using GALNOTO.PanelService.Services.SignalR;
 using GALNOTO.PanelService.Services.SignalRClient;
+using SignalRMessageModelEvents = GALNOTO.PanelService.Models.SignalRMessageModelEvents;
 
 namespace GALNOTO.PanelService.Services.PanelDevices
 {
@@ -116,11 +117,11 @@ namespace GALNOTO.PanelService.Services.PanelDevices
                 string panelId = pConfig.PanelServiceId; //PANEL ID
                 string windowsVersion = HardwareChecker.GetClientWindowsVersion(); //WINDOWS VERISON
                 double freeDiskSpace = HardwareChecker.GetClientFreeDiskSpace(); //DISK SPACE
-                double cpuScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.CPU_Perfomance_Rating); //CPU SCORE
-                double memoryScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.RAM_Perfomance_Rating); //MEMORY SCORE
-                double graphicsScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Graphics_Perfomance_Rating); //GRAPHICS SCORE
-                double diskScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Disk_Perfomance_Rating); //DISK SCORE
-                double averageHardwareScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Average_Perfomance_Rating); //AVERAGE HARDWARE SCORE
+                double cpuScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.CPU); //CPU SCORE
+                double memoryScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Memory); //MEMORY SCORE
+                double graphicsScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Graphics); //GRAPHICS SCORE
+                double diskScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Disk); //DISK SCORE
+                double averageHardwareScore = HardwareChecker.GetClientPerformanceScore(EPerformanceScoreType.Average); //AVERAGE HARDWARE SCORE
                 string motherboardManufacturer = HardwareChecker.GetMotherboardInformation(EMotherboardInfoType.Manufacturer);
                 string motherboardModel = HardwareChecker.GetMotherboardInformation(EMotherboardInfoType.Model);
 
@@ -139,8 +140,8 @@ namespace GALNOTO.PanelService.Services.PanelDevices
                 };
 
                 await _wsService.SendMessage(new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, new SignalRMessageModel(
-                    message: SignalRMessageModelEvents.EBradeTraEvent.PanelInfoData_Response.ToString(),
-                    data: dto)));
+                    SignalRMessageModelEvents.EBradeTraEvent.PanelInfoData_Response.ToString(),
+                    dto)));
             }
             catch (Exception ex)
             {

@@ -3,6 +3,7 @@ using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.PanelService.Models;
 using GALNOTO.PanelService.Models.SmartHome;
 using GALNOTO.PanelService.Services.SignalRClient;
+using SignalRMessageModelEvents = GALNOTO.PanelService.Models.SignalRMessageModelEvents;
 
 namespace GALNOTO.PanelService.Services.SignalR
 {
@@ -45,7 +46,7 @@ namespace GALNOTO.PanelService.Services.SignalR
                 if(msg.NameSpace == SignalRNameSpaces.LogicAction)
                 {
                     var panelEvent = SignalRMessageModelEvents.EBradeTraEvent.ReloadCache;
-                    var forwardToPanelApps = new SignalRMessageModel(panelEvent.ToString(), default);
+                    var forwardToPanelApps = new SignalRMessageModel(panelEvent.ToString());
                     var taldaLorSignalRMsg = new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, forwardToPanelApps);
                     _messagingHub.Broadcast(taldaLorSignalRMsg);
                     // Blocks this handler for 1.5 s so the reload broadcast goes out before the

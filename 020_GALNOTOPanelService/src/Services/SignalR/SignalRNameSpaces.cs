@@ -8,7 +8,7 @@ namespace GALNOTO.PanelService.Services.SignalR
     {
         public static readonly string AppRegistation = nameof(AppRegistation);
 
-        public static readonly string PanelDevices = nameof(PanelDevices);
+        public static readonly string PanelDevices = "events.bus.panelDevice";
 
         public static readonly string GalnotoClientsStatus = nameof(GalnotoClientsStatus);
 

@@ -3,10 +3,8 @@ using Serilog;
 using GALNOTO.PanelService.Models;
 using GALNOTO.PanelService.Models.Discovery;
 using GALNOTO.PanelService.Services.Network;
-using GALNOTO.PanelService.Services.Routines;
 using GALNOTO.PanelService.Services.SignalR;
 using GALNOTO.PanelService.Services.SignalRClient;
-using GALNOTO.PanelService.Services.YouviControl;
 using GALNOTO.PanelService.Services.YouviRestService;
 
 namespace GALNOTO.PanelService.Services.YouviConnection

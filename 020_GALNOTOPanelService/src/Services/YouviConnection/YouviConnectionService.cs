@@ -134,7 +134,7 @@ namespace GALNOTO.PanelService.Services.YouviConnection
         {
             try
             {
-                SignalRBaseMessage broadcastMessage = new(SignalRNameSpaces.YouviConnectionInfo, new SignalRMessageModel(eventId.ToString(), group.ToString(), data));
+                SignalRBaseMessage broadcastMessage = new(SignalRNameSpaces.GalnotoConnectionInfo, new SignalRMessageModel(eventId.ToString(), group.ToString(), data));
                 _messagingHubService.Broadcast(broadcastMessage);
             }
             catch (Exception ex)

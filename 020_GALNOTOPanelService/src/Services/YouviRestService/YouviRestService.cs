@@ -53,12 +53,12 @@ public class YouviRestService : IYouviRestService
         _restClient = _restClientCryptoContainer.Instance($"{ipAddress}:{port}");
 
         _restClient.InitializeYouviSecurity(
-            "api/security/salt",
-            "api/v4/clients",
-            "api/v2/key-exchange",
+            "public_key",
+            "handshake",
+            "api/v4/users/login",
             SystemUserUsername,
             SystemUserPassword,
-            "api/v2/sessions");
+            "api/v4/users/refresh-token");
 
         await _restClient.InitializeLogin(true);
 
@@ -79,7 +79,7 @@ public class YouviRestService : IYouviRestService
         _Logging.Info("Sending GET {route}", route);
 
         RestClientResponse<YouviUserSettings> response = await _restClient.Get<YouviUserSettings>(
-            route: route);
+            route);
 
         if (response.IsSuccess)
         {
@@ -101,7 +101,7 @@ public class YouviRestService : IYouviRestService
 
         _Logging.Info("Sending GET {route}", route);
 
-        RestClientResponse<ProjectDTO> response = await _restClient.Get<ProjectDTO>(route: route);
+        RestClientResponse<ProjectDTO> response = await _restClient.Get<ProjectDTO>(route);
 
         if (response.IsSuccess)
         {
@@ -124,7 +124,7 @@ public class YouviRestService : IYouviRestService
 
         _Logging.Info("Sending GET {route}", route);
 
-        RestClientResponse<ConnectorModel> response = await _restClient.Get<ConnectorModel>(route: route);
+        RestClientResponse<ConnectorModel> response = await _restClient.Get<ConnectorModel>(route);
 
         if (response.IsSuccess)
         {
@@ -142,7 +142,7 @@ public class YouviRestService : IYouviRestService
 
         _Logging.Info("Fetching all devices. {route}", route);
 
-        var response = await _restClient.Get<List<SmartHomeDevice>>(route: route);
+        var response = await _restClient.Get<List<SmartHomeDevice>>(route);
 
         if (response.IsSuccess == false)
         {
@@ -164,7 +164,7 @@ public class YouviRestService : IYouviRestService
 
         _Logging.Info("Sending GET with device ID {deviceID} to {route}", id, route);
 
-        var response = await _restClient.Get<SmartHomeDevice>(route: route);
+        var response = await _restClient.Get<SmartHomeDevice>(route);
 
 
         // A 404 becomes EntityNotFoundException so callers can tell a missing device from other
@@ -200,7 +200,7 @@ public class YouviRestService : IYouviRestService
         {
             _Logging.Info("Sending POST with command {@command} to {route}", command, route);
 
-            RestClientResponse<object> response = await _restClient.Post<object>(route: route, body: command);
+            RestClientResponse<object> response = await _restClient.Post<object>(route, command);
 
             if (response.IsSuccess)
             {

@@ -8,10 +8,8 @@ namespace GALNOTO.REST.Service.Services.Camera {
     using System.Text;
     using System.Threading.Tasks;
     using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
-    using GALNOTO.REST.Service.Constants;
     using GALNOTO.REST.Service.Helpers;
     using GALNOTO.REST.Service.Models.DTO.Camera;
-    using GALNOTO.REST.Service.Models.WebSocket;
     using GALNOTO.REST.Service.Services.WebSocket;
     using SkiaSharp;
     using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera.Enums;

@@ -16,7 +16,7 @@ using GALNOTO.REST.Service.Services.UserSettings;
 
 namespace GALNOTO.REST.Service.Services.Discovery;
 
-public class DiscoveryService : IDiscoveryService, IYouviInformation, IDisposable
+public class DiscoveryService : IDiscoveryService, IGalnotoInformation, IDisposable
 {
     private static readonly LogManagerFactory _log = LogManager.GetLogger<DiscoveryService>();
 
@@ -191,7 +191,7 @@ public class DiscoveryService : IDiscoveryService, IYouviInformation, IDisposabl
         _disposed = true;
     }
 
-    (IPAddress, int) IYouviInformation.GetGatewayParameters()
+    (IPAddress, int) IGalnotoInformation.GetGatewayParameters()
     {
         var info = CreateYouviOsInformation();
         // IpAddress comes from stored settings, so Parse throws if the stored text is not a valid

@@ -12,7 +12,6 @@ using GALNOTO.REST.Service.Services.WebSocket;
 using CommonLogger = TaldaLor.Common.Utils.CommonLogging.LogManager;
 using LogManagerFactory = TaldaLor.Common.Utils.CommonLogging.LogManagerFactory;
 using TaldaLor.Common.Utils;
-using BELRINIA.Database.DAL.Interfaces;
 using BELRINIA.Database.DAL.MySqlDataProvider;
 
 namespace GALNOTO.REST.Service.Services.ExternalModules

@@ -5,7 +5,6 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.YouviGateway;
-using GALNOTO.REST.Service.ConfigurationServices.ExtensionMethods;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO.License;
 

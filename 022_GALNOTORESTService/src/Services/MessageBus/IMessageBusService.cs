@@ -79,7 +79,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// <summary>
         /// Sends any bus message.
         /// </summary>
-        void Send(YOUVI.MessageBus.Common.Message.BaseMessage msg);
+        void Send(GALNOTO.MessageBus.Common.Message.BaseMessage msg);
         MessageBusConnectionState GetMessageBusConnectionState();
 
         /// <summary>

@@ -19,11 +19,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref dji, value);
+                CombineEventHandler(ref UpdateProjectRequest, value);
             }
             remove
             {
-                RemoveEventHandler(ref dji, value);
+                RemoveEventHandler(ref UpdateProjectRequest, value);
             }
         }
 
@@ -34,11 +34,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref djj, value);
+                CombineEventHandler(ref SetCurrentProject, value);
             }
             remove
             {
-                RemoveEventHandler(ref djj, value);
+                RemoveEventHandler(ref SetCurrentProject, value);
             }
         }
   
@@ -49,11 +49,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref djk, value);
+                CombineEventHandler(ref _updateGeneralSettingsRequested, value);
             }
             remove
             {
-                RemoveEventHandler(ref djk, value);
+                RemoveEventHandler(ref _updateGeneralSettingsRequested, value);
             }
         }
 
@@ -64,11 +64,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref djl, value);
+                CombineEventHandler(ref _connectionStateReceived, value);
             }
             remove
             {
-                RemoveEventHandler(ref djl, value);
+                RemoveEventHandler(ref _connectionStateReceived, value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref djm, value);
+                CombineEventHandler(ref _connectionStateChanged, value);
             }
             remove
             {
-                RemoveEventHandler(ref djm, value);
+                RemoveEventHandler(ref _connectionStateChanged, value);
             }
         }
 
@@ -94,11 +94,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             add
             {
-                CombineEventHandler(ref djn, value);
+                CombineEventHandler(ref ConnectionOpenToUsbDeviceRequest, value);
             }
             remove
             {
-                RemoveEventHandler(ref djn, value);
+                RemoveEventHandler(ref ConnectionOpenToUsbDeviceRequest, value);
             }
         }
 

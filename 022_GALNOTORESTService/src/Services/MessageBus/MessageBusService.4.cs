@@ -23,7 +23,6 @@ using TaldaLor.Common.Extensions;
 using GALNOTO.MessageBus.Common.Message.RouterOverviewPage;
 using GALNOTO.MessageBus.Common.Message.RouterOverviewPage.ScenesUpdated;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.RouterOverview;
 using GALNOTO.MessageBus.Common.Message.ETSProject.GroupObject;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 

@@ -1,6 +1,4 @@
 using Microsoft.Extensions.Configuration;
-using TALDALOR.Interface;
-using TALDALOR.Interface.Services.Message;
 using System;
 using System.Threading;
 using GALNOTO.MessageBus.Common.Message.Database;
@@ -19,7 +17,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
       add
       {
         // The first read may be stale. The loop below corrects it instead of locking.
-        EventHandler<StoreUserSettingsInDatabaseResponse> current = dka, previous;
+        EventHandler<StoreUserSettingsInDatabaseResponse> current = StoreUserSettingsInDatabaseCompleted, previous;
         do
         {
           // This is the value the exchange must still find in the field to succeed.
@@ -33,13 +31,13 @@ namespace GALNOTO.REST.Service.Services.MessageBus
           // this pass. Otherwise it returns the newer value, and the loop recombines from that
           // value. This way a concurrent subscribe or unsubscribe is never lost, and no lock is
           // taken.
-          current = Interlocked.CompareExchange(ref dka, combined, previous);
+          current = Interlocked.CompareExchange(ref StoreUserSettingsInDatabaseCompleted, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<StoreUserSettingsInDatabaseResponse> current = dka, previous;
+        EventHandler<StoreUserSettingsInDatabaseResponse> current = StoreUserSettingsInDatabaseCompleted, previous;
         do
         {
           previous = current;
@@ -47,7 +45,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
           // is not subscribed, it returns the list unchanged, so the exchange succeeds and nothing
           // happens. Removing the only handler leaves null.
           var reduced = (EventHandler<StoreUserSettingsInDatabaseResponse>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dka, reduced, previous);
+          current = Interlocked.CompareExchange(ref StoreUserSettingsInDatabaseCompleted, reduced, previous);
         }
         while (current != previous);
       }
@@ -57,23 +55,23 @@ namespace GALNOTO.REST.Service.Services.MessageBus
     {
       add
       {
-        EventHandler<LoadFilterSettingsFromDatabaseResponse> current = dkb, previous;
+        EventHandler<LoadFilterSettingsFromDatabaseResponse> current = LoadFilterSettingsCompleted, previous;
         do
         {
           previous = current;
           var combined = (EventHandler<LoadFilterSettingsFromDatabaseResponse>)Delegate.Combine(previous, value);
-          current = Interlocked.CompareExchange(ref dkb, combined, previous);
+          current = Interlocked.CompareExchange(ref LoadFilterSettingsCompleted, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<LoadFilterSettingsFromDatabaseResponse> current = dkb, previous;
+        EventHandler<LoadFilterSettingsFromDatabaseResponse> current = LoadFilterSettingsCompleted, previous;
         do
         {
           previous = current;
           var reduced = (EventHandler<LoadFilterSettingsFromDatabaseResponse>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dkb, reduced, previous);
+          current = Interlocked.CompareExchange(ref LoadFilterSettingsCompleted, reduced, previous);
         }
         while (current != previous);
       }
@@ -83,23 +81,23 @@ namespace GALNOTO.REST.Service.Services.MessageBus
     {
       add
       {
-        EventHandler<StoreFilterSettingsInDatabaseResponse> current = dkc, previous;
+        EventHandler<StoreFilterSettingsInDatabaseResponse> current = StoreFilterSettingsInDatabaseCompleted, previous;
         do
         {
           previous = current;
           var combined = (EventHandler<StoreFilterSettingsInDatabaseResponse>)Delegate.Combine(previous, value);
-          current = Interlocked.CompareExchange(ref dkc, combined, previous);
+          current = Interlocked.CompareExchange(ref StoreFilterSettingsInDatabaseCompleted, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<StoreFilterSettingsInDatabaseResponse> current = dkc, previous;
+        EventHandler<StoreFilterSettingsInDatabaseResponse> current = StoreFilterSettingsInDatabaseCompleted, previous;
         do
         {
           previous = current;
           var reduced = (EventHandler<StoreFilterSettingsInDatabaseResponse>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dkc, reduced, previous);
+          current = Interlocked.CompareExchange(ref StoreFilterSettingsInDatabaseCompleted, reduced, previous);
         }
         while (current != previous);
       }
@@ -109,23 +107,23 @@ namespace GALNOTO.REST.Service.Services.MessageBus
     {
       add
       {
-        EventHandler<GetTelegramsResponse> current = dkd, previous;
+        EventHandler<GetTelegramsResponse> current = _telegramsQueryCompleted, previous;
         do
         {
           previous = current;
           var combined = (EventHandler<GetTelegramsResponse>)Delegate.Combine(previous, value);
-          current = Interlocked.CompareExchange(ref dkd, combined, previous);
+          current = Interlocked.CompareExchange(ref _telegramsQueryCompleted, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<GetTelegramsResponse> current = dkd, previous;
+        EventHandler<GetTelegramsResponse> current = _telegramsQueryCompleted, previous;
         do
         {
           previous = current;
           var reduced = (EventHandler<GetTelegramsResponse>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dkd, reduced, previous);
+          current = Interlocked.CompareExchange(ref _telegramsQueryCompleted, reduced, previous);
         }
         while (current != previous);
       }
@@ -139,23 +137,23 @@ namespace GALNOTO.REST.Service.Services.MessageBus
     {
       add
       {
-        EventHandler<DatabaseQueryCompletedResponse> current = dke, previous;
+        EventHandler<DatabaseQueryCompletedResponse> current = _databaseQueryCompleted, previous;
         do
         {
           previous = current;
           var combined = (EventHandler<DatabaseQueryCompletedResponse>)Delegate.Combine(previous, value);
-          current = Interlocked.CompareExchange(ref dke, combined, previous);
+          current = Interlocked.CompareExchange(ref _databaseQueryCompleted, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<DatabaseQueryCompletedResponse> current = dke, previous;
+        EventHandler<DatabaseQueryCompletedResponse> current = _databaseQueryCompleted, previous;
         do
         {
           previous = current;
           var reduced = (EventHandler<DatabaseQueryCompletedResponse>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dke, reduced, previous);
+          current = Interlocked.CompareExchange(ref _databaseQueryCompleted, reduced, previous);
         }
         while (current != previous);
       }
@@ -169,23 +167,23 @@ namespace GALNOTO.REST.Service.Services.MessageBus
     {
       add
       {
-        EventHandler<LicenseInfoRequestMessage> current = dkf, previous;
+        EventHandler<LicenseInfoRequestMessage> current = LicenseInfoRequestedHandler, previous;
         do
         {
           previous = current;
           var combined = (EventHandler<LicenseInfoRequestMessage>)Delegate.Combine(previous, value);
-          current = Interlocked.CompareExchange(ref dkf, combined, previous);
+          current = Interlocked.CompareExchange(ref LicenseInfoRequestedHandler, combined, previous);
         }
         while (current != previous);
       }
       remove
       {
-        EventHandler<LicenseInfoRequestMessage> current = dkf, previous;
+        EventHandler<LicenseInfoRequestMessage> current = LicenseInfoRequestedHandler, previous;
         do
         {
           previous = current;
           var reduced = (EventHandler<LicenseInfoRequestMessage>)Delegate.Remove(previous, value);
-          current = Interlocked.CompareExchange(ref dkf, reduced, previous);
+          current = Interlocked.CompareExchange(ref LicenseInfoRequestedHandler, reduced, previous);
         }
         while (current != previous);
       }

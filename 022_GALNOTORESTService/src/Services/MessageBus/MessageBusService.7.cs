@@ -15,12 +15,8 @@ using GALNOTO.MessageBus.Common.Message.Settings;
 using GALNOTO.MessageBus.Common.Message.SubScribtionAccount;
 using GALNOTO.MessageBus.Common.Message.WiFi;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.REST.Service.Files;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.Databse;
 using GALNOTO.REST.Service.Models.PushNotification;
-using GALNOTO.REST.Service.Shl.Manager;
-using GALNOTO.REST.Service.WebsocketHandlers;
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Net.Sockets;
 using TaldaLor.Interface.DeviceConfigurations;
@@ -30,10 +26,8 @@ using GALNOTO.MessageBus.Common.Message.Sen.Diagnostic;
 using GALNOTO.MessageBus.Common.Message.IPRouters;
 using GALNOTO.MessageBus.Common.Message.Statistics.SystemAnalytics;
 using GALNOTO.MessageBus.Common.Message.Licing;
-using GALNOTO.REST.Service.Shl.Manager.Licensing;
 using TaldaLor.Interface.DeviceConfigurations.ProductSearch;
 using Newtonsoft.Json.Linq;
-using GALNOTO.REST.Service.Shl.Manager.Sen;
 using GALNOTO.MessageBus.Common.Message.KnxIpInterface;
 
 namespace GALNOTO.REST.Service.Services.MessageBus
@@ -47,26 +41,26 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// </summary>
         public event EventHandler<IoTBridgeLicenseStatusMessage> IoTBridgeLicenseStatus
         {
-            add { CombineHandler(ref dkm, value); }
-            remove { RemoveHandler(ref dkm, value); }
+            add { CombineHandler(ref LicenseStateUpdateHandler, value); }
+            remove { RemoveHandler(ref LicenseStateUpdateHandler, value); }
         }
 
         public event EventHandler<IPFilteringRulesResponseMessage> FilterCheckChangedReceived
         {
-            add { CombineHandler(ref dkn, value); }
-            remove { RemoveHandler(ref dkn, value); }
+            add { CombineHandler(ref ApplyFilterSettingsHandler, value); }
+            remove { RemoveHandler(ref ApplyFilterSettingsHandler, value); }
         }
 
         public event EventHandler<BelriniaOsSettingsResponseMessage> SettingsReceived
         {
-            add { CombineHandler(ref dko, value); }
-            remove { RemoveHandler(ref dko, value); }
+            add { CombineHandler(ref ApplyUserSettingsHandler, value); }
+            remove { RemoveHandler(ref ApplyUserSettingsHandler, value); }
         }
 
         public event EventHandler<IPInterfacesResponseMessage> IPInterfacesReceived
         {
-            add { CombineHandler(ref dkp, value); }
-            remove { RemoveHandler(ref dkp, value); }
+            add { CombineHandler(ref IpInterfacesResponseHandler, value); }
+            remove { RemoveHandler(ref IpInterfacesResponseHandler, value); }
         }
 
         public MessageBusService()
@@ -77,7 +71,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
             var ipaddress = ConfigurationManager.AppSettings[nameof(ConfigurationConsts.MessageBusIp)];
             if (string.IsNullOrEmpty(ipaddress))
             {
-                diy.Info(nameof(ConfigurationConsts.MessageBusIp) + " must be configured");
+                _log.Info(nameof(ConfigurationConsts.MessageBusIp) + " must be configured");
                 // Logged before throwing so the reason shows up even if the caller swallows the
                 // exception.
                 throw new ArgumentException(nameof(ConfigurationConsts.MessageBusIp));
@@ -88,45 +82,50 @@ namespace GALNOTO.REST.Service.Services.MessageBus
             YouviServicesConfiguration youviServicesConfiguration = YouviServicesConfigurationManager.Read();
             // IPAddress.Parse throws FormatException for a value that is present but not a valid
             // address.
-            dja = new MessageBusAdapter(
+            _messageBus = new MessageBusAdapter(
                      IPAddress.Parse(ipaddress), youviServicesConfiguration.ZeroMQSubPort, youviServicesConfiguration.ZeroMQPubPort, DualStackSocketMode.IPv6Udp == ConfigurationConsts.DualStackSocketMode);
             // The handler is attached before any subscription is made, so no reply that arrives
             // right after subscribing is missed.
-            dja.MessageReceived += MessageBusAdapter_MessageReceived;
+            _messageBus.MessageReceived += MessageBusAdapter_MessageReceived;
             // Only the command names listed here are delivered; a new reply type needs its own
             // SubscribeToMessage call or it will never reach this service.
-            dja.SubscribeToMessage(IoTBridgeLicenseStatusMessage.CommandName);
-            dja.SubscribeToMessage(IoTBridgeResetLicenseStatusMessage.CommandName);
+            foreach (string topic in DispatchedTopics)
+                _messageBus.SubscribeToMessage(topic);
+            _messageBus.MessageBusConnectionStateChanged += MessageBusAdapter_MessageBusConnectionStateChanged;
+#if OTHER_VERSION // other version: replies of the IP router product, declared nowhere; this service dispatches the topics of MessageBusService.8.cs
+            _messageBus.SubscribeToMessage(IoTBridgeLicenseStatusMessage.CommandName);
+            _messageBus.SubscribeToMessage(IoTBridgeResetLicenseStatusMessage.CommandName);
 
-            dja.SubscribeToMessage(CheckIPFilteringActivationResponseMessage.CommandName);
-            dja.SubscribeToMessage(GetFilterRulesResponseMessage.CommandName);
-            dja.SubscribeToMessage(SystemSettingsResponseMessage.CommandName);
-            dja.SubscribeToMessage(GetIPInterfacesResponseMessage.CommandName);
-            dja.SubscribeToMessage(GetRouterLicenseResponseMessage.CommandName);
-            dja.SubscribeToMessage(DownloadAndReplaceRouterFirmwareResponseMessage.CommandName);
-            dja.SubscribeToMessage(ClickCounterResetResponseMessage.CommandName);
-            dja.SubscribeToMessage(GetReportRouterIISResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(CheckIPFilteringActivationResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(GetFilterRulesResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(SystemSettingsResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(GetIPInterfacesResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(GetRouterLicenseResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(DownloadAndReplaceRouterFirmwareResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(ClickCounterResetResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(GetReportRouterIISResponseMessage.CommandName);
 
 
-            dja.SubscribeToMessage(KnxIpRouterTstConnectionResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterWifiListResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterWifiConnectionResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterFirmwareVersionResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterReadTemperatureResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterFrequencyBandResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterMacAddressResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterGetClientConfigurationResponseMessage.CommandName);
-            dja.SubscribeToMessage(KnxIpRouterSetClientConfigurationResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterTstConnectionResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterWifiListResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterWifiConnectionResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterFirmwareVersionResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterReadTemperatureResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterFrequencyBandResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterMacAddressResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterGetClientConfigurationResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(KnxIpRouterSetClientConfigurationResponseMessage.CommandName);
 
-            dja.SubscribeToMessage(ResetIpRouterResponseMessage.CommandName);
-            dja.SubscribeToMessage(UpdateRouterResponseMessage.CommandName);
-            dja.SubscribeToMessage(GetRouterUpdateInfoResponseMessage.CommandName);
-            dja.SubscribeToMessage(UpgradeDateResponseMessage.CommandName);
-            dja.SubscribeToMessage(ProductSamrtSearchByManufacturerReponseMessage.CommandName);
-            dja.SubscribeToMessage(ProductSamrtSearchReponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(ResetIpRouterResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(UpdateRouterResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(GetRouterUpdateInfoResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(UpgradeDateResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(ProductSamrtSearchByManufacturerReponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(ProductSamrtSearchReponseMessage.CommandName);
 
-            dja.SubscribeToMessage(YOUVISubScribeResponseMessage.CommandName);
-            dja.SubscribeToMessage(YOUVIFailedSubScribeResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(YOUVISubScribeResponseMessage.CommandName);
+            _messageBus.SubscribeToMessage(YOUVIFailedSubScribeResponseMessage.CommandName);
+#endif
         }
 
         /// <summary>

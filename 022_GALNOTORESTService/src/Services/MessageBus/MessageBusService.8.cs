@@ -15,7 +15,6 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.UserSettings;
 using GALNOTO.MessageBus.Common.Options;
 using GALNOTO.REST.Service.Services.Project;
-using YOUVI.Service.Common;
 
 namespace GALNOTO.REST.Service.Services.MessageBus
 {
@@ -87,7 +86,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
                 else if (message.Topic == YOUVIMessageTopic.DEVICESTATE_REQUESTED)
                 {
                     // ConnectionState must be compared before it is overwritten.
-                    // ConnectionStateReceived fires on every report, while ConnectionStateChanged
+                    // _connectionStateReceived fires on every report, while _connectionStateChanged
                     // fires only when the value actually differs. For example, Connected followed
                     // by Connected raises only the first event, and Connected followed by
                     // Disconnected raises both.
@@ -115,17 +114,17 @@ namespace GALNOTO.REST.Service.Services.MessageBus
                 }
                 else if (message.Topic == YOUVIMessageTopic.KNXCONNECTION_OPEN_TP_REQUESTED)
                 {
-                    if (ConnectionOpenToTpDeviceRequest is null)
+                    if (ConnectionOpenToTpDeviceReceived is null)
                         return;
 
-                    ConnectionOpenToTpDeviceRequest(this, message as ConnectionOpenToTpDeviceMessage);
+                    ConnectionOpenToTpDeviceReceived(this, message as ConnectionOpenToTpDeviceMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.OPEN_TPDEVICE_CONNECTION_REQUESTED)
                 {
-                    if (OpenTpConnectionRequest is null)
+                    if (OpenTpConnectionReceived is null)
                         return;
 
-                    OpenTpConnectionRequest(this, message as OpenKnxConnectionTPMessage);
+                    OpenTpConnectionReceived(this, message as OpenKnxConnectionTPMessage);
                 }
                 else if (message.Topic== YOUVIMessageTopic.PHYSICALADDRESS_RECEIVED)
                 {
@@ -183,10 +182,10 @@ namespace GALNOTO.REST.Service.Services.MessageBus
                 }
                 else if (message.Topic == YOUVIMessageTopic.ACTIVATE_LICENSE_REQUESTED)
                 {
-                    if (ActivateLicenseHandler is null)
+                    if (ActivateLicenseRequested is null)
                         return;
 
-                    ActivateLicenseHandler(this, message as ActivateLicenseRequestMessage);
+                    ActivateLicenseRequested(this, message as ActivateLicenseRequestMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.LICENSE_STATUS_REQUESTED)
                 {
@@ -200,38 +199,38 @@ namespace GALNOTO.REST.Service.Services.MessageBus
                     // This is the only branch compared with "== null" rather than "is null". It
                     // behaves the same unless the delegate type overloads ==, which delegates
                     // cannot do, so the result is identical.
-                    if (UsbDeviceEnumerationCompleted == null)
+                    if (AvailableUsbDevicesReceived == null)
                         return;
 
-                    UsbDeviceEnumerationCompleted(this, (message as AvailableUsbInterfacesMessage)!.UsbInterfaces);
+                    AvailableUsbDevicesReceived(this, (message as AvailableUsbInterfacesMessage)!.UsbInterfaces);
                 }
                 else if (message.Topic == YOUVIMessageTopic.SMARTHOMEDEVICE_REQUESTED)
                 {
-                    if (DevicesRequestedHandler is null)
+                    if (DevicesRequested is null)
                         return;
 
-                    DevicesRequestedHandler(this, message as GetSmartHomeDevicesRequestMessage);
+                    DevicesRequested(this, message as GetSmartHomeDevicesRequestMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.SMARTHOMEDEVICE_ACTIONREQUEST)
                 {
-                    if (ExecuteDeviceActionRequest is null)
+                    if (ExecuteActionRequested is null)
                         return;
 
-                    ExecuteDeviceActionRequest(this, message as ExecuteDeviceActionMessage);
+                    ExecuteActionRequested(this, message as ExecuteDeviceActionMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.SMARTHOMEDEVICE_CONTEXTREQUEST)
                 {
-                    if (DeviceContextRequestHandler is null)
+                    if (DeviceRequested is null)
                         return;
 
-                    DeviceContextRequestHandler(this, message as SmartHomeDeviceRequestMessage);
+                    DeviceRequested(this, message as SmartHomeDeviceRequestMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.PROJECT_REQUEST)
                 {
-                    if (ProjectRequestHandler is null)
+                    if (RequestCurrentActiveProject is null)
                         return;
 
-                    ProjectRequestHandler(this, message as RequestCurrentProjectMessage);
+                    RequestCurrentActiveProject(this, message as RequestCurrentProjectMessage);
                 }
                 else if (message.Topic == YOUVIMessageTopic.LICENSERSTATE_UPDATE)
                 {
@@ -313,10 +312,10 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoOpenUsbConnectionReceived(OpenKnxConnectionUSBMessage? message)
         {
-            if (OpenUsbConnectionRequest is null)
+            if (OpenUsbConnectionReceived is null)
                 return;
 
-            OpenUsbConnectionRequest(this, message);
+            OpenUsbConnectionReceived(this, message);
         }
 
         private void DoGetAllProjectsReceived()
@@ -331,12 +330,12 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoGetCurrentProject()
         {
-            if (GetCurrentProject is null)
+            if (CurrentProjectRequested is null)
             {
                 return;
             }
 
-            GetCurrentProject(this, EventArgs.Empty);
+            CurrentProjectRequested(this, EventArgs.Empty);
         }
 
         private void DoSetCurrentProject(long id)
@@ -380,71 +379,71 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoUpdateGeneralSettingsRequested(UpdateGeneralSettingsMessage? message)
         {
-            if (UpdateGeneralSettingsRequested is null)
+            if (_updateGeneralSettingsRequested is null)
             {
                 return;
             }
 
-            UpdateGeneralSettingsRequested(this, message);
+            _updateGeneralSettingsRequested(this, message);
 
         }
 
         private void DoConnectionStateReceived(KNXConnectionState connectionState)
         {
-            if (ConnectionStateReceived is null)
+            if (_connectionStateReceived is null)
             {
                 return;
             }
 
-            ConnectionStateReceived(this, connectionState);
+            _connectionStateReceived(this, connectionState);
         }
 
         private void DoConnectionStateChanged(KNXConnectionState connectionState)
         {
-            if (ConnectionStateChanged is null)
+            if (_connectionStateChanged is null)
                 return;
 
-            ConnectionStateChanged(this, connectionState);
+            _connectionStateChanged(this, connectionState);
         }
 
         private void DoPhysicalAddress(PhysicalAddress physicalAddress)
         {
-            if (PhysicalAddressRequested is null)
+            if (PhysicalAddressReceived is null)
             {
                 return;
             }
 
-            PhysicalAddressRequested(this, physicalAddress);
+            PhysicalAddressReceived(this, physicalAddress);
         }
 
         private void DoAvailableTpUartPorts(IEnumerable<string> ports)
         {
-            if (tpPortsEvent is null)
+            if (AvailableTpUartPortsReceived is null)
             {
                 return;
             }
 
-            tpPortsEvent(this, ports);
+            AvailableTpUartPortsReceived(this, ports);
         }
 
         private void DoGetIPFilterRulesRequested()
         {
-            if (GetIPFilterRulesRequest is null)
+            if (GetIPRouterFilterRulesRequested is null)
             {
                 return;
             }
 
-            GetIPFilterRulesRequest(this, EventArgs.Empty);
+            GetIPRouterFilterRulesRequested(this, EventArgs.Empty);
         }
 
         private void DoUpdateRangeFiltersRequested(SetIPFilterRulesMessage? message)
         {
-            if (SetIPFilterRulesRequest is null)
+            if (UpdateRangeFiltersRequested is null)
             {
                 return;
             }
 
-            SetIPFilterRulesRequest(this, message);
+            UpdateRangeFiltersRequested(this, message);
         }
 
         /// <summary>
@@ -473,32 +472,32 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoMessageBusConnected()
         {
-            if (MessageBusMessageBusConnected is null)
+            if (MessageBusConnected is null)
             {
                 return;
             }
 
-            MessageBusMessageBusConnected(this, EventArgs.Empty);
+            MessageBusConnected(this, EventArgs.Empty);
         }
 
         private void DoMessageBusDisconnected()
         {
-            if (MessageBusMessageBusDisconnected is null)
+            if (MessageBusDisconnected is null)
             {
                 return;
             }
 
-            MessageBusMessageBusDisconnected(this, EventArgs.Empty);
+            MessageBusDisconnected(this, EventArgs.Empty);
         }
 
         private void DoProjectImportCompleted(StoreProjectDataResponse? message)
         {
-            if (MessageBusImportProjectCompleted is null)
+            if (ProjectImportCompleted is null)
             {
                 return;
             }
 
-            MessageBusImportProjectCompleted(this, message);
+            ProjectImportCompleted(this, message);
         }
 
         private void DoLoadUserSettingsCompleted(LoadUserSettingsFromDatabaseResponse? message)
@@ -543,17 +542,17 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoLoadProjectsCompleted(GALNOTO.MessageBus.Common.Message.Database.GetAllProjectsFromDatabaseResponse? message)
         {
-            if (GetProjectsCompleted is null)
+            if (LoadProjectsCompleted is null)
             {
                 return;
             }
 
-            GetProjectsCompleted(this, message);
+            LoadProjectsCompleted(this, message);
         }
 
         /// <summary>
         /// Sends the query over the bus. The results come back separately as a
-        /// DATABASE_LOADPROJECTS_COMPLETED message, which raises GetProjectsCompleted. The "!"
+        /// DATABASE_LOADPROJECTS_COMPLETED message, which raises LoadProjectsCompleted. The "!"
         /// assumes start-up has already assigned _messageBus. If it has not, this call throws a
         /// NullReferenceException, and unlike the receive path, nothing here catches it.
         /// </summary>

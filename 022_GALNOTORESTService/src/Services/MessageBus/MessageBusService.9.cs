@@ -11,7 +11,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         {
             // Copying the delegate to a local means a subscriber removed on another thread between
             // the null check and the call cannot cause a null invocation.
-            var handler = TelegramsQueryCompleted;
+            var handler = _telegramsQueryCompleted;
             if (handler == null)
                 return;
             handler(this, e);
@@ -19,7 +19,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 
         private void DoDatabaseQueryCompleted(DatabaseQueryCompletedResponse e)
         {
-            var handler = DatabaseQueryCompleted;
+            var handler = _databaseQueryCompleted;
             if (handler == null)
                 return;
             handler(this, e);
@@ -41,7 +41,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// </summary>
         public MessageBusConnectionState GetMessageBusConnectionState()
         {
-            return m_MessageBusAdapter!.MessageBusConnectionState;
+            return _messageBus!.MessageBusConnectionState;
         }
         public void Send(BaseMessage msg)
         {
@@ -49,11 +49,11 @@ namespace GALNOTO.REST.Service.Services.MessageBus
             // not delivered.
             try
             {
-                m_MessageBusAdapter!.SendMessage(msg);
+                _messageBus!.SendMessage(msg);
             }
             catch (Exception ex)
             {
-                logger.Error("Exception sending BaseMessage over MessageBus!", ex);
+                _log.Error("Exception sending BaseMessage over MessageBus!", ex);
             }
         }
 
@@ -65,9 +65,9 @@ namespace GALNOTO.REST.Service.Services.MessageBus
                 {
                     // The handler is detached after the adapter is disposed; the adapter is
                     // cleared last so the unsubscribe line still has a reference.
-                    m_MessageBusAdapter!.Dispose();
-                    m_MessageBusAdapter.MessageReceived -= MessageBusAdapter_MessageReceived;
-                    m_MessageBusAdapter = null;
+                    _messageBus!.Dispose();
+                    _messageBus.MessageReceived -= MessageBusAdapter_MessageReceived;
+                    _messageBus = null;
                 }
 
                 // Set even when called without disposing, so a second Dispose call does nothing.

@@ -4,8 +4,6 @@ using Microsoft.Extensions.Configuration;
 using System.Timers;
 using TaldaLor.Common.Constants;
 using System.Collections.Generic;
-using GALNOTO.REST.Service.Models.Events;
-using GALNOTO.REST.Service.Services.CommunicationChannel;
 using TaldaLor.Common.Telegrams;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
@@ -25,11 +23,8 @@ using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 using GALNOTO.MessageBus.Common.Models.Versioning;
 using TaldaLor.Common.Utils.DirectoryWatcher;
-using GALNOTO.REST.Service.Models.Constants;
-using GALNOTO.REST.Service.Exceptions;
 using GALNOTO.MessageBus.Common.Message.FTPServer;
 using System.Runtime.CompilerServices;
-using GALNOTO.REST.Service.Utils;
 using System.Collections.Concurrent;
 using GALNOTO.REST.Service.SmartHomeParser;
 using GALNOTO.REST.Service.Models.Hardware;
@@ -41,7 +36,6 @@ using System.Linq.Expressions;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.MessageBus.Common.Models.Memories;
 using System.Threading.Channels;
-using GALNOTO.REST.Service.Models.EtsExportConverter;
 using GALNOTO.MessageBus.Common.Message.Project;
 using GALNOTO.MessageBus.Common.Models.Events.EventManager;
 using GALNOTO.MessageBus.Common.Utils;
@@ -125,7 +119,9 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// DatabaseQueryCompleted carries telegram query results, while StoreQueryCompleted carries
         /// the result of a store; the two names look alike but the payload types differ.
         /// </summary>
+#if OTHER_VERSION // other version: DatabaseQueryCompleted carries DatabaseQueryCompletedResponse (MessageBusService.5.cs, IMessageBusService)
         public event EventHandler<GetTelegramsResponse> DatabaseQueryCompleted;
+#endif
         public event EventHandler<DatabaseQueryCompletedResponse> StoreQueryCompleted;
         public event EventHandler<LicenseInfoRequestMessage> LicenseInfoRequested;
         public event EventHandler<ActivateLicenseRequestMessage> LicenseActivationRequested;

@@ -7,7 +7,6 @@ using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.REST.Service.Services.ProjectSettings;
 
 using static TaldaLor.Common.Utils.CommonLogging;
 using static TaldaLor.Common.Utils.CommonLoggingNames;

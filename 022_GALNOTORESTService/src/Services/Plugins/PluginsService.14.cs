@@ -18,9 +18,6 @@ using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.ServiceManager;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.REST.Service.Hubs.Callback.Plugins;
-using GALNOTO.REST.Service.Interfaces.Plugins;
-using GALNOTO.REST.Service.Interfaces.ShlCore;
 
 namespace GALNOTO.REST.Service.Services.Plugins
 {

@@ -13,10 +13,6 @@ using GALNOTO.MessageBus.Common.Models.Plugins.Navigation;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Layouts;
-using GALNOTO.REST.Service.Controllers.Plugins;
-using GALNOTO.REST.Service.Models.DTO.GroupAddresses;
-using GALNOTO.REST.Service.Models.PluginOptions;
-using GALNOTO.REST.Service.Models.Plugins;
 using GALNOTO.REST.Service.Services.Project;
 
 namespace GALNOTO.REST.Service.Services.Plugins

@@ -8,7 +8,6 @@ using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.MessageBus.Common.WebSocket.REST.Plugins;
-using GALNOTO.REST.Service.Services.Communication;
 using GALNOTO.REST.Service.Services.License;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.SmartHomeDevices;

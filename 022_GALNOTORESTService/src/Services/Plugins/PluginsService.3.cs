@@ -1,5 +1,4 @@
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Database.DbContexts;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using System.Net.Http.Headers;
 using GALNOTO.MessageBus.Common.Interface.Plugins;

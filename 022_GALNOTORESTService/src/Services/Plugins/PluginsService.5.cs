@@ -23,7 +23,6 @@ using System.IO;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.State;
 using TaldaLor.LicenseManager.LicenseService;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.Communication.Common;
 using System.Text.Json.Nodes;
 using Microsoft.VisualBasic;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;

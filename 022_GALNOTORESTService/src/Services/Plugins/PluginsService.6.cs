@@ -4,11 +4,7 @@ using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Discovery;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.REST.Service.Interfaces;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.DTO.Plugins;
-using GALNOTO.REST.Service.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.REST.Service.Services.Licensing;
 
 namespace GALNOTO.REST.Service.Services.Plugins;
 

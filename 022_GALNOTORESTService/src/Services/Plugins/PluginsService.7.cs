@@ -6,7 +6,6 @@ using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.REST;
-using GALNOTO.REST.Service.WebSockets.REST;
 
 namespace GALNOTO.REST.Service.Services.Plugins
 {

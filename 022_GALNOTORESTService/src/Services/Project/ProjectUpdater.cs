@@ -11,14 +11,11 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Enums;
 using GALNOTO.REST.Service.Helpers;
-using GALNOTO.REST.Service.Models.GroupFunctions;
 using GALNOTO.REST.Service.SmartHomeParser;
 using System.Linq.Expressions;
 using System.Reflection;
 using LogManager = TaldaLor.Common.Utils.CommonLogging.LogManager;
 using GALNOTO.MessageBus.Common.Validation;
-using GALNOTO.REST.Service.Common.ExtensionMethods;
-using YOUVI.Icon;
 
 namespace GALNOTO.REST.Service.Services.Project
 {

@@ -10,12 +10,7 @@ using GALNOTO.MessageBus.Common.Models.Server;
 using GALNOTO.MessageBus.Common.Queries.Interfaces;
 using GALNOTO.MessageBus.Common.Utils;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
-using GALNOTO.REST.Service.Operations.Exceptions;
-using GALNOTO.REST.Service.Services.ProjectDiscoveryService;
-using GALNOTO.REST.Service.Services.Server;
-using GALNOTO.REST.Service.Services.Server.Interfaces;
 using GALNOTO.REST.Service.Services.WebSocket;
-using GALNOTO.REST.Service.Util;
 
 namespace GALNOTO.REST.Service.Services.Project
 {

@@ -16,11 +16,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Extensions;
-using GALNOTO.REST.Service.Database;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.GroupAddress;
-using GALNOTO.REST.Service.Models.Project;
 using GALNOTO.REST.Service.Services.MessageBus;
 
 namespace GALNOTO.REST.Service.Services.Project

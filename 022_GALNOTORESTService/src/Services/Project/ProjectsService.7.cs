@@ -5,25 +5,13 @@ using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using TaldaLor.API.Services;
 using TaldaLor.Common.Factory;
-using GALNOTO.Database.Context;
-using YOUVI.DesignerConfig.Model;
 using GALNOTO.IconRepository;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Rooms;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Scenes;
 using GALNOTO.MessageBus.Common.Models.Subentitäten;
-using GALNOTO.REST.Service.Model.ProjectList;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.DTO.Custom;
-using GALNOTO.REST.Service.Models.DTO.Floor;
-using GALNOTO.REST.Service.Models.DTO.FormElements;
-using GALNOTO.REST.Service.Models.DTO.FormElements.BaseFormElements;
-using GALNOTO.REST.Service.Models.DTO.Room;
-using GALNOTO.REST.Service.Models.DTO.Scene;
-using GALNOTO.REST.Service.Models.Enums;
-using GALNOTO.REST.Service.Models.ETS;
 using GALNOTO.REST.Service.Models.Exceptions;
-using GALNOTO.REST.Service.Models.SmartHomeServer;
 
 namespace GALNOTO.REST.Service.Services.Project
 {

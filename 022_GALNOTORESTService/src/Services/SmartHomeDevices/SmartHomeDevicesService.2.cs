@@ -12,14 +12,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.SmartHomeDeviceData;
-using GALNOTO.REST.Service.FunctionalBlocks.IoT.DataProvider;
-using GALNOTO.REST.Service.FunctionalBlocks.SmartHomeDevices;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.Services.MessageBus;
 using GALNOTO.REST.Service.Services.Project;
-using GALNOTO.REST.Service.Services.SmartHomeDevices.DeviceCopy;
-using GALNOTO.REST.Service.Services.SmartHomeDevices.DeviceDestructor;
-using GALNOTO.REST.Service.Services.SmartHomeDevices.Filter;
 using GALNOTO.REST.Service.Services.WebSocket;
 
 namespace GALNOTO.REST.Service.Services.SmartHomeDevices

@@ -33,10 +33,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Room;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.REST.Service.Models.DTO;
 using GALNOTO.REST.Service.Models.Exceptions;
-using GALNOTO.REST.Service.Models.RestDevices;
-using GALNOTO.REST.Service.Models.SmartHomeDevice;
-using GALNOTO.REST.Service.Models.SmartHomeDeviceState;
-using GALNOTO.REST.Service.Services.Scenes;
 using GALNOTO.REST.Service.Services.WebSocket;
 
 namespace GALNOTO.REST.Service.Services.SmartHomeDevices

@@ -10,11 +10,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.UseCase;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.REST.Service.Models.ConnectionSettings;
 using GALNOTO.REST.Service.Models.DTO.Camera;
-using GALNOTO.REST.Service.Models.DTO.IpCamera;
-using GALNOTO.REST.Service.Models.DTO.Project;
-using GALNOTO.REST.Service.Models.Result;
 using GALNOTO.REST.Service.Services.Camera;
 
 namespace GALNOTO.REST.Service.Services.SmartHomeDevices

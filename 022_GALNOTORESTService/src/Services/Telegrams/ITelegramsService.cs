@@ -8,7 +8,7 @@ namespace GALNOTO.REST.Service.Services.Telegrams
     /// </summary>
     public interface ITelegramsService : ITelegramsSender
     {
-        TelegramMessagesResponse QueryTelegrams(YOUVI.MessageBus.Common.Message.Database.GetTelegramsRequest request);
+        TelegramMessagesResponse QueryTelegrams(GALNOTO.MessageBus.Common.Message.Database.GetTelegramsRequest request);
         /// <summary>
         /// The bytes must already be cEMI-encoded, because they are sent as given.
         /// </summary>

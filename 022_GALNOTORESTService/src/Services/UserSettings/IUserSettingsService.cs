@@ -34,9 +34,9 @@ namespace GALNOTO.REST.Service.Services.UserSettings
 
         void SaveIPAddress(IPAddress address);
 
-        YOUVI.MessageBus.Common.Models.Location GetLocation();
+        GALNOTO.MessageBus.Common.Models.Location GetLocation();
 
-        YOUVI.MessageBus.Common.Models.Location SaveLocation(YOUVI.MessageBus.Common.Models.Location location);
+        GALNOTO.MessageBus.Common.Models.Location SaveLocation(GALNOTO.MessageBus.Common.Models.Location location);
 
         /// <summary>
         /// Temperatures are passed and returned as strings. The stored value comes back to the

@@ -1,4 +1,3 @@
-using BELRINIA.Database.DAL.Interfaces;
 using BELRINIA.Database.DAL.MySqlDataProvider;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.LicenseManager.Hardware;

@@ -10,7 +10,6 @@ using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common.Utilities;
 using TaldaLor.Licensing.Enum;
 using TaldaLor.Licensing.Interface;
-using BELRINIA.Database.DAL.Interfaces;
 using BELRINIA.Database.DAL.MySqlDataProvider;
 using System.IO.Compression;
 using System.Runtime.InteropServices;

@@ -11,7 +11,7 @@ public class AirConditioningDeviceConfiguration : DeviceConfiguration
 {
 	public AirConditioningDeviceConfiguration()
 	{
-		DeviceType = EDeviceType.AirConditioning;
+		DeviceType = EDeviceType.AirCondition;
 	}
 
 	/// <summary>

@@ -24,6 +24,6 @@ public class LightSwitchDeviceConfiguration
   public LightSwitchDeviceConfiguration()
   {
     // Typed as a digital switch, not as a light.
-    this.DeviceType = EDeviceType.DigitalSwitch;
+    this.DeviceType = EDeviceType.Switch;
   }
 }

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 namespace GALNOTO.SDK.DevicePlugins.Devices.RGB;
 
 public class RGBValue

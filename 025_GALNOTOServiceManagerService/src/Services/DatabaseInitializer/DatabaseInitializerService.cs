@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.ServiceManager.Service.Models;
+using GALNOTO.ServiceManager.Service.Providers;
 
 namespace GALNOTO.ServiceManager.Service.Services.DatabaseInitializer
 {
@@ -16,7 +17,13 @@ namespace GALNOTO.ServiceManager.Service.Services.DatabaseInitializer
             {
                 using (SManagerEntities database = new SManagerEntities())
                 {
+                    // The first migration creates an empty smanager_user table: its initial user is added then.
+                    bool isNewDatabase = !database.Database.GetAppliedMigrations().Any();
                     database.Database.Migrate();
+                    if (isNewDatabase)
+                    {
+                        new UsersDataProvider().InitializeUser();
+                    }
                     log.Info("Migration has been performed");
                 }
             }

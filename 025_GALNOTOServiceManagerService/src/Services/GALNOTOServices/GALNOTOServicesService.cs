@@ -24,7 +24,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
     {
         public GALNOTOServicesService(IWebSocketService webSocketService, IOSHandlerService osHandlerService, IExternalModuleInformationService externalModuleInformationService)
         {
-            var service = GalnotoServicesConfigurationManager.Read();
+            var service = YouviServicesConfigurationManager.Read();
 
             this.webSocketService = webSocketService;
             this.osHandlerService = osHandlerService;
@@ -176,11 +176,11 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
                 // it and then connects the adapter that receives the ServiceStarted notices.
                 await this.InitializeMessageBusService();
 
-                // Database, crypto and configuration are started one after another and each is
+                // MySQL, database and configuration are started one after another and each is
                 // awaited. If one of them fails, the ones after it are never tried.
+                await this.TryStartService(EServiceType.YouviMySqlService.ServiceName());
                 await this.TryStartService(EServiceType.DatabaseService.ServiceName());
-                await this.TryStartService(EServiceType.CryptoService.ServiceName());
-                await this.TryStartService(EServiceType.ConfigurationService.ServiceName());
+                await this.TryStartService(EServiceType.YouviConfigurationService.ServiceName());
 
                 // These five are started in parallel and none of them is awaited. A failure inside
                 // one of them is not caught by the catch below, and the finally block sets
@@ -269,7 +269,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             var numberOfRetries = 1;
 
             // try to start the service up to the given retries 
-            while (service.Status != EServiceState.Started && numberOfRetries <= servicesStartupRetryCount)
+            while (service.Status != EServiceState.Running && numberOfRetries <= servicesStartupRetryCount)
             {
                 try
                 {
@@ -307,7 +307,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
                 }
             }
 
-            if (service.Status == EServiceState.Started)
+            if (service.Status == EServiceState.Running)
             {
                 log.Info($"{serviceName} started");
             }
@@ -439,13 +439,13 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
         {
             try
             {
-                await this.TryStartService(EServiceType.MessageBrokerService.ServiceName());
+                await this.TryStartService(EServiceType.MessageBusService.ServiceName());
 
                 // Gives the broker a short pause after it reports Started, before the adapter
                 // connects to it.
                 await Task.Delay(250);
 
-                var service = GalnotoServicesConfigurationManager.Read();
+                var service = YouviServicesConfigurationManager.Read();
                 // Connects to the local broker through the subscribe and publish ports read from
                 // the configuration at the time of the call.
                 this.messageBusAdapter = new MessageBusAdapter(System.Net.IPAddress.Parse("127.0.0.1"), service.ZeroMQSubPort, service.ZeroMQPubPort, true);
@@ -471,7 +471,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             var serviceModel = this.Services[serviceName];
 
             // Versenden der Statusmeldung per WebSocket
-            this.webSocketService.SendMessage(new ServiceStateMessage(serviceName, serviceModel.Status == EServiceState.Started, serviceModel.IsInstalled));
+            this.webSocketService.SendMessage(new ServiceStateMessage(serviceName, serviceModel.Status == EServiceState.Running, serviceModel.IsInstalled));
         }
 
         public async Task StartService(string serviceName)
@@ -534,9 +534,9 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
         public IEnumerable<ServiceModel> GetServices()
         {
-            // Only installed services are listed, and Started is the only state reported as
+            // Only installed services are listed, and Running is the only state reported as
             // running.
-            return Services.Values.Where(s => s.IsInstalled).Select(s => new ServiceModel(s.Status == EServiceState.Started, s.ServiceName));
+            return Services.Values.Where(s => s.IsInstalled).Select(s => new ServiceModel(s.Status == EServiceState.Running, s.ServiceName));
         }
 
         public void RemoveService(string serviceName)
@@ -589,19 +589,19 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
         #region " Security Released Start "
         // Start MessageBusService
-        private Task StartMessageBusService() => TryStartService(EServiceType.MessageBusService.ServiceName());
+        private Task StartMessageBusService() => TryStartService(EServiceType.WebMonitorService.ServiceName());
 
         // Start SpectrometerService
-        private Task StartSpectrometerService() => TryStartService(EServiceType.SpectrometerService.ServiceName());
+        private Task StartSpectrometerService() => TryStartService(EServiceType.KnxAdapterService.ServiceName());
 
         // Start DeviceService
-        private Task StartDeviceService() => TryStartService(EServiceType.DeviceService.ServiceName());
+        private Task StartDeviceService() => TryStartService(EServiceType.PluginService.ServiceName());
 
         // Start SoftwareUpdateService
-        private Task StartSoftwareUpdateService() => TryStartService(EServiceType.SoftwareUpdateService.ServiceName());
+        private Task StartSoftwareUpdateService() => TryStartService(EServiceType.LogicService.ServiceName());
 
         // Start HttpRestApiService
-        private Task StartHttpRestApiService() => TryStartService(EServiceType.HttpRestApiService.ServiceName());
+        private Task StartHttpRestApiService() => TryStartService(EServiceType.BelriniaRestService.ServiceName());
         #endregion
 
         #region " Interface IDisposable "

@@ -51,12 +51,12 @@ namespace GALNOTO.ServiceManager.Service.Services.UserManagement
 
                 DateTime? expiry = new DateTimeOffset(now.AddDays(0)).DateTime;
 
-                // The token carries only the Username claim. It is signed with HMAC-SHA512 over
+                // The token carries only the Username claim. It is signed with HMAC-SHA384 (the key has 384 bits) over
                 // the Base64-decoded key bytes, so the key string must stay valid Base64.
                 JwtSecurityToken secToken = new JwtSecurityToken(
                         claims: claims,
                         expires: expiry,
-                        signingCredentials: new SigningCredentials(new SymmetricSecurityKey(Convert.FromBase64String(sKey)), SecurityAlgorithms.HmacSha512));
+                        signingCredentials: new SigningCredentials(new SymmetricSecurityKey(Convert.FromBase64String(sKey)), SecurityAlgorithms.HmacSha384));
 
                 string TokenValue = new JwtSecurityTokenHandler().WriteToken(secToken);
                 // The token is set on the record built from the database, not on the caller's

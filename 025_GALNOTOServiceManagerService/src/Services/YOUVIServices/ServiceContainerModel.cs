@@ -11,7 +11,7 @@ using GALNOTO.ServiceManager.Service.Helper;
 using GALNOTO.ServiceManager.Service.ServiceControllers;
 using GALNOTO.ServiceManager.Service.Services.OSHandler;
 
-namespace GALNOTO.ServiceManager.Service.Services.YOUVIServices
+namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 {
     /// <summary>
     /// Wraps one OS service and its links in the dependency graph: dependencies are started before
@@ -101,7 +101,7 @@ namespace GALNOTO.ServiceManager.Service.Services.YOUVIServices
                 case ServiceControllerStatus.Paused:
                     return EServiceState.Stopped;
                 default:
-                    return EServiceState.Unknown;
+                    return EServiceState.Stopped;
             }
         }
 
@@ -214,10 +214,9 @@ namespace GALNOTO.ServiceManager.Service.Services.YOUVIServices
 
             if (started)
             {
-                bool waitsForStartedMessage = ServiceName == EServiceTypeExtension.ServiceName(EServiceType.AggregatorService) ||
-                    ServiceName == EServiceTypeExtension.ServiceName(EServiceType.YOUVIApi);
+                bool waitsForStartedMessage = ServiceName == EServiceTypeExtension.ServiceName(EServiceType.BelriniaRestService);
 
-                // Aggregator and API count as started only after their own start message; other
+                // The REST service counts as started only after their own start message; other
                 // services are waited on here only if the controller still reports them as not
                 // running.
                 if (Status == EServiceState.Stopped || (waitsForStartedMessage && !serviceStartedMessageReceived))
@@ -250,9 +249,9 @@ namespace GALNOTO.ServiceManager.Service.Services.YOUVIServices
             }
 
             Refresh();
-            // YOUVI.Api is exempt: it is left as it is even if it does not report Running after
+            // The REST service is exempt: it is left as it is even if it does not report Running after
             // the start.
-            if(ServiceName != "YOUVI.Api")
+            if(ServiceName != EServiceType.BelriniaRestService.ServiceName())
             {
                 if(Status != EServiceState.Running)
                 {
@@ -309,10 +308,9 @@ namespace GALNOTO.ServiceManager.Service.Services.YOUVIServices
 
             if (service.Status == ServiceControllerStatus.Stopped)
             {
-                if(ServiceName == EServiceTypeExtension.ServiceName(EServiceType.AggregatorService) || 
-                    ServiceName == EServiceTypeExtension.ServiceName(EServiceType.YOUVIApi))
+                if(ServiceName == EServiceTypeExtension.ServiceName(EServiceType.BelriniaRestService))
                 {
-                    // Clears the flag so that the next start of these two services has to wait for
+                    // Clears the flag so that the next start of the REST service has to wait for
                     // a new message.
                     serviceStartedMessageReceived = false;
                 }

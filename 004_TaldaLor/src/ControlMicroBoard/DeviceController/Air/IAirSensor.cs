@@ -7,7 +7,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Air
     /// </summary>
     internal interface IAirSensor
     {
-        Task UpdateAsync();
+        Task InitAirSensor();
 
         double CO2 { get; }
     }

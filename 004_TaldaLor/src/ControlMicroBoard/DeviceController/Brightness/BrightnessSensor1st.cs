@@ -44,7 +44,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
                     // IsOn is updated after starting or stopping and before the callback, so the
                     // listener sees the new state.
                     this.brightnessValue.IsOn = value;
-                    valueResponseCallback.Invoke(new ValueResponseArgs(EDevice.Brightness_Light, this.brightnessValue));
+                    valueResponseCallback.Invoke(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
                 if (num != this.LastMeasuredBrightness)
                 {
                     this.brightnessValue.Brightness = num;
-                    this.valueResponseCallback.Invoke(new ValueResponseArgs(EDevice.Brightness_Light, this.brightnessValue));
+                    this.valueResponseCallback.Invoke(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
                 }
 
                 await Task.Delay(this.MeasurementInterval);
@@ -119,18 +119,18 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
 
             try
             {
-                List<I2CSequence> list = I2CSequenceFactory.ka();
+                List<I2CSequence> list = I2CSequenceFactory.GenerateWriteSequenceHighPort2Byte();
 
-                await this.connection.SendI2CMessage(new I2CMessage(list, 4, EI2CSlave.BrightnessSensor));
+                await this.connection.SendMessageAsync(new I2CMessage(list, 4, EI2CSlave.BrightnessSensor1st));
 
-                list = I2CSequenceFactory.kb();
+                list = I2CSequenceFactory.GenerateReadSequenceTwoBytes();
 
-                byte[] array = await this.connection.SendI2CMessage(new I2CMessage(list, 4, EI2CSlave.BrightnessSensor));
+                byte[] array = await this.connection.SendMessageAsync(new I2CMessage(list, 4, EI2CSlave.BrightnessSensor1st));
 
                 // The first two bytes of the reply, read as an unsigned 16-bit value, hold a 4-bit
                 // exponent in the top bits and a 12-bit mantissa in the low bits.
-                int num2 = array.toUint16(0) >> 12;
-                int num3 = array.toUint16(0) & 4095;
+                int num2 = array.GetUInt16(0) >> 12;
+                int num3 = array.GetUInt16(0) & 4095;
                 // Brightness is 0.045 × 2^exponent × mantissa. For example, a raw value of 0x2100
                 // gives exponent 2 and mantissa 256, so 0.045 × 4 × 256 = 46.08.
                 double num4 = 0.045 * Math.Pow(2, num2) * num3;
@@ -156,9 +156,9 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
 
             try
             {
-                List<I2CSequence> items = I2CSequenceFactory.jz();
+                List<I2CSequence> items = I2CSequenceFactory.GenerateWriteSequenceHighPort1Byte();
 
-                await this.connection.SendI2CMessage(new I2CMessage(items, 4, EI2CSlave.BrightnessSensor));
+                await this.connection.SendMessageAsync(new I2CMessage(items, 4, EI2CSlave.BrightnessSensor1st));
             }
             catch (Exception ex)
             {
@@ -169,7 +169,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             }
         }
 
-        public async Task SendConfig()
+        public async Task InitBrightnessSensor()
         {
             await this.StopSensor();
             logger.Info("Send config bright sensor {0}", this.MeasurementInterval);

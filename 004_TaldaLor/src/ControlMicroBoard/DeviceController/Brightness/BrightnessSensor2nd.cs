@@ -65,7 +65,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
                     // IsOn is updated after the worker is started or stopped, and the new state is
                     // then reported to the panel.
                     this.brightnessValue.IsOn = value;
-                    this.valueResponse(new ValueResponseArgs(EDevice.BrightnessSensor, this.brightnessValue));
+                    this.valueResponse(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
                 }
             }
         }
@@ -88,11 +88,11 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             this.brightnessValue = new BrightnessValue();
         }
 
-        public async Task __n02b12c6625d8eb937a299901()
+        public async Task InitBrightnessSensor()
         {
             await this.Init();
 
-            _logger.Info<int>("Done, Init() finished, measurement interval {0} ms", this.MeasurementInterval);
+            _logger.Info("Done, Init() finished, measurement interval {0} ms", this.MeasurementInterval);
         }
 
 
@@ -114,7 +114,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
                 // 10000, which becomes 100.0.
                 double value = (ushort)(response[2] << 8 | response[1]) * 0.01;
 
-                _logger.Debug<double>("Measured brightness: {0}", value);
+                _logger.Debug("Measured brightness: {0}", value);
 
                 brightness = value;
             }
@@ -142,11 +142,11 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             try
             {
 
-                List<I2CSequence> sequences = I2CSequenceFactory.jw(EI2CSlave.PortExpander, (byte)opcode, blocksize);
+                List<I2CSequence> sequences = I2CSequenceFactory.GenerateWriteSequenceSingleByte(EI2CSlave.BrightnessSensor2nd, (byte)opcode, blocksize);
 
                 _logger.Debug($"I2C seqence READ built, send it to the device");
 
-                var ret = await this.panelConnection.__n258cf5fc0db750e348b7ab62(new I2CMessage(sequences, blocksize, EI2CSlave.PortExpander));
+                var ret = await this.panelConnection.SendMessageAsync(new I2CMessage(sequences, blocksize, EI2CSlave.BrightnessSensor2nd));
                 return ret;
 
             }
@@ -169,11 +169,11 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             try
             {
 
-                List<I2CSequence> sequences = I2CSequenceFactory.jy();
+                List<I2CSequence> sequences = I2CSequenceFactory.GenerateWriteSequenceTwoSingleBytes();
 
                 // The same connection call used for reads sends the init sequences. Any failure is
                 // logged and rethrown to the caller.
-                await this.panelConnection.__n258cf5fc0db750e348b7ab62(new I2CMessage(sequences, 3, EI2CSlave.PortExpander));
+                await this.panelConnection.SendMessageAsync(new I2CMessage(sequences, 3, EI2CSlave.BrightnessSensor2nd));
 
             }
             catch (Exception ex)
@@ -229,7 +229,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
                     this.brightnessValue.Brightness = distance;
                     // The same BrightnessValue instance is passed on every report, so receivers
                     // see later changes to it unless they copy the values.
-                    this.valueResponse(new ValueResponseArgs(EDevice.BrightnessSensor, this.brightnessValue));
+                    this.valueResponse(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
                 }
 
                 // The delay is awaited without the cancellation token, so after Enabled is set to

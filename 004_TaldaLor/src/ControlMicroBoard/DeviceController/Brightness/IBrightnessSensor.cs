@@ -7,7 +7,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
     /// </summary>
     internal interface IBrightnessSensor
     {
-        Task UpdateAsync();
+        Task InitBrightnessSensor();
 
         bool Enabled { get; set; }
 

@@ -7,7 +7,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Distance
     /// </summary>
     internal interface DistanceSensor
     {
-        Task UpdateAsync();
+        Task InitDistanceSensor();
 
         int PresenceDistanceOffset { get; set; }
 

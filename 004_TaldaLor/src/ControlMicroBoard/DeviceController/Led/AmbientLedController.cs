@@ -32,14 +32,14 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Led
         {
             Logger.Info("Sending SetLED message");
             var msg = new AmbientLedMessage(light, _ledType);
-            var resultLedSendCommand = _usbPanelComController.SendHIDMessage(msg);
+            var resultLedSendCommand = _usbPanelComController.SendMessageAsync(msg);
             Logger.Info("Set LED value done: {0}", light);
 
             // The handler runs only after the send completes. If the awaited task throws, the
             // handler is not called and the exception propagates to the caller.
             await resultLedSendCommand;
             // Reports the requested light.Value, not a value read back from the device.
-            ResponseHandler.Invoke(new ValueResponseArgs(EDevice.AmbientLed, light.Value));
+            ResponseHandler.Invoke(new ValueResponseArgs(EDevice.Led, light.Value));
         }
     }
 }

@@ -22,11 +22,11 @@ namespace TaldaLor.ControlMicroBoard.Models.Commands
         {
             // Layout is one message-type byte followed by the message data; ToDataByteArray is
             // called three times and must return the same length each time.
-            byte[] commandDataByte = new byte[message.ToDataByteArray().Length + 1];
+            byte[] commandDataByte = new byte[message.toByte().Length + 1];
 
             int count = 0;
             commandDataByte[count++] = (byte)message.MessageType;
-            Array.Copy(message.ToDataByteArray(), 0, commandDataByte, count, message.ToDataByteArray().Length);
+            Array.Copy(message.toByte(), 0, commandDataByte, count, message.toByte().Length);
 
             return commandDataByte;
         }

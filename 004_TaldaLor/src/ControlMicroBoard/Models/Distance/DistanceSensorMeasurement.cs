@@ -4,6 +4,8 @@ namespace TaldaLor.ControlMicroBoard.Models.Distance
 {
     internal class DistanceSensorMeasurement
     {
+        internal const int DefaultMeasurementInterval = 1000;
+
         internal EDistanceSensorStatus Status { get; set; }
         internal UInt16 Distance { get; set; }
         internal UInt16 Ambient { get; set; }

@@ -6,10 +6,10 @@ namespace TaldaLor.ControlMicroBoard.Models.I2C
     internal enum EI2CSequenceCommand
     {
         Invalid,
-        Start,
-        WriteByte,
-        ReadByte,
-        Stop,
-        End = 255
+        START,
+        WRITE,
+        READ,
+        STOP,
+        END = 255
     }
 }

@@ -5,9 +5,9 @@ namespace TaldaLor.ControlMicroBoard.Models.I2C
     /// </summary>
     public enum EI2CSlave
     {
-        AirQualitySensor1stAddress = 100,
-        DistanceSensor1stAddress = 82,
-        BrightnessSensor1stAddress = 138,
-        BrightnessSensor2ndAddress = 192
+        AirSensor1st = 100,
+        DistanceSensor1st = 82,
+        BrightnessSensor1st = 138,
+        BrightnessSensor2nd = 192
     }
 }

@@ -10,6 +10,15 @@ namespace TaldaLor.ControlMicroBoard.Models.Messages
         I2C,
         Buttons,
         Firmware,
-        Configuration
+        Configuration,
+        HWInfo,
+        DeviceReset,
+        SetAmbientLED,
+        SetGlobeLED,
+        I2CScanBus,
+        SetAddress,
+        GetTemp,
+        SetConfig,
+        I2CStart = I2C
     }
 }

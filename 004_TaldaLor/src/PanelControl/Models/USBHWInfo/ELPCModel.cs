@@ -6,6 +6,8 @@ namespace TaldaLor.PanelControl.Models.USBHWInfo
     public enum ELPCModel
     {
         LPC1346,
-        LPC51U68
+        LPC51U68,
+        LPC1832F,
+        LPC1832_DevKit
     }
 }

@@ -6,7 +6,7 @@ namespace TaldaLor.PanelControl.Models.USBHWInfo
     public enum ELedType
     {
         None,
-        LED4byte,
-        LED3byte
+        Glob,
+        Ambilight
     }
 }

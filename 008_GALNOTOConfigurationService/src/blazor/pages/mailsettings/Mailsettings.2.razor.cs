@@ -15,7 +15,7 @@ using GALNOTO.Configuration.Service.Extensions;
 namespace GALNOTO.Configuration.Service.blazor.pages.mailsettings;
 
 [Route("/blazor/mailsettings")]
-public class Mailsettings :
+public partial class Mailsettings :
     ComponentBase, IDisposable
 {
     [Inject]
@@ -23,7 +23,7 @@ public class Mailsettings :
     [Inject]
     private ISettingsService SettingsService { get; set; }
     [Inject]
-    private IGalnotoRestService _restService { get; set; }
+    private IYouviRestService _restService { get; set; }
     [Inject]
     private NavigationManager _navManager { get; set; }
     [Inject]

@@ -1,4 +1,3 @@
-using GALNOTO.Logic.Domain.Model.SmartHome.room;
 
 namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values;
 

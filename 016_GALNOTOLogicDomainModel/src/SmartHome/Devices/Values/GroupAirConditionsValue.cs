@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GALNOTO.Logic.Domain.Model.SmartHome.room;
 
 namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values;
 

@@ -37,7 +37,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values
             // Count Locked [3].
             return $"Unknown [{WindowStatusValues.Count(e => e == EWindowSensorStatus.Unknown)}] " +
                 $"Closed [{WindowStatusValues.Count(e => e == EWindowSensorStatus.Closed)}] " +
-                $"Tilt [{WindowStatusValues.Count(e => e == EWindowSensorStatus.Tilt)}] " +
+                $"Tilt [{WindowStatusValues.Count(e => e == EWindowSensorStatus.Tilted)}] " +
                 $"Open [{WindowStatusValues.Count(e => e == EWindowSensorStatus.Open)}] " +
                 $"Count Locked [{IsWindowLockedValues.Count(e => e == true)}]";
         }

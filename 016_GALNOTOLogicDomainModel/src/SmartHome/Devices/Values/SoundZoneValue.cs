@@ -1,4 +1,3 @@
-using GALNOTO.Logic.Domain.Model.Enum;
 #nullable enable
 
 namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values;

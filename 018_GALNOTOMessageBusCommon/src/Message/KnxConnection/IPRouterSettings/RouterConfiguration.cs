@@ -13,7 +13,7 @@ namespace GALNOTO.MessageBus.Common.Message.KnxConnection.IPRouterSettings
         /// </summary>
         public RouterConfiguration()
         {
-            this.GroupAddressType = GroupAddressType.ThreeLevelStrict;
+            this.GroupAddressType = GroupAddressType.ThreeLevel;
             this.RoutingInboundFilterRules = new List<AbstractIPFilterRule>();
             this.RoutingOutboundFilterRules = new List<AbstractIPFilterRule>();
         }

@@ -15,7 +15,7 @@ namespace GALNOTO.SDK.DevicePlugins.Devices.Sensors.Numeric
         public NumericDeviceConfiguration() {
             // Fixes the device type at construction; Type then says which kind of number is
             // measured.
-            DeviceType = EDeviceType.Numeric;
+            DeviceType = EDeviceType.NumericSensor;
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GALNOTO.SDK.DevicePlugins.Devices.Sensors.Percentage
         public PercentageDeviceConfiguration() {
             // Fixes the device type at construction so percentage settings are told apart from
             // other sensor settings.
-            DeviceType = EDeviceType.Percentage;
+            DeviceType = EDeviceType.PercentageSensor;
         }
         
     }

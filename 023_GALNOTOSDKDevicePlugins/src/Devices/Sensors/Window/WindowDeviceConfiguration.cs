@@ -11,7 +11,7 @@ namespace GALNOTO.SDK.DevicePlugins.Devices.Sensors.Window
         public WindowDeviceConfiguration() {
             // Fixes the device type at construction so a window configuration never reports
             // another type unless a caller overwrites it.
-            DeviceType = EDeviceType.Window;
+            DeviceType = EDeviceType.WindowSensor;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
@@ -20,7 +21,7 @@ using TaldaLor.SystemConfiguration.App.Services.Panel;
 using System.Collections.ObjectModel;
 using System.Net;
 using ValidationAttributes = TaldaLor.SystemConfiguration.App.ValidationAttributes;
-using TaldaLor.SystemConfiguration.Resources.Resources;
+using Views = TaldaLor.SystemConfiguration.App.Properties.Resources;
 
 namespace TaldaLor.SystemConfiguration.App.ConnectToYouvi
 {

@@ -19,7 +19,7 @@ public partial class MessageDialog : Window
     public static readonly DependencyProperty DialogTitleProperty = DependencyProperty.Register("DialogTitle", typeof(string), typeof(MessageDialog), new UIPropertyMetadata(""));
     public static readonly DependencyProperty DescriptionParametersProperty = DependencyProperty.Register("DescriptionParameters", typeof(IEnumerable<object>), typeof(MessageDialog), new UIPropertyMetadata(new List<object>()));
 
-    public static readonly DependencyProperty DialogTypeProperty = DependencyProperty.Register("DialogType", typeof(EDialogType), typeof(MessageDialog), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DialogTypeProperty = DependencyProperty.Register("DialogType", typeof(EDialogType), typeof(MessageDialog), new UIPropertyMetadata(EDialogType.Info));
     public static readonly DependencyProperty MessageTypeImageSourceProperty = DependencyProperty.Register("MessageTypeImageSource", typeof(ImageSource), typeof(MessageDialog), new UIPropertyMetadata(null));
     public static readonly DependencyProperty DescriptionProperty = DependencyProperty.Register("Description", typeof(string), typeof(MessageDialog), new UIPropertyMetadata(""));
 

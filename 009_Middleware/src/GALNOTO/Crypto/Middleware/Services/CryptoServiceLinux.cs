@@ -26,6 +26,15 @@ namespace GALNOTO.Crypto.Middleware.Services
             GenerateCertificate();
         }
 
+        // Certificate file and password from the service's settings (CryptoMiddlewareOptions).
+        public CryptoServiceLinux(string certPath, string password)
+        {
+            certName = "TaldaLor";
+            this.certPath = certPath;
+            this.password = password;
+            GenerateCertificate();
+        }
+
         void GenerateCertificate()
         {
             GALNOTO.Crypto.Middleware.Helpers.CertificateUtil.MakeCertificate(certPath, certName, password);

@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Configurations
             builder.HasOne(fk => fk.ShlActionButton)
             .WithOne(fk => fk.ActionLogicStateButtonSetup)
             .HasForeignKey<ShlDeviceActionLogicStateButtonSetup>(fk => fk.ShlActionButtonId)
-            .HasConstraintName("ShlActionButtonRef");
+            .HasConstraintName("ShlActionButtonRef_LogicState");
         }
     }
 }

@@ -8,7 +8,6 @@ namespace GALNOTO.Database.DAL.Configurations
     using Microsoft.EntityFrameworkCore;
     using Microsoft.EntityFrameworkCore.ChangeTracking;
     using TaldaLor.Common;
-    using TaldaLor.API;
 
 
     /// <summary>

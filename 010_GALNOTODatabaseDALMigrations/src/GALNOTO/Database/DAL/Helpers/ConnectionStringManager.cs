@@ -56,21 +56,23 @@ namespace GALNOTO.Database.DAL.Helpers
         public string MySQLUsernamePasswordArguments { get; private set; }
 
         /// <summary>
-        /// The port is read from the services configuration each time this runs. All other settings
-        /// are fixed.
+        /// Host, database, user and password come from the environment (YOUVI_DB_HOST, YOUVI_DB_NAME, YOUVI_DB_USER,
+        /// YOUVI_DB_PASSWORD; defaults localhost, youvi, root and empty). The port is YOUVI_DB_PORT, else SERVICES_PORT
+        /// of the services configuration, else 3306.
         /// </summary>
         private MySqlConnectionStringBuilder SetupMySQLConnection()
         {
+            var port = Environment.GetEnvironmentVariable("YOUVI_DB_PORT");
             return new MySqlConnectionStringBuilder
             {
-                Server = "localhost",
-                Database = "youvi",
-                UserID = "root",
-                Password = "<MYSQL_PASSWORD>",
+                Server = Environment.GetEnvironmentVariable("YOUVI_DB_HOST") ?? "localhost",
+                Database = Environment.GetEnvironmentVariable("YOUVI_DB_NAME") ?? "youvi",
+                UserID = Environment.GetEnvironmentVariable("YOUVI_DB_USER") ?? "root",
+                Password = Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty,
                 CharacterSet = "utf8",
                 ConnectionTimeout = 60,
                 DefaultCommandTimeout = 60,
-                Port = (uint)YouviServicesConfigurationManager.Read().MySQLServerPort,
+                Port = port != null ? uint.Parse(port) : (uint)(YouviServicesConfigurationManager.Read()?.MySQLServerPort ?? 3306),
                 SslMode = MySqlSslMode.None
             };
         }

@@ -94,7 +94,7 @@ namespace GALNOTO.Database.DAL.Helpers
                 };
                 eventHistory.YouviClientPanelDevice = panelHistory;
             }
-            else if (eventHistory.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.Mobile)
+            else if (eventHistory.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.MOBILE)
             {
                 Models.YouviClientMobileDevice mobileHistory = new Models.YouviClientMobileDevice()
                 {

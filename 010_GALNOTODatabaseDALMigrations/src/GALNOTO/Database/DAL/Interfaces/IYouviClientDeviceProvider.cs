@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GALNOTO.MessageBus.Common.Message.Panel;
-using GALNOTO.MessageBus.Common.Message.User;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.YouviUsers;
 

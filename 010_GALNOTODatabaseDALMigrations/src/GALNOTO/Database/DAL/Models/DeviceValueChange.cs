@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Models;
 /// </summary>
 [Table("device_value_change")]
 [Index(nameof(ShlDeviceGuid))]
-public class DeviceValueChange
+public partial class DeviceValueChange
 {
     public long Id { get; set; }
 

@@ -4,7 +4,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Query.Internal;
 using MySqlConnector;
 using Newtonsoft.Json;
-using TaldaLor.Common.Telegram;
 using TaldaLor.Common.Utils.CommonLogging;
 using System;
 using System.Collections.Generic;

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using GALNOTO.IconRepository.Helpers;
 using GALNOTO.IconRepository.Interfaces;
 using GALNOTO.IconRepository.Models;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 
 namespace GALNOTO.IconRepository.Services.IconsService
 {
@@ -322,7 +323,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
 
         private string CreateThumbnailLink(System.Net.IPAddress ipAddress, int port, string resourceId, string iconType, bool isIconDefault)
         {
-            if (iconType == EIconType.Background.ToString())
+            if (iconType == EIconType.BackgroundImage.ToString())
             {
                 return $"https://{ipAddress}:{port}/Galnoto7Outdoor/GALNOTO.IconRepository/{iconType}{resourceId}/thumbnail{(isIconDefault ? ".svg" : string.Empty)}";
             }
@@ -389,7 +390,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
             string iconVariantSubPath;
             string fileExtension;
 
-            if (iconType == EIconType.Icon.ToString())
+            if (iconType == EIconType.YouviIcon.ToString())
             {
                 iconVariantSubPath = VariantContants.Predefined_icon_dark;
 
@@ -407,7 +408,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
             else
             {
                 iconVariantSubPath = VariantContants.Custom_icon_thumbnail;
-                if (variant == EIconType.Background.ToString())
+                if (variant == EIconType.BackgroundImage.ToString())
                 {
                     basePath = Path.Combine(basePath, StorageDirectories.BackgroundImagesName, StorageDirectories.ThumbnailsName);
                 }

@@ -12,5 +12,14 @@ namespace GALNOTO.Logic.Domain.Exceptions
         public Type UsedByType;
         public ICollection<int> UsedByEntityIds { get; set; }
 
+        public EntityInUseException(string message, object entityId, List<int> usedByEntityIds, Type usedByType) : base(message)
+        {
+            EntityId = entityId;
+            UsedByEntityIds = usedByEntityIds;
+            UsedByType = usedByType;
+        }
+
+        public object EntityId { get; set; }
+
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using GALNOTO.Logic.Domain.Model.Scenes;
 
 namespace GALNOTO.Logic.Domain.Exceptions
 {
@@ -9,5 +8,10 @@ namespace GALNOTO.Logic.Domain.Exceptions
         /// Any enum value can be assigned, so readers must check its actual enum type.
         /// </summary>
         public Enum Type { get; set; }
+
+        public ReadOnlyEntityException(string message, Enum type) : base(message)
+        {
+            Type = type;
+        }
     }
 }

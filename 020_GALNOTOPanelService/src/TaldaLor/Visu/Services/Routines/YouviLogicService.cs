@@ -21,9 +21,16 @@ public class YouviLogicService : IYouviLogicService
     public static readonly string SystemUserUsername = "<system-user>";
     public static readonly string SystemUserPassword = "<password>";
 
-    public YouviLogicService(RestClientCryptoContainer restClientCryptoContainer)
+    /// <summary>
+    /// Base address of the security init endpoints (initkey, initssl, initlogin), from the setting
+    /// "YouviLogicService:SecurityBaseUrl"; by default this machine.
+    /// </summary>
+    private readonly string securityBaseUrl;
+
+    public YouviLogicService(RestClientCryptoContainer restClientCryptoContainer, Microsoft.Extensions.Configuration.IConfiguration configuration)
     {
         this.restClientCryptoContainer = restClientCryptoContainer;
+        securityBaseUrl = (configuration?["YouviLogicService:SecurityBaseUrl"] ?? "http://127.0.0.1:65533").TrimEnd('/');
     }
 
     /// <summary>
@@ -36,15 +43,15 @@ public class YouviLogicService : IYouviLogicService
         log.Info($"Initialize called for {ipAddress}-{port}");
         try
         {
-            restClientCrypto = restClientCryptoContainer.Instance($"{ipAddress}-{port}");
-            restClientCrypto.InitializeYouviSecurity("http://127.0.0.1:65533/initkey", "http://10.13.200.123:65533/initssl", "http://127.0.0.1:65533/initlogin", SystemUserUsername, SystemUserPassword, "<security-key>", baseAddress);
+            restClientCrypto = restClientCryptoContainer.Instance($"{ipAddress}:{port}");
+            restClientCrypto.InitializeYouviSecurity($"{securityBaseUrl}/initkey", $"{securityBaseUrl}/initssl", $"{securityBaseUrl}/initlogin", SystemUserUsername, SystemUserPassword, "<security-key>", baseAddress);
             await restClientCrypto.InitializeLogin(true);
         }
         catch (Exception)
         {
             // Drops the cached client for this key so a later Initialize builds a fresh one rather
             // than reusing a half-initialised instance; the exception is still rethrown.
-            restClientCryptoContainer.Remove($"{ipAddress}-{port}");
+            restClientCryptoContainer.Remove($"{ipAddress}:{port}");
             throw;
         }
     }

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.ServiceManager;
 namespace TaldaLor.SystemConfiguration.App.Models.Service
 {
     public class YouviServiceModel

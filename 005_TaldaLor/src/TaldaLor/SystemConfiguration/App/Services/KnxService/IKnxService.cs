@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using TaldaLor.SystemConfiguration.App.Models;
 
 using System;

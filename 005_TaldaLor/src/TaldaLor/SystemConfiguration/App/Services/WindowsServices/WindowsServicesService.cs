@@ -1,4 +1,3 @@
-using TaldaLor.SystemConfiguration.App.Models.OS;
 using System.Diagnostics;
 using TaldaLor.Common.Utils.CommonLogging;
 

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.RestClient;

@@ -13,8 +13,6 @@ namespace BELRINIA.Database.Rest.Service.Controllers
     using TaldaLor.Common.GroupAddress;
     using TaldaLor.Common.Utils.CommonLogging;
 
-    using YOUVI.Common;
-    using YOUVI.Common.Models;
     using GALNOTO.MessageBus.Common;
     using GALNOTO.MessageBus.Common.Helpers;
     using GALNOTO.MessageBus.Common.Message.Database;

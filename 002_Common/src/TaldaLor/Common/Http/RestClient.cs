@@ -1,0 +1,9 @@
+namespace TaldaLor.Common.Http
+{
+    /// <summary>
+    /// The registered IRestClient service (see IRestClient).
+    /// </summary>
+    public class RestClient : IRestClient
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace TaldaLor.Common.Services.MailService
+{
+    public interface IMailService
+    {
+        /// <summary>
+        /// Sends a mail through the SMTP server of <paramref name="settings"/>; true when the server accepted it.
+        /// </summary>
+        Task<bool> SendMail(string subject, string body, string to, IEnumerable<string> cc, EMailSettingsModel settings);
+    }
+}

@@ -1,0 +1,10 @@
+namespace GALNOTO.Logic.Domain.Model.Checks
+{
+    public enum EComparisonOperator
+    {
+        EQUAL,
+        NOT_EQUAL,
+        LESS,
+        GREATER
+    }
+}

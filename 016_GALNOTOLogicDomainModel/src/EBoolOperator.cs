@@ -1,0 +1,8 @@
+namespace GALNOTO.Logic.Domain.Model
+{
+    public enum EBoolOperator
+    {
+        AND,
+        OR
+    }
+}

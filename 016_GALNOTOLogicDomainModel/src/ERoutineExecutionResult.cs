@@ -1,0 +1,9 @@
+namespace GALNOTO.Logic.Domain.Model
+{
+    public enum ERoutineExecutionResult
+    {
+        Success,
+        Failed,
+        RestrictionNotFulfilled
+    }
+}

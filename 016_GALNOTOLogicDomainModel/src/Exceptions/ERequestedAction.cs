@@ -1,0 +1,9 @@
+namespace GALNOTO.Logic.Domain.Exceptions
+{
+    public enum ERequestedAction
+    {
+        Create,
+        Update,
+        ActionBuilder
+    }
+}

@@ -1,0 +1,38 @@
+using System.Net;
+using System.Text;
+
+namespace GALNOTO.MessageBus.Common
+{
+    /// <summary>
+    /// Addresses the bus and the discovery use.
+    /// </summary>
+    public static class Constants
+    {
+        /// <summary>
+        /// ZeroMQ endpoint format: {0} host, {1} port.
+        /// </summary>
+        public const string ConnectionAddress = "tcp://{0}:{1}";
+
+        /// <summary>
+        /// Host the broker binds its sockets on.
+        /// </summary>
+        public const string LocalHostName = "127.0.0.1";
+
+        /// <summary>
+        /// Name the IoT bridge licence is shown under.
+        /// </summary>
+        public const string IoTBridgeProductName = "YOUVI IoT Bridge";
+
+        /// <summary>
+        /// Multicast group and port on which the REST service answers discovery requests.
+        /// </summary>
+        public static readonly IPAddress DiscoveryMulticastAddress = IPAddress.Parse("239.255.0.119");
+
+        public const int DiscoveryMulticastPort = 50119;
+
+        /// <summary>
+        /// Bytes a discovery request carries; only this exact pattern is answered.
+        /// </summary>
+        public static readonly byte[] DiscoveryRequestPattern = Encoding.ASCII.GetBytes("YOUVI_DISCOVERY_REQUEST");
+    }
+}

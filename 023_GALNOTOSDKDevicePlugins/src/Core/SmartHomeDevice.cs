@@ -1,0 +1,39 @@
+// SDK core, missing from the first commit: written from what 024 and 007 call.
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.SensorReport;
+using Newtonsoft.Json;
+
+namespace GALNOTO.SDK.DevicePlugins.Devices;
+
+/// <summary>
+/// Base of every device a plugin creates. The connector reads it (Read), sends it commands
+/// (Execute) and forwards ValueChanged to the core.
+/// </summary>
+public abstract class SmartHomeDevice
+{
+    protected SmartHomeDevice(DeviceConfiguration configuration)
+    {
+        Configuration = configuration;
+        Id = configuration?.Id ?? Guid.Empty;
+    }
+
+    public Guid Id { get; set; }
+
+    public DeviceConfiguration Configuration { get; }
+
+    /// <summary>Raised with the name of what changed.</summary>
+    public event EventHandler<string> ValueChanged;
+
+    protected void FireValueChanged(string changed)
+    {
+        ValueChanged?.Invoke(this, changed);
+    }
+
+    public abstract Task Read();
+
+    public abstract Task Execute(SmartHomeCommand command);
+
+    public virtual Task<List<HistoryDataDTO>> GetHistoryData(EScale scale, long dateBegin, string dateEnd)
+    {
+        throw new NotSupportedException();
+    }
+}
