@@ -20,6 +20,8 @@ public class Program
 
         Log.Logger = new LoggerConfiguration().ReadFrom.Configuration(builder.Configuration).CreateLogger();
         builder.Host.UseSerilog(Log.Logger, false);
+        // blazor.web.js and Radzen's css/js are static web assets listed by the build (also outside Development).
+        builder.WebHost.UseStaticWebAssets();
 
         builder.Services.AddRazorComponents().AddInteractiveServerComponents();
         builder.Services.AddRadzenComponents();

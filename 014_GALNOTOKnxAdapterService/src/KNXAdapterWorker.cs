@@ -64,7 +64,13 @@ internal partial class KNXAdapterWorker : IDisposable
     
     public void Initialize(IPAddress ipadress)
     {
-        _serviceConfig = YouviServicesConfigurationManager.Read();
+        Initialize(ipadress, YouviServicesConfigurationManager.Read());
+    }
+
+    /// <summary>Starts the adapter with the given bus ports (tests pass those of their own bus).</summary>
+    internal void Initialize(IPAddress ipadress, YouviServicesConfiguration serviceConfig)
+    {
+        _serviceConfig = serviceConfig;
         
         InitializeRouter();
 

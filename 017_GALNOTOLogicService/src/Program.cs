@@ -112,11 +112,18 @@ public class Program
             app.MapControllers();
 
             if (OperatingSystem.IsWindows() && !Debugger.IsAttached)
+            {
                 ((AdditionalTimeLifetimeService)app.Services.GetService<IHostLifetime>()).SetServiceProvider(app.Services);
+                app.Run();
+            }
             else
+            {
+                // Listening first: login and the database routes answer while the engine waits for the REST
+                // service (up to three minutes); a failed warm-up stops the service.
+                app.Start();
                 WarmUpServices.WarmUp(app.Services);
-
-            app.Run();
+                app.WaitForShutdown();
+            }
         }
         catch (Exception e)
         {

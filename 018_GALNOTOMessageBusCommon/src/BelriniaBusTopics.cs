@@ -112,5 +112,21 @@ namespace GALNOTO.MessageBus.Common
         public const string IOT_RESPONSE_CURRENT_PROJECT = "ResponseCurrentProjectMessage";
         public const string IOT_UPDATE_ALEXA_DEVICE = "UpdateAlexaDevice";
         public const string SETUPSERVICE_STARTED = "ServiceStartedMessage";
+
+        // Message types joined to the bus after the original list (each equals its class's MessageTopic).
+        public const string DATABASE_INITIAL_HANDSHAKE = "DatabaseInitialHandshakeMessage";
+        public const string IP_INTERFACES_REQUEST = "IPInterfacesRequest";
+        public const string IP_INTERFACES_RESPONSE = "IPInterfacesResponse";
+        public const string OPEN_KNX_CONNECTION_IP = "OpenKnxConnectionIP";
+        public const string RECONNECT = "Reconnect";
+        public const string RESTART_USB_CONNECTION = "RestartUSBConnection";
+        public const string GET_SELECTED_IP_INTERFACE = "GetSelectedIpInterface";
+        public const string SET_SELECTED_IP_INTERFACE = "SetSelectedIpInterface";
+        public const string SELECTED_IP_INTERFACE = "SelectedIpInterface";
+        public const string GET_KNX_IP_ROUTING_MULTICAST_ADDRESS = "GetKnxIPRoutingMulticastAddress";
+        public const string SET_KNX_IP_ROUTING_MULTICAST_ADDRESS = "SetKnxIPRoutingMulticastAddress";
+        public const string KNX_IP_ROUTING_MULTICAST_ADDRESS = "KnxIPRoutingMulticastAddress";
+        public const string OPEN_KNX_CONNECTION_TP = "OpenKnxConnectionTp";
+        public const string OPEN_KNX_CONNECTION_USB = "OpenKnxConnectionUSB";
     }
 }

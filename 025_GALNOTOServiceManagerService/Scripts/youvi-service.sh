@@ -20,7 +20,8 @@ fi
 if [ "$dll" = "mariadb" ]; then
   case "$cmd" in
     status) mysqladmin -h127.0.0.1 -uroot -p"${YOUVI_DB_PASSWORD:-}" ping >/dev/null 2>&1 || echo "inactive" >&2 ;;
-    start|restart) bash "$root/.ci/start-mariadb" >/dev/null 2>&1 || echo "mariadb did not start" >&2 ;;
+    start|restart) mysqladmin -h127.0.0.1 -uroot -p"${YOUVI_DB_PASSWORD:-}" ping >/dev/null 2>&1 \
+                     || bash "$root/.ci/start-mariadb" >/dev/null 2>&1 || echo "mariadb did not start" >&2 ;;
     stop) mysqladmin -h127.0.0.1 -uroot -p"${YOUVI_DB_PASSWORD:-}" shutdown >/dev/null 2>&1 || echo "mariadb did not stop" >&2 ;;
   esac
   exit 0

@@ -22,6 +22,7 @@ using GALNOTO.ServiceManager.Service.Services.AdditionalTimeLifetime;
 using TaldaLor.Crypto.RestClient;
 using GALNOTO.ServiceManager.Service.Configurations;
 using GALNOTO.MessageBus.Common.Helpers;
+using Utility = GALNOTO.MessageBus.Common.Helpers.Utility;
 using GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationService;
 using GALNOTO.Crypto.Middleware.Models;
 using GALNOTO.Crypto.Middleware.Middleware;

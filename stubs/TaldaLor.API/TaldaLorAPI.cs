@@ -1,30 +1,46 @@
 // Stand-in for the TaldaLor.API KNX SDK, which is not available: only the members this code calls.
-// Partial: other callers' members (e.g. datapoint factories) go into further partial files.
-using System.Net;
-using HidSharp;
-using TaldaLor.IP.Interface.CommonType;
-using TaldaLor.IP.Interface.Util;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TaldaLor.API.Model;
 
 namespace TaldaLor.API
 {
-    /// <summary>Entry point of the KNX SDK: device discovery on this machine.</summary>
+    /// <summary>
+    /// A datapoint type this SDK can encode and decode.
+    /// </summary>
+    public class SupportedDPT
+    {
+        /// <summary>Number as ETS writes it, e.g. "9.001".</summary>
+        public string ID { get; set; }
+
+        public string Name { get; set; }
+
+        public int DataLengthInBits { get; set; }
+
+        /// <summary>The DatapointType class handling it.</summary>
+        public Type DPTType { get; set; }
+    }
+
+    /// <summary>
+    /// Entry point of the SDK: the datapoint types it knows and their instances (static); an instance holds
+    /// nothing to release (partial: callers' other members go in files of their own).
+    /// </summary>
     public partial class TaldaLorAPI : IDisposable
     {
-        /// <summary>The HID devices attached to this machine (KNX USB interfaces are HID devices).</summary>
-        public IEnumerable<HidDevice> GetHIDDevices()
-        {
-            return DeviceList.Local.GetHidDevices();
-        }
+        private static readonly Lazy<List<SupportedDPT>> SupportedTypes = new Lazy<List<SupportedDPT>>(() =>
+            typeof(DatapointType).Assembly.GetTypes()
+                .Where(t => typeof(DatapointType).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .Select(t => (DatapointType)Activator.CreateInstance(t))
+                .Select(d => new SupportedDPT { ID = d.ID, Name = d.Name, DataLengthInBits = d.DataLengthInBits, DPTType = d.GetType() })
+                .OrderBy(s => s.ID)
+                .ToList());
 
-        /// <summary>
-        /// KNXnet/IP interfaces found by a search from the given local address (or any). The index picks
-        /// the search variant in the maker's SDK; every variant searches the same interfaces here.
-        /// </summary>
-        public async Task<IEnumerable<IPInterfaceSearch>> GetIPInterfaces(int index, IPAddress? localAddress)
-        {
-            var found = await IPHelper.SearchIPInterface();
-            return localAddress == null ? found : found.Where(i => i.IPAddress == null || i.IPAddress.Equals(localAddress) || IPAddress.IsLoopback(i.IPAddress));
-        }
+        public static IEnumerable<SupportedDPT> GetSupportedDatapointTypes() => SupportedTypes.Value;
+
+        public static DatapointType CreateDPTInstance(Type dptType) => (DatapointType)Activator.CreateInstance(dptType);
+
+        public static T CreateDPTInstance<T>() where T : DatapointType => (T)CreateDPTInstance(typeof(T));
 
         public void Dispose()
         {

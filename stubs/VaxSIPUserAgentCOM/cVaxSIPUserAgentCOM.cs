@@ -20,6 +20,42 @@ public class cVaxSIPUserAgentCOM
 
     public int GetVaxErrorCode() => lastErrorCode;
 
+    // Calls (each fails: there is no SDK)
+    public bool SetLicenceKey(string licenceKey) => Fail();
+    public bool Initialize(string listenIp, int listenPort, string displayName, string userName, string authLogin, string authPassword,
+        string domainRealm, string serverAddress, int serverPort, string outboundProxy, int outboundProxyPort, bool useSoundDevice) => Fail();
+    public void UnInitialize() { }
+    public bool RegisterToProxy(int expire) => Fail();
+    public bool AutoRegistration(bool enable, int attempts, int intervalSeconds) => Fail();
+    public bool EnableKeepAlive(int seconds) => Fail();
+    public bool NetworkReachability(bool enable) => Fail();
+    public bool EchoCancellation(bool enable) => Fail();
+    public bool SelectVoiceCodec(int codecNo) => Fail();
+    public bool VideoCodecBitRate(int codecNo, int bitRate) => Fail();
+    public bool RegisterToProxyREC(bool register, int expire, string userName, string loginId, string loginPassword, string displayName,
+        string domainRealm, string proxySip) => Fail();
+    public bool OpenLineREC(int lineNo, string listenIp, int listenPort) => Fail();
+    public bool DialCallToREC(int lineNo, string dialNo) => Fail();
+    public bool DialCall(int lineNo, string callerName, string callerId, string dialNo, int inputDeviceId, int outputDeviceId) => Fail();
+    public bool AcceptCall(int lineNo, string callId, int inputDeviceId, int outputDeviceId) => Fail();
+    public bool RejectCall(string callId) => Fail();
+    public bool DisconnectCall(int lineNo) => Fail();
+    public bool DigitDTMF(int lineNo, string digit) => Fail();
+    public bool ForceDigitDTMF(int lineNo, int typeId, bool enable) => Fail();
+    public bool SetVolumeDTMF(int volume) => Fail();
+    public bool SetVolumeMic(int volume) => Fail();
+    public bool ActivateQosRTP(int lineNo, int priority) => Fail();
+    public bool DeactivateQosRTP(int lineNo) => Fail();
+    public bool DialRingEnable(string waveFile) => Fail();
+    public bool BusyRingEnable(string waveFile) => Fail();
+    public int GetVideoDevTotal() => 0;
+    public bool OpenVideoDev(int deviceId, int quality) => Fail();
+    public bool CloseVideoDev() => Fail();
+    public bool IsLineBusy(int lineNo) => false;
+    public bool IsLineOpen(int lineNo) => false;
+    public bool IsLineConnected(int lineNo) => false;
+    public string GetVaxErrorMsg() => lastErrorCode == ErrorSdkNotAvailable ? "The VaxVoIP SIP SDK is not available" : string.Empty;
+
     // Callbacks
     public virtual void OnInitialized() { }
     public virtual void OnUnInitialized() { }

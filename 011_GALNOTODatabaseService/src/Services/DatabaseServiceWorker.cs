@@ -1,6 +1,7 @@
 // The worker of the database service, which the first commit does not hold: it connects to the message bus and
-// answers the DATABASE_* requests through 010's providers.
+// answers the DATABASE_* requests through 010's providers (project requests in DatabaseServiceWorker.Projects.cs).
 using System;
+using System.Collections.Generic;
 using System.Net;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Database.DAL.Interfaces;
@@ -9,13 +10,15 @@ using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message;
 using GALNOTO.MessageBus.Common.Message.Database;
+using GALNOTO.MessageBus.Common.Message.Telegram;
 
 namespace GALNOTO.Database.Service.Services
 {
     /// <summary>
-    /// Serves the database topics of the bus. Each request is answered on its response topic with the request id.
+    /// Serves the database topics of the bus: every request is run through its provider and answered on its response
+    /// topic with the request id; received telegrams are stored.
     /// </summary>
-    public class DatabaseServiceWorker : IDisposable
+    public partial class DatabaseServiceWorker : IDisposable
     {
         private static readonly LogManagerFactory Log = LogManager.GetLogger<DatabaseServiceWorker>();
 
@@ -25,13 +28,43 @@ namespace GALNOTO.Database.Service.Services
         private const int DeviceValueChangesLimit = 1000000;
 
         private readonly IDeviceValueChangeDataProvider _deviceValueChangeDataProvider;
-        private readonly IKnxDateTimeProvider _knxDateTimeProvider = new KnxDateTimeProvider();
+        private readonly ITelegramsDataProvider _telegramsDataProvider = new TelegramsDataProvider();
+        private readonly ISettingsProvider _settingsProvider = new SettingsProvider();
+        private readonly Dictionary<string, Func<BaseMessage, BaseMessage>> _handlers = new();
         private MessageBusAdapter _messageBusAdapter;
 
         public DatabaseServiceWorker(IDeviceValueChangeDataProvider deviceValueChangeDataProvider)
         {
             _deviceValueChangeDataProvider = deviceValueChangeDataProvider;
+
+            // Telegrams are only stored, so they get no answer.
+            _handlers[BelriniaTelegramMessage.MessageTopic] = message =>
+            {
+                _telegramsDataProvider.Add((BelriniaTelegramMessage)message);
+                return null;
+            };
+            _handlers[GetTelegramsRequest.MessageTopic] = message => _telegramsDataProvider.GetAll((GetTelegramsRequest)message);
+            _handlers[LoadUserSettingsFromDatabaseMessage.MessageTopic] = message => new LoadUserSettingsFromDatabaseResponse
+            {
+                RequestId = ((LoadUserSettingsFromDatabaseMessage)message).RequestId,
+                UserSettings = _settingsProvider.LoadUserSettings()
+            };
+            _handlers[StoreUserSettingsInDatabaseMessage.MessageTopic] = message =>
+            {
+                var m = (StoreUserSettingsInDatabaseMessage)message;
+                _settingsProvider.StoreUserSettings(m.UserSettings);
+                return new StoreUserSettingsInDatabaseResponse { RequestId = m.RequestId };
+            };
+            _handlers[UpdateUserSettingsInDatabaseMessage.MessageTopic] = message =>
+            {
+                var m = (UpdateUserSettingsInDatabaseMessage)message;
+                _settingsProvider.UpdateUserSettings(m.UserSettings);
+                return new UpdateUserSettingsInDatabaseResponse { RequestId = m.RequestId };
+            };
+            RegisterProjectHandlers(_handlers);
         }
+
+        partial void RegisterProjectHandlers(Dictionary<string, Func<BaseMessage, BaseMessage>> handlers);
 
         /// <summary>
         /// Installs the cleaning event, then connects to the bus at <paramref name="ipAddress"/> on the ZeroMQ ports of
@@ -42,21 +75,13 @@ namespace GALNOTO.Database.Service.Services
             _deviceValueChangeDataProvider.UpdateCleaningLimit(DeviceValueChangesLimit);
 
             var configuration = YouviServicesConfigurationManager.Read()
-                ?? throw new InvalidOperationException("ServicesConfiguration.dat not found: " + YouviServicesConfigurationManager.YouviServicesConfigurationFilePath);
-            _messageBusAdapter = new MessageBusAdapter(ipAddress, configuration.ZeroMQSubPort, configuration.ZeroMQPubPort, true);
+                ?? throw new InvalidOperationException("Services configuration not found: " + YouviServicesConfigurationManager.YouviServicesConfigurationFilePath);
+            _messageBusAdapter = new MessageBusAdapter(ipAddress, configuration.ZeroMQSubPort, configuration.ZeroMQPubPort, false);
             _messageBusAdapter.MessageReceived += OnMessageReceived;
-            foreach (var topic in Topics)
+            foreach (var topic in _handlers.Keys)
                 _messageBusAdapter.SubscribeToMessage(topic);
-            Log.Info("DatabaseServiceWorker subscribed to {0} topics on {1}", Topics.Length, ipAddress);
+            Log.Info("DatabaseServiceWorker subscribed to {0} topics on {1}", _handlers.Count, ipAddress);
         }
-
-        private static readonly string[] Topics =
-        {
-            BelriniaBusTopics.DATABASE_SET_CURRENT_PROJECT_REQUEST,
-            BelriniaBusTopics.DATABASE_QUERY_DELETE,
-            BelriniaBusTopics.DATABASE_DELETE_GROUP_ADDRESS,
-            BelriniaBusTopics.DELETE_FILTER_SETTINGS_IN_DATABASE_REQUEST,
-        };
 
         private void OnMessageReceived(object sender, BaseMessage message)
         {
@@ -73,28 +98,11 @@ namespace GALNOTO.Database.Service.Services
         }
 
         /// <summary>
-        /// Runs one request through its provider and builds the answer; null for messages that are not requests.
+        /// Runs one request through its provider and returns the answer; null for messages that get none.
         /// </summary>
-        internal BaseMessage Handle(BaseMessage message)
+        public BaseMessage Handle(BaseMessage message)
         {
-            IDataProvider data = new MySqlDataProvider(null);
-            switch (message)
-            {
-                case SetCurrentProjectInDatabaseMessage m:
-                    data.SetCurrentProject(m.ProjectId);
-                    return new DatabaseQueryCompletedResponse { RequestId = m.RequestId };
-                case DeleteProjectFromDatabaseMessage m:
-                    data.DeleteProject(m.ProjectId);
-                    return new DatabaseQueryCompletedResponse { RequestId = m.RequestId };
-                case DeleteGroupAddressFromDatabaseMessage m:
-                    data.DeleteGroupAddress(m.ProjectId, m.address);
-                    return new DatabaseQueryCompletedResponse { RequestId = m.RequestId };
-                case DeleteFilterSettingsInDatabaseMessage m:
-                    data.DeleteFilterSettings(m.FilterSettingsId);
-                    return new DatabaseQueryCompletedResponse { RequestId = m.RequestId };
-                default:
-                    return null;
-            }
+            return _handlers.TryGetValue(message.Topic, out var handler) ? handler(message) : null;
         }
 
         public void Dispose()

@@ -24,7 +24,7 @@ namespace GALNOTO.Logic.DAL.Providers
 
         private const string INITIALIZE_USER
             = @"
-                INSERT INTO SecureLogicUsers (Username, Password, Salt) VALUES ('galnoto_user', @password, @salt); 
+                INSERT INTO securelogicusers (Username, Password, Salt) VALUES ('galnoto_user', @password, @salt); 
             ";
 
         /// <summary>

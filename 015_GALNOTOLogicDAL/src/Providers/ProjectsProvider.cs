@@ -31,7 +31,7 @@ public class ProjectsProvider : IProjectsProvider
         }
 
         const string sql = @"
-                UPDATE Projects SET IsCurrent = CASE
+                UPDATE projects SET IsCurrent = CASE
                 WHEN GalnoToId = {0} THEN 1
                 ELSE 0
                 END;

@@ -1,4 +1,7 @@
+using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
+using GALNOTO.Logic.DAL;
+using GALNOTO.Logic.DAL.Providers;
 using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Services;
 
@@ -13,7 +16,15 @@ internal static class WarmUpServices
 {
     public static void WarmUp(IServiceProvider services)
     {
+        // A database without applied migrations is new: after creating it, seed the service's login user.
+        bool isNewDatabase;
+        using (var context = new YouviLogicDbContext())
+            isNewDatabase = !context.Database.GetAppliedMigrations().Any();
+
         services.GetRequiredService<IDatabaseInitializerService>().Migrate();
+
+        if (isNewDatabase)
+            GalnotoUserDataProvider.InitializeUser();
 
         services.GetRequiredService<IYouviRestService>().Initialize().GetAwaiter().GetResult();
 

@@ -39,7 +39,7 @@ public class WebSocketService : IWebSocketService
         _connection.Reconnected += Connection_Reconnected;
         _connection.Closed += Connection_Closed;
 
-        // Incoming messages arrive on the same hub method name that SendMessage invokes outward.
+        // The hub pushes its messages through ReceiveMessageFromYouvi; SendMessage calls SendMessageToYouvi.
         _connection.On<string>(nameof(IWSProxy.ReceiveMessageFromYouvi), HandleWebSocketMessage);
         Log.Info($"Connecting to Messagebus using WebSocket: {messageBusUrl}");
         try

@@ -208,6 +208,22 @@ namespace GALNOTO.MessageBus.Common.Message
                 // their own case.
                 case (BelriniaBusTopics.SETUPSERVICE_STARTED): return ObjectSerializer.DeserializeObject<ServiceStartedMessage>(serializedMessage);
 
+                // Message types joined to the bus after the original list.
+                case (BelriniaBusTopics.DATABASE_INITIAL_HANDSHAKE): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.Database.DatabaseInitialHandshakeMessage>(serializedMessage);
+                case (BelriniaBusTopics.IP_INTERFACES_REQUEST): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.IPInterfacesRequestMessage>(serializedMessage);
+                case (BelriniaBusTopics.IP_INTERFACES_RESPONSE): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.IPInterfacesResponseMessage>(serializedMessage);
+                case (BelriniaBusTopics.OPEN_KNX_CONNECTION_IP): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.OpenKnxConnectionIPMessage>(serializedMessage);
+                case (BelriniaBusTopics.RECONNECT): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.ReconnectMessage>(serializedMessage);
+                case (BelriniaBusTopics.RESTART_USB_CONNECTION): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.RestartUSBConnectionMessage>(serializedMessage);
+                case (BelriniaBusTopics.GET_SELECTED_IP_INTERFACE): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.GetSelectedIpInterfaceMessage>(serializedMessage);
+                case (BelriniaBusTopics.SET_SELECTED_IP_INTERFACE): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.SetSelectedIpInterfaceMessage>(serializedMessage);
+                case (BelriniaBusTopics.SELECTED_IP_INTERFACE): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.SelectedIpInterfaceMessage>(serializedMessage);
+                case (BelriniaBusTopics.GET_KNX_IP_ROUTING_MULTICAST_ADDRESS): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.GetKnxIPRoutingMulticastAddressMessage>(serializedMessage);
+                case (BelriniaBusTopics.SET_KNX_IP_ROUTING_MULTICAST_ADDRESS): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.SetKnxIPRoutingMulticastAddressMessage>(serializedMessage);
+                case (BelriniaBusTopics.KNX_IP_ROUTING_MULTICAST_ADDRESS): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.KnxIPRoutingMulticastAddressMessage>(serializedMessage);
+                case (BelriniaBusTopics.OPEN_KNX_CONNECTION_TP): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.OpenKnxConnectionTPMessage>(serializedMessage);
+                case (BelriniaBusTopics.OPEN_KNX_CONNECTION_USB): return ObjectSerializer.DeserializeObject<GALNOTO.MessageBus.Common.Message.KnxConnection.OpenKnxConnectionUSBMessage>(serializedMessage);
+
             }
 
             // This point is reached only when no case matched. The full payload is logged, so

@@ -28,7 +28,7 @@ namespace GALNOTO.PanelService.Helpers
             }
         }
 
-        private static readonly LogManagerFactory? Log;
+        private static readonly LogManagerFactory? Log = LogManager.GetLogger<HardwareChecker>();
 
         private static readonly string[]? SoftwareKeysForControlMicro;
         private static readonly string[]? SoftwareKeysForControlMini;

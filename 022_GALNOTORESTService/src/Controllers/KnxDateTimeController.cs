@@ -59,22 +59,22 @@ namespace GALNOTO.REST.Service.Controllers
                 var res = knxDateTimeService.UpdateSettings(settings);
                 switch (res)
                 {
-                    case EUpdateKnxDateTimeResult.Ok:
+                    case EUpdateKnxDateTimeResult.NONE:
                         // Echoes the request body back as the stored settings; the service result
                         // is only a status, not a reloaded copy.
                         return Ok(settings);
-                    case EUpdateKnxDateTimeResult.InvalidDateAddress:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.InvalidDateAddress, Message = "DSKB08" });
-                    case EUpdateKnxDateTimeResult.InvalidTimeAddress:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.InvalidTimeAddress, Message = "DSKB07" });
-                    case EUpdateKnxDateTimeResult.ZeroInterval:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.ZeroInterval, Message = "DSKB06" });
-                    case EUpdateKnxDateTimeResult.WrongDateAddressLength:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.WrongDateAddressLength, Message = "DSKB04" });
-                    case EUpdateKnxDateTimeResult.WrongTimeAddressLength:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.WrongTimeAddressLength, Message = "DSKB01" });
-                    case EUpdateKnxDateTimeResult.SameAddresses:
-                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.SameAddresses, Message = "DSKB11" });
+                    case EUpdateKnxDateTimeResult.MISSING_DATE_GROUP_ADDRESS:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.MISSING_DATE_GROUP_ADDRESS, Message = "DSKB08" });
+                    case EUpdateKnxDateTimeResult.MISSING_TIME_GROUP_ADDRESS:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.MISSING_TIME_GROUP_ADDRESS, Message = "DSKB07" });
+                    case EUpdateKnxDateTimeResult.INTERVAL_TO_SHORT:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.INTERVAL_TO_SHORT, Message = "DSKB06" });
+                    case EUpdateKnxDateTimeResult.GROUP_ADDRESS_DATE_MISMATCH_METRIC_LENGTH:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.GROUP_ADDRESS_DATE_MISMATCH_METRIC_LENGTH, Message = "DSKB04" });
+                    case EUpdateKnxDateTimeResult.GROUP_ADDRESS_TIME_MISMATCH_METRIC_LENGTH:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.GROUP_ADDRESS_TIME_MISMATCH_METRIC_LENGTH, Message = "DSKB01" });
+                    case EUpdateKnxDateTimeResult.GROUP_ADDRESS_TIME_IS_EQUAL_TO_DATE:
+                        return BadRequest(new UpdateSettingsResult() { Error = EUpdateKnxDateTimeResult.GROUP_ADDRESS_TIME_IS_EQUAL_TO_DATE, Message = "DSKB11" });
                     // Any enum value added to the service without a case here surfaces as an
                     // exception, which the catch below logs and rethrows.
                     default:

@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using TaldaLor.Common.Utils.CommonLogging;
-using GALNOTO.MessageBus.Common.Models.ProgrammingView;
 using GALNOTO.MessageBus.Common.Models.SimpleResponse;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;

@@ -1,7 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json.Linq;
-using GALNOTO.MessageBus.Common.Models.RESTLayer.DTO.BinaryTelegram;
-using GALNOTO.MessageBus.Common.Models.RESTLayer.DTO.Messages;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
@@ -9,7 +7,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.WebWidget;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Tracks;
 using Microsoft.Extensions.Options;
 using GALNOTO.REST.Service.Services.Telegrams;
 

@@ -15,7 +15,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilation;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.WindowSensor;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ventilation;

@@ -3,13 +3,10 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
-using prjLocationLib;
-using prjLocationLibExtensions;
 using CalendarDay = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Calendar.CalendarDay;
 using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.Primitives;
 using TaldaLor.Common.Utils.CommonLogging;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Gateway;
 using YouviUser = GALNOTO.MessageBus.Common.Models.YouviUsers.YouviUser;
 using EResultCancelAction = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Gateway.EResultCancelAction;
 

@@ -2,9 +2,6 @@ using System;
 using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
-using GALNOTO.MessageBus.Common.Messages;
-using GALNOTO.MessageBus.Common.Messages.RoomSVC;
-using GALNOTO.MessageBus.Common.Messages.Widget;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
@@ -17,14 +14,11 @@ using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using GALNOTO.REST.Service.Models.Exceptions;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Position;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Light;
 using TaldaLor.API.Interfaces;
-using GALNOTO.Database.DAL.DAO.HouseSvc.ETS.ETSProject;
 using TaldaLor.Common;
 
 namespace GALNOTO.REST.Service.Controllers

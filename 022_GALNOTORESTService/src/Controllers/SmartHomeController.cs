@@ -12,7 +12,6 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.YouviUsers;
 using GALNOTO.REST.Service.Services.OptionalDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Enums;
 using GALNOTO.REST.Service.Filters;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.Report;

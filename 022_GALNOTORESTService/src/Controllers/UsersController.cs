@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using TaldaLor.API;
-using TaldaLor.API.Model;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.MessageBus.Common.Message.WebSocket;

@@ -19,7 +19,6 @@ using TaldaLor.Crypto.RestClient;
 using GALNOTO.Crypto.Middleware.Models;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Common.Models.YouviData;
 using GALNOTO.REST.Service.Models.YouiviModules;
 using GALNOTO.REST.Service.Services.Discovery;
 using GALNOTO.REST.Service.Services.ExternalModules;

@@ -1,6 +1,4 @@
 using Common.Logging;
-using SIPSorcery.SIP;
-using SIPSorcery.SIP.App;
 using System;
 using System.Net;
 using System.Threading;

@@ -26,7 +26,7 @@ public class VersionHelper
 
             // Only the 64-bit registry key is passed; a missing product entry is reported as null
             // rather than an error.
-            var productInfo = GalnotoProductInfo.GetProductInfoFromRegistry(productName, key64, true, false);
+            var productInfo = YouviProductInfo.GetProductInfoFromRegistry(productName, key64, true, false);
 
             return productInfo != null ? productInfo.DisplayVersion : null;
         }

@@ -2,6 +2,7 @@ namespace GALNOTO.REST.Service.Models {
 
     using System.ComponentModel.DataAnnotations;
     using System.Collections.Generic;
+    using GALNOTO.MessageBus.Common.Models.FilterSettings;
 
     public class ConditionModel {
         /// <summary>

@@ -1,6 +1,5 @@
 namespace GALNOTO.REST.Service.Models {
 
-    using GALNOTO.MessageBus.Common.Models.ComObject;
     using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 
     public class DeviceTypeGroupAddressModel {

@@ -2,7 +2,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Results;
 
 namespace GALNOTO.REST.Service.SmartHomeParser;
 

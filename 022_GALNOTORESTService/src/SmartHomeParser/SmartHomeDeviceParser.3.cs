@@ -2,11 +2,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Dimming;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.HvacSystem;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Rollertubular;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Weather;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 
 namespace GALNOTO.REST.Service.SmartHomeParser

@@ -2,7 +2,6 @@ using TaldaLor.Common;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Light;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 
 namespace GALNOTO.REST.Service.SmartHomeParser

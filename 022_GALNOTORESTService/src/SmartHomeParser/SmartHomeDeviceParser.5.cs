@@ -1,15 +1,8 @@
 using System.Text.Json;
-using GALNOTO.MessageBus.Common.Enums;
-using GALNOTO.MessageBus.Common.Models.KnxDatapoint;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.AddressTable;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceClassification;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EValues;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Light;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Utility;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

@@ -5,31 +5,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using GALNOTO.MessageBus.Common.Models;
-using GALNOTO.MessageBus.Common.Models.ActorLayer;
-using GALNOTO.MessageBus.Common.Models.Data;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Automation;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Connectivity;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Connectivity.VirtualDeviceManagement;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceFactories.VirtualDeviceFactory;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.ActorDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.KnxPresentation;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Mapping.ExcelMapping;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Rooms;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Scenes;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Sensors;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Wiring;
-using GALNOTO.MessageBus.Common.Models.TransferLayer.Tpm.OnlineRestFunctions;
-using GALNOTO.MessageBus.Common.Models.TransferLayer.SystemBus.BusTelegrams;
-using GALNOTO.MessageBus.Common.Models.UniversalLayer;
-using GALNOTO.Database.DAL.DTO;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceFactories;
-using Rssdp;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using System.Diagnostics.Metrics;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Actions;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

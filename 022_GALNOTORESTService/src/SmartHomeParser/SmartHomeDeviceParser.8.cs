@@ -6,35 +6,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBW;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBWLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.TOPDownAwning;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.TOPDownBlind;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.VUTRoomThermostatBasicPeek;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.VUTRoomThermostatExtendedPeek;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.VUTRoomThermostatHub;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.WindowOpenerRain;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.WindowOpenerRainWind;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.WindowOpenerWind;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DaliDevice;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.StateMachineDevice.App;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.KnxActor;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DynamicFans;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ColorTemperatureLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Switch;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DALIRGBW;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Sensor;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ColorTemperatureLight.ColorTemperatureLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Generic.KnxGenericFunction;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DimmingLight.DimmingLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.LightActor;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBWLight.RGBWLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DynamicFans.DynamicFanWith6Steps;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.DimmingLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Switch.OnOffLight.OnOffLight;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

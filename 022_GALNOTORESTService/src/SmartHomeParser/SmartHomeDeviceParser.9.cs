@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using GALNOTO.MessageBus.Common.Models.Common;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.ConfigState;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Shutter;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Graph;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Tagging;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

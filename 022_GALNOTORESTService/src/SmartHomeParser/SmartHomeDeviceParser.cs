@@ -4,13 +4,11 @@ using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Functionality.GenericGroups;
 using TaldaLor.Functionality.GenericGroups.DPT1;
 using TaldaLor.Functionality.Helpers;
-using GALNOTO.MessageBus.Common.Helpers.SmartHomeDefinitions;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Functions;
 
 // ReSharper disable All
 namespace GALNOTO.REST.Service.SmartHomeParser;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GALNOTO.MessageBus.Common.Models.UserSettings;
-using GALNOTO.MessageBus.Common.Models.YouviData;
 
 namespace GALNOTO.REST.Service.ViewModels
 {

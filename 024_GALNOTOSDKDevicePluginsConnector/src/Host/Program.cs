@@ -1,6 +1,6 @@
 // The plugin service process that 022 starts (StartPluginService) and waits for (pluginServiceStarted).
 // Missing from the first commit: the shortest start that creates the connector's classes and connects them.
-using GALNOTO.SDK.DevicePlugins.Connector.Helpers;
+using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.SDK.DevicePlugins.Connector.Mappers;
 using GALNOTO.SDK.DevicePlugins.Connector.Messages;
 using GALNOTO.SDK.DevicePlugins.Connector.Services;
@@ -10,7 +10,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Host
     internal static class Program
     {
         /// <summary>
-        /// Connects to the core's hub on the RESTServicePort of configuration.properties, announces the
+        /// Connects to the core's hub on the REST_SERVICE_PORT of ServicesConfiguration.dat, announces the
         /// service, then serves plugin requests until the process is stopped. "--debug" marks plugins as debug.
         /// </summary>
         private static async Task Main(string[] args)

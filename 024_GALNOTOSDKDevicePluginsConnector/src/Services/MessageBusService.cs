@@ -100,7 +100,7 @@ public class MessageBusService : IDisposable
             ValidatePhysicalAddress();
 
             var belriniaTelegramMessage = TelegramsServiceHelper.CreateTelegramMessage(command.DestinationAddress, command.Value,
-            command.DatapointTypeNumber, command.KnxCommandType, ifbAddress, BelriniaTelegramSource.DIGITAL_TWIN);
+            command.DatapointTypeNumber, command.KnxCommandType, ifbAddress, BelriniaTelegramSource.YOUVI_SDK);
 
             messageBusAdapter!.SendMessage(belriniaTelegramMessage);
         }
@@ -133,7 +133,7 @@ public class MessageBusService : IDisposable
             TelegramCommandType telegramCommandType = TelegramsServiceHelper.GetTelegramCommandType(knxCommandType);
 
             var belriniaTelegramMessage = new BelriniaTelegramMessage(new BelriniaTelegram(TelegramsServiceHelper.CreateTelegram(groupAddress, telegramCommandType, data, ifbAddress), null),
-            BelriniaTelegramSource.DIGITAL_TWIN);
+            BelriniaTelegramSource.YOUVI_SDK);
 
             messageBusAdapter!.SendMessage(belriniaTelegramMessage);
         }

@@ -20,6 +20,6 @@ namespace GALNOTO.ServiceManager.Service.Configurations
         public string Name() => serviceType.ServiceName();
 
         /// <summary>Wait after a start or stop before the state is checked, and status polling period.</summary>
-        public const int DelayTimeInMilliseconds = 3000;
+        public const int DelayTimeInMilliseconds = 2000;
     }
 }

@@ -34,7 +34,7 @@ namespace GALNOTO.ServiceManager.Service.Migrations
                     Id = table.Column<int>(nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Username = table.Column<string>(maxLength: 50, nullable: false),
                     Password = table.Column<string>(maxLength: 200, nullable: false),
-                    Salt = table.Column<byte[]>(maxLength: 16, nullable: false)
+                    Salt = table.Column<byte[]>(maxLength: 27, nullable: false)
                 },
                 constraints: table =>
                 {

@@ -20,9 +20,9 @@ namespace GALNOTO.ServiceManager.Service.Models
         [StringLength(200)]
         public string Password { get; set; }
         /// <summary>
-        /// Salt is stored as raw bytes of at most 16, and the login hash depends on it.
+        /// Salt is stored as raw bytes (the 27 that Utility.GenerateRandomSalt makes), and the login hash depends on it.
         /// </summary>
-        [MaxLength(16)]
+        [MaxLength(27)]
         [Required]
         public byte[] Salt { get; set; }
     }

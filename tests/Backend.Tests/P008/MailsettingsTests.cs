@@ -81,7 +81,7 @@ public class MailsettingsTests
     public async Task Save_SendsTheEditedSettings_ThenRunsTheMailTest_AndShowsSuccess()
     {
         var (page, rest, settings, dialogs) = CreatePage();
-        var loaded = new UserSettingsModel();
+        var loaded = new UserSettingsModel { EmailSettings = new EmailSettingsModel { SMTPServer = "smtp.old.org", Port = 25 } };
         rest.Load(loaded);
         settings.UserSettings.EmailSettings.SMTPServer = "smtp.example.org";
 
@@ -97,6 +97,7 @@ public class MailsettingsTests
     public async Task FailedMailTest_ShowsTheErrorDialog()
     {
         var (page, rest, _, dialogs) = CreatePage();
+        rest.Load(new UserSettingsModel { EmailSettings = new EmailSettingsModel { SMTPServer = "smtp.example.org" } });
         rest.MailTestStatus = "Authentication failed";
 
         await Invoke(page, "UpdateMailServerSettings").WaitAsync(TimeSpan.FromSeconds(10));
@@ -113,7 +114,7 @@ public class MailsettingsTests
     public void ServerName_IsCheckedAsHostName(string server, bool valid)
     {
         var (page, _, settings, _) = CreatePage();
-        settings.UserSettings.EmailSettings.SMTPServer = server;
+        settings.UserSettings = new UserSettingsModel { EmailSettings = new EmailSettingsModel { SMTPServer = server } };
 
         Assert.Equal(valid, ValidateServerName(page));
     }

@@ -5,62 +5,60 @@ using GALNOTO.MessageBus.Common.Models.Discovery;
 using GALNOTO.MessageBus.Service;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
+using Xunit;
 
 namespace Backend.Tests.P018;
 
 /// <summary>
-/// Starts the message bus (019's ServiceAdapter in a generic host, as Program does) once per test run on two free
-/// loopback ports. The ports are written to ServicesConfiguration.dat where YouviServicesConfigurationManager.Read()
-/// looks (other keys kept), so every service under test finds this bus; the file is restored and the bus stopped
-/// when the test process exits.
+/// Starts the message bus as 019's Program does (ServiceAdapter in a generic host) on two free loopback ports and
+/// stops it when the tests of the "MessageBus" collection are done. The ports reach the broker the way the program
+/// reads them: written to ServicesConfiguration.dat where YouviServicesConfigurationManager.Read() looks, the file
+/// being put back as it was once the broker has read it.
 /// </summary>
-public static class MessageBusTestHost
+public sealed class MessageBusTestHost : IDisposable
 {
-    private static readonly object Gate = new();
-    private static YouviServicesConfiguration _configuration;
-    private static IHost _host;
-    private static string _originalContent;
+    private static readonly object FileGate = new();
+    private readonly IHost _host;
 
-    public static YouviServicesConfiguration Start()
+    public YouviServicesConfiguration Configuration { get; }
+
+    public MessageBusTestHost()
     {
-        lock (Gate)
+        lock (FileGate)
         {
-            if (_configuration != null)
-                return _configuration;
-
             string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
             Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-            _originalContent = File.Exists(path) ? File.ReadAllText(path) : null;
+            string originalContent = File.Exists(path) ? File.ReadAllText(path) : null;
+            try
+            {
+                Configuration = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
+                Configuration.ZeroMQSubPort = FreePort();
+                Configuration.ZeroMQPubPort = FreePort();
+                YouviServicesConfigurationManager.Write(Configuration);
 
-            var configuration = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-            configuration.ZeroMQSubPort = FreePort();
-            configuration.ZeroMQPubPort = FreePort();
-            YouviServicesConfigurationManager.Write(configuration);
-
-            _host = new HostBuilder()
-                .ConfigureServices(services =>
-                {
-                    services.AddSingleton(new TaskCompletionSource<bool>());
-                    services.AddHostedService<ServiceAdapter>();
-                })
-                .Build();
-            _host.StartAsync().GetAwaiter().GetResult();
-            AppDomain.CurrentDomain.ProcessExit += (_, _) => Stop();
-
-            _configuration = configuration;
-            return configuration;
+                _host = new HostBuilder()
+                    .ConfigureServices(services =>
+                    {
+                        services.AddSingleton(new TaskCompletionSource<bool>());
+                        services.AddHostedService<ServiceAdapter>();
+                    })
+                    .Build();
+                _host.StartAsync().GetAwaiter().GetResult();
+            }
+            finally
+            {
+                if (originalContent != null)
+                    File.WriteAllText(path, originalContent);
+                else
+                    File.Delete(path);
+            }
         }
     }
 
-    private static void Stop()
+    public void Dispose()
     {
-        _host?.StopAsync().GetAwaiter().GetResult();
-        _host?.Dispose();
-        string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        if (_originalContent != null)
-            File.WriteAllText(path, _originalContent);
-        else
-            File.Delete(path);
+        _host.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
+        _host.Dispose();
     }
 
     private static int FreePort()
@@ -71,4 +69,9 @@ public static class MessageBusTestHost
         listener.Stop();
         return port;
     }
+}
+
+[CollectionDefinition("MessageBus")]
+public class MessageBusCollection : ICollectionFixture<MessageBusTestHost>
+{
 }

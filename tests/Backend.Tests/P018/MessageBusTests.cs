@@ -14,14 +14,20 @@ namespace Backend.Tests.P018;
 /// <summary>
 /// The bus as 019 starts it, with 018's MessageBusAdapter as client.
 /// </summary>
+[Collection("MessageBus")]
 public class MessageBusTests
 {
     private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+    private readonly MessageBusTestHost _bus;
 
-    private static MessageBusAdapter Connect()
+    public MessageBusTests(MessageBusTestHost bus)
     {
-        var configuration = MessageBusTestHost.Start();
-        return new MessageBusAdapter(IPAddress.Loopback, configuration.ZeroMQSubPort, configuration.ZeroMQPubPort, false);
+        _bus = bus;
+    }
+
+    private MessageBusAdapter Connect()
+    {
+        return new MessageBusAdapter(IPAddress.Loopback, _bus.Configuration.ZeroMQSubPort, _bus.Configuration.ZeroMQPubPort, false);
     }
 
     private static void WaitConnected(MessageBusAdapter adapter)

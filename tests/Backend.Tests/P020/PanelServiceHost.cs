@@ -25,11 +25,13 @@ public class PanelServiceHost : IDisposable
         File.WriteAllLines(Path.Combine(Home, "GALNOTOPanel", "youvipanel.txt"),
             new[] { $"HttpServicePort={Port}", "ApikeyPanel=test-panel", "DeviceName=TestPanel" });
 
-        // tests/Backend.Tests/bin/<Configuration>/net10.0 -> 020_GALNOTOPanelService/bin/<Configuration>/net10.0
+        // The service's own build output (same configuration as this test build), found above the test's folder.
         var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
         string configuration = testBin.Parent!.Name;
-        string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
-        string dll = Path.Combine(root, "020_GALNOTOPanelService", "bin", configuration, "net10.0", "GALNOTO.PanelService.dll");
+        var root = testBin;
+        while (!Directory.Exists(Path.Combine(root.FullName, "020_GALNOTOPanelService")))
+            root = root.Parent!;
+        string dll = Path.Combine(root.FullName, "020_GALNOTOPanelService", "bin", configuration, "net10.0", "GALNOTO.PanelService.dll");
 
         var start = new ProcessStartInfo("dotnet", $"\"{dll}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         start.Environment["HOME"] = Home;

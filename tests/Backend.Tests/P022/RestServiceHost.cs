@@ -15,7 +15,7 @@ public sealed class RestServiceHost : IDisposable
 
     public string BaseAddress { get; }
 
-    public RestServiceHost()
+    public RestServiceHost(IDictionary<string, string> environment = null)
     {
         Directory.CreateDirectory(_folder);
         int port = FreePort();
@@ -27,6 +27,14 @@ public sealed class RestServiceHost : IDisposable
         string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
         string dll = Path.Combine(root, "022_GALNOTORESTService", "bin", configuration, "net10.0", "GALNOTO.REST.Service.dll");
 
+        // The service reads its ports from this fixed file (YouviServicesConfigurationManager); the build ships one.
+        string servicesConfiguration = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "YOUVIÂ®", "ServicesConfiguration.dat");
+        if (!File.Exists(servicesConfiguration))
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(servicesConfiguration)!);
+            File.Copy(Path.Combine(Path.GetDirectoryName(dll)!, "ServicesConfiguration.dat"), servicesConfiguration);
+        }
+
         var start = new ProcessStartInfo("dotnet")
         {
             UseShellExecute = false,
@@ -37,6 +45,10 @@ public sealed class RestServiceHost : IDisposable
         start.ArgumentList.Add("--urls=" + BaseAddress.TrimEnd('/'));
         start.ArgumentList.Add("--Crypto:CertificatePath=" + Path.Combine(_folder, "rest.pfx"));
         start.ArgumentList.Add("--Crypto:CertificatePassword=test-only");
+        foreach (var variable in environment ?? new Dictionary<string, string>())
+        {
+            start.Environment[variable.Key] = variable.Value;
+        }
         _process = Process.Start(start)!;
         _process.OutputDataReceived += (_, _) => { };
         _process.ErrorDataReceived += (_, _) => { };

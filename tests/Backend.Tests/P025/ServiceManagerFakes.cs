@@ -1,13 +1,14 @@
+extern alias sm;
 using System.ServiceProcess;
 using GALNOTO.MessageBus.Common.Message.WebSocket.ServiceManager;
 using GALNOTO.MessageBus.Common.Models.ServiceManager;
-using GALNOTO.ServiceManager.Service.Models;
-using GALNOTO.ServiceManager.Service.OSServiceProviders;
-using GALNOTO.ServiceManager.Service.ServiceControllers;
-using GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationService;
-using GALNOTO.ServiceManager.Service.Services.Logs;
-using GALNOTO.ServiceManager.Service.Services.OSHandler;
-using GALNOTO.ServiceManager.Service.Services.WebSocket;
+using sm::GALNOTO.ServiceManager.Service.Models;
+using sm::GALNOTO.ServiceManager.Service.OSServiceProviders;
+using sm::GALNOTO.ServiceManager.Service.ServiceControllers;
+using sm::GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationService;
+using sm::GALNOTO.ServiceManager.Service.Services.Logs;
+using sm::GALNOTO.ServiceManager.Service.Services.OSHandler;
+using sm::GALNOTO.ServiceManager.Service.Services.WebSocket;
 
 namespace Backend.Tests.P025;
 
@@ -99,17 +100,17 @@ internal sealed class NoExternalModules : IExternalModuleInformationService
 }
 
 /// <summary>The service list a container reports to: only its ServiceStarted event is used.</summary>
-internal sealed class FakeServicesService : GALNOTO.ServiceManager.Service.Services.GALNOTOServices.IYOUVIServicesService
+internal sealed class FakeServicesService : sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.IYOUVIServicesService
 {
-    public Dictionary<string, GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel> Services { get; } = new();
+    public Dictionary<string, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel> Services { get; } = new();
     public event EventHandler<(string message, bool confirmed)> ServiceStartedMessageReceived { add { } remove { } }
-    public void Service_StatusChanged(object sender, GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel service) { }
+    public void Service_StatusChanged(object sender, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel service) { }
     public void SendServiceStatus(string serviceName) { }
     public Task StartService(string serviceName) => Task.CompletedTask;
     public void StopService(string serviceName) { }
     public Task RestartService(string serviceName) => Task.CompletedTask;
     public IEnumerable<ServiceModel> GetServices() => Enumerable.Empty<ServiceModel>();
     public void RemoveService(string serviceName) { }
-    public void AddService(GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel model) { }
+    public void AddService(sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel model) { }
     public void Dispose() { }
 }

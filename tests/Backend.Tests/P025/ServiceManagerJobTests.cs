@@ -1,3 +1,4 @@
+extern alias sm;
 using System.IdentityModel.Tokens.Jwt;
 using System.IO.Compression;
 using System.Security.Cryptography;
@@ -5,15 +6,16 @@ using GALNOTO.Crypto.Middleware.Models;
 using GALNOTO.MessageBus.Common.Message.WebSocket.ServiceManager;
 using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
 using GALNOTO.MessageBus.Common.Models.ServiceManager;
-using GALNOTO.ServiceManager.Service.Controllers;
-using GALNOTO.ServiceManager.Service.Helper;
-using GALNOTO.ServiceManager.Service.OSServiceProviders;
-using GALNOTO.ServiceManager.Service.ServiceControllers;
-using GALNOTO.ServiceManager.Service.Services.DatabaseInitializer;
-using GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationService;
-using GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
-using GALNOTO.ServiceManager.Service.Services.UserManagement;
+using sm::GALNOTO.ServiceManager.Service.Controllers;
+using sm::GALNOTO.ServiceManager.Service.Helper;
+using sm::GALNOTO.ServiceManager.Service.OSServiceProviders;
+using sm::GALNOTO.ServiceManager.Service.ServiceControllers;
+using sm::GALNOTO.ServiceManager.Service.Services.DatabaseInitializer;
+using sm::GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationService;
+using sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
+using sm::GALNOTO.ServiceManager.Service.Services.UserManagement;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Caching.Memory;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.IdentityModel.Tokens;
 using Xunit;
@@ -135,7 +137,7 @@ public class ServiceManagerJobTests
         var parameters = new TokenValidationParameters
         {
             ValidateIssuerSigningKey = true,
-            IssuerSigningKey = new SymmetricSecurityKey(Convert.FromBase64String(Constants.CryptoKey)),
+            IssuerSigningKey = new SymmetricSecurityKey(Convert.FromBase64String(sm::Constants.CryptoKey)),
             ValidateIssuer = false,
             ValidateAudience = false,
             RequireExpirationTime = true,

@@ -1,7 +1,8 @@
+extern alias sm;
 using GALNOTO.MessageBus.Common.Models.ServiceManager;
-using GALNOTO.ServiceManager.Service.Helper;
-using GALNOTO.ServiceManager.Service.OSServiceProviders;
-using GALNOTO.ServiceManager.Service.ServiceControllers;
+using sm::GALNOTO.ServiceManager.Service.Helper;
+using sm::GALNOTO.ServiceManager.Service.OSServiceProviders;
+using sm::GALNOTO.ServiceManager.Service.ServiceControllers;
 using Xunit;
 
 namespace Backend.Tests.P025;

@@ -8,6 +8,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices
     /// DeviceType and IconId are plain settable properties, and a new instance starts with
     /// Guid.Empty and null strings.
     /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(SmartHomeDeviceConverter))]
     public abstract class SmartHomeDevice
     {
         /**

@@ -29,49 +29,43 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
         #region Methods
 
         /// <summary>
-        /// Always returns about one year measured from now, independent of Month, DayOfMonth and
-        /// Time.
+        /// The wait until the next run date; never negative.
         /// </summary>
         protected override TimeSpan GetDelay()
         {
-            // Calculate the run date. We have to set it always 1 year ahead every time
-            DateTime runDate = DateTime.UtcNow;
-            runDate = runDate.AddYears(1);
-
-            return runDate.Subtract(DateTime.UtcNow);
+            TimeSpan delay = this.GetInitialDelay();
+            return delay < TimeSpan.Zero ? TimeSpan.Zero : delay;
         }
 
         /// <summary>
-        /// Returns the wait until the next configured month, day and time of day, built from
-        /// today's local date.
+        /// Returns the wait until the next configured month, day and time of day (local time),
+        /// after now; a date that does not exist in a year (29 February) is skipped.
         /// </summary>
         protected override TimeSpan GetInitialDelay()
         {
-            // Calculate the run date
-            DateTime runDate = DateTime.Today;
+            DateTime? runDate = this.GetNextRunTime(DateTime.Now);
 
-            // Add the time of the day
-            runDate = runDate.AddHours(this.Time.Hour);
-            runDate = runDate.AddMinutes(this.Time.Minute);
-            runDate = runDate.AddSeconds(this.Time.Second);
+            // Without a valid month and day the worker keeps polling and never fires.
+            return runDate.HasValue ? runDate.Value.Subtract(DateTime.Now) : TimeSpan.MaxValue;
+        }
 
-            // Set the month and day
-            while (runDate.Month != this.Month)
+        public DateTime? GetNextRunTime(DateTime now)
+        {
+            if (this.Month < 1 || this.Month > 12 || this.DayOfMonth < 1 || this.DayOfMonth > 31)
+                return null;
+
+            for (int year = now.Year; year <= now.Year + 8; year++)
             {
-                // Month must be 1 to 12; any other value never matches and this loop never ends.
-                runDate = runDate.AddMonths(1);
+                if (this.DayOfMonth > DateTime.DaysInMonth(year, this.Month))
+                    continue;
+
+                // Calculate the run date with the time of the day
+                DateTime runDate = new DateTime(year, this.Month, this.DayOfMonth).Add(this.Time.TimeOfDay);
+                if (runDate > now.AddSeconds(1))
+                    return runDate;
             }
 
-            while (runDate.Day != this.DayOfMonth)
-            {
-                // Day must exist in the reached month; a day that month lacks moves into later
-                // months instead.
-                runDate = runDate.AddDays(1);
-            }
-
-            // The run date is local time but is compared with UtcNow, so the result is off by the
-            // local UTC offset.
-            return runDate.Subtract(DateTime.UtcNow);
+            return null;
         }
 
         public override string ToString()

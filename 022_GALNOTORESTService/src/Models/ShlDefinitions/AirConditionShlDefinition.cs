@@ -1,5 +1,4 @@
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.ETS.Project.Import.Models.Project;
 using System.Collections.Generic;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TaldaLor.API.Model.DatapointTypes;
-using GALNOTO.MessageBus.Common.Models.Enums;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;

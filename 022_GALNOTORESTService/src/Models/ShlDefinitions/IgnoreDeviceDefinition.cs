@@ -1,5 +1,4 @@
 using TaldaLor.API.Model.DatapointTypes;
-using GALNOTO.MessageBus.Common.Models.Enums;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;

@@ -12,7 +12,6 @@ namespace GALNOTO.REST.Service.Services.Camera {
     using GALNOTO.REST.Service.Models.DTO.Camera;
     using GALNOTO.REST.Service.Services.WebSocket;
     using SkiaSharp;
-    using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera.Enums;
     using TaldaLor.Common.Utils.CommonLogging;
 
     /// <inheritdoc cref="ICameraService" />

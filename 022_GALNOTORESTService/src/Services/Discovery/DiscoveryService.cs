@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Hosting.Server;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.IP.Interface.Connection;
-using Rssdp;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
@@ -43,7 +42,7 @@ public class DiscoveryService : IDiscoveryService, IGalnotoInformation, IDisposa
         _userSettingsService.UserSettingsChanged += UserSettingsService_UserSettingsChanged;
     }
 
-    private void UserSettingsService_UserSettingsChanged(object? sender, MessageBus.Common.Models.UserSettings.UserSettingsModel e)
+    private void UserSettingsService_UserSettingsChanged(object? sender, GALNOTO.MessageBus.Common.Models.UserSettings.UserSettingsModel e)
     {
         RenameUPnPDevice(e);
     }
@@ -278,7 +277,7 @@ public class DiscoveryService : IDiscoveryService, IGalnotoInformation, IDisposa
     /// Only the file on disk is rewritten. The description already handed to the publisher keeps
     /// the name it had at startup.
     /// </summary>
-    private void RenameUPnPDevice(MessageBus.Common.Models.UserSettings.UserSettingsModel e)
+    private void RenameUPnPDevice(GALNOTO.MessageBus.Common.Models.UserSettings.UserSettingsModel e)
     {
         try
         {

@@ -5,7 +5,6 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Doorintercom;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DoorLock;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.SmartHomeDevices;
 using GALNOTO.REST.Service.Services.WebSocket;

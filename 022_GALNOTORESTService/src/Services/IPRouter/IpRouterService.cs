@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using TaldaLor.Common.Tasks;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Database.DAL.Interfaces;
-using GALNOTO.MessageBus.Common.Enums;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;

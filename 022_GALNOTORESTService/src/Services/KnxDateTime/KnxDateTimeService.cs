@@ -29,7 +29,7 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
             this.dateTimeProvider = provider;
             this.telegramsSender = telegramsSender;
             this.groupAddressesService = groupAddressesService;
-            MessageBus.Common.Models.KnxDateTimeSettingsDTO settings = provider.GetSettings();
+            GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings = provider.GetSettings();
 
             if (settings.ShouldSendTime || settings.ShouldSendDate)
             {
@@ -42,9 +42,9 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
             timer = new System.Threading.Timer(SendDateTimeToKnx!);
         }
 
-        public MessageBus.Common.Models.KnxDateTimeSettingsDTO GetSettings() => dateTimeProvider.GetSettings();
+        public GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO GetSettings() => dateTimeProvider.GetSettings();
 
-        public EUpdateKnxDateTimeResult UpdateSettings(MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
+        public EUpdateKnxDateTimeResult UpdateSettings(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
         {
             EUpdateKnxDateTimeResult validationResult = Validate(settings);
             if (validationResult != EUpdateKnxDateTimeResult.NONE)
@@ -85,7 +85,7 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
 
             // DateTime.Now is read separately for each field, so a tick that crosses midnight or a
             // second boundary can send fields taken from two different moments.
-            MessageBus.Common.Models.KnxDateTimeSettingsDTO settings = GetSettings();
+            GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings = GetSettings();
             if (settings.ShouldSendDate)
             {
                 DateDTO date = new DateDTO()
@@ -94,7 +94,7 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
                     Month = System.DateTime.Now.Month,
                     Year = System.DateTime.Now.Year
                 };
-                telegramsSender.SendCommand(settings.DateAddress, JsonConvert.SerializeObject(date), "Triggered_via_Sync_Timer_with_Interval", MessageBus.Common.Models.KnxCommandType.VALUE_WRITE);
+                telegramsSender.SendCommand(settings.DateAddress, JsonConvert.SerializeObject(date), "Triggered_via_Sync_Timer_with_Interval", GALNOTO.MessageBus.Common.Models.KnxCommandType.VALUE_WRITE);
             }
             if (settings.ShouldSendTime)
             {
@@ -104,7 +104,7 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
                     Minutes = System.DateTime.Now.Minute,
                     Seconds = System.DateTime.Now.Second
                 };
-                telegramsSender.SendCommand(settings.TimeAddress, JsonConvert.SerializeObject(time), "Triggered_via_Sync_Timer_with_Interval", MessageBus.Common.Models.KnxCommandType.VALUE_WRITE);
+                telegramsSender.SendCommand(settings.TimeAddress, JsonConvert.SerializeObject(time), "Triggered_via_Sync_Timer_with_Interval", GALNOTO.MessageBus.Common.Models.KnxCommandType.VALUE_WRITE);
             }
         }
 
@@ -112,16 +112,16 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
         /// Missing addresses are created as a side effect, so an address may stay created even when
         /// a later check in this method returns an error.
         /// </summary>
-        private EUpdateKnxDateTimeResult CheckGroupAddresses(MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
+        private EUpdateKnxDateTimeResult CheckGroupAddresses(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
         {
             if (settings.ShouldSendDate)
             {
                 // SingleOrDefault throws if more than one group address has the same address
                 // string.
-                MessageBus.Common.Models.Project.GroupAddressDTO? dateGroupAddress = groupAddressesService.GroupAddresses.SingleOrDefault((ga) => ga.Address == settings.DateAddress);
+                GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO? dateGroupAddress = groupAddressesService.GroupAddresses.SingleOrDefault((ga) => ga.Address == settings.DateAddress);
                 if (dateGroupAddress == null)
                 {
-                    MessageBus.Common.Models.Project.GroupAddressDTO createDateGroupAddress = CreateMissingDateAddress(settings.DateAddress, "5.010", "DPT_Date");
+                    GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO createDateGroupAddress = CreateMissingDateAddress(settings.DateAddress, "5.010", "DPT_Date");
                     dateGroupAddress = groupAddressesService.CreateGroupAddress(createDateGroupAddress);
                 }
 
@@ -135,10 +135,10 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
 
             if (settings.ShouldSendTime)
             {
-                MessageBus.Common.Models.Project.GroupAddressDTO? timeGroupAddress = groupAddressesService.GroupAddresses.SingleOrDefault((ga) => ga.Address == settings.TimeAddress);
+                GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO? timeGroupAddress = groupAddressesService.GroupAddresses.SingleOrDefault((ga) => ga.Address == settings.TimeAddress);
                 if (timeGroupAddress == null)
                 {
-                    MessageBus.Common.Models.Project.GroupAddressDTO createTimeGroupAddress = CreateMissingDateAddress(settings.TimeAddress, "5.001", "DPT_Time");
+                    GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO createTimeGroupAddress = CreateMissingDateAddress(settings.TimeAddress, "5.001", "DPT_Time");
                     timeGroupAddress = groupAddressesService.CreateGroupAddress(createTimeGroupAddress);
                 }
 
@@ -152,7 +152,7 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
             return EUpdateKnxDateTimeResult.NONE;
         }
 
-        private EUpdateKnxDateTimeResult Validate(MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
+        private EUpdateKnxDateTimeResult Validate(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
         {
             // With both outputs disabled nothing else is checked, so empty or equal addresses and
             // any interval are accepted.
@@ -191,13 +191,13 @@ namespace GALNOTO.REST.Service.Services.KnxDateTime
             return EUpdateKnxDateTimeResult.NONE;
         }
 
-        private MessageBus.Common.Models.Project.GroupAddressDTO CreateMissingDateAddress(string address, string datapointTypeId, string description)
+        private GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO CreateMissingDateAddress(string address, string datapointTypeId, string description)
         {
             // Created addresses always use a 24-bit datapoint size, which matches the length check
             // in CheckGroupAddresses.
-            MessageBus.Common.Models.Project.DatapointTypeDTO datapointType = new MessageBus.Common.Models.Project.DatapointTypeDTO() { Id = datapointTypeId, Size = 24 };
+            GALNOTO.MessageBus.Common.Models.Project.DatapointTypeDTO datapointType = new GALNOTO.MessageBus.Common.Models.Project.DatapointTypeDTO() { Id = datapointTypeId, Size = 24 };
 
-            MessageBus.Common.Models.Project.GroupAddressDTO dateGroupAddress = new MessageBus.Common.Models.Project.GroupAddressDTO()
+            GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO dateGroupAddress = new GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO()
             {
                 Address = address,
                 Description = description,

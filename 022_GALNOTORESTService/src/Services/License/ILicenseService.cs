@@ -1,10 +1,7 @@
 using TaldaLor.LicenseManager.LicenseService;
-using TaldaLor.LicenseManager.LicenseService.ProductKeyProvider.Models.Entitlements;
-using TaldaLor.LicenseManager.LicenseService.Validator.Models;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.YouviGateway;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO.License;
 

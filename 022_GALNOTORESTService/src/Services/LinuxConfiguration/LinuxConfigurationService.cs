@@ -1,6 +1,5 @@
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Text.RegularExpressions;
-using GALNOTO.MessageBus.Common.Models.Hardware;
 using GALNOTO.REST.Service.Models.Hardware;
 
 namespace GALNOTO.REST.Service.Services.LinuxConfiguration

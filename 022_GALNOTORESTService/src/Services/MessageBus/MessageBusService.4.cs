@@ -3,27 +3,9 @@ using System;
 using System.Net.Sockets;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message;
-using GALNOTO.MessageBus.Common.Message.IPRouter;
-using GALNOTO.MessageBus.Common.Message.ETSProject;
 using GALNOTO.MessageBus.Common.Message.Database;
-using GALNOTO.MessageBus.Common.Message.WoTeamEvent;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.DestinationIPAddress;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.DestinationProject;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.LightDimming;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.LightSwitching;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.Priorization;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.RgbColor;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.RgbwColor;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.ShutterControl;
-using GALNOTO.MessageBus.Common.Message.ETSProject.Automation.TemperatureControl;
-using GALNOTO.MessageBus.Common.Message.ETSProject.ScenesUpdated;
-using TaldaLor.Common.Extensions;
 
-using GALNOTO.MessageBus.Common.Message.RouterOverviewPage;
-using GALNOTO.MessageBus.Common.Message.RouterOverviewPage.ScenesUpdated;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.MessageBus.Common.Message.ETSProject.GroupObject;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 
 namespace GALNOTO.REST.Service.Services.MessageBus

@@ -4,31 +4,16 @@ using System.Net;
 using System.Threading;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Helpers;
-using GALNOTO.MessageBus.Common.Message.BaseModels.IoTBridge;
-using GALNOTO.MessageBus.Common.Message.FloorplanPictures;
-using GALNOTO.MessageBus.Common.Message.Geo;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
-using GALNOTO.MessageBus.Common.Message.Scenes;
-using GALNOTO.MessageBus.Common.Message.Sen.Starter;
 using GALNOTO.MessageBus.Common.Message.Settings;
-using GALNOTO.MessageBus.Common.Message.SubScribtionAccount;
-using GALNOTO.MessageBus.Common.Message.WiFi;
 using GALNOTO.MessageBus.Common.Models.Discovery;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.PushNotification;
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Net.Sockets;
-using TaldaLor.Interface.DeviceConfigurations;
-using GALNOTO.MessageBus.Common.Message.BaseModels;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
-using GALNOTO.MessageBus.Common.Message.Sen.Diagnostic;
-using GALNOTO.MessageBus.Common.Message.IPRouters;
-using GALNOTO.MessageBus.Common.Message.Statistics.SystemAnalytics;
-using GALNOTO.MessageBus.Common.Message.Licing;
-using TaldaLor.Interface.DeviceConfigurations.ProductSearch;
 using Newtonsoft.Json.Linq;
-using GALNOTO.MessageBus.Common.Message.KnxIpInterface;
 
 namespace GALNOTO.REST.Service.Services.MessageBus
 {
@@ -68,7 +53,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
             // The bus address comes from appSettings under the name of
             // ConfigurationConsts.MessageBusIp; a missing or empty value stops construction,
             // because every later step needs an address.
-            var ipaddress = ConfigurationManager.AppSettings[nameof(ConfigurationConsts.MessageBusIp)];
+            var ipaddress = System.Configuration.ConfigurationManager.AppSettings[nameof(ConfigurationConsts.MessageBusIp)];
             if (string.IsNullOrEmpty(ipaddress))
             {
                 _log.Info(nameof(ConfigurationConsts.MessageBusIp) + " must be configured");

@@ -13,7 +13,6 @@ using GALNOTO.MessageBus.Common.Message.Settings;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.UserSettings;
-using GALNOTO.MessageBus.Common.Options;
 using GALNOTO.REST.Service.Services.Project;
 
 namespace GALNOTO.REST.Service.Services.MessageBus

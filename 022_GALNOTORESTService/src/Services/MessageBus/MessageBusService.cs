@@ -2,43 +2,28 @@ using System;
 using System.Net.Sockets;
 using Microsoft.Extensions.Configuration;
 using System.Timers;
-using TaldaLor.Common.Constants;
 using System.Collections.Generic;
-using TaldaLor.Common.Telegrams;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.Database;
-using TaldaLor.Common.ConnectionSettings;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.KnxConnection;
 using GALNOTO.MessageBus.Common.Message;
 using System.Diagnostics.CodeAnalysis;
-using GALNOTO.MessageBus.Common.Message.Database.Telegram;
 using GALNOTO.MessageBus.Common.Message.Settings;
-using GALNOTO.MessageBus.Common.Message.Version;
 using GALNOTO.MessageBus.Common.Message.Licensing;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
-using GALNOTO.MessageBus.Common.Models.Versioning;
-using TaldaLor.Common.Utils.DirectoryWatcher;
-using GALNOTO.MessageBus.Common.Message.FTPServer;
 using System.Runtime.CompilerServices;
 using System.Collections.Concurrent;
-using GALNOTO.REST.Service.SmartHomeParser;
-using GALNOTO.REST.Service.Models.Hardware;
-using GALNOTO.MessageBus.Common.Message.TaldalorApp;
 using GALNOTO.REST.Service.Models;
-using GALNOTO.MessageBus.Common.Message.Localization;
 using GALNOTO.MessageBus.Common.Models.IoTBridge;
 using System.Linq.Expressions;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
-using GALNOTO.MessageBus.Common.Models.Memories;
 using System.Threading.Channels;
 using GALNOTO.MessageBus.Common.Message.Project;
-using GALNOTO.MessageBus.Common.Models.Events.EventManager;
-using GALNOTO.MessageBus.Common.Utils;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 
 namespace GALNOTO.REST.Service.Services.MessageBus
@@ -68,7 +53,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// Starts as CONNECTION_CLOSED, so readers see a closed bus connection until a state update
         /// arrives; only this class can change it, because the setter is private.
         /// </summary>
-        public KNXConnectionState ConnectionState { get; private set; } = KNXConnectionState.CONNECTION_CLOSED;
+        public KNXConnectionState ConnectionState { get; private set; } = KNXConnectionState.Closed;
 
         /// <summary>
         /// Bus variables this service subscribes to. The array is static and read-only, so the set

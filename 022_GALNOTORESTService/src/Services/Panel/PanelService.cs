@@ -9,33 +9,24 @@ using System.Security.AccessControl;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.MessageBus.Common.Message.WebSocket;
-using GALNOTO.MessageBus.Common.Message.Weather;
 using Newtonsoft.Json.Linq;
 using Microsoft.AspNetCore.SignalR;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Message.Panel;
-using GALNOTO.Database.DAL.Models.DBO.YOUVI;
 using TaldaLor.Crypto.Common.Helper;
 using TaldaLor.Common.Utils.Helpers;
 using Microsoft.AspNetCore.Authentication;
 using System.Security.Claims;
 using GALNOTO.REST.Service.Models;
 using System.Net.WebSockets;
-using GALNOTO.MessageBus.Common.Models.Plugins.General;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.MessageBus.Common.Message.PanelUpdate;
-using GALNOTO.MessageBus.Common.Models.PanelUpdate;
 using TaldaLor.Web.Server.Services.Marketplace;
 using GALNOTO.REST.Service.Services.Plugins;
 using GALNOTO.REST.Service.Services.WebSocket;
 using TaldaLor.Interface.Models.Options.Requests;
-using GALNOTO.MessageBus.Common.Message.Knx;
 using TaldaLor.Interface.Enums;
-using GALNOTO.MessageBus.Common.Models.Knx;
 using static GALNOTO.REST.Service.Models.Constants;
-using GALNOTO.MessageBus.Common.Extension;
-using GALNOTO.MessageBus.Common.Message.Ping;
 
 namespace GALNOTO.REST.Service.Services.Panel
 {

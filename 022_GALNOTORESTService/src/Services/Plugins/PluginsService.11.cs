@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using TaldaLor.API;
-using GALNOTO.MessageBus.Common.Message.Plugins.OperationStatus;
 using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins;

@@ -7,7 +7,6 @@ using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.ServiceManager;
-using GALNOTO.MessageBus.Common.Task;
 using GALNOTO.REST.Service.Models;
 
 namespace GALNOTO.REST.Service.Services.Plugins;

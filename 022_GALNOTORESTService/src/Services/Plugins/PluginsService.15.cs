@@ -1,18 +1,13 @@
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using TaldaLor.LicenseManager.LicenseModel;
-using TaldaLor.LicenseManager.LicenseServices;
 using TaldaLor.Package.Import;
 using TaldaLor.Package.Import.Utilities;
 using TaldaLor.Plugin.Common.Plugin;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.MessageBus.Common.Models.Plugins;
-using GALNOTO.MessageBus.Common.Models.Plugins.General;
-using GALNOTO.MessageBus.Common.Models.Plugins.Navigation;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Layouts;
 using GALNOTO.REST.Service.Services.Project;
 
 namespace GALNOTO.REST.Service.Services.Plugins

@@ -1,5 +1,3 @@
-using JWT.Algorithms;
-using JWT.Builder;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.LicenseManager.LicenseService;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
@@ -7,7 +5,6 @@ using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.MessageBus.Common.WebSocket.REST.Plugins;
 using GALNOTO.REST.Service.Services.License;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.SmartHomeDevices;

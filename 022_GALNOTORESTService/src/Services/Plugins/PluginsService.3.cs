@@ -1,7 +1,6 @@
 using GALNOTO.REST.Service.Models;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using System.Net.Http.Headers;
-using GALNOTO.MessageBus.Common.Interface.Plugins;
 using GALNOTO.REST.Service.Services.MessageBus;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Models.ExternalModule;

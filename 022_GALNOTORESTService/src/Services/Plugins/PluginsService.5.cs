@@ -7,10 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using System.Threading.Tasks;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Message.WebSocket.Common;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
-using GALNOTO.MessageBus.Common.Message.WebSocket.REST.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.Message.WebSocket.REST.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
@@ -20,17 +17,14 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.Database.DAL.Interfaces;
 using System.IO;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.State;
 using TaldaLor.LicenseManager.LicenseService;
 using GALNOTO.REST.Service.Models;
 using System.Text.Json.Nodes;
 using Microsoft.VisualBasic;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using TaldaLor.API.Model;
-using GALNOTO.Database.DAL.Extensions;
 using TaldaLor.API.Services;
 using Microsoft.IdentityModel.Tokens;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Communication;
 using TaldaLor.LicenseManager.Hardware;
 
 namespace GALNOTO.REST.Service.Services.Plugins

@@ -1,7 +1,5 @@
-using GALNOTO.MessageBus.API.Client;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins;
-using GALNOTO.MessageBus.Common.Models.Plugins.Discovery;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.REST.Service.Models;

@@ -5,7 +5,6 @@ using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.REST;
 
 namespace GALNOTO.REST.Service.Services.Plugins
 {

@@ -8,21 +8,11 @@ using System;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using GALNOTO.MessageBus.Common.Message.Application;
-using GALNOTO.MessageBus.Common.Message.WebSocket.MessageBus;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
-using GALNOTO.MessageBus.Common.Message.WebSocket.REST.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.Application;
-using GALNOTO.MessageBus.Common.Models.MessageBus;
-using GALNOTO.MessageBus.Common.Models.MessageBus.MessageDispatcher;
 using GALNOTO.MessageBus.Common.Models.Plugins;
-using GALNOTO.MessageBus.Common.Models.Plugins.Devices;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.MessageBus.Common.Models.WebSocket.REST;
-using GALNOTO.MessageBus.Common.Models.WebSocket.REST.Plugins;
-using GALNOTO.MessageBus.Common.Models.WebSocket.REST.SmartHomeLayer.Devices;
 using GALNOTO.REST.Service.Models;
 
 namespace GALNOTO.REST.Service.Services.Plugins

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.IP.Interface.Helpers;
-using GALNOTO.MessageBus.Common.ExtensionMethods;
 using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Models.Project;
@@ -9,13 +8,11 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Enums;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.REST.Service.SmartHomeParser;
 using System.Linq.Expressions;
 using System.Reflection;
 using LogManager = TaldaLor.Common.Utils.CommonLogging.LogManager;
-using GALNOTO.MessageBus.Common.Validation;
 
 namespace GALNOTO.REST.Service.Services.Project
 {

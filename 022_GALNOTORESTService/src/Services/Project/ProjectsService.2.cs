@@ -10,7 +10,6 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Mapping.Filter;
 using GALNOTO.MessageBus.Common.Models.YouviUsers;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using GALNOTO.REST.Service.Services.MessageBus;
@@ -38,9 +37,9 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             get
             {
-                lock (_projectsLock)
+                lock (mLock)
                 {
-                    return _currentProject;
+                    return mCurrent;
                 }
             }
             set
@@ -48,25 +47,25 @@ namespace GALNOTO.REST.Service.Services.Project
                 // A null value only logs; the current project stays as it was.
                 if (value == null)
                 {
-                    _logManager.Info("New current project: null");
+                    _logger.Info("New current project: null");
 
                     return;
                 }
 
-                lock (_projectsLock)
+                lock (mLock)
                 {
                     // An id that is not in the dictionary is ignored without a log entry, and
                     // nothing is announced.
-                    if (_projects.ContainsKey(value.Id))
+                    if (mProjects.ContainsKey(value.Id))
                     {
                         // The default project lives only in memory, so it is never written to the
                         // data provider.
-                        if (!_projects[value.Id].IsDefaultProject)
-                            _dataProvider.SetCurrentProject(value.Id);
+                        if (!mProjects[value.Id].IsDefaultProject)
+                            mDataProvider.SetCurrentProject(value.Id);
 
                         // The dictionary entry is stored, not the passed instance, so Current
                         // always refers to the tracked object.
-                        _currentProject = _projects[value.Id];
+                        mCurrent = mProjects[value.Id];
                         SendCurrentProject();
                         SendFilterRules();
 
@@ -79,11 +78,11 @@ namespace GALNOTO.REST.Service.Services.Project
         }
 
         /// <summary>
-        /// Expects Current to be set; callers only reach this after assigning _currentProject.
+        /// Expects Current to be set; callers only reach this after assigning mCurrent.
         /// </summary>
         private void SendCurrentProject()
         {
-            _messageBusService.Send(new ResponseCurrentProjectMessage()
+            mMessageBusService.Send(new ResponseCurrentProjectMessage()
             {
                 Project = new ProjectInfo()
                 {
@@ -93,38 +92,38 @@ namespace GALNOTO.REST.Service.Services.Project
                 }
             });
 
-            _messageBusService.Send(new GALNOTO.MessageBus.Common.Message.Project.CurrentProjectMessage()
+            mMessageBusService.Send(new GALNOTO.MessageBus.Common.Message.Project.CurrentProjectMessage()
             {
                 Project = new GALNOTO.MessageBus.Common.Message.Project.KnxProject()
                 {
-                    ID = _currentProject.Id,
-                    Name = _currentProject.Name,
+                    ID = mCurrent.Id,
+                    Name = mCurrent.Name,
                 }
             });
 
-            _websocketService.SendMessage(WebSocketEvents.Current, new WebSocketModel(WebSocketEvents.Current, _currentProject.Id));
+            mWebSocketService.SendMessage(WebSocketEvents.Current, new WebSocketModel(WebSocketEvents.Current, mCurrent.Id));
         }
 
         private void DoCurrentProjectChanged()
         {
-            _currentProjectChanged?.Invoke(this, EventArgs.Empty);
+            CurrentProjectChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public ProjectModel? GetProject(int id)
         {
-            _logManager.Info($"Get project with ID {id}");
+            _logger.Info($"Get project with ID {id}");
 
-            lock (_projectsLock)
+            lock (mLock)
             {
-                if (_projects.ContainsKey(id))
+                if (mProjects.ContainsKey(id))
                 {
-                    _logManager.Info($"Project with ID {id} could be found.");
+                    _logger.Info($"Project with ID {id} could be found.");
 
-                    return _projects[id];
+                    return mProjects[id];
                 }
             }
 
-            _logManager.Info($"There is no project with ID {id}");
+            _logger.Info($"There is no project with ID {id}");
 
             return null;
         }
@@ -137,9 +136,9 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             get
             {
-                lock (_projectsLock)
+                lock (mLock)
                 {
-                    var projects = _projects.Select(p => p.Value);
+                    var projects = mProjects.Select(p => p.Value);
                     if (projects.Any(p => p.Id != 0))
                         projects = projects.Where(p => p.Id != 0);
 
@@ -150,31 +149,31 @@ namespace GALNOTO.REST.Service.Services.Project
 
         public ProjectModel? DeleteProject(int id, Guid requestId = default)
         {
-            _logManager.Info($"Delete project with ID {id}");
+            _logger.Info($"Delete project with ID {id}");
 
             // Id 0 is reserved for the default project and can never be deleted.
             if (id == 0)
             {
-                _logManager.Warn("Project with id 0 could not be deleted.");
+                _logger.Warn("Project with id 0 could not be deleted.");
 
                 return null;
             }
 
-            lock (_projectsLock)
+            lock (mLock)
             {
-                if (_projects.ContainsKey(id))
+                if (mProjects.ContainsKey(id))
                 {
-                    if (!_projects[id].IsDefaultProject)
-                        _dataProvider.DeleteProject(id);
+                    if (!mProjects[id].IsDefaultProject)
+                        mDataProvider.DeleteProject(id);
 
-                    var deletedProject = _projects[id];
+                    var deletedProject = mProjects[id];
 
                     // Runs while the project is still in the dictionary, using its device list to
                     // find the permissions to drop.
                     RemoveUserDevicesWithPermission(deletedProject);
 
-                    _projects.Remove(id);
-                    _logManager.Info($"Project with ID {id} was deleted.");
+                    mProjects.Remove(id);
+                    _logger.Info($"Project with ID {id} was deleted.");
 
                     // Current is reassigned inside this lock; the setter takes the same lock
                     // again, which Monitor allows on the same thread.
@@ -184,22 +183,22 @@ namespace GALNOTO.REST.Service.Services.Project
                         // Current is never left pointing at a removed project.
                         if (Projects.Count() == 0)
                         {
-                            _projects.Add(0, new ProjectModel
+                            mProjects.Add(0, new ProjectModel
                             {
                                 Id = 0,
                                 Name = Definitions.Definitions.DefaultProjectName,
-                                VersionNumber = _userSettingsService.Version.BelriniaOsVersion,
+                                VersionNumber = mSettingsService.Version.BelriniaOsVersion,
                                 IsDefaultProject = true
                             });
                         }
 
                         Current = Projects.FirstOrDefault();
-                        _logManager.Info($"Current project : {Current.Id}");
+                        _logger.Info($"Current project : {Current.Id}");
                     }
 
                     // Sent after Current has moved, so clients get the new current project before
                     // the delete notice.
-                    _messageBusService.Send(new ProjectDeletedMessage()
+                    mMessageBusService.Send(new ProjectDeletedMessage()
                     {
                         ProjectId = id
                     });
@@ -217,7 +216,7 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             //Remove User Permission with deleted devices
             IEnumerable<YouviUserDevicePermissionModel> userDeviceIds =
-                    _userManagementService.GetAllYouviUserDevicesWithPermissions()
+                    mUserManagementService.GetAllYouviUserDevicesWithPermissions()
                         .Where(up => deletedProject.SmartHomeDevices.Any(cfd =>
                             cfd.Value.Id == Guid.Parse(up.DeviceGuid)));
 
@@ -227,15 +226,15 @@ namespace GALNOTO.REST.Service.Services.Project
 
             foreach (var id in ids)
             {
-                _userManagementService.RemoveUserPermissionsForDevice(id);
+                mUserManagementService.RemoveUserPermissionsForDevice(id);
             }
         }
 
         private void SendProject(string eventname, ProjectModel project, Guid requestId)
         {
-            _websocketService.SendMessage("SmartHome", new WebSocketProjectModel(eventname, project));
+            mWebSocketService.SendMessage("SmartHome", new WebSocketProjectModel(eventname, project));
 
-            _messageBusService.Send(new ProjectResponseMessage()
+            mMessageBusService.Send(new ProjectResponseMessage()
             {
                 EventName = eventname,
                 Project = Convert(project),
@@ -256,31 +255,31 @@ namespace GALNOTO.REST.Service.Services.Project
 
             if (project == null)
             {
-                _logManager.Warn("Project was not set.");
+                _logger.Warn("Project was not set.");
                 // A null project throws instead of returning null, unlike a name clash or an
                 // unknown id.
                 throw new ArgumentNullException("Project was not set.");
             }
 
-            _logManager.Info($"Update project with ID {project.Id}");
+            _logger.Info($"Update project with ID {project.Id}");
 
-            lock (_projectsLock)
+            lock (mLock)
             {
                 // Names must be unique across all projects, including this one. Renaming a project
                 // to its current name also returns null.
-                if (_projects.Any(x => x.Value.Name == project.Name))
+                if (mProjects.Any(x => x.Value.Name == project.Name))
                 {
                     return null;
                 }
 
-                if (_projects.ContainsKey(project.Id))
+                if (mProjects.ContainsKey(project.Id))
                 {
-                    var p = _projects[project.Id];
+                    var p = mProjects[project.Id];
 
                     // Only a new id and name are passed, so the data provider receives the name
                     // change alone.
-                    if (!_projects[project.Id].IsDefaultProject)
-                        _dataProvider.UpdateProjectInfo(new ProjectModel { Id = project.Id, Name = project.Name });
+                    if (!mProjects[project.Id].IsDefaultProject)
+                        mDataProvider.UpdateProjectInfo(new ProjectModel { Id = project.Id, Name = project.Name });
 
                     p.Name = project.Name;
                     if (p.BuildingWithSmartHomeDevices != null)
@@ -289,7 +288,7 @@ namespace GALNOTO.REST.Service.Services.Project
                         p.BuildingWithSmartHomeDevices.Name = project.Name;
                     }
 
-                    _logManager.Info($"Project with ID {project.Id} was updated.");
+                    _logger.Info($"Project with ID {project.Id} was updated.");
                     updatedProject = p;
                     SendProject(WebSocketEvents.Update, p, requestId);
                 }
@@ -304,19 +303,19 @@ namespace GALNOTO.REST.Service.Services.Project
 
         public void AddProject(ProjectModel project)
         {
-            lock (_projectsLock)
+            lock (mLock)
             {
                 // A duplicate id keeps the existing project. Only an error is logged and nothing
                 // is sent.
-                if (_projects.ContainsKey(project.Id))
+                if (mProjects.ContainsKey(project.Id))
                 {
-                    _logManager.Error($"Project with ID {project.Id} already exists.");
+                    _logger.Error($"Project with ID {project.Id} already exists.");
                     return;
                 }
 
                 // Only added in memory here; nothing is written to the data provider.
-                _projects[project.Id] = project;
-                _logManager.Info($"Project: {project.Id} added");
+                mProjects[project.Id] = project;
+                _logger.Info($"Project: {project.Id} added");
 
                 SendProject(WebSocketEvents.Add, project);
             }

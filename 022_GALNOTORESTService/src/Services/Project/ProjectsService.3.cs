@@ -8,11 +8,10 @@ using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.REST.Service.Services.WebSocket;
-using TaldaLor.ETS.ProjectImport;
 
 namespace GALNOTO.REST.Service.Services.Project;
 
-public partial class ProjectsService : Interface.Services.Project.IProjectsService, IDisposable
+public partial class ProjectsService : IProjectsService, IDisposable
 {
     /// <summary>
     /// Swaps the cached project under the lock, notifies clients, then persists it; an id missing
@@ -20,21 +19,21 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
     /// </summary>
     private void UpdateProjectData(int projectId, ProjectModel project)
     {
-        lock (_syncLock)
+        lock (mLock)
         {
-            if (!_cache.ContainsKey(projectId))
+            if (!mProjects.ContainsKey(projectId))
             {
-                _log.Error("Project id {0} not found!", project.Id);
+                _logger.Error("Project id {0} not found!", project.Id);
                 return;
             }
             
             // Client devices are read before the cache entry changes so the persisted project is
             // paired with the device list taken at that moment.
-            var clientDevices = _clientDeviceProvider.GetYouviClientDevicesWithIds();
-            _cache[projectId] = project;
+            var clientDevices = mGalnotoClientDeviceProvider.GetYouviClientDevicesWithIds();
+            mProjects[projectId] = project;
             SendProject(WebSocketEvents.Update, project);
             
-            _dataProvider.UpdateProject(project, clientDevices);
+            mDataProvider.UpdateProject(project, clientDevices);
         }
     }
 
@@ -42,7 +41,7 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
     {
         get
         {
-            lock (_syncLock)
+            lock (mLock)
             {
                 // Returns the live dictionary values; enumeration happens after the lock is
                 // released.
@@ -55,31 +54,31 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
     {
         if (model == null)
         {
-            _log.Info("IndividualAddressModel is null!");
+            _logger.Info("IndividualAddressModel is null!");
             throw new ArgumentNullException("IndividualAddress");
         }
 
-        _log.Debug("Creating Individual Address {0}!", model.Address);
+        _logger.Debug("Creating Individual Address {0}!", model.Address);
 
-        lock (_syncLock)
+        lock (mLock)
         {
             // A duplicate address is not an error here: the caller gets null and nothing is stored
             // or broadcast.
             if (Current.IndividualAddresses.ContainsKey(model.Address))
             {
-                _log.Debug("IndividualAddress {0} already exists!", model.Address);
+                _logger.Debug("IndividualAddress {0} already exists!", model.Address);
                 return null;
             }
             
             // The default project is kept only in memory, so persistence is skipped for it.
-            if (!_current.IsDefaultProject)
+            if (!mCurrent.IsDefaultProject)
             {
-                _dataProvider.CreateIndividualAddress(_current.Id, model);
+                mDataProvider.CreateIndividualAddress(mCurrent.Id, model);
             }
 
             Current.IndividualAddresses.Add(model.Address, model);
-            _webSocketService.SendMessage("CreateIndividualAddress", new WebSocketModel(WebSocketEvents.Add, model.Address));
-            _log.Info("IndividualAddress {0} created successfully!", model.Address);
+            mWebSocketService.SendMessage("CreateIndividualAddress", new WebSocketModel(WebSocketEvents.Add, model.Address));
+            _logger.Info("IndividualAddress {0} created successfully!", model.Address);
             
             return model;
         }
@@ -89,7 +88,7 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
     {
         get
         {
-            lock (_syncLock)
+            lock (mLock)
             {
                 return Current.GroupAddresses.Values.AsEnumerable();
             }
@@ -98,20 +97,20 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
 
     private void SendGroupAddress(string eventType, GroupAddressDTO model)
     {
-        _webSocketService.SendMessage("SendGroupAddress", new WebSocketModel(eventType, model.Address));
+        mWebSocketService.SendMessage("SendGroupAddress", new WebSocketModel(eventType, model.Address));
     }
     
     public GroupAddressDTO CreateGroupAddress(GroupAddressDTO model)
     {
         if (model == null)
         {
-            _log.Warn("GroupAddressModel is null!");
+            _logger.Warn("GroupAddressModel is null!");
             throw new ArgumentNullException("GroupAddress");
         }
 
-        _log.Info("Creating Group Address {0}!", model.Address);
+        _logger.Info("Creating Group Address {0}!", model.Address);
 
-        lock (_syncLock)
+        lock (mLock)
         {
             // A zero length is filled from the datapoint type size; a model with neither keeps
             // length zero.
@@ -125,12 +124,12 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
             // differently written forms of one address count as duplicates.
             if (Current.GroupAddresses.ContainsKey(addressKey))
             {
-                _log.Info("Key {0} already exists!", model.Address);
+                _logger.Info("Key {0} already exists!", model.Address);
                 return null;
             }
 
-            var gaInfo = Utility.ExtractGroupRangeInfo(_current.GroupAddressStyle, model);
-            var groupRange = _current.GroupRanges.Where(gr => gr.Ranges.HasRange(gaInfo.RangeInfo)).FirstOrDefault();
+            var gaInfo = Utility.ExtractGroupRangeInfo(mCurrent.GroupAddressStyle, model);
+            var groupRange = mCurrent.GroupRanges.Where(gr => gr.Ranges.HasRange(gaInfo.RangeInfo)).FirstOrDefault();
             // Names of the matching top and middle ranges become the first two
             // AdditionalAddressInfo entries unless the caller already supplied them.
             if (groupRange is not null)
@@ -140,7 +139,7 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
                     model.AdditionalAddressInfo.Add(groupRange.Name);
                 }
 
-                if (_current.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
+                if (mCurrent.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
                 {
                     var middleRange = gaInfo.GroupRanges.FirstOrDefault();
                     var midGroupRange = groupRange.GroupRanges.Where(gr =>
@@ -173,20 +172,20 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
                 model.Description = string.Join(" ", model.AdditionalAddressInfo);
             }
             
-            if (!_current.IsDefaultProject)
+            if (!mCurrent.IsDefaultProject)
             {
-                _dataProvider.CreateGroupAddress(_current.Id, gaInfo);
+                mDataProvider.CreateGroupAddress(mCurrent.Id, gaInfo);
             }
 
             // A new top range is added whole; under an existing one only a missing middle range is
             // attached, so ranges are not duplicated.
             if (groupRange == null)
             {
-                _current.GroupRanges.Add(gaInfo);
+                mCurrent.GroupRanges.Add(gaInfo);
             }
             else
             {
-                if (_current.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
+                if (mCurrent.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
                 {
                     var subRange = gaInfo.GroupRanges.FirstOrDefault();
                     var subSubRange = groupRange.GroupRanges.Where(gr => gr.Ranges.HasRange(subRange.Ranges[0])).FirstOrDefault();
@@ -201,12 +200,12 @@ public partial class ProjectsService : Interface.Services.Project.IProjectsServi
             // ConvertGroupAddressesToFilters reads the current group addresses.
             Current.GroupAddresses.Add(addressKey, model);
             UpdateCurrentFilters();
-            _log.Info("GroupAddress {0} created successfully!", model.Address);
-            if (!_current.IsDefaultProject)
+            _logger.Info("GroupAddress {0} created successfully!", model.Address);
+            if (!mCurrent.IsDefaultProject)
             {
                 // Filter rules are persisted and broadcast only after the rebuild so stored and
                 // sent rules match memory.
-                _dataProvider.UpdateFilterRules(_current.Id, _current.InboundFilterRule, _current.OutboundFilterRule);
+                mDataProvider.UpdateFilterRules(mCurrent.Id, mCurrent.InboundFilterRule, mCurrent.OutboundFilterRule);
             }
             SendGroupAddress(WebSocketEvents.Add, model);
             SendFilterRules();

@@ -2,13 +2,9 @@ using TaldaLor.Interface.Model;
 using TaldaLor.Interface.Util;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;
-using GALNOTO.MessageBus.Common.Enums;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Models.Project;
-using GALNOTO.MessageBus.Common.Models.Server;
-using GALNOTO.MessageBus.Common.Queries.Interfaces;
-using GALNOTO.MessageBus.Common.Utils;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using GALNOTO.REST.Service.Services.WebSocket;
 
@@ -41,10 +37,10 @@ namespace GALNOTO.REST.Service.Services.Project
                     parentGroupAddressRangeFilterRule.Address = addressFilterRule.Key;
 
                     // The range description is read from AdditionalAddressInfo, and this checks
-                    // chr's style while the surrounding branch checks Current's style. The first
+                    // mCurrent's style while the surrounding branch checks Current's style. The first
                     // entry is used for two-level addresses and the second entry otherwise, so a
                     // group without enough entries throws.
-                    if (chr.GroupAddressStyle == GroupAddressStyle.TwoLevel)
+                    if (mCurrent.GroupAddressStyle == GroupAddressStyle.TwoLevel)
                     {
                         parentGroupAddressRangeFilterRule.Description = addressFilterRule.First().AdditionalAddressInfo.First();
                     }
@@ -93,7 +89,7 @@ namespace GALNOTO.REST.Service.Services.Project
 
         public GroupAddressDTO UpdateGroupAddress(GroupAddressDTO model)
         {
-            lock (this.chq)
+            lock (this.mLock)
             {
                 // A length of zero with a known datapoint type is taken as unset, so the length is
                 // filled from the type's size.
@@ -108,15 +104,15 @@ namespace GALNOTO.REST.Service.Services.Project
 
                 if (!Current.GroupAddresses.ContainsKey(address))
                 {
-                    chd.Info("Group address '{0}' is not existing", model.Address);
+                    _logger.Info("Group address '{0}' is not existing", model.Address);
                     return null;
                 }
 
                 // The default project is kept in memory only; the stored copy is written only for
                 // other projects.
-                if (!this.chr.IsDefaultProject)
+                if (!this.mCurrent.IsDefaultProject)
                 {
-                    this.chj.UpdateGroupAddress(this.chr.Id, model);
+                    this.mDataProvider.UpdateGroupAddress(this.mCurrent.Id, model);
                 }
 
                 // The stored DTO is changed in place, so anyone holding a reference to it sees the
@@ -127,15 +123,15 @@ namespace GALNOTO.REST.Service.Services.Project
                 existingValue.DatapointType = model.DatapointType;
                 existingValue.AdditionalAddressInfo = model.AdditionalAddressInfo;
 
-                chd.Info("Group address '{0}' is updated", model.Address);
+                _logger.Info("Group address '{0}' is updated", model.Address);
 
                 // Filter rules are built from the addresses, so they are rebuilt after every
                 // change and then stored and sent to clients.
                 UpdateCurrentFilters();
 
-                if (!this.chr.IsDefaultProject)
+                if (!this.mCurrent.IsDefaultProject)
                 {
-                    this.chj.UpdateFilterRules(this.chr.Id, this.chr.InboundFilterRule, this.chr.OutboundFilterRule);
+                    this.mDataProvider.UpdateFilterRules(this.mCurrent.Id, this.mCurrent.InboundFilterRule, this.mCurrent.OutboundFilterRule);
                 }
 
                 SendGroupAddress(WebSocketEvents.Update, existingValue);
@@ -149,36 +145,36 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             // This is logged before the existence check, so it also appears when nothing is
             // deleted.
-            chd.Info("Group address '{0}' is deleted", address);
+            _logger.Info("Group address '{0}' is deleted", address);
 
-            lock (this.chq)
+            lock (this.mLock)
             {
                 string groupAddress = GetGroupAddressKey(address);
 
                 if (!Current.GroupAddresses.ContainsKey(groupAddress))
                 {
-                    chd.Info("Group address '{0}' could not be deleted, because it does not exist in the current GroupAddresses.", address);
+                    _logger.Info("Group address '{0}' could not be deleted, because it does not exist in the current GroupAddresses.", address);
                     return null;
                 }
 
-                if (!this.chr.IsDefaultProject)
+                if (!this.mCurrent.IsDefaultProject)
                 {
                     // The store is given the address as passed in, while the in-memory dictionary
                     // uses the converted key.
-                    this.chj.DeleteGroupAddress(this.chr.Id, address);
+                    this.mDataProvider.DeleteGroupAddress(this.mCurrent.Id, address);
                 }
 
                 var deletedValue = Current.GroupAddresses[groupAddress];
 
                 Current.GroupAddresses.Remove(groupAddress);
 
-                chd.Info("Group address '{0}' is deleted", address);
+                _logger.Info("Group address '{0}' is deleted", address);
 
                 UpdateCurrentFilters();
 
-                if (!this.chr.IsDefaultProject)
+                if (!this.mCurrent.IsDefaultProject)
                 {
-                    this.chj.UpdateFilterRules(this.chr.Id, this.chr.InboundFilterRule, this.chr.OutboundFilterRule);
+                    this.mDataProvider.UpdateFilterRules(this.mCurrent.Id, this.mCurrent.InboundFilterRule, this.mCurrent.OutboundFilterRule);
                 }
 
                 SendGroupAddress(WebSocketEvents.Remove, deletedValue);
@@ -192,7 +188,7 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             get
             {
-                lock (this.chq)
+                lock (this.mLock)
                 {
                     // The live collection is returned. The lock covers only the read of the
                     // reference, not later enumeration by the caller.
@@ -203,8 +199,8 @@ namespace GALNOTO.REST.Service.Services.Project
 
         public BuildingPartDTO GetBuildingPart(string id)
         {
-            chd.Info("GetBuildingPart {0}", id);
-            lock (this.chq)
+            _logger.Info("GetBuildingPart {0}", id);
+            lock (this.mLock)
             {
                 return GetBuildingPartById(id, Current.BuildingParts);
             }
@@ -241,32 +237,32 @@ namespace GALNOTO.REST.Service.Services.Project
 
         public void LoadProjects()
         {
-            chd.Info("LoadProjects started {0}", DateTime.UtcNow);
+            _logger.Info("LoadProjects started {0}", DateTime.UtcNow);
 
-            lock (this.chq)
+            lock (this.mLock)
             {
-                // If the store returns something other than a Dictionary<int, ProjectModel>, chf
+                // If the store returns something other than a Dictionary<int, ProjectModel>, mProjects
                 // becomes null and the loop below throws.
-                this.chf = this.chj.GetAllProjects() as Dictionary<int, ProjectModel>;
+                this.mProjects = this.mDataProvider.GetAllProjects() as Dictionary<int, ProjectModel>;
 
-                foreach (var project in this.chf.Values)
+                foreach (var project in this.mProjects.Values)
                 {
                     DatapointTypeConverter.GenerateDatapointTypesOfDataPointsTypeDTOs(project);
                 }
 
-                if (this.chf.Any())
+                if (this.mProjects.Any())
                 {
                     // SingleOrDefault throws if more than one project is marked current. When none
                     // is marked, the first project is used.
-                    var project = this.chf.Values.Where(x => x.IsCurrent).SingleOrDefault();
+                    var project = this.mProjects.Values.Where(x => x.IsCurrent).SingleOrDefault();
 
                     if (project != null)
                     {
-                        this.chr = project;
+                        this.mCurrent = project;
                     }
                     else
                     {
-                        this.chr = this.chf.Values.FirstOrDefault();
+                        this.mCurrent = this.mProjects.Values.FirstOrDefault();
                     }
 
                     // Clients are told about the current project and change handling runs only
@@ -276,7 +272,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 }
             }
 
-            chd.Info("LoadProjects ended {0}", DateTime.UtcNow);
+            _logger.Info("LoadProjects ended {0}", DateTime.UtcNow);
         }
     }
 }

@@ -2,14 +2,11 @@ using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.ETS.Project.Import.Model;
 using GALNOTO.MessageBus.Common.Helpers;
-using TaldaLor.LicenseManager.Interface;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.ShlFunctions;
-using GALNOTO.MessageBus.Common.Models.Trigger;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.REST.Service.Models.DTO;
 using GALNOTO.REST.Service.SmartHomeParser;
@@ -47,7 +44,7 @@ namespace GALNOTO.REST.Service.Services.Project
 						Stopwatch sw = new Stopwatch();
 						sw.Start();
 
-						added.Id = _youviDatabase.StoreProject(added).Id;
+						added.Id = mDataProvider.StoreProject(added).Id;
 
 						sw.Stop();
 						_logger.Info($"Updating ipr settings took: {sw.Elapsed}");
@@ -63,15 +60,15 @@ namespace GALNOTO.REST.Service.Services.Project
 
 						// The restore point is made before anything is written, so the state
 						// before the import can be restored.
-						_youviDataManager.MakeYouviRestorePoint(comment);
+						mGalnotoDataManager.MakeYouviRestorePoint(comment);
 
 						// update the project data in our database
-						var original = _youviDatabase.GetOriginalProject(project); // must be stored before adding new project
+						var original = mDataProvider.GetOriginalProject(project); // must be stored before adding new project
 
-						ProjectModel added_db = _youviDatabase.StoreProject(added);
+						ProjectModel added_db = mDataProvider.StoreProject(added);
 						added.Id = added_db.Id;
 
-						_usedProjects[project.Id] = added; // assume that the updated data is correct
+						mProjects[project.Id] = added; // assume that the updated data is correct
 
 						// when calling ProjectsUpdater, Current is supposed to be the added project
 						Current = added;
@@ -98,7 +95,7 @@ namespace GALNOTO.REST.Service.Services.Project
 
 							// If storing the merge fails, the cache and Current go back to the
 							// previous project so no half-merged state stays in use.
-							_usedProjects[project.Id] = project;
+							mProjects[project.Id] = project;
 
 							Current = project;
 							
@@ -133,19 +130,19 @@ namespace GALNOTO.REST.Service.Services.Project
 		private ProjectModel GetProjectModel(EtsProjectData data, bool isETSParsingEnabled)
 		{
 			// transform XML data to our Project Data Object
-			ProjectTransformer projectTransformer = new ProjectTransformer(data, _userSettingsService.Version.BelriniaOsVersion);
+			ProjectTransformer projectTransformer = new ProjectTransformer(data, mSettingsService.Version.BelriniaOsVersion);
 			ProjectModel newProject = projectTransformer.TransformProject(isETSParsingEnabled);
 
 			if (isETSParsingEnabled)
 			{
-				IEnumerable<SmartHomeDevice> SmartHomeDevices = SmartHomeDeviceParser.Parse(newProject, _deviceFactory);
+				IEnumerable<SmartHomeDevice> SmartHomeDevices = SmartHomeDeviceParser.Parse(newProject, mDeviceFactory);
 				// SetCommonParameters runs on this list. It changes the devices that the building
 				// and dictionary below reuse only if Parse returns the same instances each time it
 				// is enumerated.
 				List<SmartHomeDevice> als = SmartHomeDevices.ToList();
 				als.ForEach(s => s.SetCommonParameters());
 
-				EpdBuildingPart building = SmartHomeDeviceParser.GetBuildingWithDevices(newProject, SmartHomeDevices, _iconProvider);
+				EpdBuildingPart building = SmartHomeDeviceParser.GetBuildingWithDevices(newProject, SmartHomeDevices, mIconProvider);
 				// ToDictionary throws if two parsed devices share an Id.
 				newProject.SmartHomeDevices = SmartHomeDevices.ToDictionary(d => d.Id);
 				newProject.BuildingWithSmartHomeDevices = building;

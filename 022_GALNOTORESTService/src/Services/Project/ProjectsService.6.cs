@@ -4,18 +4,14 @@ using TaldaLor.ETS.Project.Import.Model;
 using TaldaLor.Interface.Util;
 using TaldaLor.IP.Interface;
 using TaldaLor.LicenseManager;
-using GALNOTO.MessageBus.Common.Message.DataMessages;
-using GALNOTO.MessageBus.Common.Message.GroupAddress;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.IoTBridge.MessageModel;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
-using GALNOTO.MessageBus.Common.Message.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Extensions;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.GroupAddress;
@@ -66,7 +62,7 @@ namespace GALNOTO.REST.Service.Services.Project
             }
             catch (Exception ex)
             {
-                chd.Error("Error while getting group address tree.", ex);
+                _logger.Error("Error while getting group address tree.", ex);
                 throw;
             }
             return root;
@@ -110,9 +106,9 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             // The project is read under the shared lock so that its id and device list come from
             // the same state, even while another handler changes the current project.
-            lock (chq)
+            lock (mLock)
             {
-                chh.Send(new ResponseCurrentProjectMessage
+                mMessageBusService.Send(new ResponseCurrentProjectMessage
                 {
                     Project = new ProjectInfo
                     {
@@ -130,10 +126,10 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             // Both rule lists are replaced under the same lock, so readers holding it never see
             // one direction sorted and the other not.
-            lock (chq)
+            lock (mLock)
             {
-                chr.OutboundFilterRule.Children = SortFilterRules(chr.OutboundFilterRule.Children).ToList();
-                chr.InboundFilterRule.Children = SortFilterRules(chr.InboundFilterRule.Children).ToList();
+                mCurrent.OutboundFilterRule.Children = SortFilterRules(mCurrent.OutboundFilterRule.Children).ToList();
+                mCurrent.InboundFilterRule.Children = SortFilterRules(mCurrent.InboundFilterRule.Children).ToList();
             }
         }
         private IEnumerable<AbstractIPFilterRule> SortFilterRules(IEnumerable<AbstractIPFilterRule> filters)
@@ -156,27 +152,27 @@ namespace GALNOTO.REST.Service.Services.Project
         }
         private void Dispose(bool disposing)
         {
-            chd.Info("ProjectsService disposing...");
+            _logger.Info("ProjectsService disposing...");
 
             // The flag makes repeated Dispose calls do nothing after the first one.
-            if (!cht)
+            if (!mIsDisposed)
             {
                 if (disposing)
                 {
                     // Handlers are detached only on an explicit dispose, so the message bus no
                     // longer keeps this instance reachable or calls into it afterwards.
-                    chh.TelegramReceived -= MessageBusService_TelegramReceived;
-                    chh.UpdateRangeFiltersRequested -= MessageBusService_UpdateRangeFiltersRequested;
-                    chh.GetAllProjectsReceived -= MessageBusService_GetAllProjectsReceived;
-                    chh.GetIPRouterFilterRulesRequested -= MessageBusService_GetIPRouterFilterRulesRequested;
-                    chh.CurrentProjectRequested -= MessageBusService_CurrentProjectRequested;
-                    chh.UpdateProjectRequested -= MessageBusService_UpdateProjectRequested;
-                    chh.DeleteProjectRequested -= MessageBusService_DeleteProjectRequested;
-                    chh.SetCurrentProjectRequested -= MessageBusService_SetCurrentProjectRequested;
-                    chh.RequestCurrentActiveProject -= SendCurrentActiveProjectModel;
+                    mMessageBusService.TelegramReceived -= MessageBusService_TelegramReceived;
+                    mMessageBusService.UpdateRangeFiltersRequested -= MessageBusService_UpdateRangeFiltersRequested;
+                    mMessageBusService.GetAllProjectsReceived -= MessageBusService_GetAllProjectsReceived;
+                    mMessageBusService.GetIPRouterFilterRulesRequested -= MessageBusService_GetIPRouterFilterRulesRequested;
+                    mMessageBusService.CurrentProjectRequested -= MessageBusService_CurrentProjectRequested;
+                    mMessageBusService.UpdateProjectRequested -= MessageBusService_UpdateProjectRequested;
+                    mMessageBusService.DeleteProjectRequested -= MessageBusService_DeleteProjectRequested;
+                    mMessageBusService.SetCurrentProjectRequested -= MessageBusService_SetCurrentProjectRequested;
+                    mMessageBusService.RequestCurrentActiveProject -= SendCurrentActiveProjectModel;
                 }
 
-                cht = true;
+                mIsDisposed = true;
             }
         }
         public void Dispose()

@@ -7,8 +7,6 @@ using TaldaLor.API.Services;
 using TaldaLor.Common.Factory;
 using GALNOTO.IconRepository;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Rooms;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Scenes;
 using GALNOTO.MessageBus.Common.Models.Subentitäten;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.Exceptions;

@@ -7,18 +7,10 @@ using TaldaLor.API.Model.Project.LinkTemplate;
 using TaldaLor.Common.Exceptions;
 using TaldaLor.Common.Models.Filter;
 using TaldaLor.ETS.Project.Import;
-using TaldaLor.ETS.Project.Import.DTO;
 using TaldaLor.LicenseManager;
 using Swashbuckle.AspNetCore.Annotations;
-using GALNOTO.MessageBus.Common.Common.Handler;
 using GALNOTO.MessageBus.Common.Models;
-using GALNOTO.MessageBus.Common.Models.Common;
-using GALNOTO.MessageBus.Common.Models.KnxProject;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Projects;
-using GALNOTO.MessageBus.Common.Models.TemplateDatapoints;
-using GALNOTO.MessageBus.Common.Models.TemplateDatapoints.GroupObjectTemplate;
-using GALNOTO.MessageBus.Common.Models.TemplateDatapoints.ProjectDevice;
 using EState = GALNOTO.REST.Service.Models.DTO.Projects.Templates.EState;
 
 namespace GALNOTO.REST.Service.Services.Project;

@@ -6,10 +6,6 @@ using TaldaLor.Crypto.Common;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
 using TaldaLor.ETS.Project.Import;
-using TaldaLor.ETS.Project.Import.CommandValidation;
-using TaldaLor.ETS.Project.Import.ProjectTree;
-using TaldaLor.ETS.Project.Import.ProjectTree.Project.Installation.GroupAddresses;
-using TaldaLor.ETS.Project.Import.Tools;
 using TaldaLor.Interface;
 using TaldaLor.IP.Interface;
 using TaldaLor.IP.Interface.Common.TP1;
@@ -17,31 +13,8 @@ using TaldaLor.LicenseManager;
 using TaldaLor.Validator;
 using GALNOTO.Database.DAL.Helper;
 using GALNOTO.MessageBus.Common.Constants.Devices;
-using GALNOTO.MessageBus.Common.Enum;
-using GALNOTO.MessageBus.Common.Models.DTOs;
-using GALNOTO.MessageBus.Common.Models.DTOs.DevicesSettings;
-using GALNOTO.MessageBus.Common.Models.DTOs.DevicesSettings.DatapointType;
-using GALNOTO.MessageBus.Common.Models.DTOs.DevicesSettings.ProjectSettings;
-using GALNOTO.MessageBus.Common.Models.DTOs.DevicesSettings.TemplateSettings;
-using GALNOTO.MessageBus.Common.Models.DTOs.ETSData;
-using GALNOTO.MessageBus.Common.Models.DTOs.TopologyDTOs;
-using GALNOTO.MessageBus.Common.Models.EmergencyCall;
-using GALNOTO.MessageBus.Common.Models.Messages;
-using GALNOTO.MessageBus.Common.Models.Messages.Preview;
-using GALNOTO.MessageBus.Common.Models.Messages.Response;
 using GALNOTO.MessageBus.Common.Models.Project;
-using GALNOTO.MessageBus.Common.Models.Project.BuildingsSettings;
-using GALNOTO.MessageBus.Common.Models.Project.DataPointGroups;
-using GALNOTO.MessageBus.Common.Models.Project.ETSData;
-using GALNOTO.MessageBus.Common.Models.Project.Projects;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Scene;
-using GALNOTO.MessageBus.Common.Models.Templates;
-using GALNOTO.MessageBus.Common.Models.VisualisationSetting;
-using GALNOTO.MessageBus.Common.Models.Visualization.Building;
-using GALNOTO.MessageBus.Common.Models.WPLayer.Group.GroupObjects;
-using GALNOTO.MessageBus.Common.Structures.DeviceFilter;
-using GALNOTO.MessageBus.Common.Structures.Models.SmartHomeLayer.PhysicalAddress.Tools;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
@@ -50,14 +23,15 @@ using System.Collections.Concurrent;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.SmartHomeParser;
 using GALNOTO.MessageBus.Common.Constants.Devices.DatapointType;
-using GALNOTO.MessageBus.Common.Models.Project.DataPointGroups.LogicEngines;
 
 namespace GALNOTO.REST.Service.Services.Project
 {
     public partial class ProjectsService : IProjectsService, IDisposable, IIndividualAddressesService, IGroupAddressesService, IBuildingService
 
     {
+#if OTHER_VERSION // other version: Current with locking and change notice is in ProjectsService.2.cs
         public ProjectModel Current { get; set; }
+#endif
 
         /// <summary>
         /// Adds to names the group address names that a temperature-control device of the given

@@ -2,17 +2,13 @@ namespace GALNOTO.REST.Service.Services.Project;
 
 #region Usings
 
-using global::GALNOTO.REST.Service.Error;
 using global::GALNOTO.REST.Service.Models.DTO;
 using global::GALNOTO.REST.Service.Models.PushNotification;
 using global::GALNOTO.REST.Service.Services.IconHelper;
-using global::GALNOTO.REST.Service.Services.JsonNaming;
 using global::GALNOTO.REST.Service.Services.MessageBus;
-using global::GALNOTO.REST.Service.Services.SmartHomeLayer;
 using global::GALNOTO.REST.Service.Services.UserSettings;
 using global::GALNOTO.REST.Service.Services.UsersManagement;
 using global::GALNOTO.REST.Service.Services.WebSocket;
-using global::GALNOTO.REST.Service.Services.GalnotoData;
 using Newtonsoft.Json;
 using TaldaLor.API;
 using TaldaLor.API.Model;
@@ -20,13 +16,10 @@ using TaldaLor.Certs;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.LicenseManager;
 using GALNOTO.Database.DAL.Interfaces;
-using GALNOTO.MessageBus.Common.Exceptions;
-using GALNOTO.MessageBus.Common.Message.DevicesManagement.EnabledFeatures;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Message.Project;
-using GALNOTO.MessageBus.Common.Message.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
@@ -43,9 +36,9 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
     private readonly IMessageBusService mMessageBusService;
     private readonly IUserSettingsService mSettingsService;
     private readonly IDataProvider mDataProvider;
-    private readonly IGalnotoDataManager mGalnotoDataManager;
+    private readonly IYouviDataManager mGalnotoDataManager;
     private readonly IIconHelperService mIconHelperService;
-    private readonly IGalnotoClientDeviceProvider mGalnotoClientDeviceProvider;
+    private readonly IYouviClientDeviceProvider mGalnotoClientDeviceProvider;
     private readonly DeviceFactory mDeviceFactory;
     private readonly IIconProvider mIconProvider;
     private readonly IUserManagementService mUserManagementService;
@@ -60,10 +53,10 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
         IMessageBusService messageBusService,
         IWebSocketService webSocketService,
         IUserSettingsService settingsService,
-        IGalnotoDataManager galnotoDataManager,
+        IYouviDataManager galnotoDataManager,
         IDataProvider dataProvider,
         IIconHelperService iconHelperService,
-        IGalnotoClientDeviceProvider galnotoClientDeviceProvider,
+        IYouviClientDeviceProvider galnotoClientDeviceProvider,
         DeviceFactory deviceFactory,
         IIconProvider iconProvider,
         IUserManagementService userManagementService)
@@ -72,7 +65,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
         // right away and cannot work without it.
         if (messageBusService == null)
         {
-            chd.Info("Projects Service: Message bus service is NULL! Throw Exc");
+            _logger.Info("Projects Service: Message bus service is NULL! Throw Exc");
             throw new ArgumentNullException("Project Service: MessageBusService is null");
         }
 
@@ -214,7 +207,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
             }
             catch (ExceptionMessageBusServiceResultCode exc) when (exc.DeleteProjectResultCode.HasValue)
             {
-                chd.Error("Error while deleting project");
+                _logger.Error("Error while deleting project");
                 mMessageBusService.Send(new DeleteProjectResponseMessage
                 {
                     ResultCode = exc.DeleteProjectResultCode.Value,
@@ -223,7 +216,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
             }
             catch (Exception exc)
             {
-                chd.Error(exc, "Error while deleting project");
+                _logger.Error(exc, "Error while deleting project");
                 mMessageBusService.Send(new DeleteProjectResponseMessage
                 {                    
                     ResultCode = DeleteProjectResultCode.ProjectDeletingError,

@@ -5,8 +5,6 @@ using Newtonsoft.Json.Linq;
 using CL = TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Common.Utils;
 using TaldaLor.Crypto.RestClient;
-using GALNOTO.MessageBus.Common.Message.DeviceEngineering;
-using GALNOTO.MessageBus.Common.Message.DeviceEngineering.DTO;
 using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.REST.Service.Models.PushNotification;

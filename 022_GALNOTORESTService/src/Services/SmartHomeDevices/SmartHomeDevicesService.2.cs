@@ -11,7 +11,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.SmartHomeDeviceData;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.Services.MessageBus;
 using GALNOTO.REST.Service.Services.Project;

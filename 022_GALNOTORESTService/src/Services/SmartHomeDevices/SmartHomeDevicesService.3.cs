@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System.Net.Sockets;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Services.WebSocket;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.AdaptiveComfort;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.Database.DAL.Interfaces;
 using System;
@@ -19,11 +18,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Common.Utils;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupAddressDevices;
 using GALNOTO.IconRepository.Interfaces;
 using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginDeviceParameters;
 
 namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 {

@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 using GALNOTO.MessageBus.Common.Models.ScheduledTask;
-using GALNOTO.MessageBus.Common.Models.ScheduledTask.Request;
 using GALNOTO.MessageBus.Common.Models.ScheduledTask.Response;
 
 namespace GALNOTO.REST.Service.Services.Tasks

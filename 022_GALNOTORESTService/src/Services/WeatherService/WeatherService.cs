@@ -11,7 +11,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.SensorReport;
-using GALNOTO.MessageBus.Common.Models.WeatherCloud;
 using GALNOTO.REST.Service.Services.Project;
 
 namespace GALNOTO.REST.Service.Services.WeatherService

@@ -5,7 +5,6 @@ using TaldaLor.Common.Utils.CommonLogging;
 using System;
 using System.Threading.Tasks;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Message.Plugin;
 using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins;
 

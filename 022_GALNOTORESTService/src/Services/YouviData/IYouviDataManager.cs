@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
-using GALNOTO.MessageBus.Common.Models.YouviData;
 using GALNOTO.REST.Service.Models.YOUVIDependency;
 using GALNOTO.REST.Service.Models.YouiviModules;
 

@@ -16,9 +16,7 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using GALNOTO.Database.DAL.Helpers;
 using GALNOTO.Database.DAL.Interfaces;
-using GALNOTO.MessageBus.Common.Models.YouviData;
 using GALNOTO.MessageBus.Common.Helpers;
-using GALNOTO.MessageBus.Common.Models.Icon;
 using GALNOTO.REST.Service.Helpers;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO;
@@ -218,7 +216,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
 
         private async Task PrepareExternalModulesDataZipFile(string backupDirectory, string today, string contentPassword, List<string> fileList, List<YouviDBConfiguration> dbConfigurationList)
         {
-            IList<MessageBus.Common.Models.ExternalModule.ExternalModuleConfigurationDTO> externaModuleConfigs = _externalModulesProvider.GetAll();
+            IList<GALNOTO.MessageBus.Common.Models.ExternalModule.ExternalModuleConfigurationDTO> externaModuleConfigs = _externalModulesProvider.GetAll();
 
             // Modules without a database connection have no schema to dump and are skipped.
             var configs = externaModuleConfigs.Where(x => x.DatabaseConnection != null);

@@ -1,6 +1,7 @@
 using System.ServiceProcess;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.ServiceManager.Service.Helper;
+using GALNOTO.ServiceManager.Service.Configurations;
 using Microsoft.Extensions.Hosting.WindowsServices;
 using System.Runtime.Versioning;
 

@@ -41,7 +41,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
         #region " Fields "
         private static readonly LogManagerFactory log = LogManager.GetLogger<GALNOTOServicesService>();
 
-        public static EStartingServicesStatus ServiceManagerRunningStatus = EStartingServicesStatus.NotRunning;
+        public static EStartingServicesStatus ServiceManagerRunningStatus = EStartingServicesStatus.NotStarting;
 
         private IWebSocketService webSocketService;
 
@@ -168,7 +168,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
         private async Task StartGALNOTOServices()
         {
-            ServiceManagerRunningStatus = EStartingServicesStatus.Running;
+            ServiceManagerRunningStatus = EStartingServicesStatus.Starting;
 
             try
             {
@@ -197,9 +197,9 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             }
             finally
             {
-                // Runs whether the sequence succeeds or fails, so the status reads Running only
+                // Runs whether the sequence succeeds or fails, so the status reads Starting only
                 // while the awaited part of the startup is in progress.
-                ServiceManagerRunningStatus = EStartingServicesStatus.NotRunning;
+                ServiceManagerRunningStatus = EStartingServicesStatus.NotStarting;
             }
         }
         #endregion

@@ -6,6 +6,7 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Collections.Generic;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Helpers;
+using Utility = GALNOTO.MessageBus.Common.Helpers.Utility;
 using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
 using GALNOTO.ServiceManager.Service.Providers;
 

@@ -8,6 +8,7 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST
         DeviceAddedToRoom,
         DeviceRemovedFromRoom,
         DeviceMovedToRoom,
-        PropertyUpdated
+        PropertyUpdated,
+        Value
     }
 }

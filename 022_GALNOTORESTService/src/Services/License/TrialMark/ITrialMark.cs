@@ -1,5 +1,4 @@
 using TaldaLor.LicenseManager.LicenseService;
-using TaldaLor.LicenseManager.LicenseService.ProductKeyProvider.Models.Entitlements;
 
 namespace GALNOTO.REST.Service.Services.License.TrialMark;
 

@@ -16,7 +16,7 @@ public class TrialMarkLinux : ITrialMark
 
     private static readonly string TrialMarkRootDirectory = @"/var/lib/galnoto-rest/trialmarks";
 
-    public LicenseService.LicenseModel CreateTrialLicenseForProduct(string productKey, string hardwareKey)
+    public LicenseModel CreateTrialLicenseForProduct(string productKey, string hardwareKey)
     {
         // The mark is written before the licence is built, and a failed write is only logged, so
         // the licence is still issued when the mark could not be saved.

@@ -22,7 +22,7 @@ public class TrialMarkWindows : ITrialMark
     /// </summary>
     private static readonly string trialMarkRootDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"eu.galnoto\trialmarks");
 
-    public LicenseService.LicenseModel CreateTrialLicenseForProduct(string productKey, string hardwareKey)
+    public LicenseModel CreateTrialLicenseForProduct(string productKey, string hardwareKey)
     {
         // Both marks are written before the licence is created; each write catches its own errors,
         // so one failing does not stop the other or the licence.

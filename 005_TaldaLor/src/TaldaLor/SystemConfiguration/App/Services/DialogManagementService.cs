@@ -25,7 +25,7 @@ namespace TaldaLor.SystemConfiguration.App.Services
 
             activeDialogs.Push(dialog);
 
-            Window main = Application.Current.MainWindow;
+            Window main = System.Windows.Application.Current.MainWindow;
             if ((main != null && main.IsVisible) || alwaysVisible)
             {
                 dialog.Owner = main != null && main.IsVisible && !ReferenceEquals(main, dialog) ? main : null;

@@ -121,7 +121,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_3Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.ThreeLevel && 
             destinationAddress.MainGroup.HasValue && 
             destinationAddress.MiddleGroup.HasValue && 
             destinationAddress.SubGroup.HasValue)
@@ -130,7 +130,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_2Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.TwoLevel && 
             destinationAddress.MainGroup.HasValue && 
             destinationAddress.SubGroup.HasValue)
         {
@@ -138,7 +138,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_3Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.ThreeLevel && 
             destinationAddress.MainGroup.HasValue && 
             destinationAddress.MiddleGroup.HasValue && 
             !destinationAddress.SubGroup.HasValue)
@@ -157,7 +157,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_3Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.ThreeLevel && 
             destinationAddress.MiddleGroup.HasValue && 
             !destinationAddress.MainGroup.HasValue && 
             !destinationAddress.SubGroup.HasValue)
@@ -166,7 +166,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_3Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.ThreeLevel && 
             destinationAddress.MiddleGroup.HasValue && 
             destinationAddress.SubGroup.HasValue && 
             !destinationAddress.MainGroup.HasValue)
@@ -175,7 +175,7 @@ internal class DestinationAddressFilterBuilder
             return;
         }
 
-        if (destinationAddress.AddressStyle == DestinationAddress.EAddressStyle.Style_3Level && 
+        if (destinationAddress.AddressStyle == EAddressStyle.AddressStyle.ThreeLevel && 
             !destinationAddress.MiddleGroup.HasValue && 
             destinationAddress.SubGroup.HasValue && 
             destinationAddress.MainGroup.HasValue)
@@ -192,10 +192,10 @@ internal class DestinationAddressFilterBuilder
             // condition.
             switch (destinationAddress.AddressStyle)
             {
-                case DestinationAddress.EAddressStyle.Style_3Level:
+                case EAddressStyle.AddressStyle.ThreeLevel:
                     AddSubGroupConditionForThreeLevelHierarchy(destinationAddress);
                     break;
-                case DestinationAddress.EAddressStyle.Style_2Level:
+                case EAddressStyle.AddressStyle.TwoLevel:
                     AddSubGroupSearchConditionForTwoLevelHierarchy(destinationAddress);
                     break;
             }

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using GALNOTO.Database.DAL.Models;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Setups;
 
 namespace GALNOTO.Database.DAL.Helpers
 {
@@ -11,7 +10,7 @@ namespace GALNOTO.Database.DAL.Helpers
     /// Maps a device DTO onto the stored ShlDevice and the related records its type needs. It never
     /// writes to the database.
     /// </summary>
-    internal class ProjectEntityDataHelper
+    internal partial class ProjectEntityDataHelper
     {
         /// <summary>
         /// Returns the device with the given id in the given project, loading its icon plus only

@@ -89,6 +89,6 @@ public partial class YouviEntities : DbContext
     protected override void OnModelCreating(ModelBuilder modelBuilder)
     {
         modelBuilder.ApplyConfigurationsFromAssembly(typeof(YouviEntities).Assembly,
-            type => type.Namespace == "GALNOTO.Database.DAL.Configurations");
+            type => type.Namespace == "GALNOTO.Database.DAL.Configurations" || type.Namespace == "GALNOTO.Database.DAL");
     }
 }

@@ -49,6 +49,22 @@ public partial class KnxTelegram
 {
     public long Id { get; set; }
     public DateTime KNXTelegramTimeStamp { get; set; }
+    public int TelegramSource { get; set; }
+    public int FrameType { get; set; }
+    /// <summary>Individual address as its 16-bit value: area &lt;&lt; 12 | line &lt;&lt; 8 | device.</summary>
+    public int SourceAddress { get; set; }
+    [MaxLength(2)] public byte[] DestinationAddress { get; set; }
+    public int DestinationAddressType { get; set; }
+    public int RepeatResend { get; set; }
+    public int Priority { get; set; }
+    public int RoutingCounter { get; set; }
+    public int SequenceCounter { get; set; }
+    public int TelegramCommunicationType { get; set; }
+    public int TelegramCommandType { get; set; }
+    public int PayloadLength { get; set; }
+    /// <summary>Payload as lower-case hex digits, two per byte.</summary>
+    [StringLength(512)] public string Payload { get; set; }
+    [MaxLength(64)] public byte[] CEmiEncodedTelegram { get; set; }
 }
 
 [Table("youvi$ip_filter_rule")]
@@ -84,10 +100,31 @@ public partial class YouviPeriodicTelegramsSettings
 public partial class YouviSettings
 {
     public int Id { get; set; }
+    public Guid YouviId { get; set; }
+    public Guid ClientConfigurationId { get; set; }
+    public Guid ReleaseKey { get; set; }
+    [StringLength(200)] public string YouviName { get; set; }
+    [StringLength(20)] public string Language { get; set; }
+    [StringLength(50)] public string IPAddress { get; set; }
     [StringLength(200)] public string CityName { get; set; }
     public double? Latitude { get; set; }
     public double? Longitude { get; set; }
     public double MinimalTemperature { get; set; }
     public double MaximalTemperature { get; set; }
     public bool IsUserManagementEnabled { get; set; }
+    public int? YouviEmailSettingsId { get; set; }
+    public YouviEmailSettings YouviEmailSettings { get; set; }
+}
+
+[Table("youvi$email_settings")]
+public partial class YouviEmailSettings
+{
+    public int Id { get; set; }
+    [StringLength(200)] public string EmailFrom { get; set; }
+    [StringLength(200)] public string EmailTo { get; set; }
+    [StringLength(500)] public string SecurePassword { get; set; }
+    [StringLength(200)] public string SMTPServer { get; set; }
+    public int Port { get; set; }
+    public bool UseSSL { get; set; }
+    public int EmailSendingTimeoutInMiliseconds { get; set; }
 }

@@ -77,13 +77,13 @@ public class DeviceValueChangeDataProvider : IDeviceValueChangeDataProvider
 
     /// <summary>
     /// Uses a separate parameterised connection, outside the EF context, to look the routine up by
-    /// name in INFORMATION_SCHEMA.
+    /// name in INFORMATION_SCHEMA, in the database of the connection only.
     /// </summary>
     private bool CheckIfProcedureExist(string procedureName)
     {
         using var dbContext = new MySqlConnection(ConnectionStringManager.Instance.ConnectionString);
         using var cmd = new MySqlCommand(
-            "SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_TYPE = \"PROCEDURE\" AND SPECIFIC_NAME = @procedureName;",
+            "SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_TYPE = \"PROCEDURE\" AND ROUTINE_SCHEMA = DATABASE() AND SPECIFIC_NAME = @procedureName;",
             dbContext);
         cmd.Parameters.AddWithValue("@procedureName", procedureName);
         dbContext.Open();

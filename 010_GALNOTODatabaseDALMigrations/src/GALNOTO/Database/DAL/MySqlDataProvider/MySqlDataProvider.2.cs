@@ -6,7 +6,6 @@ using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.Models;
 using System.Linq;
 using Microsoft.EntityFrameworkCore.Query.SqlExpressions;
-using GALNOTO.Database.DAL.Enums;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 
 #nullable enable
@@ -24,7 +23,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
         /// context. Every setup navigation is included, so each loaded device carries all of its
         /// setups, not just the one its type uses.
         /// </summary>
-        private IQueryable<ShlDevice> QueryForSmartHomeDevicesHistoryMigration(GalnotoEntities dbEntities)
+        private IQueryable<ShlDevice> QueryForSmartHomeDevicesHistoryMigration(YouviEntities dbEntities)
         {
             // Each ThenInclude path on the custom button setup starts again from Include, because
             // one chain reaches only one button setup kind. Repeating the earlier steps loads no
@@ -43,7 +42,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
             .Include(device => device.ShlDeviceCustomButtonSetup).ThenInclude(setup => setup.ShlActionButtons).ThenInclude(button => button.ActionGroupAddressButtonSetup)
             .Include(device => device.ShlDeviceCustomButtonSetup).ThenInclude(setup => setup.ShlActionButtons).ThenInclude(button => button.ActionDynamicValueButtonSetup)
             .Include(device => device.ShlDeviceTemperatureControlSetup)
-            .Include(device => device.ShlDeviceDoorIntercomSetup).ThenInclude(setup => setup.GalnotoClientDevices).ThenInclude(galnotoClientDevice => galnotoClientDevice.Client)
+            .Include(device => device.ShlDeviceDoorIntercomSetup).ThenInclude(setup => setup.YouviClientDevices).ThenInclude(galnotoClientDevice => galnotoClientDevice.Client)
             .Include(device => device.ShlWeatherForecastSetup)
             .Include(device => device.ShlGroupDeviceSetup)
             .Include(device => device.ShlPluginDeviceSetup)

@@ -2,13 +2,10 @@ using Microsoft.EntityFrameworkCore;
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Diagnostics;
 using GALNOTO.Database.DAL.Helpers;
-using YOBuilding = GALNOTO.MessageBus.Common.Models.Building.Building;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.Models;
 using GALNOTO.MessageBus.Common.Models.Project;
-using GALNOTO.MessageBus.Common.Models.Utils;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.Models.KnxProjectCommunicationObjectValues;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider
 {
@@ -91,7 +88,6 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 
                             transaction.Commit();
 
-                            dbEntities.Database.ExecuteSqlRaw("SELECT SETVAL(pg_get_serial_sequence('\"GalnoTo\"', 'Id'), coalesce(max(\"Id\") + 1, 1), false) from \"GalnoTo\";", projectEntity.Id);
                         }
                         catch (Exception ex)
                         {

@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.Interface.Enum;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +8,6 @@ using System.Linq;
 using GALNOTO.Database.DAL.Helpers;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.Models;
-using GALNOTO.MessageBus.Common.Models.Pagination;
 using GALNOTO.MessageBus.Common.Models.Project;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider

@@ -9,9 +9,7 @@ using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Database.DAL.Helpers;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.Models;
-using GALNOTO.MessageBus.Common.Models.Insta;
 using GALNOTO.MessageBus.Common.Models.Project;
-using GALNOTO.MessageBus.Common.Models.Shl;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider
 {
@@ -123,7 +121,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 					object[] parameters = new object[1] { id };
 					// The {0} placeholder makes EF Core send the id as a parameter rather than as
 					// text pasted into the SQL.
-					database.ExecuteSqlRaw("CALL youvi.sp_set_currentproject({0})", parameters);
+					database.ExecuteSqlRaw(SET_CURRENT_PROJECT, parameters);
 				}
 			}
 			catch (Exception ex)

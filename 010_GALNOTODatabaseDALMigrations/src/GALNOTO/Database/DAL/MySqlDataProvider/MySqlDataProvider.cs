@@ -1,5 +1,4 @@
 using Microsoft.EntityFrameworkCore;
-using GALNOTO.Database.DAL.Extentions;
 using MySqlConnector;
 using TaldaLor.API;
 using TaldaLor.API.Model;
@@ -9,18 +8,12 @@ using System.Linq;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.Models;
 using System.Security.Cryptography;
-using MA.Database.Common.Models;
-using GALNOTO.Database.DAL.CustomMapperTypes;
 using TaldaLor.Crypto;
-using GALNOTO.Database.DAL.Enums;
 using YouviLicenseManager = TaldaLor.LicenseManager;
 using Microsoft.IdentityModel.Tokens;
 using System.Security.Claims;
-using GALNOTO.MessageBus.Common.Enums;
 using System.Runtime.InteropServices;
-using GALNOTO.MessageBus.Common.Models.DeviceConfiguration;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
-using GALNOTO.MessageBus.Common.MessageFunctions.SMARTHOMELAYER;
 using Newtonsoft.Json;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider

@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common;
 using CommunityToolkit.Mvvm.ComponentModel;
 using TaldaLor.SystemConfiguration.App.Helpers;
 using System;

@@ -1,4 +1,3 @@
-using GALNOTO.MessageBus.Common.Models;
 using TaldaLor.SystemConfiguration.App.Models.YouviClient;
 
 namespace TaldaLor.SystemConfiguration.App.Models.Doorintercom
@@ -12,7 +11,7 @@ namespace TaldaLor.SystemConfiguration.App.Models.Doorintercom
         public YouviClientDevice ClientDevice { get; set; }
         public string UserName { get; set; }
         public string Password { get; set; }
-        public ESipStatus SipStatus { get; set; }
+        public GALNOTO.MessageBus.Common.Models.ESipStatus SipStatus { get; set; }
         public bool MutedCall { get; set; }
     }
 }

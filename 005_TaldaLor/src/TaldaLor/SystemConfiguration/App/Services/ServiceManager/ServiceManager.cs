@@ -1,3 +1,5 @@
+using EServiceState = GALNOTO.MessageBus.Common.Models.ServiceManager.EServiceState;
+using TaldaLor.SystemConfiguration.App.Helpers;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -258,21 +260,39 @@ namespace TaldaLor.SystemConfiguration.App.Services.ServiceManager
 
         #region WebSocket
 
-        private Task OpenWsConnection(YouviOsInformation os)
+        private async Task OpenWsConnection(YouviOsInformation os)
         {
             try
             {
                 CloseWsConnection();
                 webSocket = new ClientWebSocket();
+                // The Service Manager's SignalR hub (path from appsettings.json "ServiceManagerHubPath"), spoken to as a
+                // plain WebSocket: the JSON protocol handshake first, then its "ReceiveMessage" calls carry the messages.
+                await webSocket.ConnectAsync(new Uri($"ws://{os.IpAddress}:{os.ServicesConfiguration.ServiceManagerPort}/{AppSettings.Get("ServiceManagerHubPath")}"), CancellationToken.None);
+                await webSocket.SendAsync(new ArraySegment<byte>(System.Text.Encoding.UTF8.GetBytes("{\"protocol\":\"json\",\"version\":1}\u001e")), WebSocketMessageType.Text, true, CancellationToken.None);
                 // This call is not awaited, so OpenWsConnection returns as soon as the first
                 // receive is pending.
-                StartListening();
+                _ = StartListening();
             }
             catch (Exception e)
             {
                 log.Error("Failed to establish WebSocket connection to Service Manager", e);
             }
-            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Hands the messages of the hub's "ReceiveMessage" calls in a frame (records end with 0x1E) to OnReceiveMessage.
+        /// </summary>
+        private void ReceiveHubFrames(string frames)
+        {
+            foreach (string record in frames.Split('\u001e', StringSplitOptions.RemoveEmptyEntries))
+            {
+                var hubMessage = JsonConvert.DeserializeObject<JObject>(record);
+                if (hubMessage?.Value<int?>("type") == 1 && hubMessage.Value<string>("target") == "ReceiveMessage")
+                {
+                    OnReceiveMessage(hubMessage["arguments"]?.First?.ToString());
+                }
+            }
         }
 
 
@@ -287,7 +307,7 @@ namespace TaldaLor.SystemConfiguration.App.Services.ServiceManager
                 // Only the bytes of this single receive, at most 8192, are decoded, and as ASCII,
                 // so any non-ASCII byte turns into '?'.
                 var stringMessage = System.Text.Encoding.ASCII.GetString(buffer.Array, buffer.Offset, result.Count);
-                OnReceiveMessage(stringMessage);
+                ReceiveHubFrames(stringMessage);
                 await StartListening();
             }
         }

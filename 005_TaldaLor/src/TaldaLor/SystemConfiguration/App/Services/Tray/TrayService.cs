@@ -25,9 +25,9 @@ namespace TaldaLor.SystemConfiguration.App.Services.Tray
             DispatcherHelper.CheckBeginInvokeOnUI(() => {
                 this.notificationsService.ShowAppMovedToTray();
 
-                Application.Current.MainWindow.Hide();
+                System.Windows.Application.Current.MainWindow.Hide();
                 // Removes the taskbar button so only the tray entry is left.
-                Application.Current.MainWindow.ShowInTaskbar = false;
+                System.Windows.Application.Current.MainWindow.ShowInTaskbar = false;
             });
         }
 
@@ -37,12 +37,12 @@ namespace TaldaLor.SystemConfiguration.App.Services.Tray
 
             DispatcherHelper.CheckBeginInvokeOnUI(() =>
             {
-                Application.Current.MainWindow.Show();
-                Application.Current.MainWindow.ShowInTaskbar = true;
+                System.Windows.Application.Current.MainWindow.Show();
+                System.Windows.Application.Current.MainWindow.ShowInTaskbar = true;
                 // Restores the window from minimized and brings it to the front.
-                Application.Current.MainWindow.WindowState = WindowState.Normal;
+                System.Windows.Application.Current.MainWindow.WindowState = WindowState.Normal;
 
-                Application.Current.MainWindow.Activate();
+                System.Windows.Application.Current.MainWindow.Activate();
             });
         }
     }

@@ -160,7 +160,22 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     Id = table.Column<long>(type: "bigint", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    KNXTelegramTimeStamp = table.Column<DateTime>(type: "datetime(6)", nullable: false)
+                    KNXTelegramTimeStamp = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    TelegramSource = table.Column<int>(type: "int", nullable: false),
+                    FrameType = table.Column<int>(type: "int", nullable: false),
+                    SourceAddress = table.Column<int>(type: "int", nullable: false),
+                    DestinationAddress = table.Column<byte[]>(type: "varbinary(2)", maxLength: 2, nullable: true),
+                    DestinationAddressType = table.Column<int>(type: "int", nullable: false),
+                    RepeatResend = table.Column<int>(type: "int", nullable: false),
+                    Priority = table.Column<int>(type: "int", nullable: false),
+                    RoutingCounter = table.Column<int>(type: "int", nullable: false),
+                    SequenceCounter = table.Column<int>(type: "int", nullable: false),
+                    TelegramCommunicationType = table.Column<int>(type: "int", nullable: false),
+                    TelegramCommandType = table.Column<int>(type: "int", nullable: false),
+                    PayloadLength = table.Column<int>(type: "int", nullable: false),
+                    Payload = table.Column<string>(type: "varchar(512)", maxLength: 512, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    CEmiEncodedTelegram = table.Column<byte[]>(type: "varbinary(64)", maxLength: 64, nullable: true)
                 },
                 constraints: table =>
                 {
@@ -523,6 +538,30 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "utf8mb4");
 
             migrationBuilder.CreateTable(
+                name: "youvi$email_settings",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    EmailFrom = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    EmailTo = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    SecurePassword = table.Column<string>(type: "varchar(500)", maxLength: 500, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    SMTPServer = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Port = table.Column<int>(type: "int", nullable: false),
+                    UseSSL = table.Column<bool>(type: "tinyint(1)", nullable: false),
+                    EmailSendingTimeoutInMiliseconds = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_youvi$email_settings", x => x.Id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
                 name: "youvi$event_item_type",
                 columns: table => new
                 {
@@ -591,26 +630,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_youvi$plugin_information", x => x.Id);
-                })
-                .Annotation("MySql:CharSet", "utf8mb4");
-
-            migrationBuilder.CreateTable(
-                name: "youvi$settings",
-                columns: table => new
-                {
-                    Id = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    CityName = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
-                        .Annotation("MySql:CharSet", "utf8mb4"),
-                    Latitude = table.Column<double>(type: "double", nullable: true),
-                    Longitude = table.Column<double>(type: "double", nullable: true),
-                    MinimalTemperature = table.Column<double>(type: "double", nullable: false),
-                    MaximalTemperature = table.Column<double>(type: "double", nullable: false),
-                    IsUserManagementEnabled = table.Column<bool>(type: "tinyint(1)", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_youvi$settings", x => x.Id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
@@ -773,13 +792,13 @@ namespace GALNOTO.Database.DAL.Migrations
                     LogicModuleTaskScheduleTypeId = table.Column<int>(type: "int", nullable: false),
                     OnTime = table.Column<TimeSpan>(type: "time(6)", nullable: true),
                     OnDate = table.Column<DateTime>(type: "datetime(6)", nullable: true),
-                    Monday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Tuesday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Wednsday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Thursday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Friday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Saturday = table.Column<bool>(type: "tinyint(1)", nullable: false),
-                    Sunday = table.Column<bool>(type: "tinyint(1)", nullable: false),
+                    Monday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Tuesday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Wednsday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Thursday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Friday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Saturday = table.Column<bool>(type: "tinyint(1)", nullable: true),
+                    Sunday = table.Column<bool>(type: "tinyint(1)", nullable: true),
                     DayOfMonth = table.Column<int>(type: "int", nullable: true),
                     Month = table.Column<int>(type: "int", nullable: true),
                     Interval = table.Column<int>(type: "int", nullable: true)
@@ -863,6 +882,41 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "utf8mb4");
 
             migrationBuilder.CreateTable(
+                name: "youvi$settings",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    YouviId = table.Column<Guid>(type: "char(36)", nullable: false, collation: "ascii_general_ci"),
+                    ClientConfigurationId = table.Column<Guid>(type: "char(36)", nullable: false, collation: "ascii_general_ci"),
+                    ReleaseKey = table.Column<Guid>(type: "char(36)", nullable: false, collation: "ascii_general_ci"),
+                    YouviName = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Language = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    IPAddress = table.Column<string>(type: "varchar(50)", maxLength: 50, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    CityName = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Latitude = table.Column<double>(type: "double", nullable: true),
+                    Longitude = table.Column<double>(type: "double", nullable: true),
+                    MinimalTemperature = table.Column<double>(type: "double", nullable: false),
+                    MaximalTemperature = table.Column<double>(type: "double", nullable: false),
+                    IsUserManagementEnabled = table.Column<bool>(type: "tinyint(1)", nullable: false),
+                    YouviEmailSettingsId = table.Column<int>(type: "int", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_youvi$settings", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_youvi$settings_youvi$email_settings_YouviEmailSettingsId",
+                        column: x => x.YouviEmailSettingsId,
+                        principalTable: "youvi$email_settings",
+                        principalColumn: "Id");
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
                 name: "youvi$user",
                 columns: table => new
                 {
@@ -872,8 +926,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     Password = table.Column<string>(type: "varchar(500)", maxLength: 500, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    Salt = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
-                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Salt = table.Column<byte[]>(type: "longblob", nullable: true),
                     RefreshToken = table.Column<string>(type: "varchar(500)", maxLength: 500, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     RefreshTokenExpiryTime = table.Column<DateTime>(type: "datetime(6)", nullable: true),
@@ -1199,7 +1252,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     IsGroupAddressFilter = table.Column<bool>(type: "tinyint(1)", nullable: false),
                     Description = table.Column<string>(type: "longtext", nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    IsChecked = table.Column<bool>(type: "tinyint(1)", nullable: false),
+                    IsChecked = table.Column<bool>(type: "tinyint(1)", nullable: true),
                     Address = table.Column<string>(type: "longtext", nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     Type = table.Column<int>(type: "int", nullable: false),
@@ -1246,8 +1299,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     ShlSecurePIN = table.Column<string>(type: "varchar(50)", maxLength: 50, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     ProductRefId = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
-                        .Annotation("MySql:CharSet", "utf8mb4"),
-                    ParentDeviceId = table.Column<int>(type: "int", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
                 },
                 constraints: table =>
                 {
@@ -2038,8 +2090,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     Password = table.Column<string>(type: "varchar(500)", maxLength: 500, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    Salt = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
-                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Salt = table.Column<byte[]>(type: "longblob", nullable: true),
                     IsInteractionEnabled = table.Column<bool>(type: "tinyint(1)", nullable: false),
                     RefreshRate = table.Column<int>(type: "int", nullable: false),
                     ZoomFactor = table.Column<int>(type: "int", nullable: false),
@@ -2207,12 +2258,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     PanelTypeId = table.Column<int>(type: "int", nullable: false),
                     ClientWindowsVersion = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    FreeDiskSpace = table.Column<long>(type: "bigint", nullable: true),
-                    CPUScore = table.Column<double>(type: "double", nullable: true),
-                    MemoryScore = table.Column<double>(type: "double", nullable: true),
-                    GraphicsScore = table.Column<double>(type: "double", nullable: true),
-                    DiskScore = table.Column<double>(type: "double", nullable: true),
-                    AverageHardwareScore = table.Column<double>(type: "double", nullable: true),
+                    FreeDiskSpace = table.Column<double>(type: "double", nullable: false),
+                    CPUScore = table.Column<double>(type: "double", nullable: false),
+                    MemoryScore = table.Column<double>(type: "double", nullable: false),
+                    GraphicsScore = table.Column<double>(type: "double", nullable: false),
+                    DiskScore = table.Column<double>(type: "double", nullable: false),
+                    AverageHardwareScore = table.Column<double>(type: "double", nullable: false),
                     MotherboardManufacturer = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     MotherboardModel = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: true)
@@ -3111,6 +3162,19 @@ namespace GALNOTO.Database.DAL.Migrations
                 });
 
             migrationBuilder.InsertData(
+                table: "shl$numeric_sensor_type",
+                columns: new[] { "Id", "Name" },
+                values: new object[,]
+                {
+                    { 0, "Undefined/Unknown Type" },
+                    { 1, "Wind Speed" },
+                    { 4, "PTC General (W/m²)" },
+                    { 13, "CO2" },
+                    { 16, "Air Density (kg/m³)" },
+                    { 17, "Moisture Domestic" }
+                });
+
+            migrationBuilder.InsertData(
                 table: "shl$pressure_sensor_type",
                 columns: new[] { "Id", "Name" },
                 values: new object[,]
@@ -3875,6 +3939,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 column: "OriginalGalnoToId");
 
             migrationBuilder.CreateIndex(
+                name: "IX_youvi$settings_YouviEmailSettingsId",
+                table: "youvi$settings",
+                column: "YouviEmailSettingsId");
+
+            migrationBuilder.CreateIndex(
                 name: "IX_youvi$user_YouviUserTypeId",
                 table: "youvi$user",
                 column: "YouviUserTypeId");
@@ -4140,6 +4209,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropTable(
                 name: "youvi$event_item_type");
+
+            migrationBuilder.DropTable(
+                name: "youvi$email_settings");
 
             migrationBuilder.DropTable(
                 name: "bus_monitor$filter_column");

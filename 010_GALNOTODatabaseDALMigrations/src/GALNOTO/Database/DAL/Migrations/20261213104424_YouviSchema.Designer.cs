@@ -12,7 +12,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
-    [Migration("20261213102418_YouviSchema")]
+    [Migration("20261213104424_YouviSchema")]
     partial class YouviSchema
     {
         /// <inheritdoc />
@@ -992,8 +992,53 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<long>("Id"));
 
+                    b.Property<byte[]>("CEmiEncodedTelegram")
+                        .HasMaxLength(64)
+                        .HasColumnType("varbinary(64)");
+
+                    b.Property<byte[]>("DestinationAddress")
+                        .HasMaxLength(2)
+                        .HasColumnType("varbinary(2)");
+
+                    b.Property<int>("DestinationAddressType")
+                        .HasColumnType("int");
+
+                    b.Property<int>("FrameType")
+                        .HasColumnType("int");
+
                     b.Property<DateTime>("KNXTelegramTimeStamp")
                         .HasColumnType("datetime(6)");
+
+                    b.Property<string>("Payload")
+                        .HasMaxLength(512)
+                        .HasColumnType("varchar(512)");
+
+                    b.Property<int>("PayloadLength")
+                        .HasColumnType("int");
+
+                    b.Property<int>("Priority")
+                        .HasColumnType("int");
+
+                    b.Property<int>("RepeatResend")
+                        .HasColumnType("int");
+
+                    b.Property<int>("RoutingCounter")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SequenceCounter")
+                        .HasColumnType("int");
+
+                    b.Property<int>("SourceAddress")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TelegramCommandType")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TelegramCommunicationType")
+                        .HasColumnType("int");
+
+                    b.Property<int>("TelegramSource")
+                        .HasColumnType("int");
 
                     b.HasKey("Id");
 
@@ -1092,7 +1137,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int?>("DayOfMonth")
                         .HasColumnType("int");
 
-                    b.Property<bool>("Friday")
+                    b.Property<bool?>("Friday")
                         .HasColumnType("tinyint(1)");
 
                     b.Property<int?>("Interval")
@@ -1104,7 +1149,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("LogicModuleTaskScheduleTypeId")
                         .HasColumnType("int");
 
-                    b.Property<bool>("Monday")
+                    b.Property<bool?>("Monday")
                         .HasColumnType("tinyint(1)");
 
                     b.Property<int?>("Month")
@@ -1116,19 +1161,19 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<TimeSpan?>("OnTime")
                         .HasColumnType("time(6)");
 
-                    b.Property<bool>("Saturday")
+                    b.Property<bool?>("Saturday")
                         .HasColumnType("tinyint(1)");
 
-                    b.Property<bool>("Sunday")
+                    b.Property<bool?>("Sunday")
                         .HasColumnType("tinyint(1)");
 
-                    b.Property<bool>("Thursday")
+                    b.Property<bool?>("Thursday")
                         .HasColumnType("tinyint(1)");
 
-                    b.Property<bool>("Tuesday")
+                    b.Property<bool?>("Tuesday")
                         .HasColumnType("tinyint(1)");
 
-                    b.Property<bool>("Wednsday")
+                    b.Property<bool?>("Wednsday")
                         .HasColumnType("tinyint(1)");
 
                     b.HasKey("Id");
@@ -1476,9 +1521,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<string>("Name")
                         .HasMaxLength(200)
                         .HasColumnType("varchar(200)");
-
-                    b.Property<int?>("ParentDeviceId")
-                        .HasColumnType("int");
 
                     b.Property<string>("ProductRefId")
                         .HasMaxLength(200)
@@ -4946,6 +4988,38 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasKey("Id");
 
                     b.ToTable("shl$numeric_sensor_type");
+
+                    b.HasData(
+                        new
+                        {
+                            Id = 0,
+                            Name = "Undefined/Unknown Type"
+                        },
+                        new
+                        {
+                            Id = 17,
+                            Name = "Moisture Domestic"
+                        },
+                        new
+                        {
+                            Id = 4,
+                            Name = "PTC General (W/m²)"
+                        },
+                        new
+                        {
+                            Id = 1,
+                            Name = "Wind Speed"
+                        },
+                        new
+                        {
+                            Id = 16,
+                            Name = "Air Density (kg/m³)"
+                        },
+                        new
+                        {
+                            Id = 13,
+                            Name = "CO2"
+                        });
                 });
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlPluginDeviceSetup", b =>
@@ -5133,9 +5207,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("RefreshRate")
                         .HasColumnType("int");
 
-                    b.Property<string>("Salt")
-                        .HasMaxLength(200)
-                        .HasColumnType("varchar(200)");
+                    b.Property<byte[]>("Salt")
+                        .HasColumnType("longblob");
 
                     b.Property<int>("ShlDeviceId")
                         .HasColumnType("int");
@@ -5341,23 +5414,23 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<int>("Id"));
 
-                    b.Property<double?>("AverageHardwareScore")
+                    b.Property<double>("AverageHardwareScore")
                         .HasColumnType("double");
 
-                    b.Property<double?>("CPUScore")
+                    b.Property<double>("CPUScore")
                         .HasColumnType("double");
 
                     b.Property<string>("ClientWindowsVersion")
                         .HasMaxLength(100)
                         .HasColumnType("varchar(100)");
 
-                    b.Property<double?>("DiskScore")
+                    b.Property<double>("DiskScore")
                         .HasColumnType("double");
 
-                    b.Property<long?>("FreeDiskSpace")
-                        .HasColumnType("bigint");
+                    b.Property<double>("FreeDiskSpace")
+                        .HasColumnType("double");
 
-                    b.Property<double?>("GraphicsScore")
+                    b.Property<double>("GraphicsScore")
                         .HasColumnType("double");
 
                     b.Property<int>("HttpPort")
@@ -5367,7 +5440,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(50)
                         .HasColumnType("varchar(50)");
 
-                    b.Property<double?>("MemoryScore")
+                    b.Property<double>("MemoryScore")
                         .HasColumnType("double");
 
                     b.Property<string>("MotherboardManufacturer")
@@ -5477,6 +5550,44 @@ namespace GALNOTO.Database.DAL.Migrations
                             Id = 0,
                             Name = "Room(s) member called"
                         });
+                });
+
+            modelBuilder.Entity("GALNOTO.Database.DAL.Models.YouviEmailSettings", b =>
+                {
+                    b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
+                    MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<int>("Id"));
+
+                    b.Property<string>("EmailFrom")
+                        .HasMaxLength(200)
+                        .HasColumnType("varchar(200)");
+
+                    b.Property<int>("EmailSendingTimeoutInMiliseconds")
+                        .HasColumnType("int");
+
+                    b.Property<string>("EmailTo")
+                        .HasMaxLength(200)
+                        .HasColumnType("varchar(200)");
+
+                    b.Property<int>("Port")
+                        .HasColumnType("int");
+
+                    b.Property<string>("SMTPServer")
+                        .HasMaxLength(200)
+                        .HasColumnType("varchar(200)");
+
+                    b.Property<string>("SecurePassword")
+                        .HasMaxLength(500)
+                        .HasColumnType("varchar(500)");
+
+                    b.Property<bool>("UseSSL")
+                        .HasColumnType("tinyint(1)");
+
+                    b.HasKey("Id");
+
+                    b.ToTable("youvi$email_settings");
                 });
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.YouviEventHistory", b =>
@@ -5617,7 +5728,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<bool>("InboundOutboundRule")
                         .HasColumnType("tinyint(1)");
 
-                    b.Property<bool>("IsChecked")
+                    b.Property<bool?>("IsChecked")
                         .HasColumnType("tinyint(1)");
 
                     b.Property<bool>("IsGroupAddressFilter")
@@ -5690,8 +5801,19 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(200)
                         .HasColumnType("varchar(200)");
 
+                    b.Property<Guid>("ClientConfigurationId")
+                        .HasColumnType("char(36)");
+
+                    b.Property<string>("IPAddress")
+                        .HasMaxLength(50)
+                        .HasColumnType("varchar(50)");
+
                     b.Property<bool>("IsUserManagementEnabled")
                         .HasColumnType("tinyint(1)");
+
+                    b.Property<string>("Language")
+                        .HasMaxLength(20)
+                        .HasColumnType("varchar(20)");
 
                     b.Property<double?>("Latitude")
                         .HasColumnType("double");
@@ -5705,7 +5827,22 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<double>("MinimalTemperature")
                         .HasColumnType("double");
 
+                    b.Property<Guid>("ReleaseKey")
+                        .HasColumnType("char(36)");
+
+                    b.Property<int?>("YouviEmailSettingsId")
+                        .HasColumnType("int");
+
+                    b.Property<Guid>("YouviId")
+                        .HasColumnType("char(36)");
+
+                    b.Property<string>("YouviName")
+                        .HasMaxLength(200)
+                        .HasColumnType("varchar(200)");
+
                     b.HasKey("Id");
+
+                    b.HasIndex("YouviEmailSettingsId");
 
                     b.ToTable("youvi$settings");
                 });
@@ -5729,9 +5866,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<DateTime?>("RefreshTokenExpiryTime")
                         .HasColumnType("datetime(6)");
 
-                    b.Property<string>("Salt")
-                        .HasMaxLength(200)
-                        .HasColumnType("varchar(200)");
+                    b.Property<byte[]>("Salt")
+                        .HasColumnType("longblob");
 
                     b.Property<string>("Username")
                         .IsRequired()
@@ -6945,6 +7081,15 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation("GalnoTo");
 
                     b.Navigation("ParentFilterRule");
+                });
+
+            modelBuilder.Entity("GALNOTO.Database.DAL.Models.YouviSettings", b =>
+                {
+                    b.HasOne("GALNOTO.Database.DAL.Models.YouviEmailSettings", "YouviEmailSettings")
+                        .WithMany()
+                        .HasForeignKey("YouviEmailSettingsId");
+
+                    b.Navigation("YouviEmailSettings");
                 });
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.YouviUser", b =>

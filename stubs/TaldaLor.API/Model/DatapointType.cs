@@ -1,0 +1,109 @@
+// Stand-in for the TaldaLor.API KNX SDK, which is not available: only the members this code calls.
+using System;
+
+namespace TaldaLor.API.Model
+{
+    /// <summary>
+    /// A KNX datapoint type: its number, size and the last payload it handled. Payloads of up to 6 bits are one
+    /// byte holding the value in its low bits; longer ones are the data bytes.
+    /// </summary>
+    public abstract class DatapointType
+    {
+        /// <summary>Number as ETS writes it, e.g. "1.001".</summary>
+        public abstract string ID { get; }
+
+        public string Id => ID;
+
+        public abstract string Name { get; }
+
+        public abstract int DataLengthInBits { get; }
+
+        public byte[] GroupAddress { get; private set; }
+
+        protected byte[] Data { get; set; }
+
+        public void SetGroupAddress(byte[] groupAddress) => GroupAddress = groupAddress;
+
+        /// <summary>Takes the value a telegram carries.</summary>
+        public virtual void HandleTelegram(byte[] payload) => Data = payload;
+
+        public byte[] GetData() => Data;
+
+        /// <summary>Payload of a telegram writing the current value.</summary>
+        public byte[] GetPayload() => Data;
+
+        public override string ToString() => $"{ID} {Name}";
+    }
+
+    /// <summary>
+    /// A datapoint type whose value is a T.
+    /// </summary>
+    public abstract class DatapointType<T> : DatapointType
+    {
+        protected abstract T Decode(byte[] data);
+
+        protected abstract byte[] Encode(T value);
+
+        /// <summary>Value of the last payload; default when there is none.</summary>
+        public T GetValue() => Data == null || Data.Length == 0 ? default : Decode(Data);
+
+        public void SetValue(T value) => Data = Encode(value);
+    }
+
+    /// <summary>
+    /// One-bit datapoint types (DPT 1.x) whose two states are an enum's 0 and 1.
+    /// </summary>
+    public abstract class DatapointType1Bit<TEnum> : DatapointType<TEnum> where TEnum : struct, Enum
+    {
+        public override int DataLengthInBits => 1;
+
+        protected override TEnum Decode(byte[] data) => (TEnum)Enum.ToObject(typeof(TEnum), data[data.Length - 1] & 0x01);
+
+        protected override byte[] Encode(TEnum value) => new[] { (byte)(Convert.ToInt32(value) & 0x01) };
+    }
+
+    /// <summary>
+    /// 8-bit unsigned datapoint types (DPT 5.x) spanning 0..255 raw onto 0..Range.
+    /// </summary>
+    public abstract class DatapointType8BitScaled : DatapointType<double>
+    {
+        protected abstract double Range { get; }
+
+        public override int DataLengthInBits => 8;
+
+        protected override double Decode(byte[] data) => Math.Round(data[data.Length - 1] * Range / 255.0, 1);
+
+        protected override byte[] Encode(double value) => new[] { (byte)Math.Round(Math.Clamp(value, 0, Range) * 255.0 / Range) };
+    }
+
+    /// <summary>
+    /// 2-byte KNX float datapoint types (DPT 9.x): 0.01 * M * 2^E, sign and 11-bit mantissa, 4-bit exponent.
+    /// </summary>
+    public abstract class DatapointType2ByteFloat : DatapointType<double>
+    {
+        public override int DataLengthInBits => 16;
+
+        protected override double Decode(byte[] data)
+        {
+            int raw = (data[data.Length - 2] << 8) | data[data.Length - 1];
+            int mantissa = raw & 0x07FF;
+            if ((raw & 0x8000) != 0)
+                mantissa -= 2048;
+            int exponent = (raw >> 11) & 0x0F;
+            return Math.Round(0.01 * mantissa * (1 << exponent), 2);
+        }
+
+        protected override byte[] Encode(double value)
+        {
+            int mantissa = (int)Math.Round(value * 100);
+            int exponent = 0;
+            while ((mantissa < -2048 || mantissa > 2047) && exponent < 15)
+            {
+                mantissa = (int)Math.Round(mantissa / 2.0);
+                exponent++;
+            }
+            int raw = (mantissa < 0 ? 0x8000 : 0) | (exponent << 11) | (mantissa & 0x07FF);
+            return new[] { (byte)(raw >> 8), (byte)(raw & 0xFF) };
+        }
+    }
+}
