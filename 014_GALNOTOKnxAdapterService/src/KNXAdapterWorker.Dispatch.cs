@@ -21,7 +21,7 @@ internal partial class KNXAdapterWorker
     /// Runs the handler of each subscribed topic. Open requests go through the licence check; a
     /// handler's failure is logged and does not stop the adapter.
     /// </summary>
-    internal void BusMonitorAdapter_MessageReceived(object? sender, BaseMessage message)
+    private void BusMonitorAdapter_MessageReceived(object? sender, BaseMessage message)
     {
         try
         {

@@ -463,7 +463,7 @@ internal partial class KNXAdapterWorker : IDisposable
                 }
             }
 
-            if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
+            if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.UnknownLicense or EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
             {
                 // Required license has not been found
                 InvalidLicenseCloseConnection();
@@ -532,7 +532,7 @@ internal partial class KNXAdapterWorker : IDisposable
         // Get License
         var licenseInfoResponse = await GetLicense(GetHardwareKey(usbInterfaceDevice));
         
-        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
+        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.UnknownLicense or EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
         {
             // Required license has not been found
             InvalidLicenseCloseConnection();
@@ -564,7 +564,7 @@ internal partial class KNXAdapterWorker : IDisposable
         // Get License
         var licenseInfoResponse = await GetLicense(GetHardwareKey(tpInterfaceDevice));
         
-        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
+        if (licenseInfoResponse.LicenseType is EBelriniaOsLicenseType.UnknownLicense or EBelriniaOsLicenseType.InvalidLicense or EBelriniaOsLicenseType.TrialLicenseExpired)
         {
             // Required license has not been found
             InvalidLicenseCloseConnection();

@@ -410,7 +410,7 @@ namespace TaldaLor.ControlMicroBoard
             Logger.Info(message: $"{nameof(TurnOffLed)} started.");
             TestConnected();
 
-            // Turning off sends black at brightness 0 through the same TurnOnLeds call.
+            // Turning off sends black at brightness 0 through the same SetLED call.
             await _ambientLedController.SetLED(new LEDLight(new Color(0, 0, 0), 0));
         }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TaldaLor.API.Model.SmartHomeLayer.Shades;
 using TaldaLor.Common;
 using TaldaLor.Crypto.RestClient;
 using GALNOTO.MessageBus.Common.Models.Project;

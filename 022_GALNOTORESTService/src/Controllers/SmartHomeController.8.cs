@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using TaldaLor.API.Extensions;
 using TaldaLor.API.Model;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
@@ -18,7 +17,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
-using TaldaLor.API.Interfaces;
 using TaldaLor.Common;
 
 namespace GALNOTO.REST.Service.Controllers

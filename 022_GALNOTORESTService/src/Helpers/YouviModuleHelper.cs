@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using TaldaLor.API.Models.HomePage;
 using TaldaLor.Common.Utils;
 using TaldaLor.Common.Utils.CommonLogging;
 using BELRINIA.Database.DAL;

@@ -1,9 +1,4 @@
-using TaldaLor.Common.Models;
-using TaldaLor.Common.Models.KnxType;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.Functionality.GenericGroups;
-using TaldaLor.Functionality.GenericGroups.DPT1;
-using TaldaLor.Functionality.Helpers;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;

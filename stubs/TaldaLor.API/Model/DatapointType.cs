@@ -1,5 +1,6 @@
 // Stand-in for the TaldaLor.API KNX SDK, which is not available: only the members this code calls.
 using System;
+using System.Linq;
 
 namespace TaldaLor.API.Model
 {
@@ -105,5 +106,66 @@ namespace TaldaLor.API.Model
             int raw = (mantissa < 0 ? 0x8000 : 0) | (exponent << 11) | (mantissa & 0x07FF);
             return new[] { (byte)(raw >> 8), (byte)(raw & 0xFF) };
         }
+    }
+
+    /// <summary>
+    /// Integer datapoint types of 1, 2 or 4 bytes (DPT 5.010, 7.x, 8.x, 12.x, 13.x), big-endian.
+    /// </summary>
+    public abstract class DatapointTypeInteger : DatapointType<long>
+    {
+        protected abstract int Bytes { get; }
+
+        protected abstract bool Signed { get; }
+
+        public override int DataLengthInBits => Bytes * 8;
+
+        protected override long Decode(byte[] data)
+        {
+            long value = 0;
+            for (int i = data.Length - Bytes; i < data.Length; i++)
+                value = (value << 8) | data[i];
+            long signBit = 1L << (Bytes * 8 - 1);
+            return Signed && (value & signBit) != 0 ? value - (signBit << 1) : value;
+        }
+
+        protected override byte[] Encode(long value)
+        {
+            var data = new byte[Bytes];
+            for (int i = Bytes - 1; i >= 0; i--, value >>= 8)
+                data[i] = (byte)(value & 0xFF);
+            return data;
+        }
+    }
+
+    /// <summary>
+    /// 4-byte IEEE float datapoint types (DPT 14.x).
+    /// </summary>
+    public abstract class DatapointType4ByteFloat : DatapointType<double>
+    {
+        public override int DataLengthInBits => 32;
+
+        protected override double Decode(byte[] data)
+        {
+            var bytes = data.Skip(data.Length - 4).Reverse().ToArray();
+            return BitConverter.IsLittleEndian ? BitConverter.ToSingle(bytes, 0) : BitConverter.ToSingle(bytes.Reverse().ToArray(), 0);
+        }
+
+        protected override byte[] Encode(double value)
+        {
+            var bytes = BitConverter.GetBytes((float)value);
+            return BitConverter.IsLittleEndian ? bytes.Reverse().ToArray() : bytes;
+        }
+    }
+
+    /// <summary>
+    /// One-byte enumeration datapoint types (DPT 20.x).
+    /// </summary>
+    public abstract class DatapointTypeEnum8Bit<TEnum> : DatapointType<TEnum> where TEnum : struct, Enum
+    {
+        public override int DataLengthInBits => 8;
+
+        protected override TEnum Decode(byte[] data) => (TEnum)Enum.ToObject(typeof(TEnum), data[data.Length - 1]);
+
+        protected override byte[] Encode(TEnum value) => new[] { (byte)Convert.ToInt32(value) };
     }
 }

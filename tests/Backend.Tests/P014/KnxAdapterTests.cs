@@ -88,9 +88,7 @@ public class KnxAdapterTests
         };
         var usb = new UsbInterfaceDevice { ProductName = "KNX USB", DevicePath = "/dev/hidraw-knx", TaldaLorSerialNumber = "00FA10000001" };
 
-        worker.BusMonitorAdapter_MessageReceived(peer, new OpenKnxConnectionUSBMessage(usb, new RouterConfiguration()));
-
-        var request = Next<LicenseInfoRequestMessage>(received, _ => true);
+        var request = Next<LicenseInfoRequestMessage>(received, _ => true, () => peer.SendMessage(new OpenKnxConnectionUSBMessage(usb, new RouterConfiguration())));
         Assert.Equal("KnxAdapter", request.ProductKey);
         var state = Next<ConnectionStateMessage>(received, s => s.Error == EClosedError.InvalidLicense);
         Assert.Equal(KNXConnectionState.Closed, state.ConnectionState);

@@ -129,7 +129,7 @@ public class MessageBusTests
     {
         var sink = new CaptureSink();
         var previous = Log.Logger;
-        Log.Logger = new LoggerConfiguration().MinimumLevel.Debug().WriteTo.Sink(sink).CreateLogger();
+        var capture = new LoggerConfiguration().MinimumLevel.Debug().WriteTo.Sink(sink).CreateLogger();
         try
         {
             using var client = Connect();
@@ -138,6 +138,8 @@ public class MessageBusTests
             var until = DateTime.UtcNow + Timeout;
             while (!sink.Lines.Any(l => l.Contains(id.ToString())) && DateTime.UtcNow < until)
             {
+                // Set on every round: a service started by another test may configure the global logger meanwhile.
+                Log.Logger = capture;
                 client.ForceSendMessage(new HandshakeRequestMessage(id));
                 Thread.Sleep(300);
             }

@@ -32,7 +32,7 @@ namespace GALNOTO.MessageBus.Common.Models.Doorintercom
     /// </summary>
     public class SipAccountClientSetup
     {
-        public GalnotoClientDevice? ClientDevice { get; set; }
+        public YouviClientDevice? ClientDevice { get; set; }
         public string UserName { get; set; }
         public string Password { get; set; }
         public ESipStatus SipStatus { get; set; }

@@ -74,7 +74,7 @@ public class YouviRestService : IYouviRestService
     /// </summary>
     public async Task<Guid> FetchUserSettingsReleaseKey()
     {
-        string route = "api/v4/user-settings/";
+        string route = "api/v4/settings";
 
         _Logging.Info("Sending GET {route}", route);
 

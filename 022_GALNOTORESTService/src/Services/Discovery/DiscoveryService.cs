@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Hosting.Server;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.IP.Interface.Connection;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;

@@ -1,4 +1,3 @@
-using TaldaLor.Common.Utils.Base;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Models;

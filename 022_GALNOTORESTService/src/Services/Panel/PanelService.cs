@@ -14,18 +14,13 @@ using Microsoft.AspNetCore.SignalR;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
 using GALNOTO.MessageBus.Common.Message.Panel;
-using TaldaLor.Crypto.Common.Helper;
-using TaldaLor.Common.Utils.Helpers;
 using Microsoft.AspNetCore.Authentication;
 using System.Security.Claims;
 using GALNOTO.REST.Service.Models;
 using System.Net.WebSockets;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
-using TaldaLor.Web.Server.Services.Marketplace;
 using GALNOTO.REST.Service.Services.Plugins;
 using GALNOTO.REST.Service.Services.WebSocket;
-using TaldaLor.Interface.Models.Options.Requests;
-using TaldaLor.Interface.Enums;
 using static GALNOTO.REST.Service.Models.Constants;
 
 namespace GALNOTO.REST.Service.Services.Panel

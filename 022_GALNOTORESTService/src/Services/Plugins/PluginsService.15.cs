@@ -1,8 +1,5 @@
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using TaldaLor.Package.Import;
-using TaldaLor.Package.Import.Utilities;
-using TaldaLor.Plugin.Common.Plugin;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.MessageBus.Common.Models.Plugins;

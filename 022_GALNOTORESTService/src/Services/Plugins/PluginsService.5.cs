@@ -23,7 +23,6 @@ using System.Text.Json.Nodes;
 using Microsoft.VisualBasic;
 using GALNOTO.REST.Service.Models.DTO.IpRouter;
 using TaldaLor.API.Model;
-using TaldaLor.API.Services;
 using Microsoft.IdentityModel.Tokens;
 using TaldaLor.LicenseManager.Hardware;
 

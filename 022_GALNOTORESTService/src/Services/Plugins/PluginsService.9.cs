@@ -3,7 +3,6 @@ using TaldaLor.Common.Tasks;
 using TaldaLor.Common.Utils;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.LicenseManager;
-using TaldaLor.Models.Interface.Models.Cloud.API;
 using System;
 using System.Net.Http.Headers;
 using System.Net.Sockets;

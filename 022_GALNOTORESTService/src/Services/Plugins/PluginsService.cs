@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using TaldaLor.Common.Helpers.TraceLogger;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common;
 using TaldaLor.Crypto.RestClient;

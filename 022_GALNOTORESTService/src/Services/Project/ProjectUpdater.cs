@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.IP.Interface.Helpers;
 using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Message.IPFilterRules;
 using GALNOTO.MessageBus.Common.Models.Project;

@@ -1,6 +1,5 @@
 using TaldaLor.Common.Utils;
 using TaldaLor.Common.Utils.CommonLogging;
-using TaldaLor.Common.Utils.Interfaces;
 using TaldaLor.ETS.Project.Import;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message;
@@ -15,7 +14,6 @@ using GALNOTO.REST.Service.Models.GroupAddress;
 using GALNOTO.REST.Service.Services.MessageBus;
 using GALNOTO.REST.Service.Services.UserSettings;
 using System.IO.Compression;
-using static GALNOTO.REST.Service.Constants.ApiConstants;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using API = TaldaLor.API;

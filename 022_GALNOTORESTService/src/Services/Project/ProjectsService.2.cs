@@ -1,6 +1,4 @@
-using TaldaLor.API.Extensions.Conversions;
 using GALNOTO.MessageBus.Common.Message.IoTBridge.MessageModel;
-using TaldaLor.Common.Models.KnxProject;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.Project;

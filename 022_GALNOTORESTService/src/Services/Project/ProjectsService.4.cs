@@ -1,4 +1,3 @@
-using TaldaLor.Interface.Model;
 using TaldaLor.Interface.Util;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;

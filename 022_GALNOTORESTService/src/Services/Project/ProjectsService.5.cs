@@ -11,9 +11,7 @@ using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.REST.Service.Models.DTO;
 using GALNOTO.REST.Service.SmartHomeParser;
 using GALNOTO.REST.Service.Services.YouviData;
-using static GALNOTO.REST.Service.Models.Exceptions.EserviceException;
 using System.Diagnostics;
-using UserRole = TaldaLor.LicenseManager.Interface.UserRole;
 using GALNOTO.REST.Service.Services.UserSettings;
 using BELRINIA.ClientData.Service.Models.DTO.Transformer;
 

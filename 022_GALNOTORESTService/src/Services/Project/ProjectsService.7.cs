@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using Microsoft.AspNetCore.JsonPatch;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
-using TaldaLor.API.Services;
-using TaldaLor.Common.Factory;
 using GALNOTO.IconRepository;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using GALNOTO.MessageBus.Common.Models.Subentitäten;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Models.Exceptions;
 

@@ -1,17 +1,10 @@
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using TaldaLor.API.Model.KnxProject;
-using TaldaLor.API.Model.Project;
-using TaldaLor.API.Model.Project.LinkAdministration;
-using TaldaLor.API.Model.Project.LinkTemplate;
-using TaldaLor.Common.Exceptions;
-using TaldaLor.Common.Models.Filter;
 using TaldaLor.ETS.Project.Import;
 using TaldaLor.LicenseManager;
 using Swashbuckle.AspNetCore.Annotations;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
-using EState = GALNOTO.REST.Service.Models.DTO.Projects.Templates.EState;
 
 namespace GALNOTO.REST.Service.Services.Project;
 

@@ -1,6 +1,5 @@
 using TaldaLor.API;
 using TaldaLor.API.Model;
-using TaldaLor.API.Model.Status;
 using TaldaLor.Common;
 using TaldaLor.Crypto.Common;
 using TaldaLor.Crypto.Common.Models;
@@ -8,11 +7,8 @@ using TaldaLor.Crypto.RestClient;
 using TaldaLor.ETS.Project.Import;
 using TaldaLor.Interface;
 using TaldaLor.IP.Interface;
-using TaldaLor.IP.Interface.Common.TP1;
 using TaldaLor.LicenseManager;
-using TaldaLor.Validator;
 using GALNOTO.Database.DAL.Helper;
-using GALNOTO.MessageBus.Common.Constants.Devices;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.REST.Service.Models;
@@ -22,7 +18,6 @@ using System.Collections;
 using System.Collections.Concurrent;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.SmartHomeParser;
-using GALNOTO.MessageBus.Common.Constants.Devices.DatapointType;
 
 namespace GALNOTO.REST.Service.Services.Project
 {

@@ -12,7 +12,6 @@ using global::GALNOTO.REST.Service.Services.WebSocket;
 using Newtonsoft.Json;
 using TaldaLor.API;
 using TaldaLor.API.Model;
-using TaldaLor.Certs;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.LicenseManager;
 using GALNOTO.Database.DAL.Interfaces;

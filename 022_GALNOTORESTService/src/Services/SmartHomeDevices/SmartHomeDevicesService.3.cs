@@ -210,6 +210,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             }
         }
 
+#if OTHER_VERSION // other version: ReadDeviceParameters of SmartHomeDevicesService.7.cs reads the devices' parameters
         /// <summary>
         /// Read device parameter values from the Database
         /// </summary>
@@ -249,6 +250,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 await SubscribePluginDeviceToValueChanged(device);
             }
         }
+#endif
 
         /// <summary>
         /// Find all Devices for a given Building Part

@@ -1,8 +1,5 @@
 using Microsoft.AspNetCore.SignalR;
 using Newtonsoft.Json;
-using TaldaLor.API.Model.Projects.StatusMessage;
-using TaldaLor.Knx.Communication;
-using TaldaLor.Knx.Communication.Buffer;
 using TaldaLor.LicenseManager;
 using GALNOTO.Database.DAL;
 using GALNOTO.IconRepository.Interfaces;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaldaLor.Common.Models;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Driver;
-using TaldaLor.Interface.Driver.CEmi;
 using TaldaLor.Interface.Util;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.Database.DAL.MySqlDataProvider;

@@ -53,7 +53,7 @@ namespace GALNOTO.REST.Service.Services.TokenService
 
         public ClaimsPrincipal GetPrincipalFromExpiredToken(string token)
         {
-            var principal = new JwtSecurityTokenHandler { MapInboundClaims = false }
+            var principal = new JwtSecurityTokenHandler()
                 .ValidateToken(token, CreateValidationParameters(false), out SecurityToken securityToken);
             if (securityToken is not JwtSecurityToken jwt || !jwt.Header.Alg.Equals(SecurityAlgorithms.HmacSha256, StringComparison.Ordinal))
             {

@@ -34,9 +34,9 @@ namespace GALNOTO.REST.Service.Services.UserSettings
 
         void SaveIPAddress(IPAddress address);
 
-        GALNOTO.MessageBus.Common.Models.Location GetLocation();
+        GALNOTO.MessageBus.Common.Models.UserSettings.Location GetLocation();
 
-        GALNOTO.MessageBus.Common.Models.Location SaveLocation(GALNOTO.MessageBus.Common.Models.Location location);
+        GALNOTO.MessageBus.Common.Models.UserSettings.Location SaveLocation(GALNOTO.MessageBus.Common.Models.UserSettings.Location location);
 
         /// <summary>
         /// Temperatures are passed and returned as strings. The stored value comes back to the

@@ -144,7 +144,7 @@ namespace GALNOTO.REST.Service.Services.UserSettings
                     SMTPServer = "",
                     UseSSL = false
                 },
-                ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP,
+                ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP_UART,
                 IpSettings = new IPConnectionSettingsModel(),
                 TpUartSettings = new TpInterfaceDevice(),
                 MinimalTemperature = 10,
@@ -256,13 +256,13 @@ namespace GALNOTO.REST.Service.Services.UserSettings
                 // Only PortName is kept from the reported device. Any other TP device details are
                 // not persisted or cached.
                 localSettingsCopy.TpUartSettings = new TpInterfaceDevice { PortName = tpDevice.PortName };
-                localSettingsCopy.ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP;
+                localSettingsCopy.ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP_UART;
                 localSettingsCopy.MulticastAddress = routerConfiguration.RoutingMulticastAddress;
 
                 this._dataProvider.UpdateUserSettings(localSettingsCopy);
 
                 this._userSettingsModel.TpUartSettings = new TpInterfaceDevice { PortName = tpDevice.PortName };
-                this._userSettingsModel.ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP;
+                this._userSettingsModel.ConnectionType = GALNOTO.MessageBus.Common.Message.Settings.EConnectionType.TP_UART;
                 this._userSettingsModel.MulticastAddress = routerConfiguration.RoutingMulticastAddress;
                 this.SendUserSettings(WebSocketEvents.Update);
             }
@@ -307,7 +307,7 @@ namespace GALNOTO.REST.Service.Services.UserSettings
             this._webSocketService.SendMessage("UserSettings",
                 new WebSocketModel(webSocketEvent, this._userSettingsModel));
 
-            if (this._messageBusService.GetMessageBusConnectionState() != EMessageBusConnectionState.Connected)
+            if (this._messageBusService.GetMessageBusConnectionState() != MessageBusConnectionState.Connected)
             {
                 // Waits at most 30 seconds for MessageBusConnected to release the semaphore. The
                 // return value is ignored, so after a timeout the settings are still sent to a bus
@@ -438,7 +438,7 @@ namespace GALNOTO.REST.Service.Services.UserSettings
             return this._dataProvider.GetLocation();
         }
 
-        public GALNOTO.MessageBus.Common.Models.Location SaveLocation(GALNOTO.MessageBus.Common.Models.Location location)
+        public GALNOTO.MessageBus.Common.Models.UserSettings.Location SaveLocation(GALNOTO.MessageBus.Common.Models.UserSettings.Location location)
         {
             Location savedLocation = this._dataProvider.SaveLocation(location);
 

@@ -1,15 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
-using TaldaLor.Common.CommonDTO.Common.ShortMessage;
-using TaldaLor.Common.Common;
-using TaldaLor.Common.DTO.ShortMessage;
-using TaldaLor.Common.Extentions;
-using TaldaLor.Common.ShortMessage;
-using TaldaLor.Common.ShortMessage.Definition;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Crypto.Common.Utilities;
-using TaldaLor.Licensing.Enum;
-using TaldaLor.Licensing.Interface;
 using BELRINIA.Database.DAL.MySqlDataProvider;
 using System.IO.Compression;
 using System.Runtime.InteropServices;

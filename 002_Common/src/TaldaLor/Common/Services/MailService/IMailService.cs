@@ -6,8 +6,8 @@ namespace TaldaLor.Common.Services.MailService
     public interface IMailService
     {
         /// <summary>
-        /// Sends a mail through the SMTP server of <paramref name="settings"/>; true when the server accepted it.
+        /// Sends a mail with the given files attached through the SMTP server of <paramref name="settings"/>; true when the server accepted it.
         /// </summary>
-        Task<bool> SendMail(string subject, string body, string to, IEnumerable<string> cc, EMailSettingsModel settings);
+        Task<bool> SendMail(string subject, string body, string to, IEnumerable<string> attachments, EMailSettingsModel settings);
     }
 }

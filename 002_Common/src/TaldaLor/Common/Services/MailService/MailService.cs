@@ -14,7 +14,7 @@ namespace TaldaLor.Common.Services.MailService
     {
         private static readonly LogManagerFactory Logger = LogManager.GetLogger<MailService>();
 
-        public async Task<bool> SendMail(string subject, string body, string to, IEnumerable<string> cc, EMailSettingsModel settings)
+        public async Task<bool> SendMail(string subject, string body, string to, IEnumerable<string> attachments, EMailSettingsModel settings)
         {
             if (settings == null || string.IsNullOrWhiteSpace(settings.SMTPServer))
             {
@@ -24,9 +24,9 @@ namespace TaldaLor.Common.Services.MailService
             try
             {
                 using var message = new MailMessage(settings.Sender, to, subject, body);
-                foreach (string address in cc ?? Array.Empty<string>())
+                foreach (string file in attachments ?? Array.Empty<string>())
                 {
-                    message.CC.Add(address);
+                    message.Attachments.Add(new Attachment(file));
                 }
 
                 using var client = new SmtpClient(settings.SMTPServer, settings.Port)
