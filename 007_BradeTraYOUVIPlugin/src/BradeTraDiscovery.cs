@@ -34,9 +34,9 @@ namespace BradeTra.YOUVI.Plugin
             string youviLanguage = await youviOperation.GetActiveGALNOTOLanguage();
 
             // The local YOUVI REST interface is reached over localhost on the port YOUVI reports.
-            // The client is secured with the panel client id and the YOUVI interface credentials
-            // before any call is made.
-            var restClient = restClientContainer.Instance($"http://localhost:{youviOperation.GALNOTORestPort}").InitializeYouviSecurity(Constants.PANEL_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_SECRET, InstanceId, USER_AGENT, serviceBaseAddress: null);
+            // The client is secured with the YOUVI REST interface credentials (handshake and login
+            // of the REST service) before any call is made.
+            var restClient = restClientContainer.Instance($"http://localhost:{youviOperation.GALNOTORestPort}").InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_ID, YoUVIConfiguration.YOUVI_REST_INTERFACE_CLIENT_SECRET, "api/v4/users/refresh-token", serviceBaseAddress: null);
 
             var response = await restClient.Get<List<YouviClientPanelDevice>>(Constants.YOUVICLIENT_DEVICES_API_SUFFIX);
 

@@ -9,7 +9,6 @@ namespace BradeTra.YOUVI.Plugin
         public static readonly string PANEL_API_PREFIX = "api/v1/panel";
         public static readonly string PANEL_GET_ALL_DEVICES_API_SUFFIX = "/available-devices";
         public static readonly string YOUVICLIENT_DEVICES_API_SUFFIX = "api/v4/clients";
-        public static readonly string PANEL_CLIENT_ID = "BradeTra.YOUVI.Plugin";
         public static readonly string PanelWebSocketChannel = "panel-channel";
     }
 }

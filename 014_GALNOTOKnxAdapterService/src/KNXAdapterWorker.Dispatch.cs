@@ -19,7 +19,8 @@ internal partial class KNXAdapterWorker
 {
     /// <summary>
     /// Runs the handler of each subscribed topic. Open requests go through the licence check; a
-    /// handler's failure is logged and does not stop the adapter.
+    /// handler's failure is logged and does not stop the adapter. Handlers that wait run on the
+    /// thread pool, not on the bus thread, whose synchronization context ends with the adapter.
     /// </summary>
     private void BusMonitorAdapter_MessageReceived(object? sender, BaseMessage message)
     {
@@ -34,7 +35,7 @@ internal partial class KNXAdapterWorker
                     _messageBusAdapter.SendMessage(new AvailableTpPortsMessage(RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? GetTpPortNames().ToList() : new List<string>()));
                     break;
                 case OpenKnxConnectionUSBMessage openUsb:
-                    RunLogged(TryOpenConnection(openUsb));
+                    RunLogged(Task.Run(() => TryOpenConnection(openUsb)));
                     break;
                 case OpenKnxConnectionTPMessage openTp:
                     HandleOpenTpConnectionMessage(openTp);
@@ -43,10 +44,10 @@ internal partial class KNXAdapterWorker
                     HandleIPAddressChanged(IPAddress.Parse(openIp.IPAddress));
                     break;
                 case ReconnectMessage:
-                    RunLogged(_reconnectService!.Reconnect());
+                    RunLogged(Task.Run(_reconnectService!.Reconnect));
                     break;
                 case RestartUSBConnectionMessage restartUsb:
-                    RunLogged(Reconnect(restartUsb.UsbInterface));
+                    RunLogged(Task.Run(() => Reconnect(restartUsb.UsbInterface)));
                     break;
                 case CloseConnectionMessage:
                     _ipRouter.StopIPRouter();
@@ -62,7 +63,7 @@ internal partial class KNXAdapterWorker
                     HandleIPFilterRulesResponse(message);
                     break;
                 case GetAvailableIpInterfacesMessage:
-                    RunLogged(SendIpInterfaces());
+                    RunLogged(Task.Run(SendIpInterfaces));
                     break;
                 case GetSelectedIpInterfaceMessage:
                     _messageBusAdapter.SendMessage(new SelectedIpInterfaceMessage { IPAddress = _openConnectionService.RouterConfig?.IPAddress?.ToString() });
@@ -74,7 +75,7 @@ internal partial class KNXAdapterWorker
                     _messageBusAdapter.SendMessage(new KnxIPRoutingMulticastAddressMessage { MulticastAddress = _openConnectionService.RouterConfig?.RoutingMulticastAddress });
                     break;
                 case SetKnxIPRoutingMulticastAddressMessage setMulticast:
-                    RunLogged(SetRoutingMulticastAddress(IPAddress.Parse(setMulticast.MulticastAddress)));
+                    RunLogged(Task.Run(() => SetRoutingMulticastAddress(IPAddress.Parse(setMulticast.MulticastAddress))));
                     break;
                 case LicenseInfoResponseMessage licenseInfo:
                     CheckLicenseResponseReceived?.Invoke(this, licenseInfo);
@@ -119,7 +120,7 @@ internal partial class KNXAdapterWorker
     {
         try
         {
-            await task;
+            await task.ConfigureAwait(false);
         }
         catch (Exception ex)
         {

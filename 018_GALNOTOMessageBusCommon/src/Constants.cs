@@ -6,7 +6,7 @@ namespace GALNOTO.MessageBus.Common
     /// <summary>
     /// Addresses the bus and the discovery use.
     /// </summary>
-    public static class Constants
+    public static partial class Constants
     {
         /// <summary>
         /// ZeroMQ endpoint format: {0} host, {1} port.

@@ -59,7 +59,8 @@ internal class ReconnectService : IDisposable
     {
         if (e == MessageBusConnectionState.Connected && _oac.RouterConnectionState.RouterConnectionState == EConnectionState.NotConnected)
         {
-            AutoConnect();
+            // Off the bus thread: its synchronization context ends with the adapter.
+            Task.Run(AutoConnect);
         }
     }
 

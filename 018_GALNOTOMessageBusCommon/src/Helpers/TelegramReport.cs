@@ -7,7 +7,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.SensorReport;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Configuration;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 using GALNOTO.MessageBus.Common.Helpers;
 
@@ -50,7 +49,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
             foreach (var telegram in telegrams)
             {
                 // Read requests carry no value, so they add no report entry.
-                if (telegram.TelegramCommandType == ETelegramCommandType.Read) continue;
+                if (telegram.TelegramCommandType == ETelegramCommandType.TelegramCommandType.GroupValueRead) continue;
 
                 // A fresh device is built for every telegram so each report entry holds only the
                 // state set by that one telegram, not values left over from earlier ones.
@@ -136,12 +135,12 @@ namespace GALNOTO.MessageBus.Common.Helpers
                     var weatherStation = (KnxWeatherStation)device;
                     // SingleOrDefault gives null when no datapoint has the role and throws when
                     // more than one has it.
-                    var temperatureActual = device.Datapoints.SingleOrDefault(d => d.DatapointRole == Datapoints.DatapointRole.TemperatureActual);
-                    var windSpeedUnit = device.Datapoints.SingleOrDefault(d => d.DatapointRole == Datapoints.DatapointRole.WindSpeed);
+                    var temperatureActual = device.Datapoints.SingleOrDefault(d => d.DatapointRole == EDatapointRole.TemperatureFeedback);
+                    var windSpeedUnit = device.Datapoints.SingleOrDefault(d => d.DatapointRole == EDatapointRole.WindFeedback);
                     var humidityFeedback =
-                        device.Datapoints.SingleOrDefault(d => d.DatapointRole == Datapoints.DatapointRole.HumidityFeedback);
+                        device.Datapoints.SingleOrDefault(d => d.DatapointRole == EDatapointRole.HumidityFeedback);
                     return new KnxWeatherStation("Temperaturmessung", weatherStation.WindSpeedUnit, temperatureActual, windSpeedUnit,
-                        humidityFeedback, device.Datapoints.SingleOrDefault(d => d.DatapointRole == Datapoints.DatapointRole.WindDirection), null);
+                        humidityFeedback, device.Datapoints.SingleOrDefault(d => d.DatapointRole == EDatapointRole.AngleFeedback), null);
                 case EDeviceType.HumiditySensor:
                     return new KnxHumiditySensor("Luftfeuchtigkeit", device.Datapoints.Single(), null);
                 case EDeviceType.WindSensor:

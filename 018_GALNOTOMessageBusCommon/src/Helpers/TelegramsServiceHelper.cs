@@ -225,7 +225,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
         /// <returns></returns>
         private static Type FindDataPointType(string datapointTypeNumber)
         {
-            return datapointTypeNumber.GetSupportedDTP().DPTType;
+            return DTOExtensions.GetSupportedDTP(datapointTypeNumber).DPTType;
         }
 
         /// <summary>

@@ -18,7 +18,9 @@ namespace GALNOTO.MessageBus.Common.Models
             TelegramCommandType =8,
             PayloadLength =9,
             DestinationAddressType =10,
-            Payload =11
+            Payload =11,
+            Device,
+            Digits
         }
     }
 }

@@ -4,6 +4,9 @@ namespace GALNOTO.MessageBus.Common.Models
     {
         HeatingCooling,
         Heating,
-        Cooling
+        Cooling,
+        COOLING = Cooling,
+        HEATING = Heating,
+        HEATING_COOLING = HeatingCooling
     }
 }

@@ -11,6 +11,10 @@ namespace GALNOTO.MessageBus.Common.Models
         CALL_ANSWERED,
         CALL_REJECTED,
         CALL_HANGUP,
-        CALL_ENDED
+        CALL_ENDED,
+        CALL,
+        ERROR,
+        RUNNING,
+        STANDBY
     }
 }

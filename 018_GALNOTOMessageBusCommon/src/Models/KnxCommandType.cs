@@ -5,6 +5,14 @@ namespace GALNOTO.MessageBus.Common.Models
         None,
         Read,
         Response,
-        Write
+        Write,
+        Acpi_GroupWrite = Write,
+        GROUP_VALUE_WRITE = Write,
+        GroupValueResponse = Response,
+        GroupValueWrite = Write,
+        GroupValueWriteRequest = Write,
+        GroupWrite = Write,
+        WRITE = Write,
+        write = Write
     }
 }

@@ -7,6 +7,7 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using GALNOTO.MessageBus.Common.Models;
+using GALNOTO.MessageBus.Common.Models.UserSettings;
 using GALNOTO.REST.Service.Services.LocationService;
 using GALNOTO.REST.Service.Services.UserSettings;
 

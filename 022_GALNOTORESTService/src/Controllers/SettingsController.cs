@@ -209,7 +209,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Info("[Network] Set current network adapter");
 
-                var availableNetworkAdapter = IPHelper.FindLanAddresses().Find(a => a.Equals(ipAddress));
+                var availableNetworkAdapter = IPHelper.FindLanAddresses().ToList().Find(a => a.Equals(ipAddress));
 
                 if (availableNetworkAdapter == null)
                 {

@@ -166,7 +166,7 @@ public partial class SmartHomeController : ControllerBase
             // The response is built before the service stores the part. If CreateBuildingPart
             // throws, the catch replaces this 200 with a 400.
             result = Ok(CreateBuilding2(buildingPart, null));
-            _smartHomeDevicesService.CreateBuildingPart(buildingPart, parent);
+            _devicesService.CreateBuildingPart(buildingPart, parent);
         }
         catch (Exception ex)
         {
@@ -207,7 +207,7 @@ public partial class SmartHomeController : ControllerBase
                 currentBuildingPart.Name = buildingPart.Name;
                 currentBuildingPart.ImageId = buildingPart.ImageId;
                 currentBuildingPart.Index = buildingPart.Index;
-                _smartHomeDevicesService.UpdateBuildingPart(currentBuildingPart);
+                _devicesService.UpdateBuildingPart(currentBuildingPart);
                 result = Ok(CreateBuilding2(currentBuildingPart, null));
             }
             else
@@ -254,7 +254,7 @@ public partial class SmartHomeController : ControllerBase
                 return result;
             }
 
-            _smartHomeDevicesService.DeleteBuildingPart(currentBuildingPart);
+            _devicesService.DeleteBuildingPart(currentBuildingPart);
             // The response describes the part after the service has deleted it, built from the
             // in-memory object that is still held.
             result = Ok(CreateBuilding2(currentBuildingPart, null));
@@ -288,7 +288,7 @@ public partial class SmartHomeController : ControllerBase
         {
             var building = _projectsService.Current.BuildingWithSmartHomeDevices;
 
-            var room = _smartHomeDevicesService.FindRoom(building, roomId);
+            var room = _devicesService.FindRoom(building, roomId);
 
             if (room == null)
             {

@@ -33,7 +33,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/docs/devices")]
         public IActionResult GetDTOModelsV4()
         {
-            _logManager.Info("[GET] GetDTOModelsV4!");
+            _logger.Info("[GET] GetDTOModelsV4!");
 
             return Ok(SwaggerInformationModels.DeviceModels);
         }
@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/docs/actions")]
         public IActionResult GetActionInformationV4()
         {
-            _logManager.Info("[GET] GetActionInformationV4!");
+            _logger.Info("[GET] GetActionInformationV4!");
 
             return Ok(SwaggerInformationModels.DeviceActions);
         }
@@ -61,7 +61,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/docs/values")]
         public IActionResult GetValueInformationV4()
         {
-            _logManager.Info("[GET] GetValueInformationV4!");
+            _logger.Info("[GET] GetValueInformationV4!");
 
             return Ok(SwaggerInformationModels.DeviceValues);
         }
@@ -80,7 +80,7 @@ namespace GALNOTO.REST.Service.Controllers
             var id = string.Empty;
             try
             {
-                _logManager.Info("[POST] AddDeviceToRoom {DeviceId} to {RoomId}", deviceId, roomId);
+                _logger.Info("[POST] AddDeviceToRoom {DeviceId} to {RoomId}", deviceId, roomId);
 
                 // Guid.Parse throws FormatException on a malformed deviceId; that lands in the
                 // catch below and yields 400, not 404.
@@ -88,7 +88,7 @@ namespace GALNOTO.REST.Service.Controllers
                     !_projectsService.Current!.SmartHomeDevices.ContainsKey(Guid.Parse(deviceId)))
                 {
                     var s = $"Device '{deviceId}' not found!";
-                    _logManager.Info(s);
+                    _logger.Info(s);
                     return NotFound(s);
                 }
 
@@ -97,24 +97,24 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!DeviceSupportsBuildingHandling(Guid.Parse(deviceId)))
                 {
                     id = "The function is deactivated for the type of device!";
-                    _logManager.Info(id);
+                    _logger.Info(id);
                     return NotFound(id);
                 }
 
                 // The room is looked up only after the device checks pass, so a request with both
                 // a bad device and a bad room reports the device.
-                var room = _smartHomeDevicesService.FindRoom(_projectsService.Current.BuildingWithSmartHomeDevices,
+                var room = _devicesService.FindRoom(_projectsService.Current.BuildingWithSmartHomeDevices,
                     roomId);
                 if (room == null)
                 {
                     var s = $"Room '{roomId}' not found!";
-                    _logManager.Info(s);
+                    _logger.Info(s);
                     return NotFound(s);
                 }
 
                 // The dictionary lookup repeats the parse; it cannot miss here because ContainsKey
                 // was checked above on the same current project.
-                _smartHomeDevicesService.AddDeviceToRoom(_projectsService.Current.SmartHomeDevices[Guid.Parse(deviceId)],
+                _devicesService.AddDeviceToRoom(_projectsService.Current.SmartHomeDevices[Guid.Parse(deviceId)],
                     room);
                 result = Ok(new SimpleStringResponse(
                     $"Device '{deviceId}' added to Room '{roomId}'."));
@@ -122,7 +122,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception e)
             {
                 var error = $"Bad Request. Add Device '{deviceId}' to Room '{roomId}' failed!";
-                _logManager.Info(error, e);
+                _logger.Info(error, e);
                 result = BadRequest(error);
             }
 
@@ -139,14 +139,14 @@ namespace GALNOTO.REST.Service.Controllers
 
             try
             {
-                _logManager.Info("[POST] MoveDevice {DeviceId} from {FromRoomId} to {ToRoomId}", deviceId, fromRoomId,
+                _logger.Info("[POST] MoveDevice {DeviceId} from {FromRoomId} to {ToRoomId}", deviceId, fromRoomId,
                     toRoomId);
 
                 if (_projectsService is null || _projectsService.Current == null ||
                     !_projectsService.Current.SmartHomeDevices.ContainsKey(Guid.Parse(deviceId)))
                 {
                     var s = $"Device '{deviceId}' not found!";
-                    _logManager.Info(s);
+                    _logger.Info(s);
                     result = NotFound(s);
                 }
                 else
@@ -155,30 +155,30 @@ namespace GALNOTO.REST.Service.Controllers
                     {
                         // Both rooms are resolved before either is tested, so the origin room is
                         // always reported first when both ids are unknown.
-                        var from = _smartHomeDevicesService.FindRoom(
+                        var from = _devicesService.FindRoom(
                             _projectsService.Current.BuildingWithSmartHomeDevices, fromRoomId);
-                        var to = _smartHomeDevicesService.FindRoom(_projectsService.Current.BuildingWithSmartHomeDevices,
+                        var to = _devicesService.FindRoom(_projectsService.Current.BuildingWithSmartHomeDevices,
                             toRoomId);
                         if (from == null)
                         {
                             var s = $"Origin Room '{fromRoomId}' not found!";
-                            _logManager.Info(s);
+                            _logger.Info(s);
                             result = NotFound(s);
                         }
                         else if (to == null)
                         {
                             var s = $"Origin Room '{toRoomId}' not found!";
-                            _logManager.Info(s);
+                            _logger.Info(s);
                             result = NotFound(s);
                         }
                         else
                         {
                             // A false return from MoveDevice is reported as 404 with the room
                             // objects formatted into the message, not their ids.
-                            if (!_smartHomeDevicesService.MoveDevice(Guid.Parse(deviceId), from, to))
+                            if (!_devicesService.MoveDevice(Guid.Parse(deviceId), from, to))
                             {
                                 var s = $"Can't move device '{deviceId}' from '{from}' to '{to}'.";
-                                _logManager.Info(s);
+                                _logger.Info(s);
                                 result = NotFound(s);
                             }
                             else
@@ -191,7 +191,7 @@ namespace GALNOTO.REST.Service.Controllers
                     else
                     {
                         const string devTypeError = "The function is deactivated for the type of device!";
-                        _logManager.Info(devTypeError);
+                        _logger.Info(devTypeError);
                         result = NotFound(devTypeError);
                     }
                 }
@@ -202,7 +202,7 @@ namespace GALNOTO.REST.Service.Controllers
                 // literally.
                 const string error =
                     "[MoveDevice] Bad Request. Move Device from '{fromRamId}' to '{toRoomId}' failed!";
-                _logManager.Info(error, e);
+                _logger.Info(error, e);
                 result = BadRequest(error);
             }
 
@@ -219,7 +219,7 @@ namespace GALNOTO.REST.Service.Controllers
         {
             // Runs outside the try, so a null Parameter makes string.Join throw and escapes this
             // method instead of becoming a 400.
-            _logManager.Info("[POST] ExecuteAction {0}:{1}", command.Action,
+            _logger.Info("[POST] ExecuteAction {0}:{1}", command.Action,
                 string.Join(";", command.Parameter));
 
             IActionResult result;
@@ -231,7 +231,7 @@ namespace GALNOTO.REST.Service.Controllers
                     !_projectsService.Current!.SmartHomeDevices.ContainsKey(command.DeviceId))
                 {
                     var s = "Device not found!";
-                    _logManager.Info(s);
+                    _logger.Info(s);
                     result = NotFound(s);
                 }
                 else
@@ -275,7 +275,7 @@ namespace GALNOTO.REST.Service.Controllers
                         var error =
                             $"User {username} had no permissions to access device {command.DeviceId}";
 
-                        _logManager.Info(error);
+                        _logger.Info(error);
                         result = Unauthorized(error);
                     }
                 }
@@ -283,7 +283,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception e)
             {
                 var s = "Error on execution action at device";
-                _logManager.Info(s, e);
+                _logger.Info(s, e);
                 result = BadRequest(s);
             }
 
@@ -298,7 +298,7 @@ namespace GALNOTO.REST.Service.Controllers
         public IActionResult ExecuteActionsBatch([FromBody] List<SmartHomeCommandModel> commands)
         {
             // commands.ToString() logs the list type name, not the count.
-            _logManager.Info("[POST] ExecuteActionBatch {0} actions!", commands.ToString());
+            _logger.Info("[POST] ExecuteActionBatch {0} actions!", commands.ToString());
 
             IActionResult result;
             try
@@ -308,7 +308,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (_projectsService is null || _projectsService.Current == null)
                 {
                     var s = "Project not found!";
-                    _logManager.Info(s);
+                    _logger.Info(s);
                     result = NotFound(s);
                 }
                 else
@@ -338,7 +338,7 @@ namespace GALNOTO.REST.Service.Controllers
 
                         // A refused command only logs a warning; the caller still gets 200 and
                         // cannot tell which commands ran.
-                        _logManager.Warn(
+                        _logger.Warn(
                             $"User {username} had no permissions to access device {device.Id}");
                     }
 
@@ -350,7 +350,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception e)
             {
                 const string s = "Error on execution action at device";
-                _logManager.Info(s, e);
+                _logger.Info(s, e);
                 result = BadRequest(s);
             }
 
@@ -376,7 +376,7 @@ namespace GALNOTO.REST.Service.Controllers
 
             try
             {
-                _logManager.Info("[PUT] Move Room '{roomId}' from Floor '{fromFloorId}' to Floor '{toFloorId}'.",
+                _logger.Info("[PUT] Move Room '{roomId}' from Floor '{fromFloorId}' to Floor '{toFloorId}'.",
                     roomId, fromFloorId, toFloorId);
 
                 // Empty route values are rejected before any lookup so the building is never
@@ -386,61 +386,61 @@ namespace GALNOTO.REST.Service.Controllers
                     string.IsNullOrEmpty(toFloorId))
                 {
                     const string error = "MoveRoom bad parameters roomId/fromFoorId/toFloorId.";
-                    _logManager.Warn(error);
+                    _logger.Warn(error);
                     result = BadRequest(error);
                 }
                 else if (_projectsService is null || _projectsService.Current == null)
                 {
                     var s = $"Projects no projectservice: '{_projectsService}' or no current project.";
-                    _logManager.Error(s);
+                    _logger.Error(s);
                     result = StatusCode(500, s);
                 }
                 else
                 {
                     // FindBuildingPart searches all building parts by id, so the type must be
                     // checked afterwards to make sure it is a room.
-                    var room = _smartHomeDevicesService.FindBuildingPart(roomId);
+                    var room = _devicesService.FindBuildingPart(roomId);
                     if (room == null)
                     {
                         var s = $"Room not found: {roomId}";
-                        _logManager.Warn(s);
+                        _logger.Warn(s);
                         result = NotFound(s);
                     }
                     else if (room.BuildingPartType != EBuildingPartType.ROOM)
                     {
                         var s = $"The entry founded by id '{roomId}' is not a room! Skip.";
-                        _logManager.Warn(s);
+                        _logger.Warn(s);
                         result = BadRequest(s);
                     }
                     else
                     {
                         // Both floors are looked up before validation; the origin floor is always
                         // validated first, missing before wrong type, then the target floor.
-                        var floorFrom = _smartHomeDevicesService.FindBuildingPart(fromFloorId);
-                        var floorTo = _smartHomeDevicesService.FindBuildingPart(toFloorId);
+                        var floorFrom = _devicesService.FindBuildingPart(fromFloorId);
+                        var floorTo = _devicesService.FindBuildingPart(toFloorId);
 
                         if (floorFrom == null)
                         {
                             var s = $"Floor not found: {fromFloorId}";
-                            _logManager.Error(s);
+                            _logger.Error(s);
                             result = NotFound(s);
                         }
                         else if (floorFrom.BuildingPartType != EBuildingPartType.FLOOR)
                         {
                             var s = $"The entry founded by id '{fromFloorId}' is no floor! Skip.";
-                            _logManager.Error(s);
+                            _logger.Error(s);
                             result = BadRequest(s);
                         }
                         else if (floorTo == null)
                         {
                             var s = $"Floor not found: {toFloorId}";
-                            _logManager.Error(s);
+                            _logger.Error(s);
                             result = NotFound(s);
                         }
                         else if (floorTo.BuildingPartType != EBuildingPartType.FLOOR)
                         {
                             var s = $"The entry founded by id '{toFloorId}' is no floor! Skip.";
-                            _logManager.Error(s);
+                            _logger.Error(s);
                             result = BadRequest(s);
                         }
                         else
@@ -448,12 +448,12 @@ namespace GALNOTO.REST.Service.Controllers
                             // The service decides whether the room actually sits on floorFrom and
                             // can be placed on floorTo; a false result is reported as 404 naming
                             // the target floor.
-                            var moveRoom = _smartHomeDevicesService.MoveRoom(room, floorFrom, floorTo);
+                            var moveRoom = _devicesService.MoveRoom(room, floorFrom, floorTo);
                             if (moveRoom == false)
                             {
                                 var s = "The entry founded by id '" + toFloorId + "' could not receive Room "
                                         + roomId;
-                                _logManager.Error(s);
+                                _logger.Error(s);
                                 result = NotFound(s);
                             }
                             else
@@ -471,7 +471,7 @@ namespace GALNOTO.REST.Service.Controllers
                 // Constant string, so the placeholders are returned to the client as literal
                 // braces; any failure here is a 500.
                 const string error = "MoveRoom. CollectiveLogManager '{roomId}' to Floor '{toFloorId}' failed!";
-                _logManager.Error(error, e);
+                _logger.Error(error, e);
                 result = StatusCode(500, error);
             }
 

@@ -67,30 +67,30 @@ namespace GALNOTO.REST.Service.Controllers
                     // The null-forgiving operator only silences the compiler: ToObject on a
                     // JObject yields an instance, but fields absent from the JSON keep their
                     // defaults, so constructors see unset values rather than an error.
-                    result = new KnxSwitch(receivedDTO.ToObject<SwitchDTO>()!, exe);
+                    result = new KnxSwitch(receivedDTO.ToObject<SwitchDTO>()!, _telegramsService);
                     break;
                 case "lightswitch":
-                    result = new KnxLightSwitch(receivedDTO.ToObject<SwitchDTO>()!, exe);
+                    result = new KnxLightSwitch(receivedDTO.ToObject<SwitchDTO>()!, _telegramsService);
                     break;
                 case "lightdimming":
                     // Dimming lights built from JSON are always created in step mode; the DTO does
                     // not choose the dimming type on this path.
-                    result = new KnxLightDimming(receivedDTO.ToObject<LightDimmingDTO>()!, ELightDimmingType.Step, exe);
+                    result = new KnxLightDimming(receivedDTO.ToObject<LightDimmingDTO>()!, ELightDimmingType.Step, _telegramsService);
                     break;
                 case "blind":
-                    result = new KnxBlind(receivedDTO.ToObject<BlindDTO>()!, exe);
+                    result = new KnxBlind(receivedDTO.ToObject<BlindDTO>()!, _telegramsService);
                     break;
                 case "slateblind":
-                    result = new KnxSlateBlind(receivedDTO.ToObject<SlateBlindDTO>()!, exe);
+                    result = new KnxSlateBlind(receivedDTO.ToObject<SlateBlindDTO>()!, _telegramsService);
                     break;
                 case "updownblind":
-                    result = new KnxUpDownBlind(receivedDTO.ToObject<UpDownBlindDTO>()!, exe);
+                    result = new KnxUpDownBlind(receivedDTO.ToObject<UpDownBlindDTO>()!, _telegramsService);
                     break;
                 case "weatherstation":
-                    result = new KnxWeatherStation(receivedDTO.ToObject<WeatherStationDTO>()!, exe);
+                    result = new KnxWeatherStation(receivedDTO.ToObject<WeatherStationDTO>()!, _telegramsService);
                     break;
                 case "temperaturesensor":
-                    result = new KnxTemperatureSensor(receivedDTO.ToObject<TemperatureSensorDTO>()!, exe);
+                    result = new KnxTemperatureSensor(receivedDTO.ToObject<TemperatureSensorDTO>()!, _telegramsService);
                     break;
                 case "colorlight":
                     result = ConvertDTOToColorLight(receivedDTO);
@@ -99,55 +99,55 @@ namespace GALNOTO.REST.Service.Controllers
                     result = ConvertDTOToTemperatureControl(receivedDTO);
                     break;
                 case "text":
-                    result = new KnxText(receivedDTO.ToObject<TextDTO>()!, exe);
+                    result = new KnxText(receivedDTO.ToObject<TextDTO>()!, _telegramsService);
                     break;
                 case "numericsensor":
-                    result = new KnxNumericSensor(receivedDTO.ToObject<NumericSensorDTO>()!, exe);
+                    result = new KnxNumericSensor(receivedDTO.ToObject<NumericSensorDTO>()!, _telegramsService);
                     break;
                 case "energysensor":
-                    result = new KnxEnergySensor(receivedDTO.ToObject<EnergySensorDTO>()!, exe);
+                    result = new KnxEnergySensor(receivedDTO.ToObject<EnergySensorDTO>()!, _telegramsService);
                     break;
                 case "windsensor":
-                    result = new KnxWindSensor(receivedDTO.ToObject<WindSensorDTO>()!, exe);
+                    result = new KnxWindSensor(receivedDTO.ToObject<WindSensorDTO>()!, _telegramsService);
                     break;
                 case "brightnesssensor":
                     // Several sensor kinds share ViewSingleDTO, so the concrete class comes only
                     // from the "type" string, never from the DTO's shape.
-                    result = new KnxBrightnessSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    result = new KnxBrightnessSensor(receivedDTO.ToObject<ViewSingleDTO>()!, _telegramsService);
                     break;
                 case "binarysensor":
-                    result = new KnxBinarySensor(receivedDTO.ToObject<BinarySensorDTO>()!, exe);
+                    result = new KnxBinarySensor(receivedDTO.ToObject<BinarySensorDTO>()!, _telegramsService);
                     break;
                 case "humiditysensor":
-                    result = new KnxHumiditySensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    result = new KnxHumiditySensor(receivedDTO.ToObject<ViewSingleDTO>()!, _telegramsService);
                     break;
                 case "percentagesensor":
-                    result = new KnxPercentageSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    result = new KnxPercentageSensor(receivedDTO.ToObject<ViewSingleDTO>()!, _telegramsService);
                     break;
                 case "timesensor":
-                    result = new KnxTimeSensor(receivedDTO.ToObject<TimeSensorDTO>()!, exe);
+                    result = new KnxTimeSensor(receivedDTO.ToObject<TimeSensorDTO>()!, _telegramsService);
                     break;
                 case "camera":
-                    // Cameras and web widgets are built without exe, unlike the bus devices around
+                    // Cameras and web widgets are built without _telegramsService, unlike the bus devices around
                     // them.
                     result = new CameraDevice(receivedDTO.ToObject<CameraDeviceDTO>()!);
                     break;
                 case "dooropener":
-                    // The door intercom is the only device here that takes exf in addition to exe.
-                    result = new DoorIntercomDevice(receivedDTO.ToObject<DoorIntercomDeviceDTO>()!, exe, exf);
+                    // The door intercom is the only device here that takes _webSocketSender in addition to _telegramsService.
+                    result = new DoorIntercomDevice(receivedDTO.ToObject<DoorIntercomDeviceDTO>()!, _telegramsService, _webSocketSender);
                     break;
                 case "noisesensor":
-                    result = new KnxNoiseSensor(receivedDTO.ToObject<NoiseSensorDTO>()!, exe);
+                    result = new KnxNoiseSensor(receivedDTO.ToObject<NoiseSensorDTO>()!, _telegramsService);
                     break;
                 case "winddirectionsensor":
                     result = new KnxWindDirectionSensor(receivedDTO.ToObject<ViewSingleDTO>()!,
-                        exe);
+                        _telegramsService);
                     break;
                 case "pressuresensor":
-                    result = new KnxPressureSensor(receivedDTO.ToObject<PressureSensorDTO>()!, exe);
+                    result = new KnxPressureSensor(receivedDTO.ToObject<PressureSensorDTO>()!, _telegramsService);
                     break;
                 case "co2sensor":
-                    result = new KnxCO2Sensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    result = new KnxCO2Sensor(receivedDTO.ToObject<ViewSingleDTO>()!, _telegramsService);
                     break;
                 case "runningstate":
                     // These group-style types ("runningstate", "generalswitch", "group",
@@ -165,25 +165,25 @@ namespace GALNOTO.REST.Service.Controllers
                     result = ConvertDTOToGroupFunction(receivedDTO);
                     break;
                 case "rainsensor":
-                    result = new KnxRainSensor(receivedDTO.ToObject<ViewSingleDTO>()!, exe);
+                    result = new KnxRainSensor(receivedDTO.ToObject<ViewSingleDTO>()!, _telegramsService);
                     break;
                 case "hvac":
                     result = ConvertDTOToVentilation(receivedDTO);
                     break;
                 case "energymonitoring":
-                    result = new KnxEnergyMonitoring(receivedDTO.ToObject<EnergyMonitoringDTO>()!, exe);
+                    result = new KnxEnergyMonitoring(receivedDTO.ToObject<EnergyMonitoringDTO>()!, _telegramsService);
                     break;
                 case "custombutton":
                     result = ConvertDTOToCustomButton(receivedDTO);
                     break;
                 case "iseremote":
-                    result = new KnxISERemoteDevice(receivedDTO.ToObject<ISERemoteDeviceDTO>()!, exe);
+                    result = new KnxISERemoteDevice(receivedDTO.ToObject<ISERemoteDeviceDTO>()!, _telegramsService);
                     break;
                 case "airconditioning":
-                    result = new KnxAirConditioning(receivedDTO.ToObject<AirConditioningDTO>()!, exe);
+                    result = new KnxAirConditioning(receivedDTO.ToObject<AirConditioningDTO>()!, _telegramsService);
                     break;
                 case "windowsensor":
-                    result = new KnxWindowSensor(receivedDTO.ToObject<WindowSensorDTO>()!, exe);
+                    result = new KnxWindowSensor(receivedDTO.ToObject<WindowSensorDTO>()!, _telegramsService);
                     break;
                 case "remoteheating":
                     result = ConvertDTOToGroupFunction(receivedDTO);
@@ -216,21 +216,21 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 case "absolutesetpoint":
                     result = new AbsoluteSetpointTempControl(receivedDTO.ToObject<AbsoluteSetpointTempControlDTO>()!,
-                        exe);
+                        _telegramsService);
                     break;
                 case "absoluteoffset":
-                    result = new AbsoluteOffsetTempControl(receivedDTO.ToObject<AbsoluteOffsetTempControlDTO>()!, exe);
+                    result = new AbsoluteOffsetTempControl(receivedDTO.ToObject<AbsoluteOffsetTempControlDTO>()!, _telegramsService);
                     break;
                 case "percentageoffset":
                     result = new PercentageOffsetTempControl(receivedDTO.ToObject<PercentageOffsetTempControlDTO>()!,
-                        exe);
+                        _telegramsService);
                     break;
                 case "bitoffset":
-                    result = new BitOffsetTempControl(receivedDTO.ToObject<BitOffsetTempControlDTO>()!, exe);
+                    result = new BitOffsetTempControl(receivedDTO.ToObject<BitOffsetTempControlDTO>()!, _telegramsService);
                     break;
                 case "multiservicesetpoint":
                     result = new MultiAbsoluteSetpointTempControl(receivedDTO.ToObject<MultiAbsoluteSetpointTempControlDTO>()!,
-                        exe);
+                        _telegramsService);
                     break;
                 default:
                     // Unlike the device switch, the offending value is not reported here; the

@@ -17,11 +17,12 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilation;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ventilation;
-using GALNOTO.MessageBus.Common.Models.GalnotoUsers;
+using GALNOTO.MessageBus.Common.Models.YouviUsers;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.Services.Project;
 using GALNOTO.REST.Service.Services.Telegrams;
 using GALNOTO.REST.Service.ViewModels.SmartHome;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 
 namespace GALNOTO.REST.Service.Controllers
 {
@@ -33,13 +34,13 @@ namespace GALNOTO.REST.Service.Controllers
             // ArgumentException naming "Type".
             KnxRGBLight light = json["Type"].ToString() switch
             {
-                RGBLightDTO.TheType => new SingleChannelRGBLight(json.ToObject<SingleChannelRGBLightDTO>(), exe),
+                RGBLightDTO.TheType => new SingleChannelRGBLight(json.ToObject<SingleChannelRGBLightDTO>(), _telegramsService),
 
-                MultiChannelFeedbackRGBLightDTO.TheType => new MultiChannelFeedbackRGBLight(json.ToObject<MultiChannelFeedbackRGBLightDTO>(), exe),
-                MultiChannelRGBLightDTO.TheType => new MultiChannelRGBLight(json.ToObject<MultiChannelRGBLightDTO>(), exe),
-                XyYRGBLightDTO.TheType => new XyYRGBLight(json.ToObject<XyYRGBLightDTO>(), exe),
-                SingleChannelRGBWLightDTO.TheType => new SingleChannelRGBWLight(json.ToObject<SingleChannelRGBWLightDTO>(), exe),
-                HSVRGBLightDTO.TheType => new HSVRGBLight(json.ToObject<HSVRGBLightDTO>(), exe),
+                MultiChannelFeedbackRGBLightDTO.TheType => new MultiChannelFeedbackRGBLight(json.ToObject<MultiChannelFeedbackRGBLightDTO>(), _telegramsService),
+                MultiChannelRGBLightDTO.TheType => new MultiChannelRGBLight(json.ToObject<MultiChannelRGBLightDTO>(), _telegramsService),
+                XyYRGBLightDTO.TheType => new XyYRGBLight(json.ToObject<XyYRGBLightDTO>(), _telegramsService),
+                SingleChannelRGBWLightDTO.TheType => new SingleChannelRGBWLight(json.ToObject<SingleChannelRGBWLightDTO>(), _telegramsService),
+                HSVRGBLightDTO.TheType => new HSVRGBLight(json.ToObject<HSVRGBLightDTO>(), _telegramsService),
                 _ => throw new ArgumentException("Unknown type", "Type")
             };
 
@@ -51,8 +52,8 @@ namespace GALNOTO.REST.Service.Controllers
             // Only the preset and fan-speed variants are accepted. Any other type is rejected.
             KnxVentilation ventilation = json["Type"].ToString() switch
             {
-                VentilationPresetControlDTO.TheType => new VentilationPresetControl(json.ToObject<VentilationPresetControlDTO>()!, exe),
-                VentilationFanSpeedControlDTO.TheType => new VentilationFanSpeedControl(json.ToObject<VentilationFanSpeedControlDTO>()!, exe),
+                VentilationPresetControlDTO.TheType => new VentilationPresetControl(json.ToObject<VentilationPresetControlDTO>()!, _telegramsService),
+                VentilationFanSpeedControlDTO.TheType => new VentilationFanSpeedControl(json.ToObject<VentilationFanSpeedControlDTO>()!, _telegramsService),
                 _ => throw new ArgumentException("Unknown type", "Type")
             };
 
@@ -96,7 +97,7 @@ namespace GALNOTO.REST.Service.Controllers
                         // indexer below throws KeyNotFoundException for an id that is not among
                         // the current devices.
                         Guid id = Guid.Parse(item["Id"].ToString());
-                        subDevices.Add(exc.Current.SmartHomeDevices[id]);
+                        subDevices.Add(_projectsService.Current.SmartHomeDevices[id]);
                     }
 
                     return subDevices;
@@ -118,18 +119,18 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 // If no group address matches, datapointTypeDTO stays null and is passed on as
                 // null.
-                var to = exi.GroupAddresses.FirstOrDefault(n => n.Id == gaButton.TargetGroupAddressId);
+                var to = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == gaButton.TargetGroupAddressId);
                 datapointTypeDTO = to?.DatapointType;
             }
             else if (buttonAction is ActionDynamicValueButtonDTO customButton)
             {
                 // These lookups write their results into the DTO itself, so the datapoint ids
                 // reach CustomButtonDevice through buttonDto rather than through datapointTypeDTO.
-                customButton.WriteAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.TargetGroupAddressId)?.DatapointType.Id;
-                customButton.SliderFeedbackAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.SourceGroupAddressId)?.DatapointType.Id;
+                customButton.WriteAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.TargetGroupAddressId)?.DatapointType.Id;
+                customButton.SliderFeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.SourceGroupAddressId)?.DatapointType.Id;
                 if (!string.IsNullOrEmpty(customButton.FeedbackAddress))
                 {
-                    customButton.FeedbackAddressDatapointId = exi.GroupAddresses.FirstOrDefault(n => n.Id == customButton.FeedbackAddress)?.DatapointType.Id;
+                    customButton.FeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.FeedbackAddress)?.DatapointType.Id;
                 }
 
                 // && binds tighter than ||, so this throws when the write or slider datapoint is
@@ -144,10 +145,10 @@ namespace GALNOTO.REST.Service.Controllers
                 }
             }
 
-            return new CustomButtonDevice(buttonDto, exe, exl, datapointTypeDTO);
+            return new CustomButtonDevice(buttonDto, _telegramsService, _restClientCrypto, datapointTypeDTO);
         }
 
-        private BuildingPart2 CreateBuilding2(EpdBuildingPart buildingPart, List<GalnotoUserDevicePermissionModel> permissions = null)
+        private BuildingPart2 CreateBuilding2(EpdBuildingPart buildingPart, List<YouviUserDevicePermissionModel> permissions = null)
         {
             // A null permissions list means no filtering. This branch copies the device ids
             // unchanged and recurses without permissions.

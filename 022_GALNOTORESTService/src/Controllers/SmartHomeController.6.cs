@@ -3,12 +3,14 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
-using CalendarDay = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Calendar.CalendarDay;
 using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.Primitives;
 using TaldaLor.Common.Utils.CommonLogging;
-using YouviUser = GALNOTO.MessageBus.Common.Models.YouviUsers.YouviUser;
-using EResultCancelAction = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Gateway.EResultCancelAction;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
+using GALNOTO.MessageBus.Common.Models.YouviUsers;
+using GALNOTO.REST.Service.ViewModels.SmartHome;
 
 namespace GALNOTO.REST.Service.Controllers;
 
@@ -124,8 +126,8 @@ public partial class SmartHomeController : ControllerBase
     private bool DeviceSupportsCRUD(Guid device)
     {
         // Es darf nur auf Geräte zugegriffen werden, die im Smarthome-Modell enthalten sind
-        if (exc.Current.SmartHomeDevices.ContainsKey(device))
-            return DeviceSupportsCRUD(exc.Current.SmartHomeDevices[device]);
+        if (_projectsService.Current.SmartHomeDevices.ContainsKey(device))
+            return DeviceSupportsCRUD(_projectsService.Current.SmartHomeDevices[device]);
 
         return false;
     }
@@ -142,8 +144,8 @@ public partial class SmartHomeController : ControllerBase
     private bool DeviceSupportsBuildingHandling(Guid device)
     {
         // Es darf nur auf Geräte zugegriffen werden, die im Smarthome-Modell enthalten sind
-        if (exc.Current.SmartHomeDevices.ContainsKey(device))
-            return new EDeviceType[] { EDeviceType.DoorIntercom, EDeviceType.GroupFunction }.Contains(exc.Current.SmartHomeDevices[device].DeviceType);
+        if (_projectsService.Current.SmartHomeDevices.ContainsKey(device))
+            return new EDeviceType[] { EDeviceType.DoorIntercom, EDeviceType.GroupFunction }.Contains(_projectsService.Current.SmartHomeDevices[device].DeviceType);
         return false;
     }
 

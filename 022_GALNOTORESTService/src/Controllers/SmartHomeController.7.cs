@@ -18,7 +18,9 @@ using Newtonsoft.Json;
 
 namespace GALNOTO.REST.Service.Controllers
 {
+#if OTHER_VERSION // repeat of [ApiController] on SmartHomeController.cs
     [ApiController]
+#endif
     public partial class SmartHomeController : ControllerBase
     {
 
@@ -38,10 +40,10 @@ namespace GALNOTO.REST.Service.Controllers
             try
             {
                 var tracks = new List<SoundTrack>();
-                var config = exj.GetPluginDeviceConfiguration(deviceGuid);
+                var config = _pluginsService.GetPluginDeviceConfiguration(deviceGuid);
                 if (config is null)
                 {
-                    exb.Info($"Plugin configuration was not found!");
+                    _logger.Info($"Plugin configuration was not found!");
                     // A missing configuration is thrown rather than returned as a status. The
                     // catch below logs it and rethrows, so it reaches the caller as an unhandled
                     // exception.
@@ -50,17 +52,17 @@ namespace GALNOTO.REST.Service.Controllers
 
                 // Playlists are fetched before tracks, and a failure of either call ends the
                 // request with 500 and no partial list.
-                var result = await exj.DiscoverSoundPlayList(new DiscoverySoundPlayListRequest { PluginId = config.PluginId });
+                var result = await _pluginsService.DiscoverSoundPlayList(new DiscoverySoundPlayListRequest { PluginId = config.PluginId });
                 if (!result.IsSuccess)
                 {
-                    exb.Error($"Plugin Discovery was not succeeded!");
+                    _logger.Error($"Plugin Discovery was not succeeded!");
                     return StatusCode(500);
                 }
 
-                var resultTracks = await exj.DiscoverySoundTracks(new DiscoverySoundTracksRequest { PluginId = config.PluginId });
+                var resultTracks = await _pluginsService.DiscoverySoundTracks(new DiscoverySoundTracksRequest { PluginId = config.PluginId });
                 if (!resultTracks.IsSuccess)
                 {
-                    exb.Error($"Tracks Discovery was not succeeded!");
+                    _logger.Error($"Tracks Discovery was not succeeded!");
                     return StatusCode(500);
                 }
                 // The result holds tracks first, tagged as Radio, then playlists, tagged as
@@ -87,7 +89,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 // Every exception is logged with the device Guid and rethrown unchanged.
-                exb.Error($"Error by posting discover sounds on {deviceGuid}", ex);
+                _logger.Error($"Error by posting discover sounds on {deviceGuid}", ex);
                 throw;
             }
 
@@ -128,7 +130,7 @@ namespace GALNOTO.REST.Service.Controllers
                     UsePermission = true
                 };
                 /// Add this device to user
-                exk.SetUserPermissionsForDevice(currentUserName, permission);
+                _userManagementService.SetUserPermissionsForDevice(currentUserName, permission);
                 // The user gets read and use permission for the new device before the create
                 // result is passed back.
                 return result;
@@ -136,7 +138,7 @@ namespace GALNOTO.REST.Service.Controllers
             else
             {
                 var logMessage = $"Error creating new component. Device is already created!";
-                exb.Info(logMessage);
+                _logger.Info(logMessage);
                 return NotFound(logMessage);
             }
         }
@@ -159,11 +161,11 @@ namespace GALNOTO.REST.Service.Controllers
                 // Root parts are those with a null or empty ParentId. Each root is checked on its
                 // own, and its direct children are only looked at when the root itself is not
                 // permitted.
-                var rootFunctions = exc.Current.EpdBuilding.BuildingParts.Where(f => string.IsNullOrEmpty(f.ParentId)).ToList();
+                var rootFunctions = _projectsService.Current.EpdBuilding.BuildingParts.Where(f => string.IsNullOrEmpty(f.ParentId)).ToList();
 
                 foreach (var item in rootFunctions)
                 {
-                    var subFunctions = exc.Current.EpdBuilding.BuildingParts.Where(f => f.ParentId == item.Id).ToList();
+                    var subFunctions = _projectsService.Current.EpdBuilding.BuildingParts.Where(f => f.ParentId == item.Id).ToList();
                     if (usePermissions is not null)
                     {
                         // Check user permission for the function.
@@ -214,7 +216,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 // On failure the parts collected so far are returned and not rethrown, so a caller
                 // can get a partial or empty building.
-                exb.Error($"Error by getting buildings!", ex);
+                _logger.Error($"Error by getting buildings!", ex);
             }
             return buildingParts;
         }
@@ -229,11 +231,11 @@ namespace GALNOTO.REST.Service.Controllers
             var buildingParts = new List<BuildingPart2>();
             try
             {
-                var rootFunctions = exc.Current.EpdBuilding.BuildingParts.Where(f => string.IsNullOrEmpty(f.ParentId)).ToList();
+                var rootFunctions = _projectsService.Current.EpdBuilding.BuildingParts.Where(f => string.IsNullOrEmpty(f.ParentId)).ToList();
 
                 foreach (var item in rootFunctions)
                 {
-                    var subFunctions = exc.Current.EpdBuilding.BuildingParts.Where(f => f.ParentId == item.Id).ToList();
+                    var subFunctions = _projectsService.Current.EpdBuilding.BuildingParts.Where(f => f.ParentId == item.Id).ToList();
                     if (usePermissions is not null)
                     {
                         // Check user permission for the function.
@@ -275,7 +277,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 // Errors are logged and the list built so far is returned, as in CreateBuilding2s.
-                exb.Error($"Error by getting buildings!", ex);
+                _logger.Error($"Error by getting buildings!", ex);
             }
             return buildingParts;
         }

@@ -27,7 +27,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route(RouteDefinition.SMART_CREATE_ROUTE)]
         public async Task<IActionResult> AddSmartHomeDevice([FromBody] JObject dto)
         {
-            exb.Info($"AddSmartHomeDevice requested.");
+            _logger.Info($"AddSmartHomeDevice requested.");
 
             try
             {
@@ -37,7 +37,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!DeviceSupportsCRUD(device))
                 {
                     var msg = $"Device does not support CRUD operation yet.";
-                    exb.Info(msg);
+                    _logger.Info(msg);
                     return NotFound(msg);
                 }
 
@@ -45,27 +45,27 @@ namespace GALNOTO.REST.Service.Controllers
                 {
                     var error =
                         $"Troubadix: Device is invalid, because there are not supported addresses set";
-                    exb.Info(error);
+                    _logger.Info(error);
                     return BadRequest(error);
                 }
 
 
                 // Create requires the device type to be enabled as a widget; update skips this
                 // check.
-                if (!exd.IsWidgetEnabled(device.DeviceType))
+                if (!_devicesService.IsWidgetEnabled(device.DeviceType))
                 {
                     var error =
                         $"Knx Bus does not support type of device {device.DeviceType}.";
-                    exb.Info(error);
+                    _logger.Info(error);
                     return BadRequest(error);
                 }
 
-                await exd.AddDevice(device);
+                await _devicesService.AddDevice(device);
 
                 // Optional companion devices are handled only after the main device is stored, so
                 // a failed AddDevice never leaves a companion without its parent.
-                if (exh.OptionalDevices().Any(ed => ed == device.DeviceType))
-                    exh.HandleOptionalDeviceCreation(device);
+                if (_optionalDeviceService.OptionalDevices().Any(ed => ed == device.DeviceType))
+                    _optionalDeviceService.HandleOptionalDeviceCreation(device);
 
                 // Setpoints are pushed only after AddDevice has stored the device, and only for
                 // MultiAbsoluteSetpointTempControl; other temperature types are left alone here.
@@ -81,7 +81,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 var errorText = $"Saving new device was not successfull!";
-                exb.Warn(errorText, ex);
+                _logger.Warn(errorText, ex);
 
                 return BadRequest(errorText);
             }
@@ -96,7 +96,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         private async Task<IActionResult> InternalUpdateDevice(JObject dto)
         {
-            exb.Info($"UpdateSmartHomeDevice requested.");
+            _logger.Info($"UpdateSmartHomeDevice requested.");
 
             try
             {
@@ -106,10 +106,10 @@ namespace GALNOTO.REST.Service.Controllers
                 var guid = Guid.Parse(strGuid.ToString());
                 // Existence is checked before conversion so that an unknown guid returns NotFound
                 // rather than a conversion error.
-                if (!exc.Current.SmartHomeDevices.ContainsKey(guid))
+                if (!_projectsService.Current.SmartHomeDevices.ContainsKey(guid))
                 {
                     var msg = $"Invalid Guid {guid} sent. Device with Guid {guid} doesn't exist";
-                    exb.Info(msg);
+                    _logger.Info(msg);
                     return NotFound(msg);
                 }
 
@@ -117,7 +117,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!DeviceSupportsCRUD(guid))
                 {
                     var msg = $"Device does not support CRUD operation yet.";
-                    exb.Info(msg);
+                    _logger.Info(msg);
                     return NotFound(msg);
                 }
 
@@ -130,25 +130,25 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!IsValidDevice(devInstance))
                 {
                     var msg = $"Troubadix: Device of Guid {guid} is invalid, because there are not supported addresses set";
-                    exb.Info(msg);
+                    _logger.Info(msg);
                     return NotFound(msg);
                 }
 
 
-                var UpdateDevice = await exd.UpdateDevice(guid, devInstance);
+                var UpdateDevice = await _devicesService.UpdateDevice(guid, devInstance);
 
 
                 // The optional-device check uses the type of the device returned by UpdateDevice,
                 // not the type sent in the request.
-                if (exh.OptionalDevices().Any(ed => ed == UpdateDevice.DeviceType))
-                    exh.HandleOptionalDeviceCreation(UpdateDevice);
+                if (_optionalDeviceService.OptionalDevices().Any(ed => ed == UpdateDevice.DeviceType))
+                    _optionalDeviceService.HandleOptionalDeviceCreation(UpdateDevice);
 
                 return Ok(UpdateDevice.GetExpertDTO());
             }
             catch (Exception ex)
             {
                 var msg = $"Smart Home Device was NOT successfully updated!";
-                exb.Info(msg, ex);
+                _logger.Info(msg, ex);
                 return BadRequest(msg);
             }
         }
@@ -177,7 +177,7 @@ namespace GALNOTO.REST.Service.Controllers
             }
 
             var error = $"Device is invalid, because there is no visu created";
-            exb.Info(error);
+            _logger.Info(error);
             return NotFound(error);
         }
     }

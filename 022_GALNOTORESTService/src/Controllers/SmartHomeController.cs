@@ -56,7 +56,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/devices")]
         public IActionResult GetAllDevicesV4()
         {
-            exb.Info(ru.fhm(0));
+            _logger.Info(ru.fhm(0));
             try
             {
                 // With no loaded project the endpoint answers 404, not an empty list, so clients
@@ -64,7 +64,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (_projectsService == null || _projectsService.Current == null)
                 {
                     var errorMessage = ru.fhm(1);
-                    exb.Info(errorMessage);
+                    _logger.Info(errorMessage);
                     return NotFound(errorMessage);
                 }
 
@@ -92,7 +92,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 var errorMessage = ru.fhm(2);
-                exb.Info(errorMessage, ex);
+                _logger.Info(errorMessage, ex);
                 return BadRequest(errorMessage);
             }
         }
@@ -111,7 +111,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/devices/expert")]
         public IActionResult GetAllDevicesExpertV4()
         {
-            exb.Info(ru.fhm(4));
+            _logger.Info(ru.fhm(4));
             try
             {
                 // This is the same 404 rule as the simple listing: no loaded project means not
@@ -119,7 +119,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (_projectsService == null || _projectsService.Current == null)
                 {
                     var errorMessage = ru.fhm(5);
-                    exb.Info(errorMessage);
+                    _logger.Info(errorMessage);
                     return NotFound(errorMessage);
                 }
                 var type = GetUserType(HttpContext);
@@ -143,7 +143,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 var errorMessage = ru.fhm(6);
-                exb.Info(errorMessage, ex);
+                _logger.Info(errorMessage, ex);
                 return BadRequest(errorMessage);
             }
         }
@@ -153,7 +153,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/devices/{id}")]
         public IActionResult GetDeviceV4(string id)
         {
-            exb.Info(ru.fhm(7), id);
+            _logger.Info(ru.fhm(7), id);
             try
             {
                 // A malformed id makes the Guid constructor throw a FormatException. The catch
@@ -165,7 +165,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!_projectsService.Current.SmartHomeDevices.ContainsKey(guid))
                 {
                     string errorMessage = string.Format(ru.fhm(8), id);
-                    exb.Info(errorMessage);
+                    _logger.Info(errorMessage);
                     return NotFound(errorMessage);
                 }
 
@@ -181,7 +181,7 @@ namespace GALNOTO.REST.Service.Controllers
                     if (!userPermissions.Any(p => p.DeviceGuid == id))
                     {
                         var errorMessage = ru.fhm(9) + username + ru.fhm(10) + id;
-                        exb.Info(errorMessage);
+                        _logger.Info(errorMessage);
                         // This returns 401 with a message naming the user and the device id.
                         return Unauthorized(errorMessage);
                     }
@@ -194,7 +194,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 var responseError = ru.fhm(11);
-                exb.Info(responseError, ex);
+                _logger.Info(responseError, ex);
                 return BadRequest(responseError);
             }
 
@@ -205,14 +205,14 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/devices/{id}/expert")]
         public IActionResult GetDeviceExpertV4(string id)
         {
-            exb.Info(ru.fhm(12), id);
+            _logger.Info(ru.fhm(12), id);
             try
             {
                 var guid = new Guid(id);
                 if (!_projectsService.Current.SmartHomeDevices.ContainsKey(guid))
                 {
                     string errorMessage = string.Format(ru.fhm(21), id);
-                    exb.Info(errorMessage);
+                    _logger.Info(errorMessage);
                     return NotFound(errorMessage);
                 }
 
@@ -227,7 +227,7 @@ namespace GALNOTO.REST.Service.Controllers
                     if (!userPermissions.Any(p => p.DeviceGuid == id))
                     {
                         var errorMessage = ru.fhm(19) + username + ru.fhm(20) + id;
-                        exb.Info(errorMessage);
+                        _logger.Info(errorMessage);
                         return Unauthorized(errorMessage);
                     }
                 }
@@ -237,7 +237,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 var responseError = ru.fhm(13);
-                exb.Info(responseError, ex);
+                _logger.Info(responseError, ex);
                 return BadRequest(responseError);
             }
 

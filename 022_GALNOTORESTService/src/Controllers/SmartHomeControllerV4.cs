@@ -27,10 +27,10 @@ namespace GALNOTO.REST.Service.Controllers
         [Route("~/api/v4/smart-home/devices/door-intercom/{panelId}")]
         public IActionResult GetDoorintercom(string panelId)
         {
-            exb.Info("GetDoorIntercom: panelId=" + panelId);
+            _logger.Info("GetDoorIntercom: panelId=" + panelId);
             try
             {
-                var devs = exc.Current.SmartHomeDevices.Values
+                var devs = _projectsService.Current.SmartHomeDevices.Values
                     .Where(x => x.TradeAppObjectReferenceId == panelId)
                     .Select(x => x as DoorIntercomDevice)
                     .ToList()
@@ -40,7 +40,7 @@ namespace GALNOTO.REST.Service.Controllers
                 if (devs.Count == 0)
                 {
                     var message = string.Format(Resources.Get("DoorIntercomLoadError"));
-                    exb.Info(message);
+                    _logger.Info(message);
                     return NotFound(message);
                 }
 
@@ -48,7 +48,7 @@ namespace GALNOTO.REST.Service.Controllers
             }
             catch (Exception ex)
             {
-                exb.Error(Resources.Get("GetSmartHomeDevicesError"), ex);
+                _logger.Error(Resources.Get("GetSmartHomeDevicesError"), ex);
                 return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
@@ -111,7 +111,7 @@ namespace GALNOTO.REST.Service.Controllers
             if(!(bool)actionLogicButton.IsVisuCreated)
             {
                 string message = Resources.Get("DeleteDeviceSceneVisuCreatedError");
-                exb.Info(message);
+                _logger.Info(message);
                 return NotFound(message);
             }
 
@@ -121,7 +121,7 @@ namespace GALNOTO.REST.Service.Controllers
         async Task<IActionResult> InternalCreateDevice(JObject jsonDevice)
         {
 
-            exb.Info(Resources.Get("CreateDeviceText"), jsonDevice);
+            _logger.Info(Resources.Get("CreateDeviceText"), jsonDevice);
             try
             {
                 SmartHomeDeviceDTO smartHomeDeviceDTOToCreate = SmartHomeDeviceHelpers.CreateDeviceFromDTO(jsonDevice);
@@ -129,26 +129,26 @@ namespace GALNOTO.REST.Service.Controllers
                 {
                     string message = Resources.Get("InvalidDeviceError");
 
-                    exb.Info(message, jsonDevice.ToString());
+                    _logger.Info(message, jsonDevice.ToString());
                     return BadRequest(message);
                 }
                 var smartHomeDeviceObect = smartHomeDeviceDTOToCreate.ToModel();
 
-                var deviceAddress = exd.CreateDevice(smartHomeDeviceObect);
-                var smartHomeDevice = exc.Current.SmartHomeDevices[deviceAddress];
+                var deviceAddress = _devicesService.CreateDevice(smartHomeDeviceObect);
+                var smartHomeDevice = _projectsService.Current.SmartHomeDevices[deviceAddress];
 
 
-                if (await exc.SaveAsSessionWithModificationTimeRefreshAsync(false).ConfigureAwait(false))
+                if (await _projectsService.SaveAsSessionWithModificationTimeRefreshAsync(false).ConfigureAwait(false))
                 {
-                    exd.UpdateDevice(deviceAddress, smartHomeDevice);
+                    _devicesService.UpdateDevice(deviceAddress, smartHomeDevice);
 
-                    var oldDTOFile = Path.Combine(exc.Current.IndividualAddressPublishingFolderPath, ProjectsService.oldSmartHomeDevicesDTOFile);
+                    var oldDTOFile = Path.Combine(_projectsService.Current.IndividualAddressPublishingFolderPath, ProjectsService.oldSmartHomeDevicesDTOFile);
                     if (System.IO.File.Exists(oldDTOFile))
                     {
                         System.IO.File.Delete(oldDTOFile);
                     }
-                    await exc.SaveAsCurrentWithModificationTimesRefreshAsync().ConfigureAwait(false);
-                    exc.RouterSynchronisation.SetRouterSyncFreigabe();
+                    await _projectsService.SaveAsCurrentWithModificationTimesRefreshAsync().ConfigureAwait(false);
+                    _projectsService.RouterSynchronisation.SetRouterSyncFreigabe();
                     
 
                     return Ok(smartHomeDevice.GetSimpleDTO());
@@ -160,44 +160,45 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 string message = Resources.Get("CreateDeviceError");
 
-                exb.Info(message, ex);
+                _logger.Info(message, ex);
                 return BadRequest(message);
             }
 
-            return exc.IndividualAddressPublishingInProgress
+            return _projectsService.IndividualAddressPublishingInProgress
                 ? Conflict(Resources.Get("PublishingGACError"))
                 : NoContent();
         }
 
+#if OTHER_VERSION // other version: updates by address with session saving and router sync of another product; InternalUpdateDevice of SmartHomeController.8.cs updates by device guid
         async Task<IActionResult> InternalUpdateDevice(JObject jsonDevice)
         {
 
-            exb.Info(Resources.Get("UpdateDeviceText"), jsonDevice);
+            _logger.Info(Resources.Get("UpdateDeviceText"), jsonDevice);
             try
             {
                 SmartHomeDeviceDTO smartHomeDeviceDTOToCreate = SmartHomeDeviceHelpers.CreateDeviceFromDTO(jsonDevice);
                 if (smartHomeDeviceDTOToCreate is null)
                 {
                     string message = Resources.Get("InvalidDeviceError");
-                    exb.Info(message, jsonDevice.ToString());
+                    _logger.Info(message, jsonDevice.ToString());
                     return BadRequest(message);
                 }
                 var smartHomeDeviceObect = smartHomeDeviceDTOToCreate.ToModel();
 
-                if (exd.UpdateDevice(smartHomeDeviceObect.Address, smartHomeDeviceObect))
+                if (_devicesService.UpdateDevice(smartHomeDeviceObect.Address, smartHomeDeviceObect))
                 {
-                    if (await exc.SaveAsSessionWithModificationTimeRefreshAsync(false).ConfigureAwait(false))
+                    if (await _projectsService.SaveAsSessionWithModificationTimeRefreshAsync(false).ConfigureAwait(false))
                     {
-                        var freshDevice = exc.Current.SmartHomeDevices[smartHomeDeviceObect.Address];
+                        var freshDevice = _projectsService.Current.SmartHomeDevices[smartHomeDeviceObect.Address];
 
-                        var oldDTOFile = Path.Combine(exc.Current.IndividualAddressPublishingFolderPath, ProjectsService.oldSmartHomeDevicesDTOFile);
+                        var oldDTOFile = Path.Combine(_projectsService.Current.IndividualAddressPublishingFolderPath, ProjectsService.oldSmartHomeDevicesDTOFile);
                         if (System.IO.File.Exists(oldDTOFile))
                         {
                             System.IO.File.Delete(oldDTOFile);
                         }
 
-                        await exc.SaveAsCurrentWithModificationTimesRefreshAsync().ConfigureAwait(false);
-                        exc.RouterSynchronisation.SetRouterSyncFreigabe();
+                        await _projectsService.SaveAsCurrentWithModificationTimesRefreshAsync().ConfigureAwait(false);
+                        _projectsService.RouterSynchronisation.SetRouterSyncFreigabe();
                         
 
                         return Ok(freshDevice.GetDTO());
@@ -209,7 +210,7 @@ namespace GALNOTO.REST.Service.Controllers
                 {
                     string message = string.Format(Resources.Get("NotFoundError"), smartHomeDeviceObect.Address);
 
-                    exb.Info(message);
+                    _logger.Info(message);
                     return NotFound(message);
                 }
 
@@ -219,34 +220,35 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 string message = Resources.Get("UpdateDeviceError");
 
-                exb.Info(message, ex);
+                _logger.Info(message, ex);
                 return BadRequest(message);
             }
         }
+#endif
 
         IActionResult InternalDeleteDevice(string id)
         {
-            exb.Info(Resources.Get("DeleteDeviceText"), id);
+            _logger.Info(Resources.Get("DeleteDeviceText"), id);
             try
             {
                 Guid deviceAddress = Guid.Parse(id);
 
-                if(!exc.Current.SmartHomeDevices.ContainsKey(deviceAddress))
+                if(!_projectsService.Current.SmartHomeDevices.ContainsKey(deviceAddress))
                 {
                     string message = string.Format(Resources.Get("NotFoundError"), deviceAddress);
-                    exb.Info(message);
+                    _logger.Info(message);
                     return NotFound(message);
                 }
 
                 if(DeviceSupportsCRUD(deviceAddress))
                 {
-                    var device = exd.RemoveDevice(deviceAddress);
+                    var device = _devicesService.RemoveDevice(deviceAddress);
                     return Ok(device.GetSimpleDTO());
                 }
                 else
                 {
                     string message = string.Format(Resources.Get("DeleteDeviceNotMultipleTimesError"), id);
-                    exb.Info(message);
+                    _logger.Info(message);
                     return NotFound(message);
                 }
             }
@@ -254,7 +256,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 string message = Resources.Get("DeleteDeviceIdError");
 
-                exb.Info(message, ex);
+                _logger.Info(message, ex);
                 return BadRequest(message);
             }
         }

@@ -9,6 +9,7 @@ using GALNOTO.MessageBus.Common.Models.YouviUsers;
 using GALNOTO.REST.Service.Models;
 using GALNOTO.REST.Service.Services.UsersManagement;
 using GALNOTO.REST.Service.Services.WebSocket;
+using TaldaLor.API.Model;
 
 namespace GALNOTO.REST.Service.Controllers
 {
@@ -166,7 +167,7 @@ namespace GALNOTO.REST.Service.Controllers
                 List<YouviClientDevice> devices = _youviClientDeviceProvider.GetAll();
                 foreach (YouviClientDevice device in devices)
                 {
-                    if (device.Status == EYouviDeviceStatus.Connected)
+                    if (device.Status == EClientDeviceStatus.Online)
                     {
                         _webSocketService.SendMessage("REFRESH_USERROLE_SESSION", new WebSocketModel(device.Id));
                     }

@@ -27,6 +27,8 @@ using GALNOTO.REST.Service.Services.Updater;
 using GALNOTO.REST.Service.Services.UserSettings;
 using GALNOTO.REST.Service.Services.WebSocket;
 using GALNOTO.REST.Service.Services.YouviData;
+using TaldaLor.Common.Utils;
+using GALNOTO.MessageBus.Common.Models.YouviData;
 
 namespace GALNOTO.REST.Service.Controllers
 {

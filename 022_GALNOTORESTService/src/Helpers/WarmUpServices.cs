@@ -66,10 +66,10 @@ namespace GALNOTO.REST.Service.Helpers
             services.GetService<Services.DoorIntercom.DoorIntercomService>();
             services.GetService<Services.Camera.ICameraService>();
             services.GetService<Services.Installation.IInstallationService>();
-            services.GetService<Services.GalnotoEvents.IGalnotoEventsHistoryService>();
-            services.GetService<Services.GalnotoApplications.IGalnotoDeviceRegistrationService>();
+            services.GetService<Services.YouviEvents.IYouviEventsHistoryService>();
+            services.GetService<Services.YouviApplications.IYouviDeviceRegistrationService>();
 
-            services.GetService<Services.GalnotoData.IGalnotoDataManager>();
+            services.GetService<Services.YouviData.IYouviDataManager>();
             services.GetService<Services.Tasks.ITasksService>();
 
             // If the bus service is not registered, bus is null and this call throws, aborting

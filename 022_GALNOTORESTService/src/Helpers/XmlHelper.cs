@@ -16,7 +16,7 @@ public static class XmlHelper
     /// <param name="childNode">Position where ne new element will be insert in the node tree
     ///     (0 is equal to first child directly after application node)
     /// </param>
-    public static void CreateXmlElement(XmlDocument doc, string elementName, string text, int childNode)
+    public static void CreateXmlElement(XmlDocument doc, string elementName, string text, int childNode = 1)
     {
         XmlText xmlText;
 

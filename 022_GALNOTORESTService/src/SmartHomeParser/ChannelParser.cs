@@ -15,7 +15,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
         static ChannelParser()
         {
-            ChannelFunctionIgnoreFilter = ConfigurationManager.AppSettings["ChannelFunctionIgnoreFilter"].Split(';').ToArray();
+            ChannelFunctionIgnoreFilter = System.Configuration.ConfigurationManager.AppSettings["ChannelFunctionIgnoreFilter"].Split(';').ToArray();
         }
 
         /// <summary>

@@ -7,6 +7,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.REST.Service.Models;
+using GALNOTO.Database.DAL.Interfaces;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
+using GALNOTO.MessageBus.Common.Models.Project;
 
 public partial class SmartHomeDeviceParser
 {

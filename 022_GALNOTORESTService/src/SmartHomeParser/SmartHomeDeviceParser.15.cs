@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TaldaLor.ETS.Project.Import;
 using GALNOTO.Database.DAL.Interfaces;
-using GALNOTO.MessageBus.Common.Constants;
+using static GALNOTO.MessageBus.Common.Constants;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;

@@ -10,7 +10,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
-using static TaldaLor.Common.Utils.CommonLogging;
+using TaldaLor.Common.Utils.CommonLogging;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

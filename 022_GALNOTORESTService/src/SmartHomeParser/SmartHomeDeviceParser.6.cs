@@ -10,6 +10,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using System.Diagnostics.Metrics;
+using Rssdp;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

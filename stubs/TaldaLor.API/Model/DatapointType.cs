@@ -66,7 +66,7 @@ namespace TaldaLor.API.Model
     /// <summary>
     /// 8-bit unsigned datapoint types (DPT 5.x) spanning 0..255 raw onto 0..Range.
     /// </summary>
-    public abstract class DatapointType8BitScaled : DatapointType<double>
+    public abstract class DatapointType8BitScaled : Templates.MultiStateDPT
     {
         protected abstract double Range { get; }
 

@@ -88,9 +88,12 @@ public class KnxAdapterTests
         };
         var usb = new UsbInterfaceDevice { ProductName = "KNX USB", DevicePath = "/dev/hidraw-knx", TaldaLorSerialNumber = "00FA10000001" };
 
-        var request = Next<LicenseInfoRequestMessage>(received, _ => true, () => peer.SendMessage(new OpenKnxConnectionUSBMessage(usb, new RouterConfiguration())));
+        // Each open request asks for the licence anew; the adapter waits only briefly for each answer, so the
+        // request is repeated until the refusal has come through.
+        Action open = () => peer.SendMessage(new OpenKnxConnectionUSBMessage(usb, new RouterConfiguration()));
+        var request = Next<LicenseInfoRequestMessage>(received, _ => true, open);
         Assert.Equal("KnxAdapter", request.ProductKey);
-        var state = Next<ConnectionStateMessage>(received, s => s.Error == EClosedError.InvalidLicense);
+        var state = Next<ConnectionStateMessage>(received, s => s.Error == EClosedError.InvalidLicense, open);
         Assert.Equal(KNXConnectionState.Closed, state.ConnectionState);
     }
 }

@@ -30,7 +30,7 @@ namespace GALNOTO.MessageBus.Common.Models.Doorintercom
     /// <summary>
     /// SIP account and client state used for intercom calls.
     /// </summary>
-    public class SipAccountClientSetup
+    public partial class SipAccountClientSetup
     {
         public YouviClientDevice? ClientDevice { get; set; }
         public string UserName { get; set; }

@@ -7,6 +7,9 @@ namespace GALNOTO.MessageBus.Common.Models.ScheduledTask
         Daily,
         Monthly,
         Yearly,
-        Interval
+        Interval,
+        DTL_Interval,
+        Dayry,
+        Onetime = DateTime
     }
 }

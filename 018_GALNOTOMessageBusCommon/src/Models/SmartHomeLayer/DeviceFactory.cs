@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using TaldaLor.Crypto.Common.API.Model;
 using TaldaLor.Crypto.RestClient;
 using System;
 using System.Collections.Generic;

@@ -3,6 +3,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
     public enum EIconType
     {
         YouviIcon,
-        BackgroundImage
+        BackgroundImage,
+        Default = YouviIcon
     }
 }

@@ -405,7 +405,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
         /// Only preset control and fan speed control are supported. Any other ventilation model, or
         /// null, throws.
         /// </summary>
-        private static VentilationDTO GetVentilationDTO(KnxVentilation ventilation)
+        private static Devices.DTOs.Ventilation.VentilationDTO GetVentilationDTO(KnxVentilation ventilation)
         {
             if (ventilation is VentilationPresetControl ventilationPresetControl)
                 return new VentilationPresetControlDTO(ventilationPresetControl);

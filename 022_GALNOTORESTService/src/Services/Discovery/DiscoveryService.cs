@@ -1,5 +1,7 @@
 using Microsoft.AspNetCore.Hosting.Server;
 using TaldaLor.Common.Utils.CommonLogging;
+using TaldaLor.IP.Interface.Connection;
+using Rssdp;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;

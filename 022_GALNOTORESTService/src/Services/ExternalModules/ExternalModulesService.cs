@@ -13,6 +13,7 @@ using CommonLogger = TaldaLor.Common.Utils.CommonLogging.LogManager;
 using LogManagerFactory = TaldaLor.Common.Utils.CommonLogging.LogManagerFactory;
 using TaldaLor.Common.Utils;
 using BELRINIA.Database.DAL.MySqlDataProvider;
+using BELRINIA.Database.DAL.Interfaces;
 
 namespace GALNOTO.REST.Service.Services.ExternalModules
 {

@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Http;
 using GALNOTO.MessageBus.Common.Models.Plugins;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
+using GALNOTO.REST.Service.Models;
 
 namespace GALNOTO.REST.Service.Services.Plugins
 {

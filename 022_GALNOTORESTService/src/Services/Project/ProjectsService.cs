@@ -22,6 +22,7 @@ using GALNOTO.MessageBus.Common.Message.Project;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
+using GALNOTO.REST.Service.Services.YouviData;
 
 #endregion
 

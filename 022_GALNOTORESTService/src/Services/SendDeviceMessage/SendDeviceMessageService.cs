@@ -15,8 +15,8 @@ namespace GALNOTO.REST.Service.Services.SendDeviceMessage
 {
     public class SendDeviceMessageService
     {
-        private static readonly CommonLogging.LogManagerFactory _log =
-            CommonLogging.LogManager.GetLogger<SendDeviceMessageService>();
+        private static readonly CL.LogManagerFactory _log =
+            CL.LogManager.GetLogger<SendDeviceMessageService>();
 
         private readonly IWebSocketService _WebSocketService;
 

@@ -49,7 +49,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             }
 
             //Remove from database.
-            _smarthomeProvider.RemoveSmartHomeDevice(deviceId);
+            _shlProvider.RemoveSmartHomeDevice(deviceId);
 
             //remove permission data
             _usersDataProvider.RemoveDevicePermissionData(deviceId.ToString());
@@ -87,10 +87,10 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             UpdateGroupFunctions();
 
             //Delete Binary History Device
-            _historyDataProvider.DeleteBinaryHistoryDataItem(deviceId.ToString());
+            _historyProvider.DeleteBinaryHistoryDataItem(deviceId.ToString());
 
             //Delete History Device
-            _historyDataProvider.DeleteHistoryDataItem(deviceId.ToString());
+            _historyProvider.DeleteHistoryDataItem(deviceId.ToString());
 
             //Send projekt change message with removed device to the IoTBridge.
             var message = new DeleteShDeviceMessage()
@@ -98,7 +98,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 Device = removedDevice.GetSimpleDTO(),
                 ProjectId = _projectsService.Current.Id
             };
-            _messageBusService.Send(message);
+            _mbLowLayerService.Send(message);
 
             var deviceModel = new WebSocketDeviceModel(WebSocketEvents.Remove, WebSocketDeviceAction.DevicesChanged, removedDevice.GetExpertDTO());
 
@@ -183,7 +183,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
                     UpdateBuildingPart(grandparentBuildingPart); //Increase index of building parts that were on the same level behind the new building part
                 }
-                _smarthomeProvider.SaveBuildingPart(newBuildingPart, parentBuildingPart, _deviceCount);
+                _shlProvider.SaveBuildingPart(newBuildingPart, parentBuildingPart, _projectId);
             }
 
             parentBuildingPart.SubBuildingParts.Add(newBuildingPart);
@@ -213,7 +213,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     buildingPart.Index = parentBuildingPart.SubBuildingParts.Count <= 0 ? 0 : parentBuildingPart.SubBuildingParts.Max(p => p.Index) + 1; //Building part increased by 1 and is now placed on the bottom of the structure
                 }
             }
-            _smarthomeProvider.UpdateSmartHomeBuildingPart(_projectsService.Current.Id, buildingPart);
+            _shlProvider.UpdateSmartHomeBuildingPart(_projectsService.Current.Id, buildingPart);
 
             var message = new WebSocketModel(WebSocketEvents.Update, buildingPart.Id, buildingPart);
             _webSocketService.SendMessage("BUILDIG_PART_UPDATED", message);
@@ -233,7 +233,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // the tree.
             var parentBuildingPart = GetParentBuildingPart(buildingPart);
 
-            _smarthomeProvider.RemoveBuildingPart(buildingPart.Id);
+            _shlProvider.RemoveBuildingPart(buildingPart.Id);
 
             var buildingPartList = _projectsService.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis();
 

@@ -35,7 +35,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// <returns>True if successful</returns>
         public bool MoveRoom(EpdBuildingPart room, EpdBuildingPart sourceFloor, EpdBuildingPart destinationFloor)
         {
-            blk.MoveRoom(room, sourceFloor, destinationFloor);
+            _shlProvider.MoveRoom(room, sourceFloor, destinationFloor);
             // Remove returns false when the room is not a direct child of sourceFloor. The local
             // tree is then left as it was and no group function update runs.
             if (sourceFloor.SubBuildingParts.Remove(room))
@@ -56,7 +56,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         public EpdBuildingPart FindBuildingPart(string buildingPartId)
         {
             var buildingParts =
-                blg.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis().ToList();
+                _projectsService.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis().ToList();
             // Returns null when no part in the tree, including the root, has this id. The
             // comparison is ordinal and case sensitive.
             return buildingParts.FirstOrDefault(ibp => ibp.Id == buildingPartId);
@@ -75,11 +75,11 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // is sent and false is returned.
             if (sourceRoom.SmartHomeDeviceIds.Remove(deviceId))
             {
-                blk.MoveSmartHomeDevice(blt, deviceId.ToString(), sourceRoom.Id, destinationRoom.Id);
+                _shlProvider.MoveSmartHomeDevice(_projectId, deviceId.ToString(), sourceRoom.Id, destinationRoom.Id);
                 destinationRoom.SmartHomeDeviceIds.Add(deviceId);
                 var message = new WebSocketMoveDeviceModel(WebSocketEvents.Update, WebSocketDeviceAction.Move, 
                     deviceId, sourceRoom.Id, destinationRoom.Id);
-                blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+                _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
                 UpdateGroupFunctions();
                 return true;
             }
@@ -88,7 +88,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
         public void AddDeviceToRoom(SmartHomeDevice device, EpdBuildingPart room, bool updateGroupFunctions)
         {
-            blk.AddSmartHomeDeviceToRoom(blt, device.Id.ToString(), room.Id);
+            _shlProvider.AddSmartHomeDeviceToRoom(_projectId, device.Id.ToString(), room.Id);
             room.SmartHomeDeviceIds.Add(device.Id);
             // Group functions are rebuilt only for supported device types, and only when the
             // caller asks. This lets a batch of additions rebuild them once at the end.
@@ -99,21 +99,21 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // A newly added device has no source room, so the source id is null.
             var message = new WebSocketMoveDeviceModel(WebSocketEvents.Update, WebSocketDeviceAction.CreateNewOnDevice, 
                 device.Id, null, room.Id);
-            blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+            _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
         }
 
         public bool IsWidgetEnabled(EDeviceType deviceType)
         {
-            return blk.IsWidgetEnabled(deviceType);
+            return _shlProvider.IsWidgetEnabled(deviceType);
         }
 
         public void HandleIconRemoved(int iconId)
         {
             // Both lists are built with ToList before any IconId is cleared. References are set to
             // null; the devices and parts themselves stay.
-            var devices = blg.Current.SmartHomeDevices.Values.Where(d => d.IconId == iconId).ToList();
+            var devices = _projectsService.Current.SmartHomeDevices.Values.Where(d => d.IconId == iconId).ToList();
             var smartHomeBuildingParts =
-                blg.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis().Where(bp => bp.IconId == iconId).ToList();
+                _projectsService.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis().Where(bp => bp.IconId == iconId).ToList();
             smartHomeBuildingParts.ForEach(building => building.IconId = null);
             devices.ForEach(device => device.IconId = null);
         }
@@ -149,7 +149,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                         // Clients are told about every change, whichever side it came from.
                         var message = new WebSocketPluginParameterModel(WebSocketEvents.Update,
                             WebSocketDeviceParameterAction.Update, pluginDevice, paramIndex);
-                        blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+                        _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
                     };
                 }
             });
@@ -161,7 +161,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// <param name="device">Device that shall be enabled</param>
         public void EnableDevice(SmartHomeDevice device)
         {
-            ble.Info("Enabling Device {0} ({1})", device.Name, device.Id);
+            _logger.Info("Enabling Device {0} ({1})", device.Name, device.Id);
             // Only hotkeys are broadcast to clients when their enabled status changes. Other
             // devices change silently.
             if (device is SmartHomeHotKey)
@@ -171,9 +171,9 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     device.GetExpertDTO());
 #pragma warning restore CS0618 // Typ ist veraltet
                 
-                blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+                _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
             }
-            blk.SetSmartHomeDeviceEnableStatus(device.Id.ToString(), true);
+            _shlProvider.SetSmartHomeDeviceEnableStatus(device.Id.ToString(), true);
             device.Enabled = true;
         }
 
@@ -183,7 +183,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// <param name="device">Device that shall be disabled</param>
         public void DisableDevice(SmartHomeDevice device)
         {
-            ble.Info("Disabling Device {0} ({1})", device.Name, device.Id);
+            _logger.Info("Disabling Device {0} ({1})", device.Name, device.Id);
             // Same rule as EnableDevice: only hotkeys notify clients.
             if (device is SmartHomeHotKey)
             {
@@ -191,9 +191,9 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 var message = new WebSocketDeviceModel(WebSocketEvents.Update, WebSocketDeviceAction.ChangedEnabledStatus,
                     device.GetExpertDTO());
 #pragma warning restore CS0618 // Typ ist veraltet
-                blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+                _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
             }
-            blk.SetSmartHomeDeviceEnableStatus(device.Id.ToString(), false);
+            _shlProvider.SetSmartHomeDeviceEnableStatus(device.Id.ToString(), false);
             device.Enabled = false;
         }
 
@@ -204,7 +204,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             // Only KNX devices read their initial value here. Plugin devices get their values in
             // ReadDeviceParameters.
-            foreach (var device in blg.Current.SmartHomeDevices.Values.OfType<KnxDevice>())
+            foreach (var device in _projectsService.Current.SmartHomeDevices.Values.OfType<KnxDevice>())
             {
                 device.ReadDeviceValue();
             }
@@ -218,9 +218,9 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             // Parameter values must be loaded from the database before they are pushed to the
             // plugins below.
-            await blg.Current.ReadParametersFromDB(_hmacService.HMACKey, _connectionSettings.Port);
+            await _projectsService.Current.ReadParametersFromDB(_hmacService.HMACKey, _connectionSettings.Port);
 
-            var pluginDevices = blg.Current.SmartHomeDevices.Values.OfType<PluginDevice>();
+            var pluginDevices = _projectsService.Current.SmartHomeDevices.Values.OfType<PluginDevice>();
 
             foreach (var device in pluginDevices)
             {
@@ -264,7 +264,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // listed in two parts comes out twice.
             return buildingPart.GetSubBuildingPartsIncludingThis()
                 .SelectMany(building => building.SmartHomeDeviceIds)
-                .Select(deviceId => blg.Current.SmartHomeDevices.Values
+                .Select(deviceId => _projectsService.Current.SmartHomeDevices.Values
                     .First(device => device.Id == deviceId));
         }
 
@@ -298,7 +298,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 room.SmartHomeDeviceIds.Remove(deviceId);
                 var message = new WebSocketMoveDeviceModel(WebSocketEvents.Update, WebSocketDeviceAction.Delete,
                     deviceId, room.Id, null);
-                blh.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
+                _webSocketService.SendMessage(WebSocketChannel.DEVICE_CHANGED, message);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
     {
         private void RemoveDeviceFromCustomGroupFunctions(SmartHomeDevice smartHomeDevice)
         {
-            var customGroupFunctions = blg.Current.SmartHomeDevices.Values.GetCustomGroupFunctions();
+            var customGroupFunctions = _projectsService.Current.SmartHomeDevices.Values.GetCustomGroupFunctions();
 
             foreach (var cFunction in customGroupFunctions)
             {
@@ -32,7 +32,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     cFunction.GetExpertDTO()
                 );
 
-                blh.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
+                _webSocketService.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
             }
         }
 
@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             {
                 // Addresses already in the project are skipped by exact string match, so a
                 // datapoint whose address exists is never created twice.
-                if (bli.GroupAddresses.Select(x => x.Address).Any(x => x == datapoint.GroupAddress))
+                if (_gaService.GroupAddresses.Select(x => x.Address).Any(x => x == datapoint.GroupAddress))
                     continue;
 
                 DatapointTypeDTO dptDTO = null;
@@ -77,7 +77,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     };
                 }
 
-                bli.CreateGroupAddress(model);
+                _gaService.CreateGroupAddress(model);
             }
         }
 
@@ -87,7 +87,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         private void AddDeviceToTelegramListeners(IKNXTelegramHandle knxDevice, ProjectModel project)
         {
             // Project hat keine Telegramm Item gefunden. Zeiten noch nicht am laufen?
-            if (!blq.TryGetValue(project.Id, out var indexForProject))
+            if (!_deviceValueEventHandlers.TryGetValue(project.Id, out var indexForProject))
             {
                 // With no index for the project id, nothing is registered. The device will not
                 // receive telegrams until it is added again after the index exists.
@@ -116,7 +116,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
          */
         private void RemoveDeviceFromTelegramListeners(IKNXTelegramHandle knxDevice, ProjectModel project)
         {
-            if (!blq.TryGetValue(project.Id, out var indexForProject))
+            if (!_deviceValueEventHandlers.TryGetValue(project.Id, out var indexForProject))
                 return;
 
             foreach (var dp in knxDevice.Datapoints)
@@ -135,11 +135,11 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
         private void UpdateGroupFunctions()
         {
-            ble.Info(nameof(UpdateGroupFunctions));
+            _logger.Info(nameof(UpdateGroupFunctions));
 
             var changes = GroupFunctionParser.GetGroupFunctionChanges(
-                blg.Current.BuildingWithSmartHomeDevices,
-                blg.Current.SmartHomeDevices.Values);
+                _projectsService.Current.BuildingWithSmartHomeDevices,
+                _projectsService.Current.SmartHomeDevices.Values);
 
             // Runs additions first, then removals, then updates, all from a single change set
             // computed against the current building and devices.
@@ -161,7 +161,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             try
             {
-                ble.Info($"add {smartHomeDevice.Name} {smartHomeDevice.Id}");
+                _logger.Info($"add {smartHomeDevice.Name} {smartHomeDevice.Id}");
                 var buildingPart = default(EpdBuildingPart);
 
                 // The handler is attached before the device is stored. If a later step throws, the
@@ -169,23 +169,23 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 smartHomeDevice.ValueChanged += Device_ValueChanged;
 
                 // inform iot bridge about the changed project
-                blf.Send(new NewDeviceAddedMessage
+                _mbLowLayerService.Send(new NewDeviceAddedMessage
                 {
                     Device = smartHomeDevice.GetSimpleDTO(),
-                    ProjectId = blg.Current.Id
+                    ProjectId = _projectsService.Current.Id
                 });
 
                 buildingPart = FindBuildingPart(deviceParentUuid);
                 AddDeviceToRoom(smartHomeDevice, buildingPart, false);
                 SendGroupFunctionWebSocketMessages(smartHomeDevice, buildingPart);
 
-                blg.Current.SmartHomeDevices[smartHomeDevice.Id] = smartHomeDevice;
-                blk.SaveGroupFunction(smartHomeDevice, blt);
+                _projectsService.Current.SmartHomeDevices[smartHomeDevice.Id] = smartHomeDevice;
+                _shlProvider.SaveGroupFunction(smartHomeDevice, _projectId);
 
             }
             catch (Exception ex)
             {
-                ble.Error($"failed to add {smartHomeDevice.Name} {smartHomeDevice.Id}", ex);
+                _logger.Error($"failed to add {smartHomeDevice.Name} {smartHomeDevice.Id}", ex);
                 // Rethrowing aborts UpdateGroupFunctions, so later additions, all removals and all
                 // updates in that pass are skipped. The handler and the bridge message from
                 // earlier steps stay in effect.
@@ -198,12 +198,12 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             try
             {
-                ble.Info($"remove {groupFunction.Name} {groupFunction.Id}");
+                _logger.Info($"remove {groupFunction.Name} {groupFunction.Id}");
                 EpdBuildingPart buildingPart = default;
 
                 // The device leaves the device map before the building lookup. The lookup only
                 // searches the building parts' id lists, so the order does not affect it.
-                blg.Current.SmartHomeDevices.Remove(groupFunction.Id);
+                _projectsService.Current.SmartHomeDevices.Remove(groupFunction.Id);
 
                 buildingPart = FindBuildingPartWithDevice(groupFunction);
 
@@ -217,18 +217,18 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
                 groupFunction.ValueChanged -= Device_ValueChanged;
 
-                blk.RemoveSmartHomeDevice(groupFunction.Id);
-                blo.RemoveDevicePermissionData(groupFunction.Id.ToString());
+                _shlProvider.RemoveSmartHomeDevice(groupFunction.Id);
+                _usersDataProvider.RemoveDevicePermissionData(groupFunction.Id.ToString());
 
-                blf.Send(new DeleteShDeviceMessage
+                _mbLowLayerService.Send(new DeleteShDeviceMessage
                 {
                     Device = groupFunction.GetSimpleDTO(),
-                    ProjectId = blg.Current.Id
+                    ProjectId = _projectsService.Current.Id
                 });
             }
             catch (Exception ex)
             {
-                ble.Error($"failed to remove {groupFunction.Name} {groupFunction.Id}", ex);
+                _logger.Error($"failed to remove {groupFunction.Name} {groupFunction.Id}", ex);
             }
         }
         // Not much has to be done :)
@@ -236,13 +236,13 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             try
             {
-                ble.Info($"update {smartHomeDevice.Name} {smartHomeDevice.Id}");
+                _logger.Info($"update {smartHomeDevice.Name} {smartHomeDevice.Id}");
 
                 // The indexer throws if the id is missing from the device map. The catch below
                 // then logs the failure and skips the update.
-                var dev = (GroupFunction)blg.Current.SmartHomeDevices[smartHomeDevice.Id];
+                var dev = (GroupFunction)_projectsService.Current.SmartHomeDevices[smartHomeDevice.Id];
 
-                blk.UpdateGroupFunction(smartHomeDevice, blt);
+                _shlProvider.UpdateGroupFunction(smartHomeDevice, _projectId);
 
                 // We want to reflect device changes without destroying the group function response
                 dev.RemoveAllDevices();
@@ -256,11 +256,11 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     dev.GetExpertDTO()
                 );
 
-                blh.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
+                _webSocketService.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
             }
             catch (Exception ex)
             {
-                ble.Error($"failed to update {smartHomeDevice.Name} {smartHomeDevice.Id}", ex);
+                _logger.Error($"failed to update {smartHomeDevice.Name} {smartHomeDevice.Id}", ex);
             }
         }
 
@@ -270,10 +270,10 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
             // The root building part is checked first because GetAllSubBuildingParts is only asked
             // for the parts below it. If no part holds the id, null is returned.
-            if (blg.Current.BuildingWithSmartHomeDevices.SmartHomeDeviceIds.Contains(deviceToFind.Id))
-                return blg.Current.BuildingWithSmartHomeDevices;
+            if (_projectsService.Current.BuildingWithSmartHomeDevices.SmartHomeDeviceIds.Contains(deviceToFind.Id))
+                return _projectsService.Current.BuildingWithSmartHomeDevices;
 
-            return blg.Current.BuildingWithSmartHomeDevices
+            return _projectsService.Current.BuildingWithSmartHomeDevices
                 .GetAllSubBuildingParts().FirstOrDefault(bp => bp.SmartHomeDeviceIds.Contains(deviceToFind.Id));
         }
 
@@ -285,7 +285,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 smartHomeDevice.GetExpertDTO()
             );
 
-            blh.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
+            _webSocketService.SendMessage(WebSocketTypes.Device, groupFunctionWebSocketMessage);
 
             // With no building part, only the add or delete message is sent.
             if (buildingPart is null) return;
@@ -300,7 +300,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 added ? buildingPart.Id : null
             );
 
-            blh.SendMessage(WebSocketTypes.Device, webSocketMoveDeviceModel);
+            _webSocketService.SendMessage(WebSocketTypes.Device, webSocketMoveDeviceModel);
         }
     }
 }

@@ -38,8 +38,8 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
     /// <param name="new">The new <see cref="EpdBuildingPart"/>.</param>
     private void UpdateGroupFunctionNames(EpdBuildingPart @new)
     {
-        // Precondition: the service is not disposed, because Dispose sets blg to null.
-        var currentProject = blg!.Current;
+        // Precondition: the service is not disposed, because Dispose sets _projectsService to null.
+        var currentProject = _projectsService!.Current;
         // ToList copies the matching devices first, so the loop does not enumerate the live device
         // collection while setups run.
         currentProject.SmartHomeDevices.Values
@@ -95,7 +95,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         Log.Info("SmartHomeDevicesService::Dispose() was called...");
 
         // A repeated Dispose call only logs and returns, so handlers are never removed twice.
-        if (bls)
+        if (_disposed)
         {
             return;
         }
@@ -105,18 +105,18 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         if (disposing)
         {
             // Remove subscriptions
-            blf!.TelegramReceived -= MessageBusService_TelegramReceived;
-            blg!.CurrentProjectChanged -= ProjectsService_CurrentProjectChanged;
-            blf!.DevicesRequested -= MessageBusService_DevicesRequested;
-            blf!.DeviceRequested -= MessageBusService_DeviceRequested;
-            blf!.ConnectionStateChanged -= MessageBusService_ConnectionStateChanged;
-            blf!.ExecuteActionRequested -= MessageBusService_ExecuteActionRequested;
+            _mbLowLayerService!.TelegramReceived -= MessageBusService_TelegramReceived;
+            _projectsService!.CurrentProjectChanged -= ProjectsService_CurrentProjectChanged;
+            _mbLowLayerService!.DevicesRequested -= MessageBusService_DevicesRequested;
+            _mbLowLayerService!.DeviceRequested -= MessageBusService_DeviceRequested;
+            _mbLowLayerService!.ConnectionStateChanged -= MessageBusService_ConnectionStateChanged;
+            _mbLowLayerService!.ExecuteActionRequested -= MessageBusService_ExecuteActionRequested;
 
-            blf = null;
-            blg = null;
+            _mbLowLayerService = null;
+            _projectsService = null;
         }
 
-        bls = true;
+        _disposed = true;
     }
 
     #endregion IDisposable
@@ -138,7 +138,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
     /// </summary>
     /// <param name="id">The device identifier.</param>
     /// <returns>The identified <see cref="SmartHomeDevice"/> instance.</returns>
-    private SmartHomeDevice GetDevice(Guid id) => blg!.Current.SmartHomeDevices[id];
+    private SmartHomeDevice GetDevice(Guid id) => _projectsService!.Current.SmartHomeDevices[id];
 
     #endregion Private methods
 }

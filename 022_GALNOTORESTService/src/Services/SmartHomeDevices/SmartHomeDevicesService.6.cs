@@ -41,7 +41,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             try
             {
-                var projectModel = _projectService.Current;
+                var projectModel = _projectsService.Current;
                 _projectId = projectModel.Id;
                 _groupAddressStyle = projectModel.GroupAddressStyle;
 
@@ -72,7 +72,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // Duplicates are found by name, not by id, so a new id does not get a same-named
             // device past this check.
             var duplicateDevice =
-                _projectService.Current.SmartHomeDevices.Values.FirstOrDefault(d => d.NameEquals(device));
+                _projectsService.Current.SmartHomeDevices.Values.FirstOrDefault(d => d.NameEquals(device));
 
             if (duplicateDevice != null)
                 throw new DuplicateDeviceException(duplicateDevice.Id);
@@ -83,7 +83,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             if (device is IKNXTelegramHandle knxDevice)
             {
                 DatapointTypeConverter.GenerateDatapointTypesDTOsOfDataPointsTypes(knxDevice);
-                AddDeviceToTelegramListeners(knxDevice, _projectService.Current);
+                AddDeviceToTelegramListeners(knxDevice, _projectsService.Current);
                 CreateMissingAddresses(knxDevice);
             }
 
@@ -98,10 +98,10 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
             // Dictionary.Add throws on an existing id; by then the device is already a telegram
             // listener and has its handler attached, and nothing here undoes that.
-            _projectService.Current.SmartHomeDevices.Add(device.Id, device);
+            _projectsService.Current.SmartHomeDevices.Add(device.Id, device);
             // The save is not awaited, so a failed save neither stops adding nor reaches the
             // caller.
-            _ = _smartHomeProvider.SaveDevice(device, _projectService.Current.Id);
+            _ = _shlProvider.SaveDevice(device, _projectsService.Current.Id);
 
             // Parameters are read before the value, and both run after the device is in the
             // project.
@@ -135,7 +135,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                             EnchdingHelper.GetEncodingName(clientSetup.Account.SipUser.Encoding)));
                 });
 
-                _wsDataMessageService.SendMessageToAllYouviClients(
+                _webSocketService.SendMessageToAllYouviClients(
                     "Settings", new WebSocketModel(WebSocketEvents.Settings, doorIntercomRunningServices));
             }
 
@@ -143,17 +143,17 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 WebSocketEvents.Add,
                 WebSocketDeviceAction.AddDevice,
                 device.GetExpertDTO());
-            _wsDataMessageService.SendMessage("AddDevice", message);
+            _webSocketService.SendMessage("AddDevice", message);
 
             // Only device types in FilterIoTBridgeDeviceTypes are put into the room named "Default
             // room" and announced to the cloud bridge.
             if (FilterIoTBridgeDeviceTypes.Any(device.DeviceType.Equals))
             {
-                AddDeviceToRoom(device, FindRoom(_projectService.Current.BuildingWithSmartHomeDevices, "Default room"), true);
-                _mqttService.Send(new NewDeviceAddedMessage
+                AddDeviceToRoom(device, FindRoom(_projectsService.Current.BuildingWithSmartHomeDevices, "Default room"), true);
+                _mbLowLayerService.Send(new NewDeviceAddedMessage
                 {
                     Device = device.GetSimpleDTO(),
-                    ProjectId = _projectService.Current.Id
+                    ProjectId = _projectsService.Current.Id
                 });
             }
         }
@@ -164,7 +164,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// </summary>
         private void ChangeDeviceName(EpdBuildingPart buildingPart)
         {
-            var project = _projectService.Current;
+            var project = _projectsService.Current;
             project.SmartHomeDevices.Values
                 .Where(device => buildingPart.SmartHomeDeviceIds.Contains(device.Id)
                                  && device is GroupFunction groupFunction
@@ -175,8 +175,8 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     device.Name = $"{device.DeviceType}_{buildingPart.Name}";
                     // Persisting the new name is not awaited; clients are told of the update
                     // whatever the store returns.
-                    _ = _smartHomeProvider.UpdateSmartHomeDeviceName(device.Id.ToString(), project.Id, device.Name);
-                    _wsDataMessageService.SendMessage("UpdateDevice", new WebSocketDeviceModel(
+                    _ = _shlProvider.UpdateSmartHomeDeviceName(device.Id.ToString(), project.Id, device.Name);
+                    _webSocketService.SendMessage("UpdateDevice", new WebSocketDeviceModel(
                                                         WebSocketEvents.Update,
                                                         WebSocketDeviceAction.UpdateDevice,
                                                         device.GetExpertDTO()));

@@ -22,7 +22,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             try
             {
-                var proj = smartHome.Current;
+                var proj = _projectsService.Current;
                 // Listener maps are kept per project id, so a project loaded again reuses and
                 // resets its own map instead of adding a second one.
                 if (!projectsListeners.TryGetValue(proj.Id, out var deviceListeners))
@@ -101,7 +101,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         {
             // All devices are read concurrently; the first failure surfaces only after every read
             // has finished.
-            await Task.WhenAll(smartHome.Current.SmartHomeDevices.Values.Select(device => device.ReadDeviceParameters())).ConfigureAwait(false);
+            await Task.WhenAll(_projectsService.Current.SmartHomeDevices.Values.Select(device => device.ReadDeviceParameters())).ConfigureAwait(false);
         }
 
         public async Task AddPluginDeviceAsync(PluginDevice device)

@@ -33,7 +33,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
     /// either the old or new device is an automatically generated group function; those are handled
     /// elsewhere.
     /// </summary>
-    public async Task<SmartHomeDevice> UpdateSmartHomeDevice(Guid id, SmartHomeDevice device)
+    public async Task<SmartHomeDevice> UpdateDevice(Guid id, SmartHomeDevice device)
     {
         if (!_Model.Current.SmartHomeDevices.ContainsKey(id))
         {
@@ -90,7 +90,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         // Values are read before the device is saved; parameters are read only after the save.
         await device.ReadDeviceValue();
 
-        _modelDbService.UpdateDevice(device);
+        _shlProvider.UpdateDevice(device);
 
         await device.ReadDeviceParameters();
 
@@ -113,8 +113,8 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         {
             // Relies on the as-cast; a device whose type says Camera but is not a CameraDevice
             // passes null here.
-            _cameraHttpHandler.CheckCameraSettings(
-                await _cameraHttpHandler.GetCameraSettings(device as CameraDevice));
+            _cameraService.CheckCameraSettings(
+                await _cameraService.GetCameraSettings(device as CameraDevice));
         }
         else if (device.DeviceType == SmartHomeDeviceType.DoorIntercom)
         {
@@ -136,7 +136,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         }
         else
         {
-            _iotBridge.Send(new UpdateAlexaDeviceMessage()
+            _mbLowLayerService.Send(new UpdateAlexaDeviceMessage()
             {
                 Device = device.GetSimpleDTO(),
                 ProjectId = _Model.Current.Id

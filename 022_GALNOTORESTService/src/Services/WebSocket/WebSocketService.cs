@@ -104,7 +104,7 @@ namespace GALNOTO.REST.Service.Services.WebSocket
             log.Debug("Message received from plugin service:" + message.ToString().Replace(Environment.NewLine, string.Empty));
             // If the message has no Event property, GetValue returns null and the ToString call
             // throws.
-            var @event = message.GetValue(nameof(WebSocketMessageWrapper.Event)).ToString();
+            var @event = message.GetValue(nameof(PluginWebSocketMessage.Event)).ToString();
             switch (@event)
             {
                 case "connectPluginResponse":

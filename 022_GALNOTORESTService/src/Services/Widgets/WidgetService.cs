@@ -10,6 +10,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.REST.Service.Models.ShlDefinitions;
 using GALNOTO.REST.Service.Services.License;
 using GALNOTO.REST.Service.Services.WebSocket;
+using BELRINIA.Database.DAL.Interfaces;
 
 namespace GALNOTO.REST.Service.Services.Widgets
 {

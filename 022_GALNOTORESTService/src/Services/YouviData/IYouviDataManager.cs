@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using GALNOTO.REST.Service.Models.YOUVIDependency;
 using GALNOTO.REST.Service.Models.YouiviModules;
+using TaldaLor.Common.Utils;
 
 namespace GALNOTO.REST.Service.Services.YouviData
 {

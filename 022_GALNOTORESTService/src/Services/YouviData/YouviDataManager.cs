@@ -19,6 +19,9 @@ using GALNOTO.REST.Service.Services.LinuxConfiguration;
 using GALNOTO.REST.Service.Services.OSCommandRun;
 using GALNOTO.REST.Service.Services.UserSettings;
 using Utility = GALNOTO.MessageBus.Common.Helpers.Utility;
+using BELRINIA.Database.DAL.Interfaces;
+using TaldaLor.Common.Utils;
+using GALNOTO.MessageBus.Common.Models.YouviData;
 
 namespace GALNOTO.REST.Service.Services.YouviData
 {

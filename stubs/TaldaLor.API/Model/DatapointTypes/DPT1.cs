@@ -1,7 +1,7 @@
 // Stand-in for the TaldaLor.API KNX SDK, which is not available: only the members this code calls.
 namespace TaldaLor.API.Model.DatapointTypes
 {
-    public enum DPTSwitchValues { Off = 0, On = 1 }
+    public enum DPTSwitchValues { Off = 0, On = 1, ON = On }
 
     /// <summary>DPT 1.001 switch.</summary>
     public class DPTSwitch : DatapointType1Bit<DPTSwitchValues>
@@ -11,7 +11,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Switch";
     }
 
-    public enum DPTBoolValues { False, True }
+    public enum DPTBoolValues { False, True, On = True, TRUE = True }
 
     /// <summary>DPT 1.002 DPT_Bool.</summary>
     public class DPTBool : DatapointType1Bit<DPTBoolValues>
@@ -21,7 +21,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Bool";
     }
 
-    public enum DPTEnableValues { Disable, Enable }
+    public enum DPTEnableValues { Disable, Enable, ENABLE = Enable }
 
     /// <summary>DPT 1.003 DPT_Enable.</summary>
     public class DPTEnable : DatapointType1Bit<DPTEnableValues>
@@ -31,7 +31,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Enable";
     }
 
-    public enum DPTAlarmValues { NoAlarm, Alarm }
+    public enum DPTAlarmValues { NoAlarm, Alarm, Active = Alarm, On = Alarm }
 
     /// <summary>DPT 1.005 DPT_Alarm.</summary>
     public class DPTAlarm : DatapointType1Bit<DPTAlarmValues>
@@ -41,7 +41,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Alarm";
     }
 
-    public enum DPTStepValues { Decrease, Increase }
+    public enum DPTStepValues { Decrease, Increase, StepIncrease = Increase }
 
     /// <summary>DPT 1.007 DPT_Step.</summary>
     public class DPTStep : DatapointType1Bit<DPTStepValues>
@@ -71,7 +71,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Start";
     }
 
-    public enum DPTStateValues { Inactive, Active }
+    public enum DPTStateValues { Inactive, Active, On = Active, on = Active }
 
     /// <summary>DPT 1.011 DPT_State.</summary>
     public class DPTState : DatapointType1Bit<DPTStateValues>
@@ -91,7 +91,7 @@ namespace TaldaLor.API.Model.DatapointTypes
         public override string Name => "DPT_Window_Door";
     }
 
-    public enum DPTHeatCoolValues { Cooling, Heating }
+    public enum DPTHeatCoolValues { Cooling, Heating, First = Cooling }
 
     /// <summary>DPT 1.100 DPT_Heat_Cool.</summary>
     public class DPTHeatCool : DatapointType1Bit<DPTHeatCoolValues>

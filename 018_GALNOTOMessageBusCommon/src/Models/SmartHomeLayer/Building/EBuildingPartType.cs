@@ -3,6 +3,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
     public enum EBuildingPartType
     {
         FLOOR,
-        ROOM
+        ROOM,
+        Room = ROOM
     }
 }

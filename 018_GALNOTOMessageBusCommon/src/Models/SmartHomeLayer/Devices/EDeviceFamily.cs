@@ -4,6 +4,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
     {
         Knx,
         Plugin,
-        None
+        None,
+        Camera,
+        Other,
+        PluginRGBLight,
+        WebWidgetDevice,
+        Undefined,
+        PLUGIN_DEVICE = Plugin
     }
 }

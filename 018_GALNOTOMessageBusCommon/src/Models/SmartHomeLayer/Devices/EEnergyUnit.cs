@@ -7,6 +7,21 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         KW,
         W,
         KWh,
-        Wh
+        Wh,
+        Ampere,
+        ApparentEnergyVAh,
+        Energy,
+        EnergyJ,
+        Power,
+        PowerFactorPhi,
+        ReactiveEnergyVarh,
+        ActiveEnergy = KWh,
+        ActiveEnergyWh = Wh,
+        ActivePowerW = W,
+        KWATT = KW,
+        KWH = KWh,
+        KiloWatt = KW,
+        MilliAmpere = mA7x,
+        WATT = W
     }
 }

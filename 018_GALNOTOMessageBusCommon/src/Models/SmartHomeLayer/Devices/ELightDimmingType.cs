@@ -6,6 +6,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         RedLight,
         GreenLight,
         BlueLight,
-        WhiteLight
+        WhiteLight,
+        Area,
+        Scene,
+        Switch,
+        SwitchDimming
     }
 }

@@ -3,6 +3,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
     public enum ENoiseSensorUnit
     {
         WPerm2,
-        dB
+        dB,
+        NOISESENSORUNIT_DB = dB
     }
 }

@@ -17,6 +17,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         W,
         WNW,
         NW,
-        NNW
+        NNW,
+        None,
+        NO = NE,
+        ONNO = ENE,
+        ONO = ENE,
+        SSSW = SSW,
+        WNNW = NNW,
+        WWNW = WNW,
+        WWSW = WSW
     }
 }

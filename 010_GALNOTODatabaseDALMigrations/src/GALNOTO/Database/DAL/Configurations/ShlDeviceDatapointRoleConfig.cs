@@ -732,6 +732,7 @@ namespace GALNOTO.Database.DAL.Configurations
                 Id = 158,
                 Name = "Role158"
             });
+            ShlDeviceDatapointRoleEnumSeed.AddMissing(builder);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace GALNOTO.Database.DAL.Helpers
     /// <summary>
     /// Provides methods for converting icons between base64 and byte array formats.
     /// </summary>
-    public static class IconConversion
+    public static partial class IconConversion
     {
         /// <summary>
         /// Converts a base64 string to a byte array.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using GALNOTO.Database.DAL.Helpers.Models;
 using GALNOTO.Database.DAL.Models;
-using GALNOTO.MessageBus.Common.Enums;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton;
@@ -302,7 +300,7 @@ namespace GALNOTO.Database.DAL.Helpers
             setup.ShlCustomButtonTypeId = (int)customButtonDevice.Type;
             customButtonDevice.ActionButtons.ForEach(actionButton =>
             {
-                setup.ShlActionButtons.Add(MapActionButton(actionButton));
+                setup.ShlActionButtons.Add(MapActionButtonSetup(actionButton));
             });
             return setup;
         }

@@ -80,7 +80,7 @@ namespace GALNOTO.Database.DAL.Helpers
             setup.StateDescriptor = actionButton.StateDescriptor;
             setup.StateIconId = actionButton.StateIconId;
             setup.State2Descriptor = actionButton.State2Descriptor;
-            setup.State2IconId = actionButton.State2IconId;
+            setup.State2IconId = actionButton.State2IconId.GetValueOrDefault();
             // The runtime type must match Type: each branch casts to the subclass that Type names,
             // and a mismatch throws InvalidCastException.
             if (actionButton.Type == EActionButtonType.ActionLogicActionButton)

@@ -148,7 +148,7 @@ namespace GALNOTO.Database.DAL.Helpers
         /// </summary>
         private EDeviceFamily ConvertObjectTypeToFamilyType(SmartHomeDevice device)
         {
-            if (device is KnxDevice)
+            if (device is MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.KnxDevice)
             {
                 return EDeviceFamily.Knx;
             }

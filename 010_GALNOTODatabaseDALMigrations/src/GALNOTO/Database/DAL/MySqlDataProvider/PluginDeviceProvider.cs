@@ -4,6 +4,7 @@ using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using TaldaLor.Common.Utils;
+using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.LicenseManager;
 using GALNOTO.Database.DAL.Models;
 using GALNOTO.Database.DAL.Interfaces;
@@ -16,8 +17,8 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 {
     public class PluginDeviceProvider : IPluginDeviceProvider
     {
-        private static readonly CommonLogging.LogManagerFactory log =
-            CommonLogging.LogManager.GetLogger<PluginDeviceProvider>();
+        private static readonly LogManagerFactory log =
+            LogManager.GetLogger<PluginDeviceProvider>();
 
         public PluginDeviceConfiguration GetDeviceConfiguration(PluginDevice device)
         {

@@ -13,7 +13,7 @@ using GALNOTO.Database.DAL.Migrations;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider
 {
-    public class SmartHomeProvider : ISmartHomeProvider
+    public partial class SmartHomeProvider : ISmartHomeProvider
     {
         private const string MOVE_SMART_HOME_DEVICE =
             @"
@@ -346,7 +346,6 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                 {
                     // The building part must exist in the project, or the assignments below throw.
                     var entity = dbEntities.ShlBuildingParts
-                                                    .Include(bp => bp.ShlIcon)
                                                     .Where(bp => bp.GalnoToId == projectId && bp.ShlBuildingPartId == buildingPart.Id.ToString()).SingleOrDefault();
 
                     entity.Name = buildingPart.Name;

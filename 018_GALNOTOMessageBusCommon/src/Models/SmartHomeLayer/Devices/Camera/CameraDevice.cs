@@ -1,7 +1,6 @@
 using TaldaLor.Common.Utils.CommonLogging;
 using System.Collections.Generic;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.VideoSensorLights;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
 {

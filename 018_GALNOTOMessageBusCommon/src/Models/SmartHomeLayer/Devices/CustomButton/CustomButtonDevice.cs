@@ -7,7 +7,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Channels;
 using TaldaLor.Crypto.RestClient;
 using TaldaLor.API.Model;
 using TaldaLor.API;
@@ -28,11 +27,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton
         /// One logger is shared by all instances.
         /// </summary>
         private static readonly LogManagerFactory log = LogManager.GetLogger<CustomButtonDevice>();
+
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Others;
         /// <summary>
         /// The supported types are fetched per instance and used to map the datapoint IDs of
         /// dynamic value buttons to DPT classes.
         /// </summary>
-        private List<SupportedDPT> supportedDatapointTypes = TaldaLorAPI.GetSupportedDatapointTypes();
+        private List<SupportedDPT> supportedDatapointTypes = TaldaLorAPI.GetSupportedDatapointTypes().ToList();
 
         private static readonly string KNXSceneDataPoiunts = "17.001-SceneNumber 18.001-SceneControl 229.001-SceneInfo 234.001-SceneConfig";
 

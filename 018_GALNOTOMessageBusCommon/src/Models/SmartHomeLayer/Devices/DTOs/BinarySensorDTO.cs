@@ -34,5 +34,16 @@ public class BinarySensorDTO : ViewSingleDTO
         Value = new BinarySensorValue();
     }
 
+    public BinarySensorDTO(KnxBinarySensor binarySensor) : base(binarySensor)
+    {
+        ZeroDescriptor = binarySensor.ZeroDescriptor;
+        OneDescriptor = binarySensor.OneDescriptor;
+        ZeroColor = binarySensor.ZeroColor;
+        OneColor = binarySensor.OneColor;
+        ZeroShlIconId = binarySensor.ZeroShlIconId;
+        OneShlIconId = binarySensor.OneShlIconId;
+        Value = binarySensor.Value;
+    }
+
     #endregion
 }

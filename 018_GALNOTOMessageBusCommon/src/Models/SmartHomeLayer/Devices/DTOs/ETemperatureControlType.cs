@@ -7,6 +7,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
         AbsoluteOffset = 0x2,
         PercentageSetpoint = 0x3,
         BitOffset = 0x4,
-        MultiAbsoluteSetpoint = 0x5
+        MultiAbsoluteSetpoint = 0x5,
+        MULTIABSOLUTE = MultiAbsoluteSetpoint,
+        PERCENTAGEOFFSET = PercentageSetpoint
     }
 }

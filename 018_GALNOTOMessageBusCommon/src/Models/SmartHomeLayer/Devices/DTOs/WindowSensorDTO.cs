@@ -1,3 +1,4 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
@@ -14,6 +15,22 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
         /// Value starts as an empty WindowSensorValue so it is never null after construction.
         /// </summary>
         public WindowSensorDTO() { Value = new WindowSensorValue(); }
+
+        public WindowSensorDTO(KnxWindowSensor windowSensor) : base(windowSensor)
+        {
+            OpenDescriptor = windowSensor.OpenDescriptor;
+            ClosedDescriptor = windowSensor.ClosedDescriptor;
+            TiltedDescriptor = windowSensor.TiltedDescriptor;
+            OpenColor = windowSensor.OpenColor;
+            ClosedColor = windowSensor.ClosedColor;
+            TiltedColor = windowSensor.TiltedColor;
+            OpenClosedFeedbackAddress = windowSensor.OpenClosedFeedbackDatapoint?.GroupAddress;
+            TiltedFeedbackAddress = windowSensor.TiltedFeedbackDatapoint?.GroupAddress;
+            LockingWriteAddress = windowSensor.LockingWriteDatapoint?.GroupAddress;
+            LockingFeedbackAddress = windowSensor.LockingFeedbackDatapoint?.GroupAddress;
+            IsWindowLockingEnabled = windowSensor.IsWindowLockingEnabled;
+            Value = windowSensor.Value;
+        }
 
         public string OpenDescriptor { get; set; } = "Open";
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Model.Frames;
 using TaldaLor.Common.Utils.CommonLogging;
 using System;
 using System.Linq;
@@ -14,13 +13,9 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight.xyY;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Plant.Ventilation;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Plugin;
 using GALNOTO.MessageBus.Common.Message.Licensing;
 using GALNOTO.MessageBus.Common.Models.Plugins.Operations;
-using GALNOTO.MessageBus.Common.Message.Device;
 
 
 
@@ -223,7 +218,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
 
                                     ClientSetup = setup,
                                 };
-                                webSocketSender.SendMessageToAllGalnotoClients<WebSocketModel>("DOOR-INTERCOM", new WebSocketModel("DOOR-INTERCOM", doorIntercomSipSettings));
+                                webSocketSender.SendMessageToAllYouviClients<WebSocketModel>("DOOR-INTERCOM", new WebSocketModel("DOOR-INTERCOM", doorIntercomSipSettings));
                             }
                         });
                 }

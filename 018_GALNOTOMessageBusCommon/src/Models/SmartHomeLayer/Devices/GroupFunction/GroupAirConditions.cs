@@ -42,7 +42,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
         {
             switch (propertyName)
             {
-                case nameof(AirConditionValue.IsOn):
+                case nameof(AirConditioningValue.IsOn):
                 {
                     // On/off is the only property also gathered from switches; all the other cases
                     // read only air-conditioning units and nested groups.
@@ -54,14 +54,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                     if (isOnValues != Value.IsOnValues)
                     {
                         Value.IsOnValues = isOnValues;
-                        OnValueChanged(nameof(AirConditionValue.IsOn));
+                        OnValueChanged(nameof(AirConditioningValue.IsOn));
                     }
 
                     break;
                 }
                 // nameof yields only the member name, so this case matches any sender reporting a
                 // property named ActualTemperature.
-                case nameof(_value.ActualTemperature):
+                case nameof(AirConditioningValue.ActualTemperature):
                     // Nested groups contribute their last gathered lists, so their values are only
                     // as current as their own last update.
                     _value.ActualTemperatureValues = SmartHomeDevices.OfType<KnxAirConditioning>().Select(tc => ((IAirConditioning)tc).Value.ActualTemperature)
@@ -69,24 +69,24 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
 
                     // The group re-announces under the same property name, which lets a parent
                     // group land in this same case and gather the list again.
-                    OnValueChanged(nameof(_value.ActualTemperature));
+                    OnValueChanged(nameof(AirConditioningValue.ActualTemperature));
                     break;
-                case nameof(_value.Temperature):
+                case nameof(AirConditioningValue.Temperature):
                     _value.SetPointTemperatureValues = SmartHomeDevices.OfType<KnxAirConditioning>().Select(tc => ((IAirConditioning)tc).Value.Temperature)
                         .Concat(SmartHomeDevices.OfType<GroupAirConditions>().SelectMany(gf => gf.Value.SetPointTemperatureValues)).ToList();
 
-                    OnValueChanged(nameof(_value.Temperature));
+                    OnValueChanged(nameof(AirConditioningValue.Temperature));
                     break;
-                case nameof(_value.HvacContrMode):
+                case nameof(AirConditioningValue.HvacContrMode):
                     // Empty or null modes are dropped, so this list can be shorter than the number
                     // of units.
                     _value.HvacContrModeValues = SmartHomeDevices.OfType<KnxAirConditioning>().Select(tc => ((IAirConditioning)tc).Value.HvacContrMode)
                         .Where(hvacContrMode => !string.IsNullOrEmpty(hvacContrMode))
                         .Concat(SmartHomeDevices.OfType<GroupAirConditions>().SelectMany(gf => gf.Value.HvacContrModeValues)).ToList();
 
-                    OnValueChanged(nameof(_value.HvacContrMode));
+                    OnValueChanged(nameof(AirConditioningValue.HvacContrMode));
                     break;
-                case nameof(_value.IsCooling):
+                case nameof(AirConditioningValue.IsCooling):
                     // Unknown flags are dropped, so with three units where one reports no cooling
                     // state the list holds two entries.
                     _value.IsCoolingValues = SmartHomeDevices.OfType<KnxAirConditioning>().Select(tc => ((IAirConditioning)tc).Value.IsCooling)
@@ -94,15 +94,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                         .Select(isCooling => isCooling.Value)
                         .Concat(SmartHomeDevices.OfType<GroupAirConditions>().SelectMany(gf => gf.Value.IsCoolingValues)).ToList();
 
-                    OnValueChanged(nameof(_value.IsCooling));
+                    OnValueChanged(nameof(AirConditioningValue.IsCooling));
                     break;
-                case nameof(_value.IsHeating):
+                case nameof(AirConditioningValue.IsHeating):
                     _value.IsHeatingValues = SmartHomeDevices.OfType<KnxAirConditioning>().Select(tc => ((IAirConditioning)tc).Value.IsHeating)
                         .Where(isHeating => isHeating.HasValue)
                         .Select(isHeating => isHeating.Value)
                         .Concat(SmartHomeDevices.OfType<GroupAirConditions>().SelectMany(gf => gf.Value.IsHeatingValues)).ToList();
 
-                    OnValueChanged(nameof(_value.IsHeating));
+                    OnValueChanged(nameof(AirConditioningValue.IsHeating));
                     break;
             }
         }

@@ -36,7 +36,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
             // The group's own property name is matched too. A nested GroupLights raises
             // IsOnValues, not IsOn, so without it changes in inner groups would not reach outer
             // groups.
-            if (propertyName == nameof(SwitchValueViewModel.IsOn)
+            if (propertyName == nameof(SwitchValue.IsOn)
                 || propertyName == nameof(GroupLightsValue.IsOnValues))
             {
                 // The order is switches, then dimmers, then RGB lights, then the flattened lists
@@ -60,7 +60,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                 Value.IsOnValues = deviceStates;
                 OnValueChanged(nameof(GroupLightsValue.IsOnValues));
             }
-            else if (propertyName == nameof(LightDimmingValueViewModel.Brightness) 
+            else if (propertyName == nameof(DimmingValue.Brightness) 
                 || propertyName == nameof(GroupLightsValue.BrightnessValues))
             {
                 // Switches have no brightness, so they are left out. Index positions here do not
@@ -79,7 +79,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                 Value.BrightnessValues = deviceBrightness;
                 OnValueChanged(nameof(GroupLightsValue.BrightnessValues));
             }
-            else if (propertyName == nameof(RGBLightValueViewModel.Color)
+            else if (propertyName == nameof(RGBLightValue.Color)
                 || propertyName == nameof(GroupLightsValue.RGBValues))
             {
                 // Colour comes only from RGB lights and nested groups.
@@ -95,7 +95,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                 Value.RGBValues = deviceBrightness;
                 OnValueChanged(nameof(GroupLightsValue.RGBValues));
             }
-            else if (propertyName == nameof(LightDimmingValueViewModel.ColourTemperature)
+            else if (propertyName == nameof(DimmingValue.ColourTemperature)
                 || propertyName == nameof(GroupLightsValue.ColourTemperatureValues))
             {
                 // Colour temperature is taken only from dimmers, never from RGB lights.
@@ -111,7 +111,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                 Value.ColourTemperatureValues = devicetemperature;
                 OnValueChanged(nameof(GroupLightsValue.ColourTemperatureValues));
             }
-            else if (propertyName == nameof(RGBLightValueViewModel.WhiteBrightness)
+            else if (propertyName == nameof(RGBLightValue.WhiteBrightness)
                 || propertyName == nameof(GroupLightsValue.WhiteBrightnessValues))
             {
                 // White brightness is taken only from RGB lights. Property names that match no

@@ -17,7 +17,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction 
         public GroupShades(GroupFunctionDTO group, List<SmartHomeDevice> subDevices) : base(group, subDevices) => value = new();
 
         protected override void OnSubDeviceValueChanged(object sender, string propertyName) {
-            if (propertyName is nameof(GroupShadesValue.PositionValues) or nameof(KnxValueViewModel<double>.Value)) {
+            if (propertyName is nameof(GroupShadesValue.PositionValues) or nameof(KnxBlind.Value)) {
                 // The list is ordered slate blinds first, then blinds, then the values of nested
                 // groups. The exact type check for KnxBlind leaves out any type derived from it,
                 // so a derived device is counted only if an earlier clause picks it up.
@@ -28,7 +28,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction 
                     Value.PositionValues = values;
                     OnValueChanged(nameof(GroupShadesValue.PositionValues));
                 }
-            } else if (propertyName is nameof(GroupShadesValue.AngleValues) or nameof(KnxValueViewModel<double>.Value)) {
+            } else if (propertyName is nameof(GroupShadesValue.AngleValues) or nameof(KnxBlind.Value)) {
                 // Only slate blinds and nested shade groups have an angle, so plain blinds add
                 // nothing here.
                 var angles = SmartHomeDevices.OfType<KnxSlateBlind>().Select(b => ((ISlateBlind)b).Value.Angle)

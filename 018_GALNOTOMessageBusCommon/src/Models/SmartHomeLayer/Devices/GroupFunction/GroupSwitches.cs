@@ -16,7 +16,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction 
         public GroupSwitches(GroupFunctionDTO group, List<SmartHomeDevice> subDevices) : base(group, subDevices) => value = new();
 
         protected override void OnSubDeviceValueChanged(object sender, string propertyName) {
-            if (propertyName is nameof(GroupSwitchesValue.IsOnValues) or nameof(KnxValueViewModel<double>.Value)) {
+            if (propertyName is nameof(GroupSwitchesValue.IsOnValues) or nameof(AbstractSwitch.Value)) {
                 // Switches come first, then the flattened lists of nested groups. A group with no
                 // such members ends up with an empty list.
                 var values = SmartHomeDevices.OfType<KnxSwitch>().Select(sw => ((ISwitch)sw).Value.IsOn)

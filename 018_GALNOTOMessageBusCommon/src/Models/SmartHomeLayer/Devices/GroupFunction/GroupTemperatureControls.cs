@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Combined;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunctionValueModels;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature;

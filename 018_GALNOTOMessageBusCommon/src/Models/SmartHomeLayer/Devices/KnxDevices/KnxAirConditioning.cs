@@ -326,14 +326,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 FanSpeedFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // Fan speed and vane position hold the scaling value as decoded. No conversion to
                 // steps happens here.
-                value.FanSpeed = ((DPTScaling)FanSpeedFeedbackDatapoint.DatapointType).GetValue();
+                value.FanSpeed = (int)((DPTScaling)FanSpeedFeedbackDatapoint.DatapointType).GetValue();
                 OnValueChanged("Fan speed value update");
             }
             else if (VanesPositionFeedbackDatapoint is not null
                 && telegram.DestinationAddress.SequenceEqual(TaldaLor.Common.GroupAddress.GroupAddressUtil.GetGroupAddress(VanesPositionFeedbackDatapoint.GroupAddress)))
             {
                 VanesPositionFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                value.VanesPosition = ((DPTScaling)VanesPositionFeedbackDatapoint.DatapointType).GetValue();
+                value.VanesPosition = (int)((DPTScaling)VanesPositionFeedbackDatapoint.DatapointType).GetValue();
                 OnValueChanged("Vanes position value update");
             }
             else if (SetpointTemperatureFeedbackDatapoint is not null

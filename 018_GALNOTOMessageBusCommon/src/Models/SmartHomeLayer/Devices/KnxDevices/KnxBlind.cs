@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
-using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.API.Model.Templates;
+using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
 using System;
@@ -17,7 +17,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
     /// Blind device on the bus. Up/down and step channels are always present; position write,
     /// position feedback and motion feedback are optional and may be absent.
     /// </summary>
-    public class KnxBlind : KnxDevice, IBlind
+    public partial class KnxBlind : KnxDevice, IBlind
     {
         private static readonly LogManagerFactory log = LogManager.GetLogger<KnxBlind>();
 
@@ -72,18 +72,18 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
             // Each channel is told apart later only by its role, so every role must be used by at
             // most one datapoint of this device.
-            Datapoints.Add(new DeviceDatapoint(blindDTO.UpDownWriteAddress, new DPTUpDown(), isCyclicWriteMode: false, isTransmitWriteMode: false, EDatapointRole.ACTUATING_FUNCTION));
-            Datapoints.Add(new DeviceDatapoint(blindDTO.StepWriteAddress, new DPTStep(), isCyclicWriteMode: false, isTransmitWriteMode: false, EDatapointRole.STATUS_DISPLAY));
+            Datapoints.Add(new DeviceDatapoint(blindDTO.UpDownWriteAddress, new DPTUpDown(), false, false, EDatapointRole.ACTUATING_FUNCTION));
+            Datapoints.Add(new DeviceDatapoint(blindDTO.StepWriteAddress, new DPTStep(), false, false, EDatapointRole.STATUS_DISPLAY));
             // Optional channels are added only when an address is given, so the matching lookup
             // properties return null for them.
             if (!string.IsNullOrEmpty(blindDTO.PositionWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(blindDTO.PositionWriteAddress, new DPTScaling(), isCyclicWriteMode: false, isTransmitWriteMode: false, EDatapointRole.STEP_VALUE));
+                Datapoints.Add(new DeviceDatapoint(blindDTO.PositionWriteAddress, new DPTScaling(), false, false, EDatapointRole.STEP_VALUE));
 
             if (!string.IsNullOrEmpty(blindDTO.PositionFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(blindDTO.PositionFeedbackAddress, new DPTScaling(), isCyclicWriteMode: true, isTransmitWriteMode: true, EDatapointRole.REMINDER));
+                Datapoints.Add(new DeviceDatapoint(blindDTO.PositionFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.REMINDER));
 
             if (!string.IsNullOrEmpty(blindDTO.MotionFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(blindDTO.MotionFeedbackAddress, new DPTStart(), isCyclicWriteMode: true, isTransmitWriteMode: true, EDatapointRole.COLLECTIVE_WARNING));
+                Datapoints.Add(new DeviceDatapoint(blindDTO.MotionFeedbackAddress, new DPTStart(), true, true, EDatapointRole.COLLECTIVE_WARNING));
         }
 
         #endregion

@@ -261,7 +261,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// </summary>
         public override bool Execute(SmartHomeCommandModel command)
         {
-            log.Warn(l => l(Constants.OperationName.COMMAND_NOT_SUPPORTED, $"execute {command.Value} on {this.Name}"));
+            log.Warn($"{Constants.OperationName.COMMAND_NOT_SUPPORTED}: execute {command.Action} on {this.Name}");
             return false;
         }
 

@@ -4,7 +4,6 @@ using TaldaLor.API.Model;
 using TaldaLor.API.Model.Datapoint;
 using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Common.GroupAddress;
-using TaldaLor.Common.Tools;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;

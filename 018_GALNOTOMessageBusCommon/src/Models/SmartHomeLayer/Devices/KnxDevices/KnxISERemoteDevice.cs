@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Model.Templates;
 using TaldaLor.Common;
 using TaldaLor.Common.GroupAddress;
 using TaldaLor.Common.Utils.CommonLogging;
@@ -265,7 +264,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 PortalFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // The feedback datapoint is expected to hold a DPTState; a different datapoint
                 // type here makes the cast throw.
-                var isEnabled = ((DPTState)PortalFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.On;
+                var isEnabled = ((DPTState)PortalFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.On;
 
                 // A repeated feedback value returns without raising a change event, so listeners
                 // only hear about real transitions of the portal state.
@@ -279,7 +278,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             else if (GroupAddressUtil.GetGroupAddress(InstallersFeedbackDatapoint.GroupAddress).SequenceEqual(telegram.DestinationAddress))
             {
                 InstallersFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                var isEnabled = ((DPTState)InstallersFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.On;
+                var isEnabled = ((DPTState)InstallersFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.On;
 
                 if (isEnabled == Value.IsInstallationEnabled)
                     return;
@@ -290,7 +289,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             else if (QuickConnectFeedbackDatapoint != null && GroupAddressUtil.GetGroupAddress(QuickConnectFeedbackDatapoint.GroupAddress).SequenceEqual(telegram.DestinationAddress))
             {
                 QuickConnectFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                var isEnabled = ((DPTState)QuickConnectFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.On;
+                var isEnabled = ((DPTState)QuickConnectFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.On;
 
                 if (isEnabled == Value.IsQuickConnectEnabled)
                     return;
@@ -301,7 +300,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             else if (ResidentalFeedbackDatapoint != null && GroupAddressUtil.GetGroupAddress(ResidentalFeedbackDatapoint.GroupAddress).SequenceEqual(telegram.DestinationAddress))
             {
                 ResidentalFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                var isEnabled = ((DPTState)ResidentalFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.On;
+                var isEnabled = ((DPTState)ResidentalFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.On;
 
                 if (isEnabled == Value.IsResidentEnabled)
                     return;
@@ -312,7 +311,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             else if (RemoteAccessConnectionFeedbackDatapoint != null && GroupAddressUtil.GetGroupAddress(RemoteAccessConnectionFeedbackDatapoint.GroupAddress).SequenceEqual(telegram.DestinationAddress))
             {
                 RemoteAccessConnectionFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                var isEnabled = ((DPTState)RemoteAccessConnectionFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.On;
+                var isEnabled = ((DPTState)RemoteAccessConnectionFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.On;
 
                 if (isEnabled == Value.IsRemoteAccessEnabled)
                     return;
@@ -325,7 +324,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 ErrorDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // The error datapoint must hold a DPTAlarm; only the On alarm value counts as an
                 // active error.
-                var isErrorEnabled = ((DPTAlarm)ErrorDatapoint.DatapointType).GetValue() == (int)DPTAlarmValues.On;
+                var isErrorEnabled = ((DPTAlarm)ErrorDatapoint.DatapointType).GetValue() == DPTAlarmValues.On;
 
                 if (isErrorEnabled == Value.IsErrorActive)
                     return;

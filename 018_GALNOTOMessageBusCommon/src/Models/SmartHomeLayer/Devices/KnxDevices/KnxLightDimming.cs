@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
-using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.API.Model.Templates;
+using TaldaLor.API.Model;
+using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
 using System;
@@ -301,7 +302,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 }
                 else
                 {
-                    colourTemperature = Convert.ToInt32(((((SimpleDPT<Double>)ColourTemperatureFeedbackDatapoint.DatapointType)).GetValue()));
+                    colourTemperature = Convert.ToInt32(((((DatapointTypeInteger)ColourTemperatureFeedbackDatapoint.DatapointType)).GetValue()));
                 }
 
                 value.ColourTemperature = colourTemperature;

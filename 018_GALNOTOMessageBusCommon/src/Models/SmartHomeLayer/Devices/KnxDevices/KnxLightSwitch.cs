@@ -1,8 +1,6 @@
 using TaldaLor.API.Model;
 using TaldaLor.API.Model.DatapointTypes;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.ActiveSmartHome;
-using GALNOTO.MessageBus.Common.Models.ActiveSmartHome.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;

@@ -39,7 +39,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         /// writable, and has at least one group address.
         /// </summary>
         public static bool IsNoiseSensor(EpdFunction function) => function.Datapoints.Any(dp => {
-            return dp.DatapointType.ID == DPTValueSoundIntensity.ID && !dp.TransmitFlag && !dp.WriteFlag && dp.GroupAddresses.Count > 0;
+            return dp.DatapointType.ID == DPTValueSoundIntensity.IDENTIFIER && !dp.TransmitFlag && !dp.WriteFlag && dp.GroupAddresses.Count > 0;
         });
 
         public NoiseSensorValue Value {

@@ -4,7 +4,6 @@ using TaldaLor.Common.GroupAddress;
 using System.Linq;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.ActiveSmartHome;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;

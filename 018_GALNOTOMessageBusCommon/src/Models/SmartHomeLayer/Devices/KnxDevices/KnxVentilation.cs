@@ -1,4 +1,4 @@
-using Common.Logging;
+using TaldaLor.Common.Utils.CommonLogging;
 using Newtonsoft.Json;
 using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Interface.Util;
@@ -9,7 +9,6 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.InterfaceInternal;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 {
@@ -21,7 +20,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
     /// </summary>
     public class KnxVentilation : KnxDevice, IVentilation
     {
-        private static readonly ILog log = LogManager.GetLogger<KnxVentilation>();
+        private static readonly LogManagerFactory log = LogManager.GetLogger<KnxVentilation>();
 
         private readonly VentilationValue value;
 
@@ -57,6 +56,18 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// <param name="ventilationStatusFeedbackDatapoint"> Datenpunkt um den Modus (Automatik, manuell) der Lüftung zu erhalten</param>
         /// <param name="co2SensorFeedbackDatapoint"> Datenpunkt um den Co2-Gehalt im Raum zu erhalten</param>
         /// <param name="telegramSender"> Interface zum senden von KNX-Telegrammen</param>
+        protected KnxVentilation() { }
+
+        protected KnxVentilation(string name, ITelegramsSender telegramsSender) : base(EDeviceType.Ventilation, name, telegramsSender)
+        {
+            this.value = new VentilationValue();
+        }
+
+        protected KnxVentilation(GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilation.VentilationDTO ventilationDTO, ITelegramsSender telegramsSender) : base(ventilationDTO, telegramsSender)
+        {
+            this.value = new VentilationValue();
+        }
+
         public KnxVentilation(
             string name,
             DeviceDatapoint autoModeWriteDatapoint,
@@ -454,7 +465,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 return co2SensorFeedbackDatapoint;
             }
         }
-        public VentilationValue Value => value;
+        public virtual VentilationValue Value => value;
+
+        public double MinimalTemperature { get; set; }
+
+        public double MaximalTemperature { get; set; }
+
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
 
         /// <summary>
         /// Prüft ob ein EpdFunction vom Type Lüftung sein kann.
@@ -659,7 +676,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                     return true;
                 // Any unsupported action is logged as a warning and reported as not executed.
                 default:
-                    log.WarnFormat("Command {0} is not supported by Ventilation", command.Action);
+                    log.Warn("Command {0} is not supported by Ventilation", command.Action);
                     return false;
             }
         }

@@ -135,7 +135,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
                 // GetValue of the scaling type yields a byte, so the parameter sent is its decimal
                 // text, for example "128".
-                percentage = ((DPTScaling)this.PositionWriteDatapoint.DatapointType).GetValue();
+                percentage = (byte)((DPTScaling)this.PositionWriteDatapoint.DatapointType).GetValue();
 
                 this.Execute(new SmartHomeCommandModel()
                 {

@@ -66,7 +66,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (Value.Figure != deviceStateFromRemote.Figure)
             {
                 Value.Figure = deviceStateFromRemote.Figure;
-                OnValueChanged();
+                OnValueChanged(nameof(Value));
             }
 
             // Feedback goes out for every reading, changed or not, whenever a feedback address

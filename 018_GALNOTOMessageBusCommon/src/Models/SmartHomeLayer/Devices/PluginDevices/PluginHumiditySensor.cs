@@ -63,7 +63,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (Value.Humidity != deviceStateFromRemote.Humidity)
             {
                 Value.Humidity = deviceStateFromRemote.Humidity;
-                OnValueChanged();
+                OnValueChanged(nameof(Value));
             }
 
             // The telegram below is sent even when Humidity is unchanged, so the bus sees every

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Model.KnxMessage;
 using TaldaLor.API.Model.Templates;
+using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Common.GroupAddress;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.PluginDatabase;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
@@ -127,7 +125,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 GroupAddressUtil.GetGroupAddress(BrightnessWriteDatapoint.GroupAddress)))
             {
                 BrightnessWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                brightness = ((MultiStateDPT) BrightnessWriteDatapoint.DatapointType).GetValue();
+                brightness = (int)((MultiStateDPT) BrightnessWriteDatapoint.DatapointType).GetValue();
 
                 Execute(new SmartHomeCommandModel
                 {

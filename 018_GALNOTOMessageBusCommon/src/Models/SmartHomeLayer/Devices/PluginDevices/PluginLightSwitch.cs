@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Model.Templates;
 using TaldaLor.Common.GroupAddress;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using TaldaLor.API.Model.DatapointTypes;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -7,7 +8,6 @@ using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.Common.Utils;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 {
@@ -65,7 +65,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             {
                 Value.Percentage = newValue.Percentage;
 
-                OnValueChanged();
+                OnValueChanged(nameof(Value));
             }
 
             // InvariantCulture keeps the decimal point, so 42.5 is sent as "42.5" on any locale.

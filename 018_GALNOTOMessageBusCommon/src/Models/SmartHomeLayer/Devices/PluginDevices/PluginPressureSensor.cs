@@ -1,14 +1,13 @@
+using TaldaLor.API.Model.DatapointTypes;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.Devices.KnxDevices.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.Common.Utils;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 {
@@ -75,7 +74,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             {
                 Value.Pressure = newValue.Pressure;
 
-                OnValueChanged();
+                OnValueChanged(nameof(Value));
             }
 
             // Sent with InvariantCulture so the number format does not depend on the host locale.

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 using TaldaLor.API.Model;
 using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Model.Templates;
 using TaldaLor.Common.GroupAddress;
 using System;
 using System.Collections.Generic;
@@ -191,7 +190,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 // The stored value is updated before the notification fires, so listeners read the
                 // new state.
                 Value.IsOn = newValue.IsOn;
-                OnValueChanged(nameof(PhysicalAction));
+                OnValueChanged(nameof(Value.IsOn));
                 if (SwitchFeedbackDatapoint != null)
                 {
                     // Feedback goes out as a GroupValueResponse on the feedback address, not the
@@ -203,7 +202,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (Value.Color != newValue.Color)
             {
                 Value.Color = newValue.Color;
-                OnValueChanged(nameof(LightColor));
+                OnValueChanged(nameof(Value.Color));
                 if (ColorFeedbackDatapoint != null)
                 {
                     // The colour is sent as decimal "R,G,B" text, for example red 255, green 128,
@@ -216,10 +215,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (Value.Brightness != newValue.Brightness)
             {
                 Value.Brightness = newValue.Brightness;
-                OnValueChanged(nameof(LightBrightness));
+                OnValueChanged(nameof(Value.Brightness));
                 // A brightness change also raises LightColor, so listeners bound only to the
                 // colour are refreshed too.
-                OnValueChanged(nameof(LightColor));
+                OnValueChanged(nameof(Value.Color));
                 if (BrightnessFeedbackDatapoint != null)
                 {
                     // The invariant culture keeps the number format independent of the host
@@ -230,7 +229,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (Value.ColourTemperature != newValue.ColourTemperature)
             {
                 Value.ColourTemperature = newValue.ColourTemperature;
-                OnValueChanged(nameof(LightColourTemperature));
+                OnValueChanged(nameof(Value.ColourTemperature));
                 if (ColourTemperatureFeedbackDatapoint != null)
                 {
                     telegramsSender.SendCommand(ColourTemperatureFeedbackDatapoint.GroupAddress, Value.ColourTemperature.ToString(CultureInfo.InvariantCulture),

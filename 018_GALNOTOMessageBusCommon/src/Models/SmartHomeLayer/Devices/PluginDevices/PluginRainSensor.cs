@@ -1,3 +1,4 @@
+using TaldaLor.API.Model.DatapointTypes;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -7,7 +8,6 @@ using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.Common.Utils;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 {
@@ -60,7 +60,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             {
                 Value.RainAmount = newValue.RainAmount;
 
-                OnValueChanged();
+                OnValueChanged(nameof(Value));
             }
 
             // Sends the stored Value, which at this point already equals the new reading,

@@ -1,5 +1,4 @@
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.DeviceServices.Settings;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using TaldaLor.API.Model;
@@ -160,7 +159,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             else if (PositionWriteDatapoint != null && telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(PositionWriteDatapoint.GroupAddress)))
             {
                 PositionWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                int position = (PositionWriteDatapoint.DatapointType as DPTScaling).GetValue();
+                int position = (int)(PositionWriteDatapoint.DatapointType as DPTScaling).GetValue();
                 Execute(new SmartHomeCommandModel()
                 {
                     DeviceId = Id,
@@ -175,7 +174,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 // The bus angle is halved before it goes to the plugin, so a received raw value of
                 // 180 becomes a parameter of 90; the feedback path sends Value.Angle back
                 // unscaled.
-                int angle = (AngleWriteDatapoint.DatapointType as DPTAngle).GetValue() / 2;
+                int angle = (int)(AngleWriteDatapoint.DatapointType as DPTAngle).GetValue() / 2;
                 Execute(new SmartHomeCommandModel()
                 {
                     DeviceId = Id,

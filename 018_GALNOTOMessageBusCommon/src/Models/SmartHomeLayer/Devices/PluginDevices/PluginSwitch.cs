@@ -125,7 +125,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 if (SwitchFeedbackDatapoint != null)
                 {
                     telegramsSender.SendCommand(SwitchFeedbackDatapoint.GroupAddress, Value.IsOn.ConvertBooleanToStringBoolean(),
-                                                SwitchFeedbackDatapoint.DatapointType.ID);
+                                                SwitchFeedbackDatapoint.DatapointType.ID, KnxCommandType.GroupValueResponse);
                 }
             }
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.KnxDatapointTypes;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using TaldaLor.Crypto.RestClient;
 

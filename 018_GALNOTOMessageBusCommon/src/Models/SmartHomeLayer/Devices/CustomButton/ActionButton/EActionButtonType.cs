@@ -5,6 +5,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.A
         GroupAddress = 0,
         LogicAction = 1,
         LogicState = 2,
-        DynamicValue = 3
+        DynamicValue = 3,
+        ActionDynamicValueButton = DynamicValue,
+        ActionGroupAddressButton = GroupAddress,
+        ActionLogicActionButton = LogicAction,
+        ActionLogicButton = LogicAction,
+        ActionLogicStateButton = LogicState,
+        DYNAMIC_VALUE = DynamicValue
     }
 }

@@ -31,6 +31,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.ActionBut
 
         public EActionButtonType Type { get; set; }
 
+        /// <summary>Values of the "ActionType" property naming a button's kind in JSON.</summary>
+        public const string GROUP_ADDRESS_TYPE = nameof(EActionButtonType.GroupAddress);
+        public const string LOGIC_TYPE = nameof(EActionButtonType.LogicAction);
+        public const string LOGIC_STATE_TYPE = nameof(EActionButtonType.LogicState);
+        public const string DYNAMIC_VALUE_TYPE = nameof(EActionButtonType.DynamicValue);
+
         public string StateDescriptor { get; set; }
 
         public int StateIconId { get; set; }

@@ -1,4 +1,3 @@
-using TaldaLor.Common.BaseClasses;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight

@@ -14,7 +14,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.SimpleDev
         /// Construct simple device from group function
         /// </summary>
         /// <param name="groupFunction">group function</param>
-        public GroupFunctionSimpleDTO(GroupFunction groupFunction) : base(groupFunction)
+        public GroupFunctionSimpleDTO(Devices.GroupFunction.GroupFunction groupFunction) : base(groupFunction)
         {
             IsAutomaticGenerated = groupFunction.IsAutomaticGenerated;
         }

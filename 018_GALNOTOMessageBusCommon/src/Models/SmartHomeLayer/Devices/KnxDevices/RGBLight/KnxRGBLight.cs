@@ -1,12 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using GALNOTO.MessageBus.Common.Interfaces;
-using GALNOTO.MessageBus.Common.Models.KnxLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
-using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building.Room;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGBLight
 {

@@ -35,12 +35,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // role is absent; optional roles use FirstOrDefault and pass null on. If a
                     // role occurs more than once, only the first in enumeration order is used.
                     return new SingleChannelRGBLight("rgb_switch",
-                                                     datapoints.First(dp => dp.DatapointRole == DatapointRole.Switch),
-                                                     datapoints.First(dp => dp.DatapointRole == DatapointRole.SwitchFeedback),
-                                                     datapoints.First(dp => dp.DatapointRole == DatapointRole.Color),
-                                                     datapoints.First(dp => dp.DatapointRole == DatapointRole.ColorState),
-                                                     datapoints.FirstOrDefault(dp => dp != null && dp.DatapointRole == DatapointRole.RelativeDimming),
-                                                     datapoints.FirstOrDefault(dp => dp != null && dp.DatapointRole == DatapointRole.AbsoluteDimming),
+                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
+                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
+                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorState),
+                                                     datapoints.FirstOrDefault(dp => dp != null && dp.DatapointRole == EDatapointRole.RelativeDimming),
+                                                     datapoints.FirstOrDefault(dp => dp != null && dp.DatapointRole == EDatapointRole.AbsoluteDimming),
                                                      telegramsSender);
                 }
 
@@ -52,47 +52,47 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // duplicate ends the whole call rather than falling through to the later
                     // kinds.
                     return new MultiChannelFeedbackRGBLight("rgb_switch",
-                                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.Switch),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.SwitchFeedback),
-                                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.Color),
-                                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.ColorFeedback),
-                                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.ChannelSwitch),
-                                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.ChannelState),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.RelativeDimming),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.AbsoluteDimming),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.DimmingState),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.ColorTransition),
-                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.ColorTransitionState),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorFeedback),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.ChannelSwitch),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.ChannelState),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.RelativeDimming),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.AbsoluteDimming),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.DimmingState),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.ColorTransition),
+                                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.ColorTransitionState),
                                                             telegramsSender);
                 }
 
                 // Multi channel RGB light
-                if (datapoints.Any(dp => dp.DatapointRole == DatapointRole.RgbLogicSwitch))
+                if (datapoints.Any(dp => dp.DatapointRole == EDatapointRole.RgbLogicSwitch))
                 {
                     // Detected by role rather than by type id, so it catches configurations
                     // without an "rgb_switch" datapoint. It still runs after both "rgb_switch"
                     // branches and loses to them when both apply.
                     return new MultiChannelRGBLight("rgb_switch", 
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.RgbLogicSwitch),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.Rgb),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.RgbState),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.LogicSwitch),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.Transition),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.TransitionState),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.StateSwitch),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.State),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.Red),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.RedLogicSwitch),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.RedState),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.Green),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.GreenLogicSwitch),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.GreenState),
-                                                    datapoints.First(dp => dp.DatapointRole == DatapointRole.Blue),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.BlueLogicSwitch),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.BlueState),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.Brightness),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.BrightnessLogicSwitch),
-                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.BrightnessState),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.RgbLogicSwitch),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.Rgb),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.RgbState),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.LogicSwitch),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.Transition),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.TransitionState),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.StateSwitch),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.State),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.Red),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.RedLogicSwitch),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.RedState),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.Green),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.GreenLogicSwitch),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.GreenState),
+                                                    datapoints.First(dp => dp.DatapointRole == EDatapointRole.Blue),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BlueLogicSwitch),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BlueState),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.Brightness),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BrightnessLogicSwitch),
+                                                    datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BrightnessState),
                                                     telegramsSender);
 
                 }
@@ -103,12 +103,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // Only feedback-flagged "xyy" datapoints qualify; an "xyy" datapoint without
                     // the flag falls through to the later checks.
                     return new XyYRGBLight("rgb_switch",
-                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.Switch),
-                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.SwitchFeedback),
-                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.AbsoluteDimming),
-                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.DimmingState),
-                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.Color),
-                                            datapoints.First(dp => dp.DatapointRole == DatapointRole.ColorState),
+                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
+                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.AbsoluteDimming),
+                                            datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.DimmingState),
+                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
+                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorState),
                                             telegramsSender);
                 }
 
@@ -116,33 +116,33 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                 if (datapoints.FirstOrDefault(dp => HasId("rgbw", dp) && dp.FeedbackFlag) != null)
                 {
                     return new SingleChannelRGBWLight("rgb_switch", 
-                                                        datapoints.First(dp => dp.DatapointRole == DatapointRole.Switch),
-                                                        datapoints.First(dp => dp.DatapointRole == DatapointRole.SwitchFeedback),
-                                                        datapoints.First(dp => dp.DatapointRole == DatapointRole.Color),
-                                                        datapoints.First(dp => dp.DatapointRole == DatapointRole.ColorState),
+                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
+                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
+                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorState),
                                                         telegramsSender);
                 }
 
                 // HSV light
-                if (datapoints.Any(dp => dp.DatapointRole == DatapointRole.HsvSet))
+                if (datapoints.Any(dp => dp.DatapointRole == EDatapointRole.HsvSet))
                 {
                     // The HsvSet test only decides the kind. Switch, SwitchFeedback,
                     // AbsoluteDimming, DimmingState and the other First lookups must also be
                     // present, or the call throws instead of reaching the final exception.
                     return new HSVRGBLight("rgb_switch",
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.Switch),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.SwitchFeedback),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.Hue),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.Saturation),
-                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.Value),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.HsvSet),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.Hsv),
-                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.HsvChange),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.AbsoluteDimming),
-                                           datapoints.First(dp => dp.DatapointRole == DatapointRole.DimmingState),
-                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.RelativeDimming),
-                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.ColorTransition),
-                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == DatapointRole.ColorTransitionState),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.Hue),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.Saturation),
+                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.Value),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.HsvSet),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.Hsv),
+                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.HsvChange),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.AbsoluteDimming),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.DimmingState),
+                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.RelativeDimming),
+                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.ColorTransition),
+                                           datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.ColorTransitionState),
                                            telegramsSender);
                 }
             }

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using TaldaLor.API.Model;
 using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.Common.Extensions;
 using TaldaLor.Common.Tasks;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
@@ -16,7 +15,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueVi
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Temperature
 {
-    public class AbsoluteOffsetTempControl : KnxTemperatureControl
+    public partial class AbsoluteOffsetTempControl : KnxTemperatureControl
     {
         private event EventHandler<BelriniaTelegram> HvacFeedbackReceived;
         private event EventHandler<BelriniaTelegram> SetpointFeedbackReceived;
@@ -82,7 +81,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
                 DatapointType modeType;
                 // Custom decoding swaps in the DPTHVACModeMDTCustom type, which is used only for
                 // the mode feedback and not for the write.
-                if (deviceDTO.HvacDecoding == HvacDecodingTypes.Custom)
+                if (deviceDTO.HvacDecoding == EHvacDecoding.DPTofMDT)
                 {
                     modeType = new DPTHVACModeMDTCustom();
                 }

@@ -241,7 +241,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
 
         public override bool Execute(SmartHomeCommandModel command)
         {
-            if (command.Action == ESmartHomeCommandAction.SetTemperature)
+            if (command.Action == EAction.SetTemperature)
             {
                 // An empty parameter is logged and rejected without sending anything.
                 if (string.IsNullOrEmpty(command.Parameter))

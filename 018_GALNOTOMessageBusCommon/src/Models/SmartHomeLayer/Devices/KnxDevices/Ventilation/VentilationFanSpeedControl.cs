@@ -2,9 +2,8 @@ using System.Linq;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilation;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
 using GALNOTO.MessageBus.Common.Interfaces;
-using TaldaLor.API.Model.DatapointTypes;
-using TaldaLor.API.Delegates;
 using TaldaLor.API.Model.Templates;
+using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
 using Newtonsoft.Json;
@@ -180,7 +179,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
                 FanSpeedFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // The cast assumes the feedback datatype derives from MultiStateDPT; another type
                 // would throw InvalidCastException here.
-                value.FanSpeed = ((MultiStateDPT) FanSpeedFeedbackDatapoint.DatapointType).GetValue();
+                value.FanSpeed = (int)((MultiStateDPT) FanSpeedFeedbackDatapoint.DatapointType).GetValue();
                 // Raised on every fan-speed telegram, even when the value did not change, unlike
                 // the temperature branches below.
                 OnValueChanged("FanSpeed");

@@ -77,7 +77,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.
             // StateString is announced on every update, even when nothing changed, and before
             // Album and IsRepeatActive are copied, so a handler reading those during this notice
             // still sees the previous values.
-            OnValueChanged(nameof(StateString));
+            OnValueChanged(nameof(Value));
             Value.Album = state.Album;
             Value.IsRepeatActive = state.IsRepeatActive;
         }

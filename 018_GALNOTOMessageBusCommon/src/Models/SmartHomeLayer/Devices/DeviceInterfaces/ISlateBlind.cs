@@ -1,0 +1,9 @@
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.ValueViewModels;
+
+namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces
+{
+    public interface ISlateBlind
+    {
+        SlateBlindValue Value { get; }
+    }
+}
