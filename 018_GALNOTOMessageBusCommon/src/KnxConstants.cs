@@ -4,6 +4,6 @@ namespace GALNOTO.MessageBus.Common
     public static class KnxConstants
     {
         /// <summary>Topic of the OS settings answer (BelriniaOsSettingsResponseMessage.Topic).</summary>
-        public const string ConfigChanged = nameof(Message.Settings.BelriniaOsSettingsResponseMessage);
+        public const string ConfigChanged = Message.Settings.BelriniaOsSettingsResponseMessage.MessageTopic;
     }
 }

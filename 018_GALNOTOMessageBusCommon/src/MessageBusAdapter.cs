@@ -176,7 +176,7 @@ namespace GALNOTO.MessageBus.Common
                 string body = frames[1].ConvertToString();
                 try
                 {
-                    HandleMessage(topic, body);
+                    WithoutSynchronizationContext(() => HandleMessage(topic, body));
                 }
                 catch (Exception ex)
                 {
@@ -222,6 +222,30 @@ namespace GALNOTO.MessageBus.Common
         }
 
         private void Timer_Elapsed(object sender, NetMQTimerEventArgs e)
+        {
+            WithoutSynchronizationContext(CheckConnection);
+        }
+
+        /// <summary>
+        /// Raises the events from the poller thread with no synchronization context, so an await in an
+        /// async handler resumes on the thread pool instead of posting to the poller, which may be
+        /// disposed by then.
+        /// </summary>
+        private static void WithoutSynchronizationContext(Action action)
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        private void CheckConnection()
         {
             if (MessageBusConnectionState == MessageBusConnectionState.NotConnected)
             {

@@ -126,7 +126,7 @@ public class LinuxConfigurationController : ControllerBase
 
             // when running the first time after installing the image, the new one will run on which we started directly
             // the second time (update an already updated system) the new one will be on which we started was down loading
-            var updateState = _linuxConfigurationService.RunImageOperationScript(ELinuxScriptOperation.WriteOsImage, runningPartition, null);
+            var updateState = _linuxConfigurationService.RunImageOperationScript(ELinuxScriptOperation.UPDATE, runningPartition, null);
 
             if (updateState)
             {

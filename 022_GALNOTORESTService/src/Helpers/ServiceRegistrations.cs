@@ -4,15 +4,18 @@ namespace GALNOTO.REST.Service
 {
     /// <summary>
     /// DI registrations of the REST service: every service class of this program (namespace
-    /// GALNOTO.REST.Service.Services), the data providers of the DAL and the icon service are singletons, each one
-    /// instance behind all of its own interfaces. Classes named ...Windows / ...Linux are taken only on that system.
+    /// GALNOTO.REST.Service.Services), the data providers of the DAL, the icon service and the device factory are
+    /// singletons, each one instance behind all of its own interfaces. Classes named ...Windows / ...Linux are taken only on that system.
     /// Helpers/WarmUpServices resolves them at start.
     /// </summary>
     public static class ServiceRegistrations
     {
         public static void Register(IServiceCollection services)
         {
-            AddSingletons(services, typeof(ServiceRegistrations).Assembly, "GALNOTO.REST.Service.Services", "GALNOTO.REST.Service");
+            // The service classes also stand behind interfaces of the bus library (IPluginCommunication,
+            // IWebSocketSender, ITelegramsSender) and of the icon repository (IGalnotoInformation, ISmartHomeIconHandler).
+            AddSingletons(services, typeof(ServiceRegistrations).Assembly, "GALNOTO.REST.Service.Services", "GALNOTO.");
+            services.AddSingleton<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceFactory>();
             AddSingletons(services, typeof(GALNOTO.Database.DAL.Helpers.ConnectionStringManager).Assembly, "GALNOTO.Database.DAL.MySqlDataProvider", "GALNOTO.Database.DAL.Interfaces");
             AddSingletons(services, typeof(GALNOTO.IconRepository.Services.IconsService.IIconService).Assembly, "GALNOTO.IconRepository.Services", "GALNOTO.IconRepository");
         }
@@ -53,6 +56,11 @@ namespace GALNOTO.REST.Service
                 if (!hasPublicConstructor || typeof(Exception).IsAssignableFrom(type) || typeof(Attribute).IsAssignableFrom(type)
                     || (interfaces.Length == 0 && !type.Name.EndsWith("Service", StringComparison.Ordinal)))
                 {
+                    continue;
+                }
+                if (services.Any(d => d.ServiceType == type || interfaces.Contains(d.ServiceType)))
+                {
+                    // Registered by Program already (e.g. the token service shared with the JWT validation).
                     continue;
                 }
                 services.AddSingleton(type);

@@ -41,7 +41,7 @@ namespace GALNOTO.REST.Service.ViewModels
                 EmailFrom = model.EmailSettings.EmailFrom,
                 EmailSendingTimeoutInMiliseconds = model.EmailSettings.EmailSendingTimeoutInMiliseconds,
                 EmailTo = model.EmailSettings.EmailTo,
-                Port = model.EmailSettings.Port,
+                Port = (ushort)model.EmailSettings.Port,
                 SMTPServer = model.EmailSettings.SMTPServer,
                 UseSSL = model.EmailSettings.UseSSL
             };

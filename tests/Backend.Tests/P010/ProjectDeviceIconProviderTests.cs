@@ -68,8 +68,13 @@ public class ProjectDeviceIconProviderTests
             $"SELECT COUNT(*) FROM `{YouviTestDatabase.Name}`.`shl$device_shl$building_part` db JOIN `{YouviTestDatabase.Name}`.`shl$building_part` bp ON bp.Id = db.ShlBuildingPartId WHERE bp.ShlBuildingPartId = '{room.Id}'")));
         Assert.ThrowsAny<Exception>(() => shl.AddSmartHomeDeviceToRoom(project.Id, Guid.NewGuid().ToString(), room.Id));
 
-        // Read back as the services load projects: the room of the project's building holds the device.
-        var loaded = new MySqlDataProvider(null).GetAllProjects()[project.Id];
+        // Read back as the services load projects: the device is rebuilt through the device factory, inside its room.
+        var factory = new DeviceFactory(null, null, null, new TaldaLor.Crypto.RestClient.RestClientCryptoContainer());
+        var loaded = new MySqlDataProvider(factory).GetAllProjects()[project.Id];
+        var device = Assert.IsType<KnxSwitch>(Assert.Single(loaded.SmartHomeDevices.Values));
+        Assert.Equal(lamp.Id, device.Id);
+        Assert.Equal("Kitchen lamp", device.Name);
+        Assert.Equal("0/0/2", device.FeedbackDatapoint.GroupAddress);
         Assert.Contains(lamp.Id, loaded.BuildingWithSmartHomeDevices.GetAllSubBuildingParts().Single(bp => bp.Id == room.Id).SmartHomeDeviceIds);
     }
 

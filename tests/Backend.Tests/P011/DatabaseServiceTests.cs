@@ -58,6 +58,21 @@ public class DatabaseServiceTests
             }
             Assert.Equal(request.Id, answer.Id);
             Assert.Equal(timeStamp, answer.TelegramReceivedMessages[0].BelriniaTelegram.TimeStamp);
+
+            // Project requests: a project stored over the bus comes back in the list of all projects.
+            var replies = new BlockingCollection<BaseMessage>();
+            client.MessageReceived += (_, message) => { if (message is StoreProjectDataResponse or GetAllProjectsFromDatabaseResponse) replies.Add(message); };
+            client.SubscribeToMessage(StoreProjectDataResponse.MessageTopic);
+            client.SubscribeToMessage(GetAllProjectsFromDatabaseResponse.MessageTopic);
+            var store = new StoreProjectDataMessage { RequestId = Guid.NewGuid(), ProjectModel = new GALNOTO.MessageBus.Common.Models.Project.ProjectModel { Guid = Guid.NewGuid().ToString(), Name = "P011 project" } };
+            client.SendMessage(store);
+            Assert.True(replies.TryTake(out var stored, Timeout), "no answer to the stored project");
+            var load = new GetAllProjectsFromDatabaseMessage { RequestId = Guid.NewGuid() };
+            client.SendMessage(load);
+            Assert.True(replies.TryTake(out var loaded, Timeout), "no answer with the projects");
+            var projects = Assert.IsType<GetAllProjectsFromDatabaseResponse>(loaded);
+            Assert.Equal(load.RequestId, projects.RequestId);
+            Assert.Contains(projects.Projects.Values, p => p.Name == "P011 project" && p.Id == ((StoreProjectDataResponse)stored).ProjectModel.Id);
         }
         finally
         {

@@ -22,7 +22,7 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilteringRules
         /// </summary>
         public RangeIPFilterRule OutboundRule { get; set; }
 
-        public override string Topic => nameof(SetIPFilterRulesMessage);
+        public override string Topic => MessageTopic;
 
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace GALNOTO.MessageBus.Common.Message.IoTBridge
     {
         public const string MessageTopic = "DeleteShDevice";
 
-        public override string Topic => nameof(DeleteShDeviceMessage);
+        public override string Topic => MessageTopic;
 
         public SmartHomeDeviceDTO Device { get; set; }
 

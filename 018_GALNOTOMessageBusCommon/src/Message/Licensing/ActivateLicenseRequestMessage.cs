@@ -27,7 +27,7 @@ namespace GALNOTO.MessageBus.Common.Message.Licensing
 
         public override string Topic
         {
-            get { return nameof(ActivateLicenseRequestMessage); }
+            get { return MessageTopic; }
         }
 
         public override string SerializeMessage()

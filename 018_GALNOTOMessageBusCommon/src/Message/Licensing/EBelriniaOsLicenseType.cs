@@ -6,6 +6,12 @@ namespace GALNOTO.MessageBus.Common.Message.Licensing
         TrialLicense,
         TrialLicenseExpired,
         FullLicense,
-        InvalidLicense
+        InvalidLicense,
+        Standard,
+        // Names 022 uses; they stand for the values above, so 014's licence checks see them alike.
+        Unknown = UnknownLicense,
+        Trial = TrialLicense,
+        Expired = TrialLicenseExpired,
+        Full = FullLicense
     }
 }

@@ -9,9 +9,7 @@ namespace GALNOTO.MessageBus.Common.Message.Settings
 
         public override string Topic
         {
-            // The Topic is the class name and differs from MessageTopic, which lacks the "Message"
-            // suffix, so a subscriber using the constant would not match.
-            get { return nameof(BelriniaOsSettingsRequestMessage); }
+            get { return MessageTopic; }
         }
 
         public override string SerializeMessage()

@@ -71,8 +71,7 @@ namespace GALNOTO.MessageBus.Common.Message.Settings
 
         public override string Topic
         {
-            // Like the request, the topic is the class name, not MessageTopic.
-            get { return nameof(BelriniaOsSettingsResponseMessage); }
+            get { return MessageTopic; }
         }
 
         public override string SerializeMessage()

@@ -40,8 +40,7 @@ namespace GALNOTO.MessageBus.Common.Message.Settings
 
         public override string Topic
         {
-            // The class name, not the MessageTopic constant, is what the bus routes on.
-            get { return nameof(UpdateGeneralSettingsMessage); }
+            get { return MessageTopic; }
         }
 
         public override string SerializeMessage()

@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.Services.Network
 
         private void NetworkChange_NetworkAddressChanged(object? sender, EventArgs e)
         {
-            var currentIpAddresses = IPHelper.FindLanAddresses();
+            var currentIpAddresses = IPHelper.FindLanAddresses().ToList();
             if (!currentIpAddresses.Contains(_userSettingsService.Get().IPAddress))
             {
                 s_logger.Info($"Found those IP Addresses {string.Join(", ", currentIpAddresses)}");

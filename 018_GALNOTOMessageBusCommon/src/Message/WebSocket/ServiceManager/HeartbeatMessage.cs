@@ -4,7 +4,7 @@ using System;
 namespace GALNOTO.MessageBus.Common.Message.WebSocket.ServiceManager
 {
     /// <summary>
-    /// Periodic liveness signal sent on the "heartbeat" namespace.
+    /// Periodic liveness signal sent on the "HeartbeatMessage" namespace.
     /// </summary>
     public class HeartbeatMessage : WebSocketMessage
     {
@@ -12,7 +12,7 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.ServiceManager
 
         #region Overrides of WebSocketMessage
 
-        public override string NameSpace { get => "heartbeat"; }
+        public override string NameSpace { get => MessageTopic; }
 
         #endregion
 

@@ -31,7 +31,7 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.ServiceManager
         /// <summary>
         /// Clients subscribe on this namespace; renaming it breaks them.
         /// </summary>
-        public override string NameSpace => "serviceStates";
+        public override string NameSpace => MessageTopic;
 
         public string ServiceName { get; set; }
 

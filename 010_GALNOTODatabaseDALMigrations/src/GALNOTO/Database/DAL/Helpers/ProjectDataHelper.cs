@@ -12,7 +12,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 
 namespace GALNOTO.Database.DAL.Helpers
 {
-    internal class ProjectDataHelper
+    internal partial class ProjectDataHelper
     {
         public IDictionary<int, ProjectModel> MapProjectModels(ProjectEntitiesDataDTO dto, DeviceFactory deviceFactory)
         {
@@ -93,6 +93,11 @@ namespace GALNOTO.Database.DAL.Helpers
             ShlBuildingPart root = shlBuildingParts.FirstOrDefault(bp => bp.ParentBuildingPartId == null);
             if (root != null)
                 model.BuildingWithSmartHomeDevices = MapSmartHomeBuildingPart(root, shlBuildingParts, smartHomeBuildingParts, deviceGuids);
+
+            // The devices themselves are rebuilt only when the caller gives a device factory.
+            if (deviceFactory != null)
+                foreach (var device in smartHomeDevices.Select(d => MapSmartHomeDevice(d, deviceFactory)).Where(d => d != null))
+                    model.SmartHomeDevices[device.Id] = device;
 
             foreach (var rule in filterRules.Where(r => r.ParentFilterRuleId == null))
             {

@@ -10,9 +10,9 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
     {
         public AuthorizationPluginRequestMessage(AuthorizationPluginRequest request)
         {
-            NameSpace = "plugin_Authorization";
+            NameSpace = "events.bus.plugin";
             ObjectId = Guid.NewGuid();
-            Event = "request";
+            Event = "authorizePluginRequest";
             Payload = request;
         }
     }

@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public CityNameResponseMessage(CityNameResponse city, Guid requestId)
         {
             ObjectId = requestId;
-            NameSpace = "plugin_User_Information";
-            Event = "response";
+            NameSpace = "events.bus.plugin";
+            Event = "getCityNameResponse";
             Payload = city;
         }
     }

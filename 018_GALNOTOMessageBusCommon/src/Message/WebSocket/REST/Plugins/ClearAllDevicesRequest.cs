@@ -7,8 +7,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
     {
         public ClearAllDevicesRequest()
         {
-            NameSpace = "plugin_clear_devices";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "clearAllDevicesRequest";
             ObjectId = System.Guid.NewGuid();
         }
     }

@@ -10,9 +10,9 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
     {
         public ConnectPluginRequestMessage(ConnectPluginRequest request)
         {
-            NameSpace = "plugin_Connect";
+            NameSpace = "events.bus.plugin";
             ObjectId = Guid.NewGuid();
-            Event = "request";
+            Event = "connectPluginRequest";
             Payload = request;
         }
     }

@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public CreatePluginDeviceRequestMessage(CreatePluginDeviceRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "plugin_Device_Create";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "createDeviceRequest";
             Payload = request;
         }
     }

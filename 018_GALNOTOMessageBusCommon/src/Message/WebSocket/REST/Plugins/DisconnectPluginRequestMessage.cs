@@ -10,9 +10,9 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
     {
         public DisconnectPluginRequestMessage(DisconnectPluginRequest request)
         {
-            NameSpace = "plugin_Disconnect";
+            NameSpace = "events.bus.plugin";
             ObjectId = Guid.NewGuid();
-            Event = "request";
+            Event = "disconnectPluginRequest";
             Payload = request;
         }
     }

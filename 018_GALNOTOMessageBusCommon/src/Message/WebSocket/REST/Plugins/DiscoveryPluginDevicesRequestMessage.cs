@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public DiscoveryPluginDevicesRequestMessage(DiscoveryPluginDevicesRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "plugin_Discovery_Devices";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "pluginDiscoveryRequest";
             Payload = request;
         }
     }

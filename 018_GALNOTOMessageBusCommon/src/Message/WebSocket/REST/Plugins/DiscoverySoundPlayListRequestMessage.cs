@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public DiscoverySoundPlayListRequestMessage(DiscoverySoundPlayListRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "plugin_Discovery_Sonos";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "pluginSoundPlayListDiscoveryRequest";
             Payload = request;
         }
     }

@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public DiscoverySoundTracksRequestMessage(DiscoverySoundTracksRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "plugin_Discovery_SonosTrack";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "pluginSoundTracksDiscoveryRequest";
             Payload = request;
         }
     }

@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public ExecuteActionMessage(ActionRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "plugin_Actions";
-            Event = "request";
+            NameSpace = "events.bus.plugin";
+            Event = "executeAction";
             Payload = request;
         }
     }

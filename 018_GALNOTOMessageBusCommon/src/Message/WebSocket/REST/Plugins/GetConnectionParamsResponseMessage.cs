@@ -13,8 +13,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         {
             // Echoes the caller's request id so the reply can be matched to its request.
             ObjectId = requestId;
-            NameSpace = "set.support";
-            Event = "getConnectionParams";
+            NameSpace = "events.bus.plugin";
+            Event = "getConnectionParamsResponse";
             Payload = connectionParams;
         }
     }

@@ -9,10 +9,10 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
     {
         public GetPluginsRequestMessage()
         {
-            NameSpace = "set.support";
+            NameSpace = "events.bus.plugin";
             // A new id per request, used to match the GetPluginsResponseMessage that answers it.
             ObjectId = Guid.NewGuid();
-            Event = "getPlugins";
+            Event = "getPluginsRequest";
         }
     }
 }

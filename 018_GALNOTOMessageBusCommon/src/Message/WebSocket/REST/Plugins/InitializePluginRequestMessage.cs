@@ -13,8 +13,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         {
             Payload = request;
             ObjectId = Guid.NewGuid();
-            NameSpace = "set.support";
-            Event = "initializePlugin";
+            NameSpace = "events.bus.plugin";
+            Event = "initializePluginRequest";
         }
     }
 }

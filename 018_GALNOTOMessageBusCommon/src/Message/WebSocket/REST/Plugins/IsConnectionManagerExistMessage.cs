@@ -4,16 +4,15 @@ using System;
 namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
 {
     /// <summary>
-    /// Event name starts with a capital letter, unlike the other events, and must match the
-    /// receiver's spelling exactly.
+    /// Event name must match the receiver's spelling exactly.
     /// </summary>
     public class IsConnectionManagerExistMessage : PluginWebSocketMessage<IsConnectionManagerExistsRequest>
     {
         public IsConnectionManagerExistMessage(IsConnectionManagerExistsRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "set.support";
-            Event = "IsConnectionManagerExist";
+            NameSpace = "events.bus.plugin";
+            Event = "getConnectionManagerExistence";
             Payload = request;
         }
     }

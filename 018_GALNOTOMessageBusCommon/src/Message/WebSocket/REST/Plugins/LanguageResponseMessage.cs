@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public LanguageResponseMessage(LanguageResponse language, Guid requestId)
         {
             ObjectId = requestId;
-            NameSpace = "set.support";
-            Event = "language";
+            NameSpace = "events.bus.plugin";
+            Event = "getYOUVILanguageResponse";
             Payload = language;
         }
     }

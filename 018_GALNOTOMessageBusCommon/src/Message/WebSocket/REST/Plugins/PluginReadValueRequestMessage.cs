@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public PluginReadValueRequestMessage(PluginReadValueRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "set.support";
-            Event = "pluginReadValue";
+            NameSpace = "events.bus.plugin";
+            Event = "readDeviceValueRequest";
             Payload = request;
         }
     }

@@ -12,8 +12,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public RemovePluginDeviceRequestMessage(RemovePluginDeviceRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "set.support";
-            Event = "removePluginDevice";
+            NameSpace = "events.bus.plugin";
+            Event = "removeDeviceRequest";
             Payload = request;
         }
     }

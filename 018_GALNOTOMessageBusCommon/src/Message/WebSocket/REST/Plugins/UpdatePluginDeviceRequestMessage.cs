@@ -11,8 +11,8 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST.Plugins
         public UpdatePluginDeviceRequestMessage(UpdatePluginDeviceRequest request)
         {
             ObjectId = Guid.NewGuid();
-            NameSpace = "set.support";
-            Event = "updatePluginDevice";
+            NameSpace = "events.bus.plugin";
+            Event = "updateDeviceRequest";
             Payload = request;
         }
     }

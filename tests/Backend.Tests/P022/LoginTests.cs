@@ -1,0 +1,86 @@
+using System.Diagnostics;
+using System.Net;
+using System.Security.Cryptography;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// Login through RestClientCrypto (handshake, then POST api/v4/users/login) against the running service, with one
+/// administrator in a test database (youvi_p022_tests) the service is pointed at.
+/// </summary>
+public sealed class LoginTests : IClassFixture<LoginTests.Database>
+{
+    public sealed class Database : IDisposable
+    {
+        public const string Name = "youvi_p022_tests";
+        public const string User = "p022admin";
+        public const string Password = "p022-secret";
+        public RestServiceHost Host { get; }
+
+        public Database()
+        {
+            byte[] salt = RandomNumberGenerator.GetBytes(27);
+            // Stored form of the REST service's users: salt followed by the PBKDF2 subkey, Base64.
+            byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
+            string hash = Convert.ToBase64String(salt.Concat(subkey).ToArray());
+            Sql($"DROP DATABASE IF EXISTS {Name}; CREATE DATABASE {Name}; USE {Name}; " +
+                "CREATE TABLE `youvi$user` (Id int AUTO_INCREMENT PRIMARY KEY, Username varchar(200) NOT NULL UNIQUE, Password varchar(500), " +
+                "Salt longblob, RefreshToken varchar(500), RefreshTokenExpiryTime datetime(6), YouviUserTypeId int NOT NULL); " +
+                $"INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES ('{User}', '{hash}', X'{Convert.ToHexString(salt)}', 1);");
+            Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Sql($"DROP DATABASE IF EXISTS {Name};");
+        }
+
+        private static void Sql(string sql)
+        {
+            var start = new ProcessStartInfo("mysql") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };
+            start.ArgumentList.Add("-h127.0.0.1");
+            start.ArgumentList.Add("-uroot");
+            start.Environment["MYSQL_PWD"] = Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty;
+            using Process mysql = Process.Start(start)!;
+            mysql.StandardInput.Write(sql);
+            mysql.StandardInput.Close();
+            string error = mysql.StandardError.ReadToEnd();
+            mysql.WaitForExit();
+            Assert.True(mysql.ExitCode == 0, error);
+        }
+    }
+
+    private sealed class User
+    {
+        public string Username { get; set; }
+    }
+
+    private readonly RestServiceHost _host;
+
+    public LoginTests(Database database) => _host = database.Host;
+
+    private RestClientCrypto Client(string password) =>
+        new RestClientCrypto(_host.BaseAddress).InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", Database.User, password, "api/v4/users/refresh-token");
+
+    [Fact]
+    public async Task AdministratorLogsInAndReadsTheUsers()
+    {
+        using RestClientCrypto client = Client(Database.Password);
+        Assert.True((await client.InitializeLogin(true)).IsSuccess);
+
+        var users = await client.Get<List<User>>("api/v4/users/");
+        Assert.True(users.IsSuccess, users.ErrorMessage);
+        Assert.Contains(users.Body, u => u.Username == Database.User);
+    }
+
+    [Fact]
+    public async Task WrongPasswordIsRefused()
+    {
+        using RestClientCrypto client = Client("not-the-password");
+        var login = await client.InitializeLogin(true);
+        Assert.False(login.IsSuccess);
+    }
+}
