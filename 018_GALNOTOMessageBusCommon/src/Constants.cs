@@ -24,6 +24,16 @@ namespace GALNOTO.MessageBus.Common
         public const string IoTBridgeProductName = "YOUVI IoT Bridge";
 
         /// <summary>
+        /// User name of the default web user (EYouviUserType.YouviDefaultWebUser).
+        /// </summary>
+        public const string DefaultUser = "DefaultUser";
+
+        /// <summary>
+        /// Data folder on Linux (the folder of ServicesConfiguration.dat).
+        /// </summary>
+        public const string LinuxYouviDataFolder = "/usr/share/YOUVIÂ®";
+
+        /// <summary>
         /// Multicast group and port on which the REST service answers discovery requests.
         /// </summary>
         public static readonly IPAddress DiscoveryMulticastAddress = IPAddress.Parse("239.255.0.119");

@@ -3,6 +3,8 @@ namespace GALNOTO.MessageBus.Common.Models
     public enum EDeviceMessageType
     {
         VisuAction,
-        ShowNotification
+        ShowNotification,
+        action = VisuAction,
+        notification = ShowNotification
     }
 }

@@ -15,6 +15,8 @@ namespace GALNOTO.MessageBus.Common.Models
         CALL,
         ERROR,
         RUNNING,
-        STANDBY
+        STANDBY,
+        Unregister,
+        Registered = REGISTERED
     }
 }

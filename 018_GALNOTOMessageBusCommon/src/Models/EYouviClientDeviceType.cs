@@ -3,6 +3,8 @@ namespace GALNOTO.MessageBus.Common.Models
     public enum EYouviClientDeviceType
     {
         PANEL,
-        MOBILE
+        MOBILE,
+        Panel = PANEL,
+        MobileApp = MOBILE
     }
 }

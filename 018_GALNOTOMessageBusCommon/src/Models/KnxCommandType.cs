@@ -13,6 +13,7 @@ namespace GALNOTO.MessageBus.Common.Models
         GroupValueWriteRequest = Write,
         GroupWrite = Write,
         WRITE = Write,
-        write = Write
+        write = Write,
+        VALUE_WRITE = Write
     }
 }

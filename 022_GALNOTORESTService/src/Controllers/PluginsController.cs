@@ -175,7 +175,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
     {
         try
         {
-            IEnumerable<MessageBus.Common.Models.Plugins.DeviceConfigurationDTO> result = pluginsService.DevicesConfigurations();
+            IEnumerable<MessageBus.Common.Models.Plugins.Operations.PluginDeviceConfiguration> result = pluginsService.DevicesConfigurations();
             return Ok(result);
         }
         catch (Exception ex)
@@ -200,7 +200,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
         try
         {
             _logger.Info("[GetDeviceConfiguration] for plugin: " + Id);
-            IEnumerable<MessageBus.Common.Models.Plugins.DeviceConfigurationDTO> result =
+            MessageBus.Common.Models.Plugins.Operations.PluginDeviceConfiguration result =
                 pluginsService.GetPluginDeviceConfiguration(Guid.Parse(Id));
             return Ok(result);
         }
@@ -413,7 +413,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
                 throw new Exception("Failed to authorize plugin");
 
             MessageBus.Common.Models.Plugins.TokenDTO result =
-                await pluginsService.RequestingAccessToken(request.Code, auth.OAuthorizationParams);
+                await pluginsService.RequestingAccessToken(request.Code, auth.AuthorizationData);
             return result;
         }
         catch (Exception ex)

@@ -71,7 +71,7 @@ namespace GALNOTO.REST.Service.Controllers
                     EmailSendingTimeoutInMiliseconds = 15000
                 };
 
-                await _emailService.SendMail(emailInfo.TextBody, emailInfo.Subject, emailInfo.EmailTo, System.Linq.Enumerable.Empty<string>(), emailSettings);
+                await _emailService.SendMail(emailInfo.Subject, emailInfo.TextBody, emailInfo.EmailTo, System.Linq.Enumerable.Empty<string>(), emailSettings);
 
                 return Ok();
             }

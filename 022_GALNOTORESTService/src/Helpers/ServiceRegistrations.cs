@@ -16,6 +16,7 @@ namespace GALNOTO.REST.Service
             // IWebSocketSender, ITelegramsSender) and of the icon repository (IGalnotoInformation, ISmartHomeIconHandler).
             AddSingletons(services, typeof(ServiceRegistrations).Assembly, "GALNOTO.REST.Service.Services", "GALNOTO.");
             services.AddSingleton<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceFactory>();
+            services.AddSingleton<TaldaLor.Common.Services.MailService.IMailService, TaldaLor.Common.Services.MailService.MailService>();
             AddSingletons(services, typeof(GALNOTO.Database.DAL.Helpers.ConnectionStringManager).Assembly, "GALNOTO.Database.DAL.MySqlDataProvider", "GALNOTO.Database.DAL.Interfaces");
             AddSingletons(services, typeof(GALNOTO.IconRepository.Services.IconsService.IIconService).Assembly, "GALNOTO.IconRepository.Services", "GALNOTO.IconRepository");
         }

@@ -7,6 +7,7 @@ namespace GALNOTO.MessageBus.Common.Message.Telegram
         RestService,
         LogicModule,
         EnOceanAdapter,
-        YOUVI_SDK
+        YOUVI_SDK,
+        Rest = RestService
     }
 }

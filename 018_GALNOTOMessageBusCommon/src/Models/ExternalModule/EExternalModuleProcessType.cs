@@ -4,6 +4,8 @@ namespace GALNOTO.MessageBus.Common.Models.ExternalModule
     {
         WINDOWS_SERVICE,
         APP,
-        DAEMON_PROCESS
+        DAEMON_PROCESS,
+        ApplicationExe = APP,
+        WindowsServiceExe = WINDOWS_SERVICE
     }
 }

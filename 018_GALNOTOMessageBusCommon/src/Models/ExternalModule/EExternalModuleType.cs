@@ -4,6 +4,8 @@ namespace GALNOTO.MessageBus.Common.Models.ExternalModule
     {
         PROCESS,
         APP,
-        WIDGET
+        WIDGET,
+        RestApi,
+        Synapse
     }
 }

@@ -3,6 +3,8 @@ namespace GALNOTO.MessageBus.Common.Models.ExternalModule
     public enum EExternalModuleUIType
     {
         WEB_PAGE,
-        APP
+        APP,
+        None,
+        Web = WEB_PAGE
     }
 }

@@ -8,6 +8,10 @@ namespace GALNOTO.MessageBus.Common.Models.InstallationManager
         Finishing,
         Done,
         Failed,
-        Canceled
+        Canceled,
+        NotInstalled,
+        Error = Failed,
+        Installed = Done,
+        InstallationFailed = Failed
     }
 }

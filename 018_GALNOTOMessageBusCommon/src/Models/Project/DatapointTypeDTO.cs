@@ -5,5 +5,13 @@ namespace GALNOTO.MessageBus.Common.Models.Project
     {
         public string Id { get; set; }
         public int Size { get; set; }
+
+        public DatapointTypeDTO() { }
+
+        public DatapointTypeDTO(string id, int size)
+        {
+            Id = id;
+            Size = size;
+        }
     }
 }

@@ -7,6 +7,10 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         UnsupportedVersionError,
         TimedOut,
         UpdateCanceled,
-        UnknownError
+        UnknownError,
+        Imported = Success,
+        WrongPassword = InvalidPasswordError,
+        Unsupported = UnsupportedVersionError,
+        ImportFailed = UnknownError
     }
 }

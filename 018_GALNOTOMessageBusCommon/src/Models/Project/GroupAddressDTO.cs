@@ -9,6 +9,17 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public string Description { get; set; }
         public DatapointTypeDTO DatapointType { get; set; }
 
+        public GroupAddressDTO() { }
+
+        public GroupAddressDTO(string address, string description, DatapointTypeDTO datapointType, IList<string> additionalAddressInfo, int length)
+        {
+            Address = address;
+            Description = description;
+            DatapointType = datapointType;
+            AdditionalAddressInfo = additionalAddressInfo == null ? new List<string>() : new List<string>(additionalAddressInfo);
+            Length = length;
+        }
+
         public override string ToString() => $"{Address} ({Description})";
     }
 }

@@ -10,6 +10,7 @@ namespace GALNOTO.MessageBus.Common.Models.ScheduledTask
         Interval,
         DTL_Interval,
         Dayry,
-        Onetime = DateTime
+        Onetime = DateTime,
+        DateTimeInterval = DTL_Interval
     }
 }

@@ -38,5 +38,7 @@ namespace GALNOTO.MessageBus.Common.Models.ScheduledTask
     public class DateTimeIntervalTask : TaskDTO
     {
         public int? Interval { get; set; }
+        public int Month { get; set; }
+        public int DayOfMonth { get; set; }
     }
 }

@@ -14,6 +14,7 @@ namespace GALNOTO.MessageBus.Common.Models.YouviEventHistory
         public DoorintercomEvent DoorintercomEvent { get; set; }
         public DateTime EventDateAndTime { get; set; }
         public bool Active { get; set; }
+        public string Thumbnail { get; set; }
         public List<YouviEventHistoryItemDTO> YouviEventHistoryItems { get; set; } = new List<YouviEventHistoryItemDTO>();
     }
 

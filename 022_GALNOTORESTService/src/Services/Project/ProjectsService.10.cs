@@ -30,20 +30,20 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
     {
         // Filled once on first call under the shared lock. Every caller then gets the same list
         // instance, so a caller changing it changes it for all later callers.
-        lock (lockIndividualAddressProvider)
+        lock (mLock)
         {
-            if (supportedDatapointtypes == null)
+            if (mSupportedDpts == null)
             {
                 // Ordered by version parsed from the ID, not by string, so "10.1" sorts after
                 // "9.1". An ID that is not a valid version string makes the Version constructor
                 // throw, and nothing is cached.
-                supportedDatapointtypes = API.TaldaLorAPI.GetSupportedDatapointTypes()
+                mSupportedDpts = API.TaldaLorAPI.GetSupportedDatapointTypes()
                     .Select(x => new { Version = new Version(x.ID), SupportedDPT = x })
                     .OrderBy(x => x.Version)
                     .Select(s => s.SupportedDPT).ToList();
             }
         }
-        return supportedDatapointtypes;
+        return mSupportedDpts;
     }
 
 
@@ -74,9 +74,9 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
 
         // Holds the shared lock while reading both filter rules, so the message never pairs an
         // inbound rule with an outbound rule from a different update.
-        lock (lockIndividualAddressProvider)
+        lock (mLock)
         {
-            messageBusService.Send(new IPFilteringRulesResponseMessage(defaultProject.InboundFilterRule, defaultProject.OutboundFilterRule,userSettings.UserSettings.Language));
+            mMessageBusService.Send(new IPFilteringRulesResponseMessage(mCurrent.InboundFilterRule, mCurrent.OutboundFilterRule,mSettingsService.UserSettings.Language));
         }
     }
 

@@ -143,7 +143,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
 
     private IEnumerable<AbstractIPFilterRule> FlattenRules(IEnumerable<AbstractIPFilterRule> allRules)
     {
-        return allRules.SelectMany(GetPlainRules);
+        return allRules.SelectMany(FlattenRules);
     }
 
     private void MessageBusService_GetIPRouterFilterRulesRequested(object? sender, EventArgs e)
@@ -155,7 +155,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
     {
         // Publishing is started in the background without waiting, so the bus handler returns at
         // once. Any failure inside PublishFilterRules is not seen here.
-        Task.Run(PublishFilterRules);
+        Task.Run(SendIPFilteringRulesResponseMessage);
     }
 
     private void MessageBusService_UpdateProjectRequested(object? sender, PojectRequestEventArgs e)

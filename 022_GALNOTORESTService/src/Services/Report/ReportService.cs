@@ -23,6 +23,7 @@ using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
+using KnxDevice = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.KnxDevice;
 
 namespace GALNOTO.REST.Service.Services.Report
 {

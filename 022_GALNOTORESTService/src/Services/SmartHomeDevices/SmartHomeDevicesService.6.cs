@@ -53,7 +53,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             }
             catch (Exception ex)
             {
-                s_log.Error("Initializing the devices failed.", ex);
+                _logger.Error("Initializing the devices failed.", ex);
             }
         }
 
@@ -64,7 +64,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// </summary>
         public async Task AddDevice(SmartHomeDevice device)
         {
-            s_log.Info($"Adding device: {device}");
+            _logger.Info($"Adding device: {device}");
 
             if ((device is GroupFunction group) && group.IsAutomaticGenerated)
                 throw new InvalidOperationException("Automatically generated group functions can not be added.");
@@ -109,7 +109,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
             await device.ReadDeviceValue();
 
-            s_log.Info($"Device added: {device}");
+            _logger.Info($"Device added: {device}");
 
             if (device is DoorIntercomDevice doorIntercomDevice)
             {

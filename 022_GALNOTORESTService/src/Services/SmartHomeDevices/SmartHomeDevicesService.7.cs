@@ -25,10 +25,10 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 var proj = _projectsService.Current;
                 // Listener maps are kept per project id, so a project loaded again reuses and
                 // resets its own map instead of adding a second one.
-                if (!projectsListeners.TryGetValue(proj.Id, out var deviceListeners))
+                if (!_deviceValueEventHandlers.TryGetValue(proj.Id, out var deviceListeners))
                 {
                     deviceListeners = new ConcurrentDictionary<string, ConcurrentDictionary<string, IKNXTelegramHandle>>();
-                    projectsListeners.TryAdd(proj.Id, deviceListeners);
+                    _deviceValueEventHandlers.TryAdd(proj.Id, deviceListeners);
                 }
                 // remove all existing listeners
                 foreach (var valueListeners in deviceListeners)
@@ -60,7 +60,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             }
             catch(Exception ex)
             {
-                logger.Error("Error while SimLoadProject_FinishedLoadingAsync", ex);
+                _logger.Error("Error while SimLoadProject_FinishedLoadingAsync", ex);
                 // Rethrown so the loading caller sees the failure after it is logged.
                 throw;
             }
@@ -82,16 +82,16 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     // The time is recorded before saving, so a failed save still blocks the next
                     // change until changeDelay has passed.
                     lastValueChanged[device.Id] = now;
-                    logger.Debug("Handling device value change " + e + " of device: " + device?.Name);
+                    _logger.Debug("Handling device value change " + e + " of device: " + device?.Name);
                 }
 
                 var dto = device.GetSimpleDTO();
-                await smartHomeRepo.SaveDeviceValueChanges(dto);
+                await _historyProvider.SaveDeviceValueChanges(dto);
             }
             catch (Exception ex)
             {
                 // Errors are logged and swallowed so a failed save never reaches the event raiser.
-                logger.Error("Error when handling device change", ex);
+                _logger.Error("Error when handling device change", ex);
             }
         }
         #endregion
@@ -110,7 +110,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // handler.
             device.ValueChanged -= Device_ValueChanged;
             device.ValueChanged += Device_ValueChanged;
-            logger.Info($"Plugin device registered for value changes, reading its current value: {device}");
+            _logger.Info($"Plugin device registered for value changes, reading its current value: {device}");
             await device.ReadDeviceValue();
         }
     }

@@ -35,12 +35,12 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
     /// </summary>
     public async Task<SmartHomeDevice> UpdateDevice(Guid id, SmartHomeDevice device)
     {
-        if (!_Model.Current.SmartHomeDevices.ContainsKey(id))
+        if (!_projectsService.Current.SmartHomeDevices.ContainsKey(id))
         {
             throw new InvalidOperationException("Device not part of the current model");
         }
 
-        var deviceFromModel = _Model.Current.SmartHomeDevices[id];
+        var deviceFromModel = _projectsService.Current.SmartHomeDevices[id];
 
         if (device is GroupFunction groupFunction && groupFunction.IsAutomaticGenerated ||
             deviceFromModel is GroupFunction automaticDevice && automaticDevice.IsAutomaticGenerated)
@@ -58,7 +58,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
 
         if (deviceFromModel is IKNXTelegramHandle knxDevice)
         {
-            RemoveDeviceFromTelegramListeners(knxDevice, _Model.Current);
+            RemoveDeviceFromTelegramListeners(knxDevice, _projectsService.Current);
         }
 
         // Listeners and the ValueChanged handler are detached from the old instance before the
@@ -68,14 +68,14 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
 
         // The new instance must sit in the model before it joins the telegram listeners and reads
         // values, so lookups by id already find it.
-        _Model.Current.SmartHomeDevices[id] = device;
+        _projectsService.Current.SmartHomeDevices[id] = device;
 
         if (device is IKNXTelegramHandle knxTelegramHandle)
         {
             // Datapoint type DTOs are generated before registering, so the device is complete when
             // it joins the listeners.
             DatapointTypeConverter.GenerateDatapointTypesDTOsOfDataPointsTypes(knxTelegramHandle);
-            AddDeviceToTelegramListeners(knxTelegramHandle, _Model.Current);
+            AddDeviceToTelegramListeners(knxTelegramHandle, _projectsService.Current);
             CreateMissingAddresses(knxTelegramHandle);
         }
 
@@ -139,7 +139,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
             _mbLowLayerService.Send(new UpdateAlexaDeviceMessage()
             {
                 Device = device.GetSimpleDTO(),
-                ProjectId = _Model.Current.Id
+                ProjectId = _projectsService.Current.Id
             });
         }
 

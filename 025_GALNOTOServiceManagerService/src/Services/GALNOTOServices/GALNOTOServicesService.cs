@@ -418,7 +418,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
             try
             {
-                if (message.Topic == "ServiceManager/ServiceStarted")
+                if (message.Topic == ServiceStartedMessage.MessageTopic)
                 {
                     // A message on this topic that is not a ServiceStartedMessage gives null here.
                     // The resulting exception is caught and logged.
@@ -450,7 +450,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
                 // the configuration at the time of the call.
                 this.messageBusAdapter = new MessageBusAdapter(System.Net.IPAddress.Parse("127.0.0.1"), service.ZeroMQSubPort, service.ZeroMQPubPort, true);
                 this.messageBusAdapter.MessageReceived += MessageBusAdapter_MessageReceived;
-                this.messageBusAdapter.SubscribeToMessage("ServiceManager/ServiceStarted");
+                this.messageBusAdapter.SubscribeToMessage(ServiceStartedMessage.MessageTopic);
 
             }
             catch (Exception e)

@@ -20,7 +20,7 @@ namespace GALNOTO.MessageBus.Common.Models.ScheduledTask.Response
         /// <summary>
         /// Gets or sets the Interval.
         /// </summary>
-        public int Interval { get; set; }
+        public int? Interval { get; set; }
 
         /// <summary>
         /// Overrides the Command.

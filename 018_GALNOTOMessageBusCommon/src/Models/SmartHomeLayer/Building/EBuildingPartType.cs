@@ -4,6 +4,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
     {
         FLOOR,
         ROOM,
-        Room = ROOM
+        Building,
+        BuildingPart,
+        Room = ROOM,
+        Floor = FLOOR
     }
 }

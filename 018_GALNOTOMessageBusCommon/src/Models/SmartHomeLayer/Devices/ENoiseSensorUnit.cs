@@ -4,6 +4,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
     {
         WPerm2,
         dB,
-        NOISESENSORUNIT_DB = dB
+        NOISESENSORUNIT_DB = dB,
+        DB = dB
     }
 }

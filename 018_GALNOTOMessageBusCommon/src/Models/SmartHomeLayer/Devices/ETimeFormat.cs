@@ -3,6 +3,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
     public enum ETimeFormat
     {
         hh,
-        HH
+        HH,
+        HourMinSec
     }
 }

@@ -4,6 +4,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
     {
         MPerS,
         KmPerH,
-        Knots
+        Knots,
+        MeterPerSecond = MPerS
     }
 }

@@ -26,9 +26,12 @@ namespace TaldaLor.Common.Utils.CommonLogging
 
         public LoggingLevelSwitch LevelSwitch => levelSwitch;
 
+        /// <summary>
+        /// Without a configuration there is no level to read: everything from Debug up is logged.
+        /// </summary>
         public LogManagerFactory InitializeWithoutConfig(string name, Type type)
         {
-            levelSwitch.MinimumLevel = LogEventLevel.Information;
+            levelSwitch.MinimumLevel = LogEventLevel.Debug;
             Log.Logger = DefaultSinks(new LoggerConfiguration().MinimumLevel.ControlledBy(levelSwitch), name).CreateLogger();
             return new LogManagerFactory(type);
         }

@@ -1,4 +1,3 @@
-using TaldaLor.API.Model.DomainValue;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1317,6 +1317,32 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.ToTable("shl$device_air_condition_setup");
                 });
 
+            modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlBinaryHistoryData", b =>
+                {
+                    b.Property<long>("Id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bigint");
+
+                    MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<long>("Id"));
+
+                    b.Property<int>("BinaryValue")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("HistoryExecutionTimeStamp")
+                        .HasColumnType("datetime(6)");
+
+                    b.Property<string>("ShlDeviceGuid")
+                        .HasMaxLength(36)
+                        .HasColumnType("varchar(36)")
+                        .HasColumnName("shl_device_guid");
+
+                    b.HasKey("Id");
+
+                    b.HasIndex("ShlDeviceGuid", "HistoryExecutionTimeStamp");
+
+                    b.ToTable("binary_history_data");
+                });
+
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlBuildingPart", b =>
                 {
                     b.Property<int>("Id")
@@ -2762,6 +2788,781 @@ namespace GALNOTO.Database.DAL.Migrations
                         {
                             Id = 158,
                             Name = "Role158"
+                        },
+                        new
+                        {
+                            Id = 2,
+                            Name = "UpDownWrite"
+                        },
+                        new
+                        {
+                            Id = 3,
+                            Name = "UpDownFeedback"
+                        },
+                        new
+                        {
+                            Id = 5,
+                            Name = "PositionWrite"
+                        },
+                        new
+                        {
+                            Id = 6,
+                            Name = "PositionFeedback"
+                        },
+                        new
+                        {
+                            Id = 7,
+                            Name = "MotionFeedback"
+                        },
+                        new
+                        {
+                            Id = 8,
+                            Name = "DimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 9,
+                            Name = "BrightnessWrite"
+                        },
+                        new
+                        {
+                            Id = 10,
+                            Name = "BrightnessFeedback"
+                        },
+                        new
+                        {
+                            Id = 11,
+                            Name = "ColorWrite"
+                        },
+                        new
+                        {
+                            Id = 12,
+                            Name = "ColorFeedback"
+                        },
+                        new
+                        {
+                            Id = 14,
+                            Name = "SETPOINT_TEMPERATURE_FEEDBACK"
+                        },
+                        new
+                        {
+                            Id = 26,
+                            Name = "TriggerButtonWrite"
+                        },
+                        new
+                        {
+                            Id = 27,
+                            Name = "WindowDoorWrite"
+                        },
+                        new
+                        {
+                            Id = 28,
+                            Name = "VisuDeviceFeedback"
+                        },
+                        new
+                        {
+                            Id = 29,
+                            Name = "SetpointOffsetWrite"
+                        },
+                        new
+                        {
+                            Id = 30,
+                            Name = "SetpointOffsetFeedback"
+                        },
+                        new
+                        {
+                            Id = 31,
+                            Name = "RedFeedback"
+                        },
+                        new
+                        {
+                            Id = 32,
+                            Name = "GreenFeedback"
+                        },
+                        new
+                        {
+                            Id = 33,
+                            Name = "BlueFeedback"
+                        },
+                        new
+                        {
+                            Id = 34,
+                            Name = "RedSwitchWrite"
+                        },
+                        new
+                        {
+                            Id = 35,
+                            Name = "SwitchRedRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 36,
+                            Name = "DimmRedRgbLightWrite"
+                        },
+                        new
+                        {
+                            Id = 37,
+                            Name = "BrightnessRedRgbLightWrite"
+                        },
+                        new
+                        {
+                            Id = 38,
+                            Name = "BrightnessRedRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 39,
+                            Name = "GreenSwitchWrite"
+                        },
+                        new
+                        {
+                            Id = 40,
+                            Name = "SwitchGreenRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 41,
+                            Name = "GreenDimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 42,
+                            Name = "BrightnessGreenRgbLightWrite"
+                        },
+                        new
+                        {
+                            Id = 43,
+                            Name = "GreenBrightnessFeedback"
+                        },
+                        new
+                        {
+                            Id = 44,
+                            Name = "BlueSwitchWrite"
+                        },
+                        new
+                        {
+                            Id = 45,
+                            Name = "SwitchBlueRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 46,
+                            Name = "BlueDimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 47,
+                            Name = "BlueBrightnessWrite"
+                        },
+                        new
+                        {
+                            Id = 48,
+                            Name = "BrightnessBlueRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 49,
+                            Name = "WhiteSwitchWrite"
+                        },
+                        new
+                        {
+                            Id = 50,
+                            Name = "SwitchWhiteRgbLightFeedback"
+                        },
+                        new
+                        {
+                            Id = 51,
+                            Name = "WhiteDimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 52,
+                            Name = "BrightnessWhiteRgbLightWrite"
+                        },
+                        new
+                        {
+                            Id = 53,
+                            Name = "WhiteBrightnessFeedback"
+                        },
+                        new
+                        {
+                            Id = 54,
+                            Name = "ColourTemperatureWrite"
+                        },
+                        new
+                        {
+                            Id = 55,
+                            Name = "ColourTemperatureFeedback"
+                        },
+                        new
+                        {
+                            Id = 56,
+                            Name = "AutoModeWrite"
+                        },
+                        new
+                        {
+                            Id = 57,
+                            Name = "AutoModeFeedback"
+                        },
+                        new
+                        {
+                            Id = 58,
+                            Name = "BoostWrite"
+                        },
+                        new
+                        {
+                            Id = 59,
+                            Name = "BoostFeedback"
+                        },
+                        new
+                        {
+                            Id = 60,
+                            Name = "FilterDirtyStatusFeedback"
+                        },
+                        new
+                        {
+                            Id = 61,
+                            Name = "VentilationPresetWrite"
+                        },
+                        new
+                        {
+                            Id = 62,
+                            Name = "VentilationPresetFeedback"
+                        },
+                        new
+                        {
+                            Id = 63,
+                            Name = "VentilationStatusFeedback"
+                        },
+                        new
+                        {
+                            Id = 64,
+                            Name = "TemperatureWrite"
+                        },
+                        new
+                        {
+                            Id = 65,
+                            Name = "Co2SensorFeedback"
+                        },
+                        new
+                        {
+                            Id = 66,
+                            Name = "PowerGridFeedback"
+                        },
+                        new
+                        {
+                            Id = 67,
+                            Name = "EnergyDeliveryFeedback"
+                        },
+                        new
+                        {
+                            Id = 68,
+                            Name = "OwnDeliveryFeedback"
+                        },
+                        new
+                        {
+                            Id = 69,
+                            Name = "POWER_PRODUCTION"
+                        },
+                        new
+                        {
+                            Id = 70,
+                            Name = "PowerChargingStationFeedback"
+                        },
+                        new
+                        {
+                            Id = 71,
+                            Name = "LastLoadingFeedback"
+                        },
+                        new
+                        {
+                            Id = 72,
+                            Name = "StateOfChargeFeedback"
+                        },
+                        new
+                        {
+                            Id = 73,
+                            Name = "POWER_STORAGE"
+                        },
+                        new
+                        {
+                            Id = 74,
+                            Name = "OwnconsumptionFeedback"
+                        },
+                        new
+                        {
+                            Id = 75,
+                            Name = "SelfSufficiencyFeedback"
+                        },
+                        new
+                        {
+                            Id = 76,
+                            Name = "BoilerFeedback"
+                        },
+                        new
+                        {
+                            Id = 77,
+                            Name = "BoilerTempFeedback"
+                        },
+                        new
+                        {
+                            Id = 78,
+                            Name = "OhmpilotFeedback"
+                        },
+                        new
+                        {
+                            Id = 79,
+                            Name = "HeatPumpFeedback"
+                        },
+                        new
+                        {
+                            Id = 80,
+                            Name = "ConsumptionFeedback"
+                        },
+                        new
+                        {
+                            Id = 81,
+                            Name = "ConsumptionPercFeedback"
+                        },
+                        new
+                        {
+                            Id = 82,
+                            Name = "ColorAndBrightnessFeedback"
+                        },
+                        new
+                        {
+                            Id = 83,
+                            Name = "WhiteWrite"
+                        },
+                        new
+                        {
+                            Id = 84,
+                            Name = "WhiteFeedback"
+                        },
+                        new
+                        {
+                            Id = 85,
+                            Name = "ComfortSetpointHeatingWrite"
+                        },
+                        new
+                        {
+                            Id = 86,
+                            Name = "ComfortSetpointHeatingFeedback"
+                        },
+                        new
+                        {
+                            Id = 87,
+                            Name = "ComfortSetpointCoolingWrite"
+                        },
+                        new
+                        {
+                            Id = 88,
+                            Name = "ComfortSetpointCoolingFeedback"
+                        },
+                        new
+                        {
+                            Id = 89,
+                            Name = "StandbySetpointHeatingWrite"
+                        },
+                        new
+                        {
+                            Id = 90,
+                            Name = "StandbySetpointHeatingFeedback"
+                        },
+                        new
+                        {
+                            Id = 91,
+                            Name = "StandbySetpointCoolingWrite"
+                        },
+                        new
+                        {
+                            Id = 92,
+                            Name = "StandbySetpointCoolingFeedback"
+                        },
+                        new
+                        {
+                            Id = 93,
+                            Name = "NightSetpointHeatingWrite"
+                        },
+                        new
+                        {
+                            Id = 94,
+                            Name = "NightSetpointHeatingFeedback"
+                        },
+                        new
+                        {
+                            Id = 95,
+                            Name = "NightSetpointCoolingWrite"
+                        },
+                        new
+                        {
+                            Id = 96,
+                            Name = "NightSetpointCoolingFeedback"
+                        },
+                        new
+                        {
+                            Id = 97,
+                            Name = "FrostProtectionSetpointHeatingWrite"
+                        },
+                        new
+                        {
+                            Id = 98,
+                            Name = "FrostProtectionSetpointHeatingFeedback"
+                        },
+                        new
+                        {
+                            Id = 99,
+                            Name = "HeatProtectionSetpointCoolingWrite"
+                        },
+                        new
+                        {
+                            Id = 100,
+                            Name = "HeatProtectionSetpointCoolingFeedback"
+                        },
+                        new
+                        {
+                            Id = 101,
+                            Name = "HEATING_COOLING"
+                        },
+                        new
+                        {
+                            Id = 102,
+                            Name = "HeatingCoolingFeedbackAddress"
+                        },
+                        new
+                        {
+                            Id = 103,
+                            Name = "HueWrite"
+                        },
+                        new
+                        {
+                            Id = 104,
+                            Name = "HueFeedback"
+                        },
+                        new
+                        {
+                            Id = 105,
+                            Name = "SaturationWrite"
+                        },
+                        new
+                        {
+                            Id = 106,
+                            Name = "SaturationFeedback"
+                        },
+                        new
+                        {
+                            Id = 107,
+                            Name = "HueDimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 108,
+                            Name = "SaturationDimmingWrite"
+                        },
+                        new
+                        {
+                            Id = 109,
+                            Name = "ISEPortalWrite"
+                        },
+                        new
+                        {
+                            Id = 110,
+                            Name = "ISEInstallerWrite"
+                        },
+                        new
+                        {
+                            Id = 111,
+                            Name = "ISEQuickConnectWrite"
+                        },
+                        new
+                        {
+                            Id = 112,
+                            Name = "ISEResidentialWrite"
+                        },
+                        new
+                        {
+                            Id = 113,
+                            Name = "ISEPortalFeedback"
+                        },
+                        new
+                        {
+                            Id = 114,
+                            Name = "ISEInstallerFeedback"
+                        },
+                        new
+                        {
+                            Id = 115,
+                            Name = "ISEQuickConnectFeedback"
+                        },
+                        new
+                        {
+                            Id = 116,
+                            Name = "ISEResidentialFeedback"
+                        },
+                        new
+                        {
+                            Id = 117,
+                            Name = "ISERemoteAccessFeedback"
+                        },
+                        new
+                        {
+                            Id = 118,
+                            Name = "ERROR_MESSAGE_FEEDBACK"
+                        },
+                        new
+                        {
+                            Id = 119,
+                            Name = "ISEErrorOneFeedback"
+                        },
+                        new
+                        {
+                            Id = 120,
+                            Name = "ISEErrorTwoInformation"
+                        },
+                        new
+                        {
+                            Id = 121,
+                            Name = "FanSpeedWrite"
+                        },
+                        new
+                        {
+                            Id = 122,
+                            Name = "FanSpeedFeedbackAddress"
+                        },
+                        new
+                        {
+                            Id = 123,
+                            Name = "HvacControlModeWriteAddress"
+                        },
+                        new
+                        {
+                            Id = 124,
+                            Name = "HVAC_CONTROL_MODE_FEEDBACK"
+                        },
+                        new
+                        {
+                            Id = 125,
+                            Name = "VanesPositionWrite"
+                        },
+                        new
+                        {
+                            Id = 126,
+                            Name = "VanesPositionFeedback"
+                        },
+                        new
+                        {
+                            Id = 127,
+                            Name = "AirConErrorFeedback"
+                        },
+                        new
+                        {
+                            Id = 128,
+                            Name = "InternalProbeFeedbackTemperature"
+                        },
+                        new
+                        {
+                            Id = 129,
+                            Name = "ExternalProbeTemperatureFeedbackAddress"
+                        },
+                        new
+                        {
+                            Id = 130,
+                            Name = "OPERATION_HOURS_FEEDBACK"
+                        },
+                        new
+                        {
+                            Id = 131,
+                            Name = "TextFeedback"
+                        },
+                        new
+                        {
+                            Id = 138,
+                            Name = "ActualHumidityFeedback"
+                        },
+                        new
+                        {
+                            Id = 146,
+                            Name = "AreaSwitchFeedbackDatapoint"
+                        },
+                        new
+                        {
+                            Id = 148,
+                            Name = "BIT_OFFSET_COOLING"
+                        },
+                        new
+                        {
+                            Id = 149,
+                            Name = "BIT_OFFSET_DOWN_OR_AUTO"
+                        },
+                        new
+                        {
+                            Id = 156,
+                            Name = "BlindPositionWrite"
+                        },
+                        new
+                        {
+                            Id = 163,
+                            Name = "COLLECTIVE_WARNING"
+                        },
+                        new
+                        {
+                            Id = 167,
+                            Name = "Error"
+                        },
+                        new
+                        {
+                            Id = 177,
+                            Name = "OUT_VALUE_COOL_SETPOINT_DAY"
+                        },
+                        new
+                        {
+                            Id = 179,
+                            Name = "OUT_VALUE_COOL_SETPOINT_NIGHT"
+                        },
+                        new
+                        {
+                            Id = 180,
+                            Name = "OUT_VALUE_HEAT_SETPOINT_CALC"
+                        },
+                        new
+                        {
+                            Id = 181,
+                            Name = "OUT_VALUE_HEAT_SETPOINT_DAY"
+                        },
+                        new
+                        {
+                            Id = 182,
+                            Name = "OUT_VALUE_HEAT_SETPOINT_FREEZE"
+                        },
+                        new
+                        {
+                            Id = 193,
+                            Name = "ReadWrite"
+                        },
+                        new
+                        {
+                            Id = 194,
+                            Name = "RoomHumidityFeedback"
+                        },
+                        new
+                        {
+                            Id = 253,
+                            Name = "Color"
+                        },
+                        new
+                        {
+                            Id = 254,
+                            Name = "ColorState"
+                        },
+                        new
+                        {
+                            Id = 256,
+                            Name = "ColorTransitionState"
+                        },
+                        new
+                        {
+                            Id = 257,
+                            Name = "ControlMode"
+                        },
+                        new
+                        {
+                            Id = 268,
+                            Name = "LogicSwitch"
+                        },
+                        new
+                        {
+                            Id = 269,
+                            Name = "ManualMode"
+                        },
+                        new
+                        {
+                            Id = 274,
+                            Name = "Rgb"
+                        },
+                        new
+                        {
+                            Id = 275,
+                            Name = "RgbLogicSwitch"
+                        },
+                        new
+                        {
+                            Id = 276,
+                            Name = "RgbState"
+                        },
+                        new
+                        {
+                            Id = 277,
+                            Name = "Saturation"
+                        },
+                        new
+                        {
+                            Id = 278,
+                            Name = "ShortTimeVentilation"
+                        },
+                        new
+                        {
+                            Id = 279,
+                            Name = "State"
+                        },
+                        new
+                        {
+                            Id = 280,
+                            Name = "StateSwitch"
+                        },
+                        new
+                        {
+                            Id = 281,
+                            Name = "SwitchOnOff"
+                        },
+                        new
+                        {
+                            Id = 282,
+                            Name = "SwitchOnOffFan"
+                        },
+                        new
+                        {
+                            Id = 283,
+                            Name = "Transition"
+                        },
+                        new
+                        {
+                            Id = 284,
+                            Name = "TransitionState"
+                        },
+                        new
+                        {
+                            Id = 285,
+                            Name = "Value"
+                        },
+                        new
+                        {
+                            Id = 286,
+                            Name = "VentilationPreset1"
+                        },
+                        new
+                        {
+                            Id = 287,
+                            Name = "VentilationPreset2"
+                        },
+                        new
+                        {
+                            Id = 288,
+                            Name = "VentilationPreset3"
+                        },
+                        new
+                        {
+                            Id = 289,
+                            Name = "VentilationPreset4"
+                        },
+                        new
+                        {
+                            Id = 290,
+                            Name = "VentilationPreset5"
+                        },
+                        new
+                        {
+                            Id = 291,
+                            Name = "VentilationPreset6"
                         });
                 });
 
@@ -3509,6 +4310,41 @@ namespace GALNOTO.Database.DAL.Migrations
                         .IsUnique();
 
                     b.ToTable("shl$device_group_setup");
+                });
+
+            modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlHistoryData", b =>
+                {
+                    b.Property<long>("Id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("bigint");
+
+                    MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<long>("Id"));
+
+                    b.Property<double>("AvgValue")
+                        .HasColumnType("double");
+
+                    b.Property<DateTime>("HistoryExecutionTimeStamp")
+                        .HasColumnType("datetime(6)");
+
+                    b.Property<double>("MaxValue")
+                        .HasColumnType("double");
+
+                    b.Property<double>("MinValue")
+                        .HasColumnType("double");
+
+                    b.Property<int?>("SensorSubType")
+                        .HasColumnType("int");
+
+                    b.Property<string>("ShlDeviceGuid")
+                        .HasMaxLength(36)
+                        .HasColumnType("varchar(36)")
+                        .HasColumnName("shl_device_guid");
+
+                    b.HasKey("Id");
+
+                    b.HasIndex("ShlDeviceGuid", "HistoryExecutionTimeStamp");
+
+                    b.ToTable("history_data");
                 });
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlISEDeviceSetup", b =>
@@ -5088,6 +5924,37 @@ namespace GALNOTO.Database.DAL.Migrations
                         {
                             Id = 1,
                             Name = "Differenz"
+                        });
+                });
+
+            modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlSensorSubType", b =>
+                {
+                    b.Property<int>("Id")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(500)
+                        .HasColumnType("varchar(500)");
+
+                    b.HasKey("Id");
+
+                    b.ToTable("shl$sensor_sub_type");
+
+                    b.HasData(
+                        new
+                        {
+                            Id = 1,
+                            Name = "Illuminance"
+                        },
+                        new
+                        {
+                            Id = 4,
+                            Name = "Misc"
+                        },
+                        new
+                        {
+                            Id = 13,
+                            Name = "Color"
                         });
                 });
 

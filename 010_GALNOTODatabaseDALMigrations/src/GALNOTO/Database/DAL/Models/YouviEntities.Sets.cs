@@ -49,6 +49,8 @@ public partial class YouviEntities : DbContext
     public virtual DbSet<ExternalModuleProcessType> ExternalModuleProcessTypes { get; set; }
     public virtual DbSet<ExternalModuleUIType> ExternalModuleUITypes { get; set; }
     public virtual DbSet<DeviceValueChange> DeviceValueChanges { get; set; }
+    public virtual DbSet<ShlHistoryData> HistoryData { get; set; }
+    public virtual DbSet<ShlBinaryHistoryData> BinaryHistoryData { get; set; }
     public virtual DbSet<YouviIpFilterRule> YouviIpFilterRules { get; set; }
     public virtual DbSet<YouviPeriodicTelegramsSettings> YouviPeriodicTelegramsSettings { get; set; }
     public virtual DbSet<YouviSettings> YouviSettings { get; set; }

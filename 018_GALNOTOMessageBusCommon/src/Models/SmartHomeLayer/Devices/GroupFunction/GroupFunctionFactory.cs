@@ -24,6 +24,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
             return function;
         }
 
+        /// <summary>
+        /// A group the parser generates: enabled, marked as automatically generated, no icon.
+        /// </summary>
+        public static GroupFunction Create(string name, EDeviceType type, List<SmartHomeDevice> devices, string buildingPartId)
+        {
+            return Create(name, type, devices, buildingPartId, true, true, null);
+        }
+
         private static GroupFunction CreateGroupFunction(string name, EDeviceType type, List<SmartHomeDevice> devices, string buildingPartId)
         {
             // Each group kind maps to exactly one subclass; a new group kind needs its own case

@@ -1,7 +1,7 @@
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.SoundSystem
 {
     /// <summary>
-    /// Where a sound track comes from (same members as the logic domain's ESourceType).
+    /// Where a sound track comes from (the members of the logic domain's ESourceType, plus Radio).
     /// </summary>
     public enum ESourceType
     {
@@ -9,6 +9,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.
         Tuner,
         TuneIn,
         PlayList,
-        MusicService
+        MusicService,
+        Radio
     }
 }
