@@ -1,0 +1,54 @@
+using System.Security.Cryptography;
+using Backend.Tests.P010;
+using MySqlConnector;
+using Newtonsoft.Json.Linq;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// GET api/v4/settings through RestClientCrypto against the running service on the migrated test database
+/// (UserSettingsService on the DAL, the mail service from 002 in DI), logged in as an administrator added for the test.
+/// </summary>
+public sealed class SettingsRouteTests
+{
+    [Fact]
+    public async Task AdministratorReadsTheSettings()
+    {
+        YouviTestDatabase.EnsureMigrated();
+        string user = "p022settings" + Guid.NewGuid().ToString("N")[..8];
+        const string password = "p022-settings-secret";
+        byte[] salt = RandomNumberGenerator.GetBytes(27);
+        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, HashAlgorithmName.SHA1, 78);
+        Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
+            ("@u", user), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+        try
+        {
+            using var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+            using RestClientCrypto client = new RestClientCrypto(host.BaseAddress)
+                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", user, password, "api/v4/users/refresh-token");
+            Assert.True((await client.InitializeLogin(true)).IsSuccess);
+
+            var settings = await client.Get<JObject>("api/v4/settings");
+            Assert.True(settings.IsSuccess, settings.ErrorMessage);
+            Assert.NotNull(settings.Body);
+        }
+        finally
+        {
+            Sql("DELETE FROM `youvi$user` WHERE Username = @u", ("@u", user));
+        }
+    }
+
+    private static void Sql(string sql, params (string Name, object Value)[] parameters)
+    {
+        using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name));
+        connection.Open();
+        using var command = new MySqlCommand(sql, connection);
+        foreach (var (name, value) in parameters)
+        {
+            command.Parameters.AddWithValue(name, value);
+        }
+        command.ExecuteNonQuery();
+    }
+}
