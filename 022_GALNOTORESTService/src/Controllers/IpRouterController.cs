@@ -147,7 +147,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// Gives back a list of the provided KNX Interfaces addresses
         /// </summary>
         [HttpGet]
-        [ProducesResponseType(typeof(List<TaldaLor.IP.Interface.CommonType.IPInterface>), StatusCodes.Status200OK)]
+        [ProducesResponseType(typeof(List<GALNOTO.MessageBus.Common.Message.KnxConnection.IpInterfaceDevice>), StatusCodes.Status200OK)]
         [Route("~/api/v4/ip-router/ip-interfaces")]
         public async Task<IActionResult> IPInterfaces()
         {

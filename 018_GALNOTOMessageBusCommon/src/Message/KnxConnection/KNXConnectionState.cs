@@ -6,6 +6,9 @@ namespace GALNOTO.MessageBus.Common.Message.KnxConnection
         Opening,
         Open,
         Limited,
-        Available
+        Available,
+        Connected = Open,
+        KNX_AL_CONNECTED = Open,
+        KNX_AL_DISCONNECT = Closed
     }
 }

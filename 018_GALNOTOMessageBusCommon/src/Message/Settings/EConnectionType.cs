@@ -4,6 +4,7 @@ namespace GALNOTO.MessageBus.Common.Message.Settings
     {
         TP_UART,
         IP,
-        USB
+        USB,
+        TPUART = TP_UART
     }
 }

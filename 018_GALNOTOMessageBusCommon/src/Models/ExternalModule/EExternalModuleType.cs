@@ -6,6 +6,7 @@ namespace GALNOTO.MessageBus.Common.Models.ExternalModule
         APP,
         WIDGET,
         RestApi,
-        Synapse
+        Synapse,
+        WebURL
     }
 }

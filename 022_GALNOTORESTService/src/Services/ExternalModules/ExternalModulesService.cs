@@ -204,13 +204,13 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
 
 						// Only transitions are written and broadcast; a module whose state already
 						// matches sends nothing.
-						if (!registeredExternalModule.IsInstalled && moduleFoundOnTheMachine)
+						if (registeredExternalModule.IsInstalled != true && moduleFoundOnTheMachine)
 						{
 							Logger.Info("Service with ApplicationId: " + registeredExternalModule.ApplicationId + " is RE-installed on the machine. Setting DB status accordingly.");
 							provider.SetInstallStatus(registeredExternalModule.Id, isInstalled: true);
 							webSocketService.SendMessage("OnExternalModuleChanged", new WebSocketExternalModuleModel(WebSocketEvents.Add, registeredExternalModule));
 						}
-						else if (registeredExternalModule.IsInstalled && !moduleFoundOnTheMachine)
+						else if (registeredExternalModule.IsInstalled == true && !moduleFoundOnTheMachine)
 						{
 							Logger.Info("Service with ApplicationId: " + registeredExternalModule.ApplicationId + " is removed from the machine. Setting DB status accordingly.");
 							provider.SetInstallStatus(registeredExternalModule.Id, isInstalled: false);
@@ -219,7 +219,7 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
 
 						// IsInstalled is the value read before this pass, so a module just
 						// re-installed gets its version updated only on the next refresh.
-						if (registeredExternalModule.IsInstalled && moduleFoundOnTheMachine && !registeredExternalModule.Version.ToString().Equals(productInfo?.DisplayVersion))
+						if (registeredExternalModule.IsInstalled == true && moduleFoundOnTheMachine && !registeredExternalModule.Version.ToString().Equals(productInfo?.DisplayVersion))
 						{
 							provider.UpdateVersion(registeredExternalModule.Id, productInfo?.DisplayVersion);
 						}
@@ -298,7 +298,7 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
 
                 // The migration id is looked up only for installed modules whose schema exists;
                 // otherwise it stays as loaded.
-                if (result.IsInstalled)
+                if (result.IsInstalled == true)
 				{
                     if (provider.CheckifDataBaseExist(result.DatabaseConnection.Schema))
                     {

@@ -53,8 +53,8 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
             }
 
             // Clients get a generic update notice first, then the concrete state value.
-            _webSocket.SendMessage(Base.WebSocket.WebSocketService.ConnectionChanged, new WebSocketModel(WebSocketEvents.Update));
-            _webSocket.SendMessage(Base.WebSocket.WebSocketService.StateConnection, JToken.FromObject(e));
+            _webSocket.SendMessage(WebSocketChannels.KnxConnection, new WebSocketModel(WebSocketEvents.Update));
+            _webSocket.SendMessage(WebSocketChannels.KnxConnection, JToken.FromObject(e));
         }
 
         private void MessageBus_SettingsReceived(object? sender, BelriniaOsSettingsResponseMessage e)
@@ -67,20 +67,20 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
             else if (e.ConnectionType == EConnectionType.TPUART)
                 _activeConnector = e.TpUartSettings;
 
-            _webSocket.SendMessage(Base.WebSocket.WebSocketService.SettingsConnection, new WebSocketModel(WebSocketEvents.Update));
+            _webSocket.SendMessage(WebSocketChannels.KnxConnection, new WebSocketModel(WebSocketEvents.Update));
         }
 
         public async Task<KNXConnectionState> ConnectionState()
         {
             // Sends the request and waits for the next ConnectionStateReceived event; the handler
             // is attached only for that wait.
-            var state = await _messageBus.Run<KNXConnectionState>(
+            var state = await TaskExtension.Run<KNXConnectionState>(
                    () =>
                    {
                        _messageBus.Send(new GetConnectionStateMessage());
                    },
-                   addAction: (e) => _messageBus.ConnectionStateReceived += e,
-                   removeAction: (e) => _messageBus.ConnectionStateReceived -= e
+                   subscribeToEvent: (e) => _messageBus.ConnectionStateReceived += e,
+                   unsubscribeToEvent: (e) => _messageBus.ConnectionStateReceived -= e
                );
 
             return state;
@@ -110,13 +110,13 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
                 {
                     // The awaited state is whatever the bus reports next, so the connector is
                     // recorded as active even if that state is a failure.
-                    var state = await _messageBus.Run<KNXConnectionState>(
+                    var state = await TaskExtension.Run<KNXConnectionState>(
                            () =>
                            {
                                _messageBus.Send(new OpenKnxConnectionUSBMessage((connector as UsbInterfaceDevice), routerConfiguration));
                            },
-                           addAction: (e) => _messageBus.ConnectionStateReceived += e,
-                           removeAction: (e) => _messageBus.ConnectionStateReceived -= e
+                           subscribeToEvent: (e) => _messageBus.ConnectionStateReceived += e,
+                           unsubscribeToEvent: (e) => _messageBus.ConnectionStateReceived -= e
                        );
 
                     // remember chosen connector as active for rebuilding settings after save...
@@ -126,13 +126,13 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
                 }
                 else if (connector.GetType() == typeof(TpInterfaceDevice))
                 {
-                    var state = await _messageBus.Run<KNXConnectionState>(
+                    var state = await TaskExtension.Run<KNXConnectionState>(
                            () =>
                            {
                                _messageBus.Send(new OpenKnxConnectionTPMessage((connector as TpInterfaceDevice), routerConfiguration));
                            },
-                           addAction: (e) => _messageBus.ConnectionStateReceived += e,
-                           removeAction: (e) => _messageBus.ConnectionStateReceived -= e
+                           subscribeToEvent: (e) => _messageBus.ConnectionStateReceived += e,
+                           unsubscribeToEvent: (e) => _messageBus.ConnectionStateReceived -= e
                        );
 
                     _activeConnector = connector;
@@ -146,10 +146,10 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
 
         public Task<KNXConnectionState> Disonnect()
         {
-            var state = _messageBus.Run<KNXConnectionState>(
+            var state = TaskExtension.Run<KNXConnectionState>(
                     () => _messageBus.Send(new CloseConnectionMessage()),
-                    addAction: (e) => _messageBus.ConnectionStateReceived += e,
-                    removeAction: (e) => _messageBus.ConnectionStateReceived -= e
+                    subscribeToEvent: (e) => _messageBus.ConnectionStateReceived += e,
+                    unsubscribeToEvent: (e) => _messageBus.ConnectionStateReceived -= e
                 );
 
             // Cleared as soon as the close request is started, before the resulting state arrives;
@@ -167,13 +167,13 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
             IEnumerable<IKnxConnector>? connectors = null;
 
             // Lets get usb devices first because if we create tpuart devices first, we have to filter out usb tp devices..
-            var usbDevices = await _messageBus.Run<IEnumerable<UsbInterfaceDevice>>(
+            var usbDevices = await TaskExtension.Run<IEnumerable<UsbInterfaceDevice>>(
                 () =>
                 {
                     _messageBus.Send(new GetAvailableUsbInterfacesMessage());
                 },
-                addAction: (e) => _messageBus.AvailableUsbDevicesReceived += e,
-                removeAction: (e) => _messageBus.AvailableUsbDevicesReceived -= e,
+                subscribeToEvent: (e) => _messageBus.AvailableUsbDevicesReceived += e,
+                unsubscribeToEvent: (e) => _messageBus.AvailableUsbDevicesReceived -= e,
                 new List<UsbInterfaceDevice>()
             );
 
@@ -191,13 +191,13 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
 
             // Serial ports are listed after USB so that USB interfaces stay first in the combined
             // list.
-            var tpUartDevices = await _messageBus.Run(
+            var tpUartDevices = await TaskExtension.Run<IEnumerable<string>>(
                 () =>
                 {
                     _messageBus.Send(new GetAvailableTpPortsMessage());
                 },
-                addAction: (e) => _messageBus.AvailableTpUartPortsReceived += e,
-                removeAction: (e) => _messageBus.AvailableTpUartPortsReceived -= e,
+                subscribeToEvent: (e) => _messageBus.AvailableTpUartPortsReceived += e,
+                unsubscribeToEvent: (e) => _messageBus.AvailableTpUartPortsReceived -= e,
                 new List<string>()
             );
 

@@ -158,6 +158,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         WindowGroup,
         WindowShutter,
         Winterdienst,
+        WindSpeedSensor,
         Dimmer = LightDimming,
         Heating = TemperatureControl,
         Hvac = AirCondition,

@@ -8,5 +8,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfac
 
         /// <summary>Raises the device's ValueChanged for the named property.</summary>
         void OnValueChanged(string property);
+
+        string GetCityName();
     }
 }

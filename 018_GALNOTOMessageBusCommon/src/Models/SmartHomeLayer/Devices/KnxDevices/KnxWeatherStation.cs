@@ -68,6 +68,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         public string City { get; set; }
 
+        public string GetCityName() => City;
+
         public EWindSpeedUnit WindSpeedUnit { get; set; }
 
         public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
