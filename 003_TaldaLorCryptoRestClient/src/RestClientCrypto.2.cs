@@ -35,12 +35,7 @@ namespace TaldaLor.Crypto.RestClient
             TimeSpan? timeout = default, string contentType = "application/json",
             Dictionary<string, string> uriParameters = null, Dictionary<string, string> headers = null)
         {
-            var request = new HttpRequestMessage(HttpMethod.Put, requestUri)
-            {
-                Content = new StringContent((string)body)
-            };
-
-            return await SendRequest<T>(request, timeout);
+            return await SendRequestAsync<T>(HttpMethod.Put, requestUri, body, timeout, contentType, uriParameters, headers);
         }
 
         /// <summary>

@@ -6,9 +6,9 @@ using System.Text;
 namespace TaldaLor.LicenseManager.LicenseService
 {
     /// <summary>
-    /// Creates and checks licence models. The maker's key format is unknown, so no licence key is ever accepted;
-    /// trial and full licences that the caller builds itself are checked on their own fields (type, expiry, keys,
-    /// hash).
+    /// Creates and checks licence models. The maker's key format is unknown, so no licence key is ever accepted
+    /// and no standard or full licence is ever valid; a trial the caller starts itself is checked on its own fields
+    /// (expiry, keys, hash).
     /// </summary>
     public static class LicenseUtils
     {
@@ -48,7 +48,8 @@ namespace TaldaLor.LicenseManager.LicenseService
         {
             if (license == null)
                 return false;
-            if (license.LicenseType is not (ELicenseType.Trial or ELicenseType.Standard or ELicenseType.Full))
+            // Only a trial can pass: a standard or full licence needs a key, and no key is ever verified here.
+            if (license.LicenseType != ELicenseType.Trial)
                 return false;
             if (license.ExpirationDate <= DateTime.Now)
                 return false;

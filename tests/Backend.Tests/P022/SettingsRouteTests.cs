@@ -8,13 +8,13 @@ using Xunit;
 namespace Backend.Tests.P022;
 
 /// <summary>
-/// GET api/v4/settings through RestClientCrypto against the running service on the migrated test database
+/// GET and PUT api/v4/settings through RestClientCrypto against the running service on the migrated test database
 /// (UserSettingsService on the DAL, the mail service from 002 in DI), logged in as an administrator added for the test.
 /// </summary>
 public sealed class SettingsRouteTests
 {
     [Fact]
-    public async Task AdministratorReadsTheSettings()
+    public async Task AdministratorReadsAndSavesTheSettings()
     {
         YouviTestDatabase.EnsureMigrated();
         string user = "p022settings" + Guid.NewGuid().ToString("N")[..8];
@@ -33,6 +33,10 @@ public sealed class SettingsRouteTests
             var settings = await client.Get<JObject>("api/v4/settings");
             Assert.True(settings.IsSuccess, settings.ErrorMessage);
             Assert.NotNull(settings.Body);
+
+            // Saved back as the configuration page saves it (PUT through RestClientCrypto.Put).
+            var saved = await client.Put<object>("api/v4/settings", settings.Body);
+            Assert.True(saved.IsSuccess, saved.ErrorMessage);
         }
         finally
         {
