@@ -14,6 +14,7 @@ namespace GALNOTO.MessageBus.Common.Models
         GroupWrite = Write,
         WRITE = Write,
         write = Write,
-        VALUE_WRITE = Write
+        VALUE_WRITE = Write,
+        ValueRead = Read
     }
 }

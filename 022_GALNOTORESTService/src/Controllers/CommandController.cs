@@ -156,7 +156,7 @@ public class CommandController : ControllerBase
             _logger.Info("Payload Parameters: {0} - {1} - {2}", destinationAddress, datapointTypeNumber, value);
             // Errors from the payload builder (such as a bad address or type) are caught below and
             // returned as 400.
-            return Ok(TelegramsServiceHelper.GetPayload(destinationAddress, datapointTypeNumber, value));
+            return Ok(TelegramsServiceHelper.GetPayload(destinationAddress, datapointTypeNumber, value, KnxCommandType.Write));
         }
         catch (Exception e)
         {

@@ -80,7 +80,7 @@ namespace GALNOTO.REST.Service.Controllers
 
             try
             {
-                var boundary = MultipartRequestHelper.GetBoundary(MediaTypeHeaderValue.Parse(Request.ContentType));
+                var boundary = MultipartRequestHelper.GetBoundary(MediaTypeHeaderValue.Parse(Request.ContentType), Microsoft.AspNetCore.Http.Features.FormOptions.DefaultMultipartBoundaryLengthLimit);
                 var reader = new MultipartReader(boundary, HttpContext.Request.Body);
                 // The first section is read before the partner check; the body is consumed
                 // forward-only, so sections cannot be revisited later.

@@ -57,7 +57,18 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilterRules
     /// <summary>
     /// Leaf node. It keeps the base VerifyIsChecked, which returns IsChecked as it is.
     /// </summary>
-    public class GroupAddressIPFilterRule : AbstractIPFilterRule { }
+    public class GroupAddressIPFilterRule : AbstractIPFilterRule
+    {
+        public GroupAddressIPFilterRule() { }
+
+        /// <summary>Rule for one group address of a project, checked (let through) at first.</summary>
+        public GroupAddressIPFilterRule(GALNOTO.MessageBus.Common.Models.Project.GroupAddressDTO groupAddress)
+        {
+            Address = groupAddress.Address;
+            Description = groupAddress.Description;
+            IsChecked = true;
+        }
+    }
 
     /// <summary>
     /// Inner node whose IsChecked is derived from its children by VerifyIsChecked.

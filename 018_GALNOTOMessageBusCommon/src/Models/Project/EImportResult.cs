@@ -8,6 +8,7 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         TimedOut,
         UpdateCanceled,
         UnknownError,
+        ToMuchProjectsImported,
         Imported = Success,
         WrongPassword = InvalidPasswordError,
         Unsupported = UnsupportedVersionError,

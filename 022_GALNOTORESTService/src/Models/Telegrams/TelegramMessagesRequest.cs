@@ -1,7 +1,7 @@
 using GALNOTO.MessageBus.Common.Models;
 using System.Collections.Generic;
-using Priority = GALNOTO.MessageBus.Common.Models.EPriority;
-using Repeat = GALNOTO.MessageBus.Common.Models.ERepeat;
+using Priority = GALNOTO.MessageBus.Common.Models.EPriority.Priority;
+using Repeat = GALNOTO.MessageBus.Common.Models.ERepeat.Repeat;
 
 namespace GALNOTO.REST.Service.Models.Telegrams
 {

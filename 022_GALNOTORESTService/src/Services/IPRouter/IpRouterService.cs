@@ -495,7 +495,7 @@ namespace GALNOTO.REST.Service.Services.IPRouter
 
             //checking if rule is used in the project
             foundSubTree = projectServices.Current!.GroupAddresses!
-                .Any(kvp => kvp.Value.Address.StartsWith(glAddress));
+                .Any(kvp => kvp.Address.StartsWith(glAddress));
 
             if (!foundSubTree)
             {

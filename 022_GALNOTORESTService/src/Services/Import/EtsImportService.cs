@@ -20,6 +20,7 @@ using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST;
 using TaldaLor.Common.Tasks;
 using GALNOTO.REST.Service.Helpers;
+using GALNOTO.InstallerWrapper.App.Helpers;
 
 namespace GALNOTO.REST.Service.Services.Import;
 

@@ -94,7 +94,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 }
                 
                 updatedProject.GroupAddressStyle = _newProject.GroupAddressStyle;
-                updatedProject.VersionNumber = VersionHelper.GetProductionVersion();
+                updatedProject.VersionNumber = ProjectVersionNumber.Of(VersionHelper.GetProductionVersion());
                 updatedProject.IsETSParsingEnabled = isParsingEnabled;
 
                 // Must run before the filter rules and the address lookup below, which both read
@@ -109,9 +109,9 @@ namespace GALNOTO.REST.Service.Services.Project
                 .OrderBy(gr => gr.RangeStart).ThenBy(gr => gr.RangeEnd);
 
                 updatedProject.InboundFilterRule.Children.AddRange(
-                                                groupRanges.Select(gr => GetRangeFilterRules(gr, updatedProject.GroupAddressStyle)));
+                                                groupRanges.Select(gr => GetRangeFilterRules(gr, updatedProject.GroupAddressStyle.GetValueOrDefault())));
                 updatedProject.OutboundFilterRule.Children.AddRange(
-                                                groupRanges.Select(gr => GetRangeFilterRules(gr, updatedProject.GroupAddressStyle)));
+                                                groupRanges.Select(gr => GetRangeFilterRules(gr, updatedProject.GroupAddressStyle.GetValueOrDefault())));
                 updatedProject.Topology = _newProject.Topology.DeepClone();
 
                 FillBuildingParts(updatedProject);
@@ -228,7 +228,7 @@ namespace GALNOTO.REST.Service.Services.Project
         {
             var parseRes = GroupFunctionParser.GetGroupFunctionChanges(project.BuildingWithSmartHomeDevices, project.SmartHomeDevices.Values);
 
-            foreach (var gf in parseRes.groupFunktionsToAdd)
+            foreach (var gf in parseRes.SceneFunctions)
             {
                 var bpId = gf.Item1;
                 var gfToAdd = gf.Item2;
@@ -243,7 +243,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     gfToAdd.Id = oldId;
                 }
 
-                var building = project.BuildingWithSmartHomeDevices.FindBuildingPart(bpId);
+                var building = project.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis().FirstOrDefault(bp => bp.Id == bpId);
 
                 // The indexer overwrites an entry with the same id rather than throwing.
                 project.SmartHomeDevices[gfToAdd.Id] = gfToAdd;
@@ -257,7 +257,7 @@ namespace GALNOTO.REST.Service.Services.Project
         /// functions. Every id in the structure must be a key in currentDevices, because the
         /// indexer throws otherwise.
         /// </summary>
-        private IEnumerable<(EpdBuildingPart, EDeviceType, Guid)> RemoveOldGroupFunctions(EpdBuildingPart currentBuilding, Dictionary<Guid, SmartHomeDevice> currentDevices)
+        private IEnumerable<(EpdBuildingPart, EDeviceType, Guid)> RemoveOldGroupFunctions(EpdBuildingPart currentBuilding, IDictionary<Guid, SmartHomeDevice> currentDevices)
         {
             var ids = new List<(EpdBuildingPart, EDeviceType, Guid)>();
 
@@ -405,7 +405,7 @@ namespace GALNOTO.REST.Service.Services.Project
         /// Description. Addresses the user deleted are still taken from the import because property
         /// changes are saved here. Keys are style 1 strings, and duplicates throw.
         /// </summary>
-        private Dictionary<string, GroupAddressDTO> UpdateGroupAddresses(List<GroupAddressDTO> oldGroupAddresses, List<GroupAddressDTO> newGroupAddresses, List<GroupAddressDTO> updatedGroupAddresses)
+        private Dictionary<string, GroupAddressDTO> UpdateGroupAddresses(IList<GroupAddressDTO> oldGroupAddresses, IList<GroupAddressDTO> newGroupAddresses, IList<GroupAddressDTO> updatedGroupAddresses)
         {
             List<Expression<Func<object>>> groupAdresseAdditionalProperties = new List<Expression<Func<object>>>();
 
@@ -482,7 +482,7 @@ namespace GALNOTO.REST.Service.Services.Project
             }
         }
 
-        private IEnumerable<SmartHomeDevice> GetUnassignedSmartHomeDevices(Dictionary<Guid,SmartHomeDevice> shDevices ,EpdBuildingPart buildingParts)
+        private IEnumerable<SmartHomeDevice> GetUnassignedSmartHomeDevices(IDictionary<Guid, SmartHomeDevice> shDevices ,EpdBuildingPart buildingParts)
         {
             var assignedDevices = GetAssignedSmartHomeDevicesIds(buildingParts);
                 
@@ -516,7 +516,7 @@ namespace GALNOTO.REST.Service.Services.Project
         /// dropped it, which gives null; only the user added it, which gives the user's part. Past
         /// them all three exist.
         /// </summary>
-        private EpdBuildingPart? UpdateSHLBuildingPart(EpdBuildingPart? oldBp, EpdBuildingPart? updatedBp, EpdBuildingPart? currentBp, Dictionary<Guid, SmartHomeDevice> updatedDevices)
+        private EpdBuildingPart? UpdateSHLBuildingPart(EpdBuildingPart? oldBp, EpdBuildingPart? updatedBp, EpdBuildingPart? currentBp, IDictionary<Guid, SmartHomeDevice> updatedDevices)
         {
 
             if (oldBp is not null)
@@ -613,7 +613,7 @@ namespace GALNOTO.REST.Service.Services.Project
             return buildingTemp;
         }
 
-        private void RemoveDeletedAndCameraSHLDevicesFromBuildingStructure(EpdBuildingPart? currentStructure, Dictionary<Guid, SmartHomeDevice> updatedDevices)
+        private void RemoveDeletedAndCameraSHLDevicesFromBuildingStructure(EpdBuildingPart? currentStructure, IDictionary<Guid, SmartHomeDevice> updatedDevices)
         {
             var notPresentDevices = currentStructure.SmartHomeDeviceIds.Where(id => !AddShlDeviceToBPCheck(id, updatedDevices)).ToList();
             notPresentDevices.ForEach(id => currentStructure.SmartHomeDeviceIds.Remove(id));
@@ -626,7 +626,7 @@ namespace GALNOTO.REST.Service.Services.Project
         /// adds ids that only the user added. Ids that the original had and the import dropped are
         /// left out. Every kept id must also pass AddShlDeviceToBPCheck.
         /// </summary>
-        private HashSet<Guid> UpdateSHLDevicesInBP(HashSet<Guid> oldDevices, HashSet<Guid> updatedDevices, HashSet<Guid> currentDevices, Dictionary<Guid, SmartHomeDevice> updated)
+        private HashSet<Guid> UpdateSHLDevicesInBP(HashSet<Guid> oldDevices, HashSet<Guid> updatedDevices, HashSet<Guid> currentDevices, IDictionary<Guid, SmartHomeDevice> updated)
         {
             var newDevices = new HashSet<Guid>();
 
@@ -663,7 +663,7 @@ namespace GALNOTO.REST.Service.Services.Project
         /// A device id may sit in a building part only if it is present, not null, and neither a
         /// group function nor of unknown type.
         /// </summary>
-        private bool AddShlDeviceToBPCheck(Guid id, Dictionary<Guid, SmartHomeDevice> updated)
+        private bool AddShlDeviceToBPCheck(Guid id, IDictionary<Guid, SmartHomeDevice> updated)
         {
             SmartHomeDevice dev;
 
@@ -678,12 +678,12 @@ namespace GALNOTO.REST.Service.Services.Project
                 return false;
             }
 
-            if(dev.DeviceType == EDeviceType.GF)
+            if(dev is GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction.GroupFunction)
             {
                 return false;
             }
 
-            if(dev.DeviceType==EDeviceType.UNKOWN)
+            if(!Enum.IsDefined(dev.DeviceType))
             {
                 return false;
             }

@@ -185,7 +185,7 @@ namespace GALNOTO.REST.Service.Services.Project
                             {
                                 Id = 0,
                                 Name = Definitions.Definitions.DefaultProjectName,
-                                VersionNumber = mSettingsService.Version.BelriniaOsVersion,
+                                VersionNumber = ProjectVersionNumber.Of(mSettingsService.Version.BelriniaOsVersion),
                                 IsDefaultProject = true
                             });
                         }

@@ -128,8 +128,8 @@ public partial class ProjectsService : IProjectsService, IDisposable
                 return null;
             }
 
-            var gaInfo = Utility.ExtractGroupRangeInfo(mCurrent.GroupAddressStyle, model);
-            var groupRange = mCurrent.GroupRanges.Where(gr => gr.Ranges.HasRange(gaInfo.RangeInfo)).FirstOrDefault();
+            var gaInfo = Utility.ExtractGroupRangeInfo(mCurrent.GroupAddressStyle ?? GroupAddressStyle.ThreeLevel, model);
+            var groupRange = mCurrent.GroupRanges.Where(gr => gr.RangeStart == gaInfo.RangeStart && gr.RangeEnd == gaInfo.RangeEnd).FirstOrDefault();
             // Names of the matching top and middle ranges become the first two
             // AdditionalAddressInfo entries unless the caller already supplied them.
             if (groupRange is not null)
@@ -143,7 +143,7 @@ public partial class ProjectsService : IProjectsService, IDisposable
                 {
                     var middleRange = gaInfo.GroupRanges.FirstOrDefault();
                     var midGroupRange = groupRange.GroupRanges.Where(gr =>
-                        gr.Ranges.HasRange(middleRange.Ranges[0])).FirstOrDefault();
+                        gr.RangeStart == middleRange.RangeStart && gr.RangeEnd == middleRange.RangeEnd).FirstOrDefault();
                     if (midGroupRange is not null)
                     {
                         if (model.AdditionalAddressInfo.ElementAtOrDefault(1) is null)
@@ -188,7 +188,7 @@ public partial class ProjectsService : IProjectsService, IDisposable
                 if (mCurrent.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
                 {
                     var subRange = gaInfo.GroupRanges.FirstOrDefault();
-                    var subSubRange = groupRange.GroupRanges.Where(gr => gr.Ranges.HasRange(subRange.Ranges[0])).FirstOrDefault();
+                    var subSubRange = groupRange.GroupRanges.Where(gr => gr.RangeStart == subRange.RangeStart && gr.RangeEnd == subRange.RangeEnd).FirstOrDefault();
                     if (subSubRange == null)
                     {
                         groupRange.GroupRanges.Add(subRange);

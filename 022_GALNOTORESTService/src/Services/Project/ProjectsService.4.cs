@@ -19,14 +19,14 @@ namespace GALNOTO.REST.Service.Services.Project
             // and no range levels.
             if (Current.GroupAddressStyle == GroupAddressStyle.None)
             {
-                rootFilter.Children = Current.GroupAddresses.Select(ga => new GroupAddressIPFilterRule(ga.Value)).Cast<AbstractIPFilterRule>().ToList();
+                rootFilter.Children = Current.GroupAddresses.Select(ga => new GroupAddressIPFilterRule(ga)).Cast<AbstractIPFilterRule>().ToList();
             }
             else
             {
                 // Addresses sharing the same Address key become one range rule whose children are
                 // the individual group-address rules; its description comes from the first address
                 // in the group.
-                var addressFilterRules = Current.GroupAddresses.Select(ga => ga.Value).GroupBy(it => it.Address);
+                var addressFilterRules = Current.GroupAddresses.Values.GroupBy(it => it.Address);
                 var parentsGroupAddressRangeFilterRules = new List<RangeIPFilterRule>();
 
                 foreach (var addressFilterRule in addressFilterRules)
@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 // of a matching address.
                 if (Current.GroupAddressStyle == GroupAddressStyle.ThreeLevel)
                 {
-                    var groupedAddresses = Current.GroupAddresses.Select(ga => ga.Value).GroupBy(it => it.Address);
+                    var groupedAddresses = Current.GroupAddresses.Values.GroupBy(it => it.Address);
                     var rangeFilterRules = parentsGroupAddressRangeFilterRules.GroupBy(it => it.Address);
 
                     foreach (var addressFilterRule in rangeFilterRules)
@@ -116,7 +116,7 @@ namespace GALNOTO.REST.Service.Services.Project
 
                 // The stored DTO is changed in place, so anyone holding a reference to it sees the
                 // new values.
-                var existingValue = Current.GroupAddresses[address];
+                var existingValue = Current.GroupAddresses.Get(address);
 
                 existingValue.Description = model.Description;
                 existingValue.DatapointType = model.DatapointType;
@@ -163,7 +163,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     this.mDataProvider.DeleteGroupAddress(this.mCurrent.Id, address);
                 }
 
-                var deletedValue = Current.GroupAddresses[groupAddress];
+                var deletedValue = Current.GroupAddresses.Get(groupAddress);
 
                 Current.GroupAddresses.Remove(groupAddress);
 

@@ -133,6 +133,9 @@ namespace GALNOTO.REST.Service.Services.Project
 
 			if (isETSParsingEnabled)
 			{
+#if NO_SMART_HOME_PARSER // the smart-home parser family is not in this build yet (see the csproj)
+				throw new NotSupportedException("ETS parsing needs the smart-home parser, which is not in this build");
+#else
 				IEnumerable<SmartHomeDevice> SmartHomeDevices = SmartHomeDeviceParser.Parse(newProject, mDeviceFactory);
 				// SetCommonParameters runs on this list. It changes the devices that the building
 				// and dictionary below reuse only if Parse returns the same instances each time it
@@ -144,6 +147,7 @@ namespace GALNOTO.REST.Service.Services.Project
 				// ToDictionary throws if two parsed devices share an Id.
 				newProject.SmartHomeDevices = SmartHomeDevices.ToDictionary(d => d.Id);
 				newProject.BuildingWithSmartHomeDevices = building;
+#endif
 			}
 			else
 			{
@@ -200,14 +204,13 @@ namespace GALNOTO.REST.Service.Services.Project
 									 let grr = GetRangeFilterRules(gr, direction)
 									 select grr).Where(gr => gr.Children.Count > 0).ToList();
 
-			// A group address rule is kept only if GetGroupAddress gave it children. Otherwise it
-			// is filtered out here.
+			// A group address rule is kept only if GetGroupAddress gave it an address.
 			var groupAddresses = (from ga in range.GroupAddresses.OrderBy(ga => ga.Address)
 								  select new GroupAddressIPFilterRule {
 									  Address = GetGroupAddress(ga, direction),
 									  Description = ga.Name,
 									  IsChecked = true,
-								  }).Where(ga => ga.Children.Count > 0).ToList();
+								  }).Where(ga => ga.Address.Length > 0).ToList();
 
 			rangeFilterRule = new RangeIPFilterRule
 			{

@@ -148,6 +148,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     }
 
                     break;
+#if OTHER_VERSION // in 018 Temperature is the same value as TemperatureControl, which is handled above
                 case EDeviceType.Temperature:
                     // The role names use EDeviceType.Temperature, the same value as deviceType in
                     // this case.
@@ -159,6 +160,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     dictionary.Add(DatapointRoleToString(EDatapointRole.TemperatureControlInitialWindowStatus, EDeviceType.Temperature), false);
                     dictionary.Add(DatapointRoleToString(EDatapointRole.TemperatureControlInitialDewPointStatus, EDeviceType.Temperature), true);
                     break;
+#endif
                 case EDeviceType.SceneOutput:
                     dictionary.Add(DatapointRoleToString(EDatapointRole.SceneNumber, deviceType), true);
                     break;

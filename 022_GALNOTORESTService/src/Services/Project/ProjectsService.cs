@@ -92,7 +92,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
 
         // Id 0 is reserved for the built-in offline project, which is always present and is
         // selected first. It stays current if loading stored projects fails or finds nothing.
-        this.mProjects.Add(0, new ProjectModel { Id = 0, Name = "Pilot Offline", VersionNumber = settingsService.Version.BelriniaOsVersion, IsDefaultProject = true });
+        this.mProjects.Add(0, new ProjectModel { Id = 0, Name = "Pilot Offline", VersionNumber = ProjectVersionNumber.Of(settingsService.Version.BelriniaOsVersion), IsDefaultProject = true });
         mCurrent = mProjects[0];
         // Loading runs last, after every handler is attached and mCurrent points at the default
         // project, so any request that arrives during the load still sees a valid current project.
@@ -173,6 +173,9 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
 
     private void MessageBusService_DeleteProjectRequested(object? sender, DeleteProjectEventArgs e)
     {
+#if !OTHER_VERSION // this build's bus request carries the project id: DeleteProject (ProjectsService.2.cs) removes it and answers
+        _ = Task.Run(() => DeleteProject((int)e.ProjectID, e.RequestID));
+#else // other version: the request carried the project, and the answer was a DeleteProjectResponseMessage
         _ = Task.Run(() =>
         {
             try
@@ -224,6 +227,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
                 });
             }
         });
+#endif
     }
     private KnxProject Convert(ProjectModel p)
     {

@@ -21,8 +21,8 @@ namespace BELRINIA.Database.Rest.Service.Controllers
     using GALNOTO.REST.Service.Services.Project;
     using GALNOTO.REST.Service.Services.Telegrams;
     using GALNOTO.REST.Service.Services.UserSettings;
-    using Priority = GALNOTO.MessageBus.Common.Models.EPriority.Priority;
-    using Repeat = GALNOTO.MessageBus.Common.Models.ERepeat.Repeat;
+    using Priority = TaldaLor.Interface.Driver.Priority;
+    using Repeat = TaldaLor.Interface.Driver.Repeat;
     using TelegramCommandType = GALNOTO.MessageBus.Common.Models.ETelegramCommandType.TelegramCommandType;
 
     [ApiController]

@@ -8,12 +8,16 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
     using System.Linq;
     using GALNOTO.MessageBus.Common.Helpers;
     using GALNOTO.REST.Service.Models.DTO.Transformer;
+    using GALNOTO.REST.Service.Services.Project;
 
     public class ProjectTransformer
     {
         private static readonly LogManagerFactory _logger = LogManager.GetLogger<ProjectTransformer>();
 
         private EtsProjectData _etsProjectData;
+
+        /// <summary>The project's group addresses by their ETS address (ProjectModel keeps them in a list).</summary>
+        private Dictionary<string, GroupAddressDTO> _groupAddresses = new Dictionary<string, GroupAddressDTO>();
 
         public ProjectModel ProjectDTO { get; private set; }
 
@@ -24,7 +28,7 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
             // initialize DTO objects
             this.ProjectDTO = new ProjectModel
             {
-                VersionNumber = versionNumber
+                VersionNumber = GALNOTO.REST.Service.Services.Project.ProjectVersionNumber.Of(versionNumber)
             };
         }
 
@@ -80,7 +84,7 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
             try
             {
                 // The third argument is passed as an empty list.
-                ProjectDTO.GroupAddresses = GroupAddressTransformer.CreateGroupAddressDTOs(_etsProjectData.GroupRanges, (int)_etsProjectData.ProjectInformation.GroupAddressStyle, new List<string>());
+                ProjectDTO.GroupAddresses = (_groupAddresses = GroupAddressTransformer.CreateGroupAddressDTOs(_etsProjectData.GroupRanges, (int)_etsProjectData.ProjectInformation.GroupAddressStyle, new List<string>())).Values.ToList();
                 ProjectDTO.GroupRanges = GroupAddressTransformer.MapGroupRanges(_etsProjectData.GroupRanges, (int)_etsProjectData.ProjectInformation.GroupAddressStyle);
             }
             catch (Exception ex)
@@ -218,7 +222,7 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
                     Description = ex.Description,
                     Function = ex.FunctionDescription,
                     Name = ex.Name,
-                    ChannelNumber = int.Parse(ex.Number),
+                    ChannelNumber = int.Parse(ex.Number).ToString(),
                     ReadFlag = ex.ReadFlag,
                     ReadOnInitFlag = ex.ReadOnInitFlag,
                     TransmitFlag = ex.TransmitFlag,
@@ -268,7 +272,7 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
                     GroupAddressDTO groupAddressDTO = null;
                     // Addresses not present in the group address map are skipped silently instead
                     // of failing.
-                    if (this.ProjectDTO.GroupAddresses.TryGetValue(etsGroupAddress.Address, out groupAddressDTO))
+                    if (this._groupAddresses.TryGetValue(etsGroupAddress.Address, out groupAddressDTO))
                     {
                         result.Add(groupAddressDTO);
                     }
