@@ -1,0 +1,283 @@
+using System.IO.Compression;
+using System.Security.Cryptography;
+using System.Text;
+using Backend.Tests.P010;
+using GALNOTO.InstallerWrapper.App.Helpers;
+using ICSharpCode.SharpZipLib.Zip;
+using MySqlConnector;
+using Newtonsoft.Json.Linq;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// ETS projects through the running REST service: the ETS file the installer hands over (IPSym6-Config.xml) is imported
+/// at start by EtsImportService through the ETS importer stand-in; then the projects, group-address,
+/// individual-address and building-part routes on it. Each class of tests gets its own copy of the migrated database.
+/// </summary>
+public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
+{
+    public sealed class Service : IDisposable
+    {
+        public readonly string Database = "youvi_p022_projects";
+        public readonly string ProjectGuid = Guid.NewGuid().ToString();
+        public RestServiceHost Host { get; }
+        private readonly string _folder = Directory.CreateTempSubdirectory("p022-ets-").FullName;
+
+        public Service()
+        {
+            P022Database.Clone(Database);
+            P022Database.AddAdministrator(Database);
+            string knxproj = EtsFiles.KnxProj(_folder, "Test house", ProjectGuid, null);
+            Host = EtsFiles.StartWithInstallerFile(knxproj, "", Database);
+            Assert.True(EtsFiles.WaitFor(() => Client(Host).Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == "Test house") == true),
+                "the installer's project was not imported");
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Directory.Delete(_folder, true);
+            P022Database.Drop(Database);
+        }
+    }
+
+    private readonly Service _service;
+
+    public ProjectsTests(Service service) => _service = service;
+
+    internal static RestClientCrypto Client(RestServiceHost host)
+    {
+        var client = new RestClientCrypto(host.BaseAddress)
+            .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", P022Database.User, P022Database.Password, "api/v4/users/refresh-token");
+        Assert.True(client.InitializeLogin(true).Result.IsSuccess);
+        return client;
+    }
+
+    [Fact]
+    public async Task ImportedProjectIsCurrentAndListed()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        var current = await client.Get<JObject>("api/v4/projects/current");
+        Assert.Equal("Test house", (string)current.Body["Name"]);
+        int id = (int)current.Body["Id"];
+
+        var all = await client.Get<List<JObject>>("api/v4/projects");
+        Assert.Contains(all.Body, p => (int)p["Id"] == id);
+        Assert.Equal("Test house", (string)(await client.Get<JObject>($"api/v4/projects/{id}")).Body["Name"]);
+        Assert.Equal(3, (await client.Get<int>("api/v4/projects/current/level")).Body);
+        Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Get<JObject>("api/v4/projects/9999")).StatusCode);
+    }
+
+    [Fact]
+    public async Task ProjectIsRenamedAndStored()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        int id = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        var renamed = await client.Put<JObject>("api/v4/projects", new { Id = id, Name = "Test house 2" });
+        Assert.True(renamed.IsSuccess, renamed.ErrorMessage);
+        Assert.Equal("Test house 2", (string)(await client.Get<JObject>("api/v4/projects/current")).Body["Name"]);
+        Assert.Equal("Test house 2", P022Database.Scalar(_service.Database, "SELECT Name FROM `youvi$project` WHERE Id = @i", ("@i", id)));
+        await client.Put<JObject>("api/v4/projects", new { Id = id, Name = "Test house" });
+    }
+
+    [Fact]
+    public async Task GroupAddressesOfTheCurrentProject()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        var flat = await client.Get<List<JObject>>("api/v4/group-addresses-flat");
+        Assert.Equal(new[] { "0/0/1", "0/0/2", "1/0/1" }, flat.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
+        Assert.Equal("Kitchen", (string)(await client.Get<JObject>("api/v4/group-addresses/0-0-1")).Body["Description"]);
+
+        var created = await client.Post<JObject>("api/v4/group-addresses", new { Address = "1/0/2", Description = "Blind", Length = 1 });
+        Assert.True(created.IsSuccess, created.ErrorMessage);
+        // The same address again is refused.
+        Assert.Equal(System.Net.HttpStatusCode.Conflict, (await client.Post<JObject>("api/v4/group-addresses", new { Address = "1/0/2", Length = 1 })).StatusCode);
+        // Sent back as read, with a new description (the range names in AdditionalAddressInfo stay).
+        created.Body["Description"] = "Blind up/down";
+        var updated = await client.Put<JObject>("api/v4/group-addresses", created.Body);
+        Assert.True(updated.IsSuccess, updated.ErrorMessage);
+        Assert.Equal("Blind up/down", (string)(await client.Get<JObject>("api/v4/group-addresses/1-0-2")).Body["Description"]);
+        Assert.True((await client.Delete<JObject>("api/v4/group-addresses/1-0-2")).IsSuccess);
+        Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/group-addresses/1-0-2")).StatusCode);
+    }
+
+    [Fact]
+    public async Task IndividualAddressesAndBuildingParts()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        var individual = await client.Get<List<JObject>>("api/v4/individual-addresses");
+        Assert.Equal(new[] { "1.1.1", "1.1.2" }, individual.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
+        var parts = await client.Get<List<JObject>>("api/v4/building-parts");
+        Assert.Equal("House", (string)parts.Body.Single()["Name"]);
+    }
+
+    [Fact]
+    public async Task UploadWithoutPartnerEndsAtTheCheck()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        string file = EtsFiles.KnxProj(Directory.CreateTempSubdirectory("p022-up-").FullName, "Upload", Guid.NewGuid().ToString(), null);
+        // The controller needs a "Partner" header naming a crypto container cached under "Partner_<name>"; nothing
+        // caches one, so the import stops there (500) before the file is read.
+        var upload = await client.UploadFileAsync<JObject>("api/v4/projects", "file", "house.knxproj", file);
+        Assert.Equal(System.Net.HttpStatusCode.InternalServerError, upload.StatusCode);
+        Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+    }
+}
+
+/// <summary>A password-protected ETS project from the installer.</summary>
+public sealed class ProjectsPasswordTests
+{
+    [Fact]
+    public async Task ProtectedProjectIsImportedWithItsPassword()
+    {
+        const string database = "youvi_p022_projects_pw";
+        string folder = Directory.CreateTempSubdirectory("p022-etspw-").FullName;
+        P022Database.Clone(database);
+        P022Database.AddAdministrator(database);
+        try
+        {
+            string knxproj = EtsFiles.KnxProj(folder, "Locked house", Guid.NewGuid().ToString(), "ets-secret");
+            // The installer hands the password over encrypted (EncryptionHelper, with the key EtsImportService decrypts with).
+            using var host = EtsFiles.StartWithInstallerFile(knxproj, EncryptionHelper.Encrypt("ets-secret", "ENCRYPTION_KEY_PLACEHOLDER"), database);
+            using RestClientCrypto client = ProjectsTests.Client(host);
+            JObject project = null;
+            Assert.True(EtsFiles.WaitFor(() => (project = client.Get<List<JObject>>("api/v4/projects").Result.Body?.FirstOrDefault(p => (string)p["Name"] == "Locked house")) != null));
+            Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+
+            // An unknown id is refused; deleting a stored project ends in 010 (see the 022 README).
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+            P022Database.Drop(database);
+        }
+    }
+}
+
+/// <summary>Small ETS files built from strings, and the installer's hand-over file.</summary>
+internal static class EtsFiles
+{
+    private static readonly string InstallerFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "IPSymConfig", "IPSym6-Config.xml");
+
+    /// <summary>
+    /// A .knxproj: P-0001/project.xml and P-0001/0.xml (two main groups, three group addresses, two devices, a
+    /// building); with a password the project part sits in the encrypted inner zip P-0001.zip, as ETS writes it.
+    /// </summary>
+    public static string KnxProj(string folder, string name, string guid, string password)
+    {
+        string project = $"<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><ProjectInformation Name=\"{name}\" Guid=\"{guid}\" GroupAddressStyle=\"ThreeLevel\"/></Project></KNX>";
+        string installation = "<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><Installations><Installation Name=\"\">"
+            + "<Topology><Area Id=\"P-0001-0_A-1\" Address=\"1\" Name=\"Area\"><Line Id=\"P-0001-0_L-1\" Address=\"1\" Name=\"Line\">"
+            + "<DeviceInstance Id=\"P-0001-0_DI-1\" Address=\"1\" Name=\"Actuator\"/><DeviceInstance Id=\"P-0001-0_DI-2\" Address=\"2\" Name=\"Push button\"/>"
+            + "</Line></Area></Topology>"
+            + "<Locations><Space Id=\"P-0001-0_BP-1\" Type=\"Building\" Name=\"House\"><Space Id=\"P-0001-0_BP-2\" Type=\"Floor\" Name=\"Ground floor\"/></Space></Locations>"
+            + "<GroupAddresses><GroupRanges>"
+            + "<GroupRange Id=\"P-0001-0_GR-1\" RangeStart=\"0\" RangeEnd=\"2047\" Name=\"Light\"><GroupRange Id=\"P-0001-0_GR-2\" RangeStart=\"0\" RangeEnd=\"255\" Name=\"Ground floor\">"
+            + "<GroupAddress Id=\"P-0001-0_GA-1\" Address=\"1\" Name=\"Kitchen\" Description=\"Kitchen light\" DatapointType=\"DPST-1-1\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-2\" Address=\"2\" Name=\"Hall\" DatapointType=\"DPST-1-1\"/></GroupRange></GroupRange>"
+            + "<GroupRange Id=\"P-0001-0_GR-3\" RangeStart=\"2048\" RangeEnd=\"4095\" Name=\"Shading\"><GroupRange Id=\"P-0001-0_GR-4\" RangeStart=\"2048\" RangeEnd=\"2303\" Name=\"Ground floor\">"
+            + "<GroupAddress Id=\"P-0001-0_GA-3\" Address=\"2049\" Name=\"Blind\" DatapointType=\"DPST-1-8\"/></GroupRange></GroupRange>"
+            + "</GroupRanges></GroupAddresses></Installation></Installations></Project></KNX>";
+
+        string path = Path.Combine(folder, name.Replace(' ', '_') + ".knxproj");
+        using var file = new ZipOutputStream(File.Create(path));
+        if (password == null)
+        {
+            Entry(file, "P-0001/project.xml", project);
+            Entry(file, "P-0001/0.xml", installation);
+        }
+        else
+        {
+            var inner = new MemoryStream();
+            using (var zip = new ZipOutputStream(inner) { IsStreamOwner = false, Password = password })
+            {
+                Entry(zip, "project.xml", project, 256);
+                Entry(zip, "0.xml", installation, 256);
+            }
+            file.PutNextEntry(new ZipEntry("P-0001.zip"));
+            file.Write(inner.ToArray());
+        }
+        return path;
+    }
+
+    private static void Entry(ZipOutputStream zip, string name, string text, int aesKeySize = 0)
+    {
+        zip.PutNextEntry(new ZipEntry(name) { AESKeySize = aesKeySize });
+        zip.Write(Encoding.UTF8.GetBytes(text));
+    }
+
+    /// <summary>Writes the installer's IPSym6-Config.xml (ETS file, encrypted password) and starts the service.</summary>
+    public static RestServiceHost StartWithInstallerFile(string etsFile, string encryptedPassword, string database)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(InstallerFile)!);
+        File.WriteAllText(InstallerFile, $"<?xml version=\"1.0\"?><ImportConfig><File>{etsFile}</File><Password>{encryptedPassword}</Password></ImportConfig>");
+        return new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+    }
+
+    public static bool WaitFor(Func<bool> condition, int seconds = 30)
+    {
+        var until = DateTime.UtcNow.AddSeconds(seconds);
+        while (DateTime.UtcNow < until)
+        {
+            if (condition()) return true;
+            Thread.Sleep(300);
+        }
+        return false;
+    }
+}
+
+/// <summary>Own copies of the migrated test database (schema and seed rows) with one administrator.</summary>
+internal static class P022Database
+{
+    public const string User = "p022admin";
+    public const string Password = "p022-secret";
+
+    /// <summary>Creates the database by a short run of the database service (011), which migrates it at start.</summary>
+    public static void Clone(string database)
+    {
+        Drop(database);
+        var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
+        string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
+        var start = new System.Diagnostics.ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+        start.ArgumentList.Add(Path.Combine(root, "011_GALNOTODatabaseService", "bin", testBin.Parent!.Name, "net10.0", "GALNOTO.Database.Service.dll"));
+        start.Environment["YOUVI_DB_NAME"] = database;
+        start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
+        using var process = System.Diagnostics.Process.Start(start)!;
+        var migrated = new TaskCompletionSource();
+        process.OutputDataReceived += (_, e) => { if (e.Data?.Contains("subscribed to") == true) migrated.TrySetResult(); };
+        process.ErrorDataReceived += (_, _) => { };
+        process.BeginOutputReadLine();
+        process.BeginErrorReadLine();
+        bool done = migrated.Task.Wait(TimeSpan.FromSeconds(90));
+        process.Kill(true);
+        process.WaitForExit(10000);
+        Assert.True(done, "the database service did not migrate " + database);
+        // 010 seeds the address styles as 0 "3 Level" and 1 "2 Level", while the REST service stores the ETS style
+        // numbers (ThreeLevel 3, TwoLevel 2) in that column: the rows it needs are added here (see the 022 README).
+        Execute(database, "INSERT IGNORE INTO `knx$address_style` (Id, Name) VALUES (2, '2 Level'), (3, '3 Level')");
+    }
+
+    public static void AddAdministrator(string database)
+    {
+        byte[] salt = RandomNumberGenerator.GetBytes(27);
+        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
+        Execute(database, "DELETE FROM `youvi$user` WHERE Username = @u; INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
+            ("@u", User), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+    }
+
+    public static void Drop(string database) => Execute(null, $"DROP DATABASE IF EXISTS `{database}`");
+
+    public static object Scalar(string database, string sql, params (string Name, object Value)[] parameters)
+    {
+        using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(database));
+        connection.Open();
+        using var command = new MySqlCommand(sql, connection);
+        foreach (var (name, value) in parameters) command.Parameters.AddWithValue(name, value);
+        return command.ExecuteScalar();
+    }
+
+    public static void Execute(string database, string sql, params (string Name, object Value)[] parameters) => Scalar(database, sql, parameters);
+}
