@@ -36,4 +36,13 @@ internal class GroupFunctionParseResult {
 
     internal IEnumerable<GroupFunction> CheckBackFunctions
         => this.checkBackFunctions;
+
+    // The names SmartHomeDevicesService reads the three results by, in the order
+    // GroupFunctionParser.GetGroupFunctionChanges hands them in: new functions with the building
+    // part id they go to, functions to remove, and functions kept with the same devices.
+    internal IEnumerable<(string address, GroupFunction groupFunction)> Added => this.sceneFunctions;
+
+    internal IEnumerable<GroupFunction> Removed => this.presentationFunctions;
+
+    internal IEnumerable<GroupFunction> Updated => this.checkBackFunctions;
 }

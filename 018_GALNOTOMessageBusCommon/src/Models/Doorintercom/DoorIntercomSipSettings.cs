@@ -5,7 +5,7 @@ namespace GALNOTO.MessageBus.Common.Models.Doorintercom
     /// <summary>
     /// SIP settings for one door intercom; nullable ints mean a value can stay unset.
     /// </summary>
-    public class DoorIntercomSipSettings
+    public partial class DoorIntercomSipSettings
     {
         public string Domain { get; set; }
         public string CameraLink { get; set; }

@@ -248,7 +248,7 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
             // present status datapoint. Reordering the array changes which group address names the
             // device.
             var firstDatapoint = datapoints.Where(dp => dp != null).FirstOrDefault();
-            var deviceName = ParserShared.GetDeviceName(firstDatapoint, gaWithStates);
+            var deviceName = ParserShared.GetDeviceName(new[] { firstDatapoint }, gaWithStates);
             // The fan speed step range passed here is 0 to 100 unless these fields are changed
             // elsewhere; nothing in this file assigns them after construction.
             devices.Add(deviceFactory.CreateAirConditioningDevice(deviceName, _fanSpeedRecuperateAirStepMin, _fanSpeedRecuperateAirStepMax, Switch, SwitchStatus, function, functionStatus

@@ -42,4 +42,10 @@ public static class SmartHomeDeviceExtensions
     {
         return smartHomeDevices.Where(x => (x is GroupFunction) == false && predicate(x));
     }
+
+    /// <summary>
+    /// Whether two devices carry the same name (AddDevice refuses a second device of one name).
+    /// </summary>
+    public static bool NameEquals(this SmartHomeDevice device, SmartHomeDevice other)
+        => other != null && string.Equals(device.Name, other.Name, StringComparison.Ordinal);
 }

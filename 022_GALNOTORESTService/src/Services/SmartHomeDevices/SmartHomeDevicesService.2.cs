@@ -5,6 +5,7 @@ using System.Linq;
 using GALNOTO.Database.DAL.Interfaces;
 using GALNOTO.IconRepository.Interfaces;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
+using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
@@ -106,7 +107,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
             // Only History devices are also announced to all YOUVI clients, in addition to the
             // DEVICES_CHANGED broadcast.
-            if (removedDevice.DeviceType == (int)YouviDeviceType.History)
+            if (removedDevice.DeviceType == EDeviceType.History)
             {
                 _webSocketService.SendMessageToAllYouviClients("DEVICE_REMOVED", new WebSocketModel(WebSocketEvents.Remove, removedDevice));
             }

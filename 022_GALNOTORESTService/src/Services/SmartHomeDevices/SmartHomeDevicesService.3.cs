@@ -118,6 +118,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             devices.ForEach(device => device.IconId = null);
         }
 
+#if OTHER_VERSION // other version: plugin model with per-device Parameters and a static PluginService; this build's is in SmartHomeDevicesService.Join.cs (AddPluginDeviceAsync)
         public async Task SubscribePluginDeviceToValueChanged(PluginDevice device)
         {
             await Task.Run(() =>
@@ -154,6 +155,8 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 }
             });
         }
+
+#endif
 
         /// <summary>
         /// Enables a given Device

@@ -2,6 +2,7 @@ using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.IconRepository.Interfaces;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction;
 using GALNOTO.REST.Service.SmartHomeParser;
 
 namespace GALNOTO.REST.Service.Services.SmartHomeDevices;
@@ -43,7 +44,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         // ToList copies the matching devices first, so the loop does not enumerate the live device
         // collection while setups run.
         currentProject.SmartHomeDevices.Values
-            .Where(device => device.DeviceType == EDeviceType.GroupFunction)
+            .Where(device => device is GroupFunction)
             .ToList()
             .ForEach(groupFunction =>
             {
@@ -62,7 +63,7 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
     {
         // Only the mapped value lists are searched. A type that appears only as a mapping key is
         // not reported as supported.
-        foreach (KeyValuePair<EDeviceType, IEnumerable<EDeviceType>> pair in GroupFunctionParser.SupportedDeviceMapping)
+        foreach (KeyValuePair<EDeviceType, IEnumerable<EDeviceType>> pair in GroupFunctionParser.GroupFunctionTypes)
         {
             if (pair.Value.Contains(deviceType))
             {

@@ -43,13 +43,13 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             {
                 var projectModel = _projectsService.Current;
                 _projectId = projectModel.Id;
-                _groupAddressStyle = projectModel.GroupAddressStyle;
+                _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
 
                 await InitDevices();
                 UpdateGroupFunctions();
                 // Reading device values is started without awaiting, so Initialize returns before
                 // the values arrive.
-                _ = ReadDeviceValues();
+                ReadDeviceValues();
             }
             catch (Exception ex)
             {
@@ -101,7 +101,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             _projectsService.Current.SmartHomeDevices.Add(device.Id, device);
             // The save is not awaited, so a failed save neither stops adding nor reaches the
             // caller.
-            _ = _shlProvider.SaveDevice(device, _projectsService.Current.Id);
+            _ = Task.Run(() => _shlProvider.SaveDevice(device, _projectsService.Current.Id));
 
             // Parameters are read before the value, and both run after the device is in the
             // project.
@@ -175,7 +175,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                     device.Name = $"{device.DeviceType}_{buildingPart.Name}";
                     // Persisting the new name is not awaited; clients are told of the update
                     // whatever the store returns.
-                    _ = _shlProvider.UpdateSmartHomeDeviceName(device.Id.ToString(), project.Id, device.Name);
+                    _ = Task.Run(() => _shlProvider.UpdateSmartHomeDeviceName(device.Id.ToString(), project.Id, device.Name));
                     _webSocketService.SendMessage("UpdateDevice", new WebSocketDeviceModel(
                                                         WebSocketEvents.Update,
                                                         WebSocketDeviceAction.UpdateDevice,

@@ -10,6 +10,7 @@ using GALNOTO.MessageBus.Common.Message.WebSocket;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Doorintercom;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DeviceInterfaces;
@@ -102,21 +103,21 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
             UpdateGroupFunctions();
         }
 
-        var deviceExpertDto = SmartHomeDeviceExtensions.GetExpertDTO(device);
+        var deviceExpertDto = device.GetExpertDTO();
         var message = new WebSocketDeviceModel(WebSocketEvents.Update, WebSocketDeviceAction.Update, deviceExpertDto);
         _webSocketService.SendMessage(WebSocketMethods.HandledDeviceMessage, message);
 
         // Exactly one follow-up is sent per update: camera settings check, door intercom SIP
         // settings, or otherwise a voice-assistant update. Cameras and door intercoms never reach
         // the voice-assistant branch.
-        if (device.DeviceType == SmartHomeDeviceType.Camera)
+        if (device.DeviceType == EDeviceType.Camera)
         {
             // Relies on the as-cast; a device whose type says Camera but is not a CameraDevice
             // passes null here.
             _cameraService.CheckCameraSettings(
                 await _cameraService.GetCameraSettings(device as CameraDevice));
         }
-        else if (device.DeviceType == SmartHomeDeviceType.DoorIntercom)
+        else if (device.DeviceType == EDeviceType.DOOR_INTERCOM)
         {
             // A device typed DoorIntercom that is not a DoorIntercomDevice gives null here and
             // fails on ClientsSetup.

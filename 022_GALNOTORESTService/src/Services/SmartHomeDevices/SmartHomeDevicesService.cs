@@ -12,6 +12,7 @@ using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.WebSocket.REST;
 using GALNOTO.MessageBus.Common.Models;
+using static GALNOTO.MessageBus.Common.Models.ETelegramCommandType;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
@@ -114,7 +115,7 @@ public partial class SmartHomeDevicesService
         // at construction.
         ProjectModel projectModel = _projectsService.Current;
         _projectId = projectModel.Id;
-        _groupAddressStyle = projectModel.GroupAddressStyle;
+        _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
 
         // Device setup runs in the background and is not awaited, so the constructor returns
         // before devices are ready.
@@ -251,7 +252,7 @@ public partial class SmartHomeDevicesService
             // by this try block.
             if (sender is PluginDevice device)
             {
-                SavePluginDeviceHistoryAsync(device, args);
+                _ = HandleDeviceValueChangedAsync(device, args);
             }
 
             // A sender that is not a SmartHomeDevice throws here and is only logged, so no update
@@ -275,6 +276,7 @@ public partial class SmartHomeDevicesService
         }
     }
 
+#if OTHER_VERSION // other version of HandleDeviceValueChangedAsync (SmartHomeDevicesService.7.cs): per-user history of another DAL (GetUsers, AddDeviceHistoryRangeAsync)
     private async Task SavePluginDeviceHistoryAsync(PluginDevice device, string value)
     {
         // Only values that parse as a long are recorded; for example "42" is saved, "on" and "4.2"
@@ -305,6 +307,8 @@ public partial class SmartHomeDevicesService
             }
         }
     }
+
+#endif
 
     private void UpdateDoorintercomValue_DeviceValueChanged(DoorIntercomDevice callableDevice)
     {

@@ -5,6 +5,7 @@ namespace TaldaLor.API.Model.DatapointTypes
     public class DPTScaling : DatapointType8BitScaled
     {
         public const string IDENTIFIER = "5.001";
+        public const string DPTID = IDENTIFIER;
         public override string ID => IDENTIFIER;
         public override string Name => "DPT_Scaling";
         protected override double Range => 100;

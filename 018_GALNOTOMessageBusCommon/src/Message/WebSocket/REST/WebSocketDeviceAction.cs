@@ -9,6 +9,19 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST
         DeviceRemovedFromRoom,
         DeviceMovedToRoom,
         PropertyUpdated,
-        Value
+        Value,
+        // actions 022's SmartHomeDevicesService sends
+        DevicesChanged,
+        ToRoomWithId,
+        CreateNewOnDevice,
+        ChangedEnabledStatus,
+        Move,
+        MoveInSameLocation,
+        Delete,
+        Replace,
+        Add,
+        AddDevice,
+        Update,
+        UpdateDevice
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
 {
     /// <summary>
@@ -13,6 +14,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
             Address = address;
             Description = description;
             AdditionalAddressInfo = additionalAddressInfo;
+        }
+
+        /// <summary>
+        /// From a project's group address, whose additional info is one name per address level
+        /// above it; they are kept joined by "/".
+        /// </summary>
+        public EpdGroupAddress(string address, string description, IEnumerable<string> additionalAddressInfo)
+            : this(address, description, additionalAddressInfo == null ? null : string.Join("/", additionalAddressInfo))
+        {
         }
 
         public string Address { get; set; }

@@ -189,6 +189,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         SWITCH = Switch,
         SoundSystem = SoundZone,
         TALDALOR_ENERGYMONITORING = EnergyMonitoring,
-        Temperature = TemperatureControl
+        Temperature = TemperatureControl,
+        // types 022's SmartHomeDevicesService names (people devices, history devices)
+        humanName = 166,
+        Staff,
+        History
     }
 }
