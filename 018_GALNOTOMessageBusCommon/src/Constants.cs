@@ -29,6 +29,11 @@ namespace GALNOTO.MessageBus.Common
         public const string DefaultUser = "DefaultUser";
 
         /// <summary>
+        /// Hub namespace of the client registration and client status messages (the panel service's clients status namespace).
+        /// </summary>
+        public const string DefaultNameSpace = "GalnotoClientsStatus";
+
+        /// <summary>
         /// Data folder on Linux (the folder of ServicesConfiguration.dat).
         /// </summary>
         public const string LinuxYouviDataFolder = "/usr/share/YOUVIÂ®";

@@ -29,6 +29,7 @@ using GALNOTO.REST.Service.Services.WebSocket;
 using GALNOTO.REST.Service.Services.YouviData;
 using TaldaLor.Common.Utils;
 using GALNOTO.MessageBus.Common.Models.YouviData;
+using Utility = TaldaLor.Crypto.Common.Utilities.Utility;
 
 namespace GALNOTO.REST.Service.Controllers
 {

@@ -72,7 +72,7 @@ namespace GALNOTO.REST.Service.Helpers
             {
                 var clientDevices = youviClientDeviceProvider.GetAll();
 
-                var panelClientDevices = clientDevices.Where(device => device.Type == EYouviClientDevice.BradeTra);
+                var panelClientDevices = clientDevices.Where(device => device.Type == EYouviClientDeviceType.Panel);
                 var panelInformations = new List<PanelInfoDTO>();
 
                 // With no panels connected, the Windows server minimum is returned, so every
@@ -182,7 +182,7 @@ namespace GALNOTO.REST.Service.Helpers
                     {
                         var externalModule = externalModules.FirstOrDefault(m => m.ApplicationId == module.Name);
 
-                        var externalModuleVersion = externalModule?.Version;
+                        var externalModuleVersion = externalModule?.Version != null ? new Version(externalModule.Version) : null;
 
                         if (externalModuleVersion == null)
                         {

@@ -22,7 +22,7 @@ namespace GALNOTO.MessageBus.Common.Models.YouviEventHistory
     {
         public string Location { get; set; }
         public string ThumbnailLocation { get; set; }
-        public long ItemSize { get; set; }
+        public double ItemSize { get; set; }
         public EYouviEventItemType YouviEventItemType { get; set; }
     }
 

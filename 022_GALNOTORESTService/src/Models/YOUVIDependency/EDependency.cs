@@ -9,7 +9,8 @@ namespace GALNOTO.REST.Service.Models.YOUVIDependency
 		WebView2Runtime,
 		AspNetCoreRuntime_v8_0_13,
 		DotNetCoreRuntime_v8_0_13,
-		DotNetDesktopRuntime
+		DotNetDesktopRuntime,
+		HttpsAvailableInAspNetCore
 	}
 
 	/// <summary>

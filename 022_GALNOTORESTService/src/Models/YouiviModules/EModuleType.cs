@@ -11,6 +11,7 @@ namespace GALNOTO.REST.Service.Models.YouiviModules
 		UWP,
 		CoreApp,
 		Plugin,
-		LinuxImage
+		LinuxImage,
+		Client
 	}
 }

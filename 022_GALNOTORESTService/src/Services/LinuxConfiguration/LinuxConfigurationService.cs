@@ -61,7 +61,7 @@ gateway {2}
         public int GetRunningPartitionNumber()
         {
             string scriptName = GetScriptNameFromOperation(ELinuxScriptOperation.GET_PARTITION_NUMBER);
-            string commandOutput = GALNOTO.MessageBus.Common.Helpers.Utility.RunLinuxBashCommandProcess($"sudo sh {scriptName} -p");
+            string commandOutput = GALNOTO.MessageBus.Common.Helpers.Utility.RunLinuxBashCommandProcess($"sudo sh {LinuxScriptsFolder}{scriptName} -p");
             if (!string.IsNullOrEmpty(commandOutput))
             {
                 return ConvertPartitionNumberFromOutput(commandOutput);

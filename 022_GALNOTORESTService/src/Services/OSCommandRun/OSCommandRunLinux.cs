@@ -88,6 +88,8 @@ namespace GALNOTO.REST.Service.Services.OSCommandRun
 
             try
             {
+                // The dump holds no CREATE statement for its schema, which DropDatabase has just removed.
+                RunLinuxCommand("mysql " + ConnectionStringManager.Instance.MySQLUsernamePasswordArguments + " -e " + QuoteForShell("CREATE SCHEMA IF NOT EXISTS `" + (databaseName ?? string.Empty).Replace("`", "``") + "`"), LinuxMysqlTimeoutInSeconds);
                 string Arguments = $"{ConnectionStringManager.Instance.MySQLUsernamePasswordArguments} {QuoteForShell(databaseName)} < {QuoteForShell(sqlFilePath)}";
                 RunLinuxCommand($"mysql {Arguments}", LinuxMysqlImportTimeoutInSeconds);
             }

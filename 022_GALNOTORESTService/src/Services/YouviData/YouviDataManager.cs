@@ -131,7 +131,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
                     ApplicationVersion = VersionHelper.GetProductionVersion(),
                     DatabaseName = ConnectionStringManager.Instance.Connection.Database,
                     FileName = youviDataZipFileName,
-                    LastMigrationId = _dataProvider.GetLastMigrationId()
+                    LastMigrationId = _dataProvider.GetLastMigrationId().ToString()
                 });
 
                 fileList.Add(youviDataZipFileName);
@@ -146,7 +146,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
                     ApplicationVersion = VersionHelper.GetProductionVersion(),
                     DatabaseName = ConnectionStringManager.Instance.LogicSchema,
                     FileName = logicDataZipFileName,
-                    LastMigrationId = _dataProvider.GetLastMigrationId()
+                    LastMigrationId = _dataProvider.GetLastMigrationId().ToString()
                 });
 
                 fileList.Add(logicDataZipFileName);
@@ -225,10 +225,10 @@ namespace GALNOTO.REST.Service.Services.YouviData
                 dbConfigurationList.Add(new GALNOTO.MessageBus.Common.Models.YouviData.YouviDBConfiguration
                 {
                     ApplicationId = item.ApplicationId,
-                    ApplicationVersion = item.Version != null ? $"{item.Version.Major}.{item.Version.Minor}.{item.Version.Build}" : null,
+                    ApplicationVersion = item.Version != null ? new Version(item.Version).ToString(3) : null,
                     DatabaseName = item.DatabaseConnection.Schema,
                     FileName = externalModuleDBZipFile,
-                    LastMigrationId = _externalModulesProvider.GetLastMigrationId(item.DatabaseConnection.Schema)
+                    LastMigrationId = _externalModulesProvider.GetLastMigrationId(item.DatabaseConnection.Schema).ToString()
                 });
             }
         }
@@ -383,7 +383,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
                     {
                         Name = item.ApplicationId,
                         ConnectionData = item.DatabaseConnection?.ToString(),
-                        IsInstalled = item.IsInstalled,
+                        IsInstalled = item.IsInstalled == true,
                         InstallationsType = EInstallationsType.ExternalModule
                     });
                 }
@@ -543,7 +543,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
 
                 youviProductInfo.DotNetVersion = Utility.GetDotNetVersion();
 
-                youviProductInfo.LastMigrationId = _dataProvider.GetLastMigrationId();
+                youviProductInfo.LastMigrationId = _dataProvider.GetLastMigrationId().ToString();
 
                 youviProductInfo.ApplicationId = "YOUVI";
 
@@ -758,7 +758,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
 
                 // Only Linux is checked for a Raspberry Pi build, and on other platforms
                 // isRaspberryPi is false.
-                isRaspberryPi = isOnLinux ? _linuxConfigurationService.GetHASArchitecture() == HASArchitecture.RASPBIAN : false;
+                isRaspberryPi = isOnLinux ? _linuxConfigurationService.GetHASArchitecture() == GALNOTO.REST.Service.Models.Hardware.EHASArchitecture.Arm64 : false;
 
                 List<YouviModuleDTO> moduleList = await YouviModuleHelper.GetAllModulesByReleaseKey(releaseStatus);
 
@@ -769,7 +769,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
                 // excluded.
                 List<YouviModuleDTO> filteredModuleList = moduleList.Where(x =>
                     !YouviModuleHelper.IsExcludedModule(x.Name) &&
-                    (x.ModuleType == YouviModelType.Client ? isOnLinux && x.Name == clientCategory : true)).ToList();
+                    (x.ModuleType == EModuleType.Client ? isOnLinux && x.Name == clientCategory : true)).ToList();
 
                 lowestVersionPanelClient = YouviModuleHelper.GetLowestPanelClientWindowsVersion(_youviClientDeviceProvider);
 

@@ -60,7 +60,7 @@ namespace GALNOTO.Database.DAL.Helpers
                     {
                         Location = eh.Location,
                         ThumbnailLocation = eh.ThumbnailLocation,
-                        ItemSize = eh.ItemSize,
+                        ItemSize = (long)eh.ItemSize,
                         YouviEventItemTypeId = (int)eh.YouviEventItemType,
                         YouviEventHistory = youviEvent
                     }));
