@@ -7,6 +7,7 @@ namespace GALNOTO.MessageBus.Common.Models.ExternalModule
         WIDGET,
         RestApi,
         Synapse,
-        WebURL
+        WebURL,
+        UI
     }
 }

@@ -19,6 +19,12 @@ namespace GALNOTO.MessageBus.Common.Models.Plugins
             Version = version;
         }
 
+        /// <summary>An imported plugin as the plugin service loaded it, with the manifest it was loaded from.</summary>
+        public PluginInformation(PluginDTO plugin, string manifestLocation)
+            : this(plugin.Id, plugin.Name, manifestLocation, null, plugin.Version)
+        {
+        }
+
         public Guid PluginId { get; set; }
 
         public string Name { get; set; }

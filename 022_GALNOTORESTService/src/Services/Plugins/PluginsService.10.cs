@@ -82,12 +82,12 @@ public partial class PluginsService : IPluginsService
         {
             GetPluginsRequestMessage myGetPluginMessage = new();
 
-            // Completes only on a GetPluginsResponse with ResultCode 0; other replies are ignored
-            // until the timeout.
+            // Completes only on the GetPluginsResponse that answers this request (same ObjectId);
+            // other replies are ignored until the timeout.
             var response = await TaskExtension.Run<GetPluginsResponseMessage>(
                 () => webSocketService.SendMessage(myGetPluginMessage),
                 handler => GetPluginsResponseReceived += handler,
-                outputMessage => outputMessage is not null && outputMessage.ResultCode == 0,
+                outputMessage => outputMessage is not null && outputMessage.ObjectId == myGetPluginMessage.ObjectId,
                 handler => GetPluginsResponseReceived -= handler,
                 null,
                 PluginRequestTimeout);

@@ -52,9 +52,9 @@ namespace GALNOTO.REST.Service.Services.Plugins
 
             var pluginResponseMessage = await TaskExtension.Run<IsConnectionManagerExistResponseMessage>(
                 () => SendMessage(message),
-                handler => WebSocketMessageEvents.SubscribeEvents(handler),
+                handler => _pluginCommunication.IsConnectionManagerExistsMessageReceived += handler,
                 r => true,
-                handler => WebSocketMessageEvents.UnsubscribeEvents(handler),
+                handler => _pluginCommunication.IsConnectionManagerExistsMessageReceived -= handler,
                 null,
                 ResponseTimeout);
 
@@ -122,9 +122,9 @@ namespace GALNOTO.REST.Service.Services.Plugins
 
             var pluginResponse = await TaskExtension.Run<ClearAllDevicesResponse>(
                 () => SendMessage(request),
-                handler => WebSocketMessageEvents.SubscribeEvents(handler),
+                handler => _pluginCommunication.ClearAllDevicesMessageReceived += handler,
                 r => true,
-                handler => WebSocketMessageEvents.UnsubscribeEvents(handler),
+                handler => _pluginCommunication.ClearAllDevicesMessageReceived -= handler,
                 null,
                 ResponseTimeout);
 

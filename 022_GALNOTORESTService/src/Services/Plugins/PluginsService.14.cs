@@ -27,6 +27,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
     public partial class PluginsService : IPluginsService
     {
 
+#if OTHER_VERSION // NATS client, plugin callbacks with correlation ids and an SHL core service of another build, declared nowhere; UpdatePluginDevice is in PluginsService.Missing
         private async Task RegisterNatsPluginInterfaces()
         {
             RestClientResponse<List<ServiceModel>> checkNatsService = await natsServerClient.Get<List<ServiceModel>>("/GetRegisteredSmartHomeServices");
@@ -87,6 +88,8 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return new UpdatePluginDeviceResponse("License not valid");
 
         }
+
+#endif
 
         public async Task<String> ExtractManifestFile(IFormFile? pluginFile)
         {

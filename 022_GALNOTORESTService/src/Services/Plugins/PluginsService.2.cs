@@ -24,7 +24,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
         private void PluginCommunication_CreateYOUVIDeviceConfigurationRequestReceived(object sender, CreateYOUVIDeviceConfigurationReqMessage e)
         {
             logger.Info($"Creates device: {e.Payload.Device.Id} for plugin id: {e.Payload.Request.PluginId}");
-            Task.Run(() => smartHomeDevicesService.CreateDevice(e.Payload.Device, e.Payload.Request.PluginId, e.Payload.Request.DeviceProperties));
+            Task.Run(() => smartHomeDevicesService.AddDevice(CreateConcretePluginDevice(e.Payload.Device, e.Payload.Request)));
         }
 
         private void PluginCommunication_UpdateYOUVIDeviceConfigurationRequestReceived(object sender, UpdateYOUVIDeviceConfigurationRequestMessage e)
@@ -108,6 +108,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return license.ProductKey.Contains("Plugin_");
         }
 
+#if OTHER_VERSION // licence tokens as JWT of another build (GetPublicKey, LicenseModel.Error, GetPluginById declared nowhere), and helpers only the left-out pieces call; the licence check built is IsValidLicense of PluginsService.12
         private async Task EnableDevices(LicenseModel license)
         {
             logger.SetMethodName("EnableDevices");
@@ -200,5 +201,6 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return result;
 
         }
+#endif
     }
 }

@@ -24,7 +24,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
         /// </summary>
         private ExternalModuleConfigurationDTO MapPluginToExternalModule(PluginDTO plugin)
         {
-            var galnotoConfiguration = GalnotoServicesConfigurationManager.Read();
+            var galnotoConfiguration = YouviServicesConfigurationManager.Read();
             return new ExternalModuleConfigurationDTO()
             {
                 ApplicationId = plugin.Name,
@@ -38,7 +38,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                 },
                 IsCreatingDbNeeded = false,
                 IsInstalled = true,
-                Version = plugin.Version,
+                Version = plugin.Version?.ToString(),
             };
         }
     }

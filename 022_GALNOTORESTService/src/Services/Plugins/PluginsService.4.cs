@@ -22,7 +22,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             // Fills in a default icon only when the caller gave none, so an explicit icon is never
             // replaced. This runs before the switch because several branches cast IconId to int
             // and would throw on a null value.
-            _deviceDto.IconId ??= SetIconByDeviceType(_deviceDto.DeviceType);
+            _deviceDto.IconId ??= _iconHelperService.SetIconByDeviceType(_deviceDto.DeviceType);
             PluginDevice device;
             switch (_deviceDto.DeviceType)
             {
@@ -36,7 +36,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                     );
                     break;
 
-                case EDeviceType.DimLight:
+                case EDeviceType.LightDimming:
                     {
                         // The null-conditional reads let optional address keys yield null, but
                         // dimmingEnabled is read without it, so a missing dimmingEnabled key
@@ -103,7 +103,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                     device = _deviceFactory.CreatePluginNoiseSensor(_deviceDto.Id, _deviceDto.Name, (int)_deviceDto.IconId, _plugin.DeviceProperties["noiseSensorUnit"].ToObject<ENoiseSensorUnit>(), _plugin.DeviceProperties["gaValue"]?.ToString()
                     );
                     break;
-                case EDeviceType.PercentSensor:
+                case EDeviceType.PercentageSensor:
                     device = _deviceFactory.CreatePluginPercentageSensor(_deviceDto.Id, _deviceDto.Name, (int)_deviceDto.IconId, _plugin.DeviceProperties["gaValue"]?.ToString()
                     );
                     break;
@@ -173,6 +173,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                     device = _deviceFactory.CreatePluginRainSensor(_deviceDto.Id, _deviceDto.Name, (int)_deviceDto.IconId, _plugin.DeviceProperties["gaValue"]?.ToString()
                     );
                     break;
+#if OTHER_VERSION // DeviceFactory of another build: other address parameters
                 case EDeviceType.EnergyMonitoring:
                     // The group address list is optional: a missing key gives null through the
                     // null-conditional read, otherwise the token must deserialize into a list of
@@ -191,6 +192,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                         _plugin.DeviceProperties["gaTemperatureSetpointFeedback"]?.ToString(), _plugin.DeviceProperties["gaTemperatureMeasured"]?.ToString(), _plugin.DeviceProperties["gaTemperatureMeasuredFeedback"]?.ToString(), _plugin.DeviceProperties["gaEnergyConsumption"]?.ToString(), _plugin.DeviceProperties["gaEnergyConsumptionFeedback"]?.ToString(), _plugin.DeviceProperties["gaCurrentPower"]?.ToString(), _plugin.DeviceProperties["gaCurrentPowerFeedback"]?.ToString(), _plugin.DeviceProperties["gaStatus"]?.ToString(), _plugin.DeviceProperties["gaAlarmStatus"]?.ToString(), _plugin.DeviceProperties["gaAlarmSignal"]?.ToString(), (double)_plugin.DeviceProperties["stepSize"], (double)_plugin.DeviceProperties["ConversionFactor"]
                     );
                     break;
+#endif
                 // Device types with no case above end here, so adding a new plugin device type
                 // needs its own case or creation fails with an ArgumentException.
                 default:
@@ -203,7 +205,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             // case.
             if (_plugin.DeviceProperties["iconId"] == null)
             {
-                _plugin.DeviceProperties["iconId"] = SetIconByDeviceType(_deviceDto.DeviceType);
+                _plugin.DeviceProperties["iconId"] = _iconHelperService.SetIconByDeviceType(_deviceDto.DeviceType);
             }
 
             // Serialization happens after the iconId default is written, so the stored

@@ -90,6 +90,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             await InitializeInstalledPlugins();
         }
 
+#if OTHER_VERSION // CapiMigrationController and RemoveAllPluginDevices are declared nowhere; nothing calls this
         private async Task InitializePluginCommunicationTest()
         {
             // When the migration lock's current Id is 0, plugin devices are only removed:
@@ -107,6 +108,8 @@ namespace GALNOTO.REST.Service.Services.Plugins
                 await AutomaticallyCreatePanelDevices();
             }
         }
+
+#endif
 
         private void SubscribeGetPluginsResponse(EventHandler<GetPluginsResponseMessage> handler)
         {

@@ -41,7 +41,7 @@ public partial class PluginsService : IPluginsService
     /// </summary>
     private SemaphoreSlim _runPluginSemaphore = new SemaphoreSlim(1, 1);
     private readonly IIconHelperService _iconHelperService;
-    private static readonly LogManagerFactory LogFactory = LogManagerFactory.Instance;
+    private static readonly LogManagerFactory LogFactory = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<PluginsService>();
     private RestClientCrypto _restClient;
     private readonly string PluginFolder = Path.Combine(Environment.CurrentDirectory, "Plugins");
     private RestClientCryptoContainer restClientCryptoContainer;
@@ -66,10 +66,10 @@ public partial class PluginsService : IPluginsService
         _licenseService.InvalidLicenseDetected += LicenseService_InvalidLicenseDetected;
         _iconHelperService = iconHelperService;
         _smartHomeDevicesService = smartHomeDevicesService;
-        _pluginCommunication.FetchGALNOTOLanguageRequestMessageReceived += PluginCommunication_FetchGALNOTOLanguageRequestMessageReceived;
-        _pluginCommunication.UpdateGALNOTODeviceConfigurationRequestReceived += PluginCommunication_UpdateGALNOTODeviceConfigurationRequestReceived;
-        _pluginCommunication.RemoveGALNOTODeviceRequestReceived += PluginCommunication_RemoveGALNOTODeviceRequestReceived;
-        GalnotoServicesConfiguration conf = GalnotoServicesConfigurationManager.Read();
+        _pluginCommunication.FetchYOUVILanguageRequestMessageReceived += PluginCommunication_FetchGALNOTOLanguageRequestMessageReceived;
+        _pluginCommunication.UpdateYOUVIDeviceConfigurationRequestReceived += PluginCommunication_UpdateYOUVIDeviceConfigurationRequestReceived;
+        _pluginCommunication.RemoveYOUVIDeviceRequestReceived += PluginCommunication_RemoveYOUVIDeviceRequestReceived;
+        YouviServicesConfiguration conf = YouviServicesConfigurationManager.Read();
         // The REST client is bound to the service manager port read once here; a port change needs
         // a new service instance.
         _restClient = restClientCryptoContainer.Instance(@$"https://localhost:{conf.ServiceManagerPort}");
@@ -78,13 +78,16 @@ public partial class PluginsService : IPluginsService
         _userSettingsService = userSettingsService;
         _projectService = projectService;
         _deviceFactory = deviceFactory;
+#if OTHER_VERSION
         _pluginCommunication.NewPluginTokenRequestReceived += PluginCommunication_NewPluginTokenRequestReceived;
+#endif
         _pluginCommunication.ReadDeviceValueResponseMessageReceived += PluginCommunication_ReadDeviceValueResponseMessageReceived;
-        _pluginCommunication.CreateGALNOTODeviceConfigurationRequestReceived += PluginCommunication_CreateGALNOTODeviceConfigurationRequestReceived;
+        _pluginCommunication.CreateYOUVIDeviceConfigurationRequestReceived += PluginCommunication_CreateYOUVIDeviceConfigurationRequestReceived;
         _pluginCommunication.GetConnectionParamsRequestMessageReceived += PluginCommunication_GetConnectionParamsRequestMessageReceived;
         _pluginCommunication.PluginServiceStartedMessageReceived += PluginCommunication_PluginServiceStartedMessageReceived;
     }
 
+#if OTHER_VERSION // needs RestApiLink / CorePluginAccessGenerator (the cloud token endpoints), declared nowhere
     private void PluginCommunication_NewPluginTokenRequestReceived(object sender, NewTokenRequestMessage e)
     {
         // Runs off the message thread; any exception ends the discarded task unobserved instead of
@@ -131,6 +134,8 @@ public partial class PluginsService : IPluginsService
         new Uri(uri),
         objId, tokenRequest.code, tokenRequest.redirect_uri);
     }
+
+#endif
 
     private void ProjectService_CurrentProjectChanged(object? sender, EventArgs e)
     {
@@ -207,15 +212,15 @@ public partial class PluginsService : IPluginsService
         int statusCode = -1;
         try
         {
-            string url = $@"https://localhost:{GalnotoServicesConfigurationManager.Read().ServiceManagerPort}/api/plugins/management/controller/getstatus";
+            string url = $@"https://localhost:{YouviServicesConfigurationManager.Read().ServiceManagerPort}/api/plugins/management/controller/getstatus";
             using HttpResponseMessage response = await _restClient.ExecuteAsync(url, HttpMethod.Get);
             statusCode = (int)response.StatusCode;
             // A cast HttpStatusCode is never -1, so any response, including an error status, goes
             // on to connect the plugins.
             if (statusCode != -1)
             {
-                IEnumerable<PluginInformation> pluginInformations = await GetPluginDefinitions();
-                foreach (PluginInformation item in pluginInformations)
+                IEnumerable<PluginDTO> pluginInformations = await GetPluginDefinitions();
+                foreach (PluginDTO item in pluginInformations)
                 {
                     // Plugins are connected one after another; a failure in one throws out of the
                     // loop and skips the remaining plugins.
@@ -231,12 +236,12 @@ public partial class PluginsService : IPluginsService
         }
     }
 
-    private async Task PluginConnectionAndDeviceInitialization(PluginInformation pluginInformation, bool shouldSendConnectRequest)
+    private async Task PluginConnectionAndDeviceInitialization(PluginDTO pluginInformation, bool shouldSendConnectRequest)
     {
         // Only sends the connect request; when false nothing is done.
         if (shouldSendConnectRequest == true)
         {
-            await _pluginProvider.ConnectPluginRequestAsync(new ConnectPluginRequest(pluginInformation.Id, pluginInformation.Name, pluginInformation.WebsocketUrl, pluginInformation.ConnectionParamsDefinitionLocation));
+            await ConnectPlugin(_pluginProvider.PluginConnectRequests().FirstOrDefault(r => r.PluginId == pluginInformation.Id) ?? new ConnectPluginRequest { PluginId = pluginInformation.Id });
 
         }
     }
@@ -273,6 +278,7 @@ public partial class PluginsService : IPluginsService
         _ = Task.Run(InitializeInstalledPlugins);
     }
 
+#if OTHER_VERSION // GetPluginDefinitions of PluginsService.10 is built (asks the plugin service)
     /// <summary>
     /// Returns a description of all available plugins.
     /// </summary>
@@ -281,6 +287,7 @@ public partial class PluginsService : IPluginsService
     {
         return await GetEmbeddedPluginInformation();
     }
+#endif
 
     public bool IsPluginInstalled(string pluginName)
     {
