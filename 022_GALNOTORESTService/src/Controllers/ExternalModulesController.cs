@@ -41,7 +41,7 @@ namespace GALNOTO.REST.Service.Controllers
             _pluginsService = pluginService;
             _webSocketService = webSocketService;
             var config = YouviServicesConfigurationManager.Read();
-            _serviceManagerClient = restClientCryptoContainer.Instance($"https://127.0.0.1:{config.ServiceManagerPort}");
+            _serviceManagerClient = restClientCryptoContainer.Instance($"http://127.0.0.1:{config.ServiceManagerPort}");
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace GALNOTO.REST.Service.Controllers
                     try
                     {
                         var message = new ExternalModuleInformationModel(externalModuleConfigurationDTO);
-                        _serviceManagerClient.Post<object>($"/api/v4.1/external-modules/{registeredModule.ExternalModuleProcessConfiguration.ProcessName}/information", message, TimeSpan.FromMilliseconds(ServiceManagerRequestTimeout));
+                        _serviceManagerClient.Post<object>($"/api/v2/service-manager/services/{registeredModule.ExternalModuleProcessConfiguration.ProcessName}/initialize", message, TimeSpan.FromMilliseconds(ServiceManagerRequestTimeout));
                     }
                     catch (Exception ex)
                     {
@@ -155,7 +155,7 @@ namespace GALNOTO.REST.Service.Controllers
 
                 ExternalModuleConfigurationDTO existingModule = existingModules.FirstOrDefault(module => module.ApplicationId == externalModuleConfigurationDTO.ApplicationId);
 
-                if (existingModule == null || !existingModule.IsInstalled)
+                if (existingModule == null || existingModule.IsInstalled != true)
                 {
                     _webSocketService.SendMessage(Commands.WsInstallationStateModelCommand, new WsInstallationStateModel(externalModuleConfigurationDTO.ApplicationId, EInstallationState.NotInstalled));
                 }
@@ -275,7 +275,7 @@ namespace GALNOTO.REST.Service.Controllers
                 IList<ExternalModuleConfigurationDTO> pluginModules = MapPluginToExternalModule(_pluginsService.LoadPluginsInformation());
                 IList<ExternalModuleConfigurationDTO> registeredModules = _externalModulesService.GetAll();
 
-                modules = OperatingSystem.IsWindows() ? pluginModules.Concat(registeredModules.Where(module => module.IsInstalled)) : pluginModules.Concat(registeredModules);
+                modules = OperatingSystem.IsWindows() ? pluginModules.Concat(registeredModules.Where(module => module.IsInstalled == true)) : pluginModules.Concat(registeredModules);
 
                 iar = Ok(modules);
             }
@@ -306,7 +306,7 @@ namespace GALNOTO.REST.Service.Controllers
                 },
                 IsCreatingDbNeeded = false,
                 IsInstalled = _pluginsService.IsPluginInstalled(plugin.Name),
-                Version = plugin.Version
+                Version = plugin.Version?.ToString()
             }).ToList();
         }
 
@@ -343,7 +343,7 @@ namespace GALNOTO.REST.Service.Controllers
                     {
                         try
                         {
-                            _serviceManagerClient.Post<object>($"/api/v4.1/external-modules/{module.ExternalModuleProcessConfiguration.ProcessName}/start", module.ExternalModuleProcessConfiguration.ProcessName, TimeSpan.FromMilliseconds(ServiceManagerRequestTimeout));
+                            _serviceManagerClient.Post<object>($"/api/v2/service-manager/services/{module.ExternalModuleProcessConfiguration.ProcessName}/start", module.ExternalModuleProcessConfiguration.ProcessName, TimeSpan.FromMilliseconds(ServiceManagerRequestTimeout));
                         }
                         catch (Exception ex)
                         {

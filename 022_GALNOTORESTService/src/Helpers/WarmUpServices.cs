@@ -74,7 +74,7 @@ namespace GALNOTO.REST.Service.Helpers
 
             // If the bus service is not registered, bus is null and this call throws, aborting
             // warm-up before the icon service is resolved.
-            bus.Send(new ServiceStartedMessage { ServiceName = "GALNOTO.REST.Service", Started = true });
+            bus.Send(new ServiceStartedMessage { ServiceName = "YOUVI - REST Service", Started = true });
 
             // Resolved after the started message, so its construction is not covered by the
             // announcement.
