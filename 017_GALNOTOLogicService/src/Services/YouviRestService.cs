@@ -63,7 +63,8 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
     readonly string proxyEndpointableExceptionsEndpoint = "api/v4/clients/exclude-endpointable-exceptions-project";
 
     /// <summary>
-    /// Passed on unchanged to the security setup of the REST client.
+    /// The security setup of the REST client (003) takes neither this nor the endpoint above: it is called with the
+    /// REST service's handshake, login and refresh routes and the service's user.
     /// </summary>
     private static readonly string proxyClientIdentifier = "";
 
@@ -78,7 +79,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
         // must stay consistent.
         port = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort;
         restClient = _restClientCryptoContainer.Instance($"http://localhost:{port}");
-        restClient.InitializeYouviSecurity("YOUR_API_KEY", "postman", "http://localhost/", proxyEndpointableExceptionsEndpoint, proxyClientIdentifier);
+        restClient.InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", "YOUR_API_KEY", "postman", "api/v4/users/refresh-token");
     }
 
 
@@ -430,8 +431,8 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
     {
         string url = "http://localhost" + ":" + port + "/" + LicenseRoute;
         Dictionary<string, string> queryParams = new();
-        // The query always sends project=1.
-        queryParams.Add("project", "1");
+        // The query always sends product key 1 (the REST service reads the product as productKey).
+        queryParams.Add("productKey", "1");
         Log.Info("Loading license from {0}", url);
 
         var response = await restClient.Get<LicenseModel>(url, uriParameters: queryParams);

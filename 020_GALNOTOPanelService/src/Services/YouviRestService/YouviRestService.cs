@@ -120,7 +120,7 @@ public class YouviRestService : IYouviRestService
     /// </summary>
     public async Task<ConnectorModel> FetchDiscoveryInfo()
     {
-        string route = "connector/info";
+        string route = "api/v4/youvi-data/discovery-info";
 
         _Logging.Info("Sending GET {route}", route);
 
