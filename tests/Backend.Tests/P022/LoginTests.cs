@@ -8,13 +8,13 @@ namespace Backend.Tests.P022;
 
 /// <summary>
 /// Login through RestClientCrypto (handshake, then POST api/v4/users/login) against the running service, with one
-/// administrator in a test database (youvi_p022_tests) the service is pointed at.
+/// administrator added to the tests' migrated database the service is pointed at.
 /// </summary>
 public sealed class LoginTests : IClassFixture<LoginTests.Database>
 {
     public sealed class Database : IDisposable
     {
-        public const string Name = "youvi_p022_tests";
+        public const string Name = P010.YouviTestDatabase.Name;
         public const string User = "p022admin";
         public const string Password = "p022-secret";
         public RestServiceHost Host { get; }
@@ -25,17 +25,15 @@ public sealed class LoginTests : IClassFixture<LoginTests.Database>
             // Stored form of the REST service's users: salt followed by the PBKDF2 subkey, Base64.
             byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
             string hash = Convert.ToBase64String(salt.Concat(subkey).ToArray());
-            Sql($"DROP DATABASE IF EXISTS {Name}; CREATE DATABASE {Name}; USE {Name}; " +
-                "CREATE TABLE `youvi$user` (Id int AUTO_INCREMENT PRIMARY KEY, Username varchar(200) NOT NULL UNIQUE, Password varchar(500), " +
-                "Salt longblob, RefreshToken varchar(500), RefreshTokenExpiryTime datetime(6), YouviUserTypeId int NOT NULL); " +
+            Host = new RestServiceHost();
+            Sql($"USE {Name}; DELETE FROM `youvi$user` WHERE Username = '{User}'; " +
                 $"INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES ('{User}', '{hash}', X'{Convert.ToHexString(salt)}', 1);");
-            Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
         }
 
         public void Dispose()
         {
             Host.Dispose();
-            Sql($"DROP DATABASE IF EXISTS {Name};");
+            Sql($"USE {Name}; DELETE FROM `youvi$user` WHERE Username = '{User}';");
         }
 
         private static void Sql(string sql)

@@ -17,6 +17,8 @@ public sealed class RestServiceHost : IDisposable
 
     public RestServiceHost(IDictionary<string, string> environment = null)
     {
+        // The service expects the database its database service (011) migrates: the tests' migrated one by default.
+        P010.YouviTestDatabase.EnsureMigrated();
         Directory.CreateDirectory(_folder);
         int port = FreePort();
         BaseAddress = $"http://127.0.0.1:{port}/";
@@ -45,6 +47,8 @@ public sealed class RestServiceHost : IDisposable
         start.ArgumentList.Add("--urls=" + BaseAddress.TrimEnd('/'));
         start.ArgumentList.Add("--Crypto:CertificatePath=" + Path.Combine(_folder, "rest.pfx"));
         start.ArgumentList.Add("--Crypto:CertificatePassword=test-only");
+        start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
+        start.Environment["YOUVI_DB_NAME"] = P010.YouviTestDatabase.Name;
         foreach (var variable in environment ?? new Dictionary<string, string>())
         {
             start.Environment[variable.Key] = variable.Value;
