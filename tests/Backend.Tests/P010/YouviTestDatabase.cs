@@ -12,7 +12,11 @@ namespace Backend.Tests.P010;
 /// </summary>
 public static class YouviTestDatabase
 {
-    public const string Name = "youvi_p010_tests";
+    public static readonly string Name = "youvi_p010_tests_" + CheckoutName;
+
+    /// <summary>Folder name of this checkout (tests/Backend.Tests/bin/Debug/net10.0 up five), so checkouts side by side use their own databases.</summary>
+    public static string CheckoutName => System.Text.RegularExpressions.Regex.Replace(
+        new DirectoryInfo(AppContext.BaseDirectory).Parent!.Parent!.Parent!.Parent!.Parent!.Name, "[^A-Za-z0-9]", "_");
     private static readonly Lazy<bool> migrated = new(Migrate, LazyThreadSafetyMode.ExecutionAndPublication);
 
     public static string ServerConnectionString(string database = null) => new MySqlConnectionStringBuilder

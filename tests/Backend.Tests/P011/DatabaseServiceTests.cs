@@ -23,7 +23,7 @@ namespace Backend.Tests.P011;
 [Collection("MessageBus")]
 public class DatabaseServiceTests
 {
-    private const string Database = "youvi_p011_tests";
+    private static readonly string Database = "youvi_p011_tests_" + P010.YouviTestDatabase.CheckoutName;
     private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
     private readonly MessageBusTestHost _bus;
 

@@ -14,7 +14,7 @@ public sealed class LoginTests : IClassFixture<LoginTests.Database>
 {
     public sealed class Database : IDisposable
     {
-        public const string Name = P010.YouviTestDatabase.Name;
+        public static readonly string Name = P010.YouviTestDatabase.Name;
         public const string User = "p022admin";
         public const string Password = "p022-secret";
         public RestServiceHost Host { get; }
