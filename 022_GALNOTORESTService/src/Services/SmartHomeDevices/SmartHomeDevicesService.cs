@@ -386,5 +386,8 @@ public partial class SmartHomeDevicesService
     private async Task InitDevices()
     {
         _isInitializing = true;
+        // The set-up of the loaded project's devices (listeners, value changes, parameters) stands
+        // in SimLoadProject_FinishedLoadingAsync (SmartHomeDevicesService.7.cs); nothing else calls it.
+        await SimLoadProject_FinishedLoadingAsync(this, EventArgs.Empty);
     }
 }
