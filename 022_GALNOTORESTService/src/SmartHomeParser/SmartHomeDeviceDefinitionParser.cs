@@ -150,7 +150,7 @@ public class SmartHomeDeviceDefinitionParser {
         int channel = channelNumber;
 
         // Throws if more than one datapoint has the channel number; returns null when none does.
-        sourceDatapoint = device.Datapoints.SingleOrDefault(x => x.ChannelNumber == channel);
+        sourceDatapoint = device.Datapoints.SingleOrDefault(x => x.ChannelNumber == channel.ToString());
 
         if (sourceDatapoint != null)
             deviceDatapoint = new(GetMainAddress(sourceDatapoint, groupAddressUseCount), TaldaLorAPI.CreateDPTInstance(dptType), sourceDatapoint.ReadFlag, feedbackFlag, role);

@@ -19,7 +19,7 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public bool ReadOnInitFlag { get; set; }
         public string FolderId { get; set; }
         public string ChannelId { get; set; }
-        public int ChannelNumber { get; set; }
+        public string ChannelNumber { get; set; }
         public string ChannelName { get; set; }
         public string ChannelWithFolderId { get; set; }
         public IList<GroupAddressDTO> GroupAddresses { get; set; } = new List<GroupAddressDTO>();

@@ -123,7 +123,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     private bool IsKnxSpecifiedHvacEncoding(DeviceDTO device, int currentDeviceChNumber)
     {
         const string dpIdPart = "DatapointType_H.";
-        var dp = device.Datapoints.SingleOrDefault(item => item.ChannelNumber == currentDeviceChNumber);
+        var dp = device.Datapoints.SingleOrDefault(item => item.ChannelNumber == currentDeviceChNumber.ToString());
         return dp?.DatapointType?.Id == $"{dpIdPart}HVACModeKNXStandard";
     }
 }
