@@ -33,6 +33,10 @@ namespace TaldaLor.API
                 .Where(t => typeof(DatapointType).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (DatapointType)Activator.CreateInstance(t))
                 .Select(d => new SupportedDPT { ID = d.ID, Name = d.Name, DataLengthInBits = d.DataLengthInBits, DPTType = d.GetType() })
+                // Classes for a manufacturer's form of a type reuse its number: one entry per number (the plain class,
+                // shortest name), as callers key the list by number.
+                .GroupBy(s => s.ID)
+                .Select(g => g.OrderBy(s => s.DPTType.Name.Length).First())
                 .OrderBy(s => s.ID)
                 .ToList());
 

@@ -49,6 +49,14 @@ namespace TaldaLor.API.Model
         public T GetValue() => Data == null || Data.Length == 0 ? default : Decode(Data);
 
         public void SetValue(T value) => Data = Encode(value);
+
+        /// <summary>
+        /// A value of another static type (018's payload builder binds SetValue at run time with the parsed text):
+        /// converted to T, numbers to an enum by their value.
+        /// </summary>
+        public void SetValue(object value) => SetValue(value is T typed ? typed
+            : typeof(T).IsEnum ? (T)Enum.ToObject(typeof(T), value)
+            : (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture));
     }
 
     /// <summary>

@@ -239,25 +239,35 @@ internal static class P022Database
     public static void Clone(string database)
     {
         Drop(database);
+        using System.Diagnostics.Process process = StartDatabaseService(database);
+        process.Kill(true);
+        process.WaitForExit(10000);
+        // 010 seeds the address styles as 0 "3 Level" and 1 "2 Level", while the REST service stores the ETS style
+        // numbers (ThreeLevel 3, TwoLevel 2) in that column: the rows it needs are added here (see the 022 README).
+        Execute(database, "INSERT IGNORE INTO `knx$address_style` (Id, Name) VALUES (2, '2 Level'), (3, '3 Level')");
+    }
+
+    /// <summary>Starts the database service (011) on the database and waits until it has migrated it and joined the bus.</summary>
+    public static System.Diagnostics.Process StartDatabaseService(string database)
+    {
         var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
         string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
         var start = new System.Diagnostics.ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         start.ArgumentList.Add(Path.Combine(root, "011_GALNOTODatabaseService", "bin", testBin.Parent!.Name, "net10.0", "GALNOTO.Database.Service.dll"));
         start.Environment["YOUVI_DB_NAME"] = database;
         start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
-        using var process = System.Diagnostics.Process.Start(start)!;
+        var process = System.Diagnostics.Process.Start(start)!;
         var migrated = new TaskCompletionSource();
         process.OutputDataReceived += (_, e) => { if (e.Data?.Contains("subscribed to") == true) migrated.TrySetResult(); };
         process.ErrorDataReceived += (_, _) => { };
         process.BeginOutputReadLine();
         process.BeginErrorReadLine();
-        bool done = migrated.Task.Wait(TimeSpan.FromSeconds(90));
-        process.Kill(true);
-        process.WaitForExit(10000);
-        Assert.True(done, "the database service did not migrate " + database);
-        // 010 seeds the address styles as 0 "3 Level" and 1 "2 Level", while the REST service stores the ETS style
-        // numbers (ThreeLevel 3, TwoLevel 2) in that column: the rows it needs are added here (see the 022 README).
-        Execute(database, "INSERT IGNORE INTO `knx$address_style` (Id, Name) VALUES (2, '2 Level'), (3, '3 Level')");
+        if (!migrated.Task.Wait(TimeSpan.FromSeconds(90)))
+        {
+            process.Kill(true);
+            Assert.Fail("the database service did not start on " + database);
+        }
+        return process;
     }
 
     public static void AddAdministrator(string database)

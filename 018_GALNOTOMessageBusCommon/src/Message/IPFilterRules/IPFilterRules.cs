@@ -8,6 +8,7 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilterRules
     /// <summary>
     /// Base node of an IP filter rule tree. A range holds children, and a group address is a leaf.
     /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(IPFilterRuleJsonConverter))]
     public abstract class AbstractIPFilterRule
     {
         /// <summary>

@@ -1,0 +1,245 @@
+using System.Net;
+using System.Net.Sockets;
+using GALNOTO.MessageBus.Common;
+using GALNOTO.MessageBus.Common.Helpers;
+using GALNOTO.MessageBus.Common.Message;
+using GALNOTO.MessageBus.Common.Message.KnxConnection;
+using GALNOTO.MessageBus.Common.Message.Licensing;
+using GALNOTO.MessageBus.Common.Message.Telegram;
+using GALNOTO.MessageBus.Common.Models;
+using GALNOTO.MessageBus.Common.Models.KnxConnection;
+using GALNOTO.MessageBus.Common.Models.Discovery;
+using GALNOTO.MessageBus.Service;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using Newtonsoft.Json.Linq;
+using TaldaLor.Crypto.Common.Models;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// The KNX side of the REST service with the bus (019's broker on free loopback ports), the database service (011,
+/// which stores the telegrams it sees) and the REST service on its own database; a bus client stands where the KNX
+/// adapter (014) would be.
+/// </summary>
+public sealed class KnxTests : IClassFixture<KnxTests.Services>
+{
+    public sealed class Services : IDisposable
+    {
+        public readonly string Database = "youvi_p022_knx";
+        public RestServiceHost Host { get; }
+        public YouviServicesConfiguration Ports { get; }
+        private readonly IHost _broker;
+        private readonly System.Diagnostics.Process _database;
+        private const string TrialMarks = "/var/lib/galnoto-rest/trialmarks";
+        private readonly string[] _marksBefore = Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>();
+
+        public Services()
+        {
+            P022Database.Clone(Database);
+            P022Database.AddAdministrator(Database);
+            // The services read the bus ports from the shared file at start; they get free ports for these tests only.
+            // Other tests rewrite that file too, so it is written right before each start and the REST service is
+            // checked to be on this bus (a licence request it answers), else started again.
+            Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
+            Ports.ZeroMQSubPort = FreePort();
+            Ports.ZeroMQPubPort = FreePort();
+            _broker = new HostBuilder()
+                .ConfigureServices(services =>
+                {
+                    services.AddSingleton(new TaskCompletionSource<bool>());
+                    services.AddHostedService<ServiceAdapter>();
+                })
+                .Build();
+            WithBusPorts(() => { _broker.StartAsync().GetAwaiter().GetResult(); return true; });
+            _database = WithBusPorts(() => P022Database.StartDatabaseService(Database));
+            for (int attempt = 0; attempt < 3 && Host == null; attempt++)
+            {
+                var host = WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1", ["TALDALOR_LICENSE_DIR"] = Path.Combine(Path.GetTempPath(), "p022-knx-lic") }));
+                if (OnThisBus())
+                    Host = host;
+                else
+                    host.Dispose();
+            }
+            Assert.NotNull(Host);
+        }
+
+        private T WithBusPorts<T>(Func<T> start)
+        {
+            string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+            Directory.CreateDirectory(Path.GetDirectoryName(path)!);
+            string original = File.Exists(path) ? File.ReadAllText(path) : null;
+            YouviServicesConfigurationManager.Write(Ports);
+            try
+            {
+                return start();
+            }
+            finally
+            {
+                if (original != null)
+                    File.WriteAllText(path, original);
+                else
+                    File.Delete(path);
+            }
+        }
+
+        private bool OnThisBus()
+        {
+            using MessageBusAdapter bus = Bus(LicenseInfoResponseMessage.MessageTopic);
+            var answered = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            bus.MessageReceived += (_, message) => { if (message is LicenseInfoResponseMessage) answered.TrySetResult(); };
+            for (int i = 0; i < 10 && !answered.Task.IsCompleted; i++)
+            {
+                bus.SendMessage(new LicenseInfoRequestMessage("com.test.p022.bus", "p022-hardware"));
+                answered.Task.Wait(1000);
+            }
+            return answered.Task.IsCompleted;
+        }
+
+        public MessageBusAdapter Bus(params string[] topics)
+        {
+            var bus = new MessageBusAdapter(IPAddress.Loopback, Ports.ZeroMQSubPort, Ports.ZeroMQPubPort, false);
+            foreach (string topic in topics) bus.SubscribeToMessage(topic);
+            return bus;
+        }
+
+        public void Dispose()
+        {
+            Host?.Dispose();
+            _database?.Kill(true);
+            _database?.Dispose();
+            _broker?.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
+            _broker?.Dispose();
+            P022Database.Drop(Database);
+            // The trial mark the bus check made is removed again.
+            foreach (string mark in (Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>()).Except(_marksBefore))
+                File.Delete(mark);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+
+    private readonly Services _services;
+
+    public KnxTests(Services services) => _services = services;
+
+    private static async Task<List<T>> Collect<T>(MessageBusAdapter bus, Func<T, bool> match, int count, int seconds = 10) where T : class
+    {
+        var seen = new List<T>();
+        var enough = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        bus.MessageReceived += (_, message) =>
+        {
+            if (message is T typed && match(typed))
+                lock (seen) { seen.Add(typed); if (seen.Count >= count) enough.TrySetResult(); }
+        };
+        await Task.WhenAny(enough.Task, Task.Delay(seconds * 1000));
+        lock (seen) return seen.ToList();
+    }
+
+    [Fact]
+    public async Task CommandsGoOntoTheBusAndAreStoredAsHistoryAndTheGeneratorFollows()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter adapter = _services.Bus(BelriniaTelegramMessage.MessageTopic);
+        await Task.Delay(1000);
+        var telegrams = Collect<BelriniaTelegramMessage>(adapter, t => t.BelriniaTelegramSource == BelriniaTelegramSource.Rest, 3);
+
+        Assert.True((await client.Post<JToken>("api/v4/command", new { DestinationAddress = "1/0/1", DatapointTypeNumber = "1.001", Value = "1", KnxCommandType = "Write" })).IsSuccess);
+        // A read carries no value: refused.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.Post<JToken>("api/v4/command", new { DestinationAddress = "1/0/1", DatapointTypeNumber = "1.001", Value = "1", KnxCommandType = "ValueRead" })).StatusCode);
+        Assert.True((await client.Post<JToken>("api/v4/command/raw", new { DestinationAddress = "1/0/2", Value = "01,FF", KnxCommandType = "Write" })).IsSuccess);
+        // cEMI L_Data.req 1.1.1 -> 1/0/3, GroupValueWrite 1
+        Assert.True((await client.Post<JToken>("api/v4/command/cemi-encoded", new byte[] { 0x11, 0x00, 0xBC, 0xE0, 0x11, 0x01, 0x08, 0x03, 0x01, 0x00, 0x81 })).IsSuccess);
+        var sent = await telegrams;
+        Assert.Equal(3, sent.Count);
+
+        var payload = await client.Get<JToken>("api/v4/command/payload?destinationAddress=1/0/1&datapointTypeNumber=1.001&value=1");
+        Assert.True(payload.IsSuccess, payload.ErrorMessage);
+
+        // The database service stored what passed the bus; the history reads it back.
+        JToken history = null;
+        Assert.True(EtsFiles.WaitFor(() => (history = client.Post<JToken>("api/v4/telegrams", new { Offset = 0, Count = 50 }).Result.Body)?["Messages"]?.Count() >= 3, 15));
+        // The zip export answers a file, which the crypto client cannot read as JSON (the answer is not checked here).
+        await Assert.ThrowsAsync<Newtonsoft.Json.JsonReaderException>(() => client.Post<JToken>("api/v4/zip-export", new { Offset = 0, Count = 50 }));
+
+        // The test generator: a year of hourly telegrams (dated back) onto the bus.
+        var generated = Collect<BelriniaTelegramMessage>(adapter, t => t.BelriniaTelegram.TimeStamp < DateTime.UtcNow.AddHours(-1), 100, 30);
+        var result = await client.Post<JToken>("api/v4/telegrams/test/generate?groupAddress=2/0/1&dataPointId=5.010&numberOfYears=1", new { }, TimeSpan.FromMinutes(3));
+        Assert.True(result.IsSuccess, result.ErrorMessage);
+        Assert.True((await generated).Count >= 100);
+    }
+
+    [Fact]
+    public async Task ConnectionRoutesAskTheKnxAdapter()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter adapter = _services.Bus(GetConnectionStateMessage.MessageTopic);
+        adapter.MessageReceived += (_, message) =>
+        {
+            if (message is GetConnectionStateMessage)
+                adapter.SendMessage(new ConnectionStateMessage(KNXConnectionState.Limited, default));
+        };
+        await Task.Delay(1000);
+        Assert.Equal(nameof(KNXConnectionState.Limited), (string)(await client.Get<JToken>("api/v4/connection")).Body);
+        // No connector with that id: the service answers without asking.
+        var connect = await client.Post<JToken>("api/v4/connection/connect", new { DeviceId = "no-such-device" });
+        Assert.Equal(KNXConnectionState.KNX_AL_DISCONNECT, Enum.Parse<KNXConnectionState>((string)connect.Body));
+    }
+
+    [Fact]
+    public async Task IpRouterSettingsAndInterfaces()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter adapter = _services.Bus(IPInterfacesRequestMessage.MessageTopic);
+        adapter.MessageReceived += (_, message) =>
+        {
+            if (message is IPInterfacesRequestMessage)
+                adapter.SendMessage(new IPInterfacesResponseMessage { IpInterfaces = new List<IpInterfaceDevice> { new() { IPAddress = "127.0.0.1", PortNumber = 3671, IndividualAddress = "1.1.200" } } });
+        };
+        await Task.Delay(1000);
+        var set = await client.Post<JToken>("api/v4/ip-router/physical-address?address=1.1.250", new { });
+        Assert.True(set.IsSuccess, set.ErrorMessage);
+        Assert.Equal("1.1.250", (string)(await client.Get<JToken>("api/v4/ip-router/physical-address")).Body["Response"]);
+        // An address out of range is not taken: the stored one is answered.
+        Assert.Equal("1.1.250", (string)(await client.Post<JToken>("api/v4/ip-router/physical-address?address=1.1.256", new { })).Body["Response"]);
+        var interfaces = await client.Get<JToken>("api/v4/ip-router/ip-interfaces");
+        Assert.True(interfaces.IsSuccess, interfaces.ErrorMessage);
+        Assert.Equal("1.1.200", (string)interfaces.Body[0]["IndividualAddress"]);
+        Assert.True((await client.Get<JToken>("api/v4/ip-router/inbound-rules")).IsSuccess);
+    }
+
+    [Fact]
+    public async Task KnxDateTimeSettings()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        var saved = await client.Put<JToken>("api/v4/knx-datetime", new { Interval = "01:00:00", ShouldSendDate = false, ShouldSendTime = true, DateAddress = "", TimeAddress = "3/0/1" });
+        Assert.True(saved.IsSuccess, saved.ErrorMessage);
+        Assert.Equal("3/0/1", (string)(await client.Get<JToken>("api/v4/knx-datetime")).Body["TimeAddress"]);
+        // Date and time on one address are refused.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.Put<JToken>("api/v4/knx-datetime", new { Interval = "01:00:00", ShouldSendDate = true, ShouldSendTime = true, DateAddress = "3/0/1", TimeAddress = "3/0/1" })).StatusCode);
+    }
+
+    [Fact]
+    public async Task BusMonitorFilters()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        var created = await client.Post<JToken>("api/v4/filters", new { Name = "Lights", Conditions = new[] { new { ColumnId = 1, Negation = false, Values = new[] { "1/0/1", "1/0/2" } } } });
+        Assert.True(created.IsSuccess, created.ErrorMessage);
+        int id = (int)created.Body["Id"];
+        Assert.Contains((await client.Get<List<JObject>>("api/v4/filters")).Body, f => (int)f["Id"] == id);
+        Assert.True((await client.Put<JToken>("api/v4/filters", new { Id = id, Name = "All lights", Conditions = new[] { new { ColumnId = 1, Negation = true, Values = new[] { "1/0/3" } } } })).IsSuccess);
+        Assert.Equal("All lights", (string)(await client.Get<JToken>($"api/v4/filters/{id}")).Body["Name"]);
+        // The answer is plain text, which the crypto client cannot read as JSON; the filter is gone afterwards.
+        await Assert.ThrowsAsync<Newtonsoft.Json.JsonReaderException>(() => client.Delete<string>($"api/v4/filters/{id}"));
+        Assert.Equal(HttpStatusCode.NotFound, (await client.Get<JToken>($"api/v4/filters/{id}")).StatusCode);
+    }
+}
