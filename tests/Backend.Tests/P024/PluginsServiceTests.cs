@@ -27,7 +27,10 @@ public class PluginsServiceTests
     /// The service's KNX part (one per process) reads the bus ports from ServicesConfiguration.dat when it is
     /// first built: they are those of the test bus while it is, and the file is put back afterwards.
     /// </summary>
-    private PluginsService NewService(RecordingWebSocketService hub)
+    private PluginsService NewService(RecordingWebSocketService hub) => NewService(_bus, hub);
+
+    /// <summary>The connector's PluginsService on the given hub connection, its KNX part on the test bus.</summary>
+    internal static PluginsService NewService(P018.MessageBusTestHost _bus, IWebSocketService hub)
     {
         string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -47,14 +50,19 @@ public class PluginsServiceTests
     }
 
     /// <summary>The 007 plugin as 022 unpacks an imported zip: build output plus manifest.json in one folder.</summary>
-    private static string UnpackedPlugin()
+    internal static string PluginBuildOutput()
     {
         string configuration = AppContext.BaseDirectory.Contains($"{Path.DirectorySeparatorChar}Release{Path.DirectorySeparatorChar}") ? "Release" : "Debug";
         var dir = new DirectoryInfo(AppContext.BaseDirectory);
         while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "007_BradeTraYOUVIPlugin")))
             dir = dir.Parent;
         Assert.NotNull(dir);
-        string output = Path.Combine(dir!.FullName, "007_BradeTraYOUVIPlugin", "bin", configuration, "net10.0");
+        return Path.Combine(dir!.FullName, "007_BradeTraYOUVIPlugin", "bin", configuration, "net10.0");
+    }
+
+    private static string UnpackedPlugin()
+    {
+        string output = PluginBuildOutput();
         string target = Path.Combine(Path.GetTempPath(), "p024-plugins", Guid.NewGuid().ToString("N"), "BradeTra");
         Directory.CreateDirectory(target);
         foreach (string file in Directory.GetFiles(output))

@@ -1,0 +1,128 @@
+extern alias rest;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using Backend.Tests.P010;
+using GALNOTO.Database.DAL.MySqlDataProvider;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+using Connector = GALNOTO.SDK.DevicePlugins.Connector.Services;
+using Rest = rest::GALNOTO.REST.Service.Services;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// 022's plugin import as the PluginsController calls it: the REST service's PluginsService, its hub (WebSocketHub
+/// and WebSocketService on SignalR at /youviWebSocket), the licence service with its trial mark, the DAL's plugin
+/// provider on the migrated test database, and 024's connector (WebSocketService + PluginsService) connected to the
+/// hub, loading 007 from the imported zip. The project and smart-home services are not in 022's build yet: they
+/// stand as objects that answer nothing.
+/// </summary>
+[Collection("MessageBus")]
+public sealed class PluginImportTests : IAsyncLifetime
+{
+    private readonly P018.MessageBusTestHost _bus;
+    private WebApplication _hub;
+    private Connector.WebSocketService _connectorSocket;
+    private Connector.PluginsService _connector;
+    private Rest.License.LicenseService _licences;
+    private Rest.Plugins.PluginsService _plugins;
+
+    public PluginImportTests(P018.MessageBusTestHost bus) => _bus = bus;
+
+    public class Unavailable : DispatchProxy
+    {
+        public static T Of<T>() => Create<T, Unavailable>();
+
+        protected override object Invoke(MethodInfo method, object[] args) =>
+            method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+    }
+
+    public async Task InitializeAsync()
+    {
+        YouviTestDatabase.EnsureMigrated();
+        // PluginsService reads the service manager port from the shared services configuration.
+        if (!File.Exists(GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath))
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(_bus.Configuration);
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+
+        WebApplicationBuilder builder = WebApplication.CreateBuilder();
+        builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+        builder.Services.AddSignalR();
+        builder.Services.AddSingleton<Rest.WebSocket.WebSocketService>();
+        builder.Services.AddSingleton<Rest.WebSocket.IWebSocketService>(p => p.GetRequiredService<Rest.WebSocket.WebSocketService>());
+        _hub = builder.Build();
+        _hub.MapHub<Rest.WebSocket.WebSocketHub>("/youviWebSocket");
+        await _hub.StartAsync();
+        var socket = _hub.Services.GetRequiredService<Rest.WebSocket.WebSocketService>();
+
+        _licences = new Rest.License.LicenseService(Unavailable.Of<Rest.MessageBus.IMessageBusService>(), socket, new Rest.License.TrialMark.TrialMarkLinux());
+        _plugins = new Rest.Plugins.PluginsService(socket, Unavailable.Of<Rest.SmartHomeDevices.ISmartHomeDevicesService>(),
+            Unavailable.Of<Rest.Project.IProjectsService>(), _licences, new PluginDeviceProvider(),
+            Unavailable.Of<Rest.UserSettings.IUserSettingsService>(), Unavailable.Of<Rest.IconHelper.IIconHelperService>(), null, new RestClientCryptoContainer());
+
+        _connectorSocket = new Connector.WebSocketService(port);
+        _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket);
+        await _connectorSocket.OpenWSConnection();
+    }
+
+    public async Task DisposeAsync()
+    {
+        await _connectorSocket.CloseWSConnection();
+        _connector.Dispose();
+        _licences.Dispose();
+        await _hub.StopAsync();
+        await _hub.DisposeAsync();
+        string folder = Path.Combine(Environment.CurrentDirectory, "Plugins", "BradeTra");
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    private static IFormFile Zip(string folder, Func<string, bool> include)
+    {
+        var stream = new MemoryStream();
+        using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
+        {
+            foreach (string file in Directory.GetFiles(folder).Where(include))
+                zip.CreateEntryFromFile(file, Path.GetFileName(file));
+        }
+        stream.Position = 0;
+        return new FormFile(stream, 0, stream.Length, "zippedPlugin", "BradeTra.zip");
+    }
+
+    [Fact]
+    public async Task ImportedZipIsUnpackedLoadedSavedAndListed()
+    {
+        var imported = await _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+
+        Assert.Equal("BradeTra", imported.Name);
+        Assert.Equal(4, imported.RegisteredDevices.Count());
+        string manifest = Path.Combine(Environment.CurrentDirectory, "Plugins", "BradeTra", "manifest.json");
+        Assert.True(File.Exists(manifest));
+        Assert.Equal(imported.Id, Assert.Single(_connector.Plugins).Id);
+        Assert.Contains(await _plugins.GetPluginDefinitions(), p => p.Id == imported.Id && p.Name == "BradeTra");
+        Assert.Contains(_plugins.LoadPluginsInformation(), p => p.PluginId == imported.Id && p.ManifestLocation == manifest);
+        Assert.True(_plugins.IsPluginInstalled("BradeTra"));
+        // The licence of the plugin ("Plugin_<Name>", 18 characters) was asked for at the import.
+        Assert.Equal("Plugin_BradeTra___", _plugins.GetLicenseProductKey(imported));
+    }
+
+    [Fact]
+    public async Task ZipWithoutManifestIsRefusedAndLeavesNothing()
+    {
+        await Assert.ThrowsAsync<FileNotFoundException>(() =>
+            _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), f => !f.EndsWith("manifest.json"))));
+
+        string plugins = Path.Combine(Environment.CurrentDirectory, "Plugins");
+        Assert.False(Directory.Exists(Path.Combine(plugins, "extractedFile")));
+        Assert.False(File.Exists(Path.Combine(plugins, "zipfile.zip")));
+        Assert.Empty(_connector.Plugins);
+    }
+}
