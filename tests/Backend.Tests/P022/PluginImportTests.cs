@@ -114,6 +114,29 @@ public sealed class PluginImportTests : IAsyncLifetime
         Assert.Equal("Plugin_BradeTra___", _plugins.GetLicenseProductKey(imported));
     }
 
+    /// <summary>
+    /// StartPluginService starts 024's host process (built next to the program), which joins the hub on the
+    /// RESTServicePort of the services configuration and announces itself with pluginServiceStarted.
+    /// </summary>
+    [Fact]
+    public async Task PluginServiceProcessIsStartedAndAnnouncesItself()
+    {
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        string original = File.ReadAllText(path);
+        try
+        {
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(_hub.Urls.Single()).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            await _plugins.StartPluginService();
+        }
+        finally
+        {
+            File.WriteAllText(path, original);
+            await _plugins.StopPluginService();
+        }
+    }
+
     [Fact]
     public async Task ZipWithoutManifestIsRefusedAndLeavesNothing()
     {

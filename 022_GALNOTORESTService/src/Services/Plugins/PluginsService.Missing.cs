@@ -151,8 +151,8 @@ namespace GALNOTO.REST.Service.Services.Plugins
         }
 
         /// <summary>
-        /// Starts the plugin service process (024's host, GALNOTO.SDK.DevicePlugins.Connector.dll next to this
-        /// program or at the "PluginServicePath" setting) and waits for its pluginServiceStarted message.
+        /// Starts the plugin service process (024's host, GALNOTO.SDK.DevicePlugins.Connector.dll, built next to this
+        /// program) and waits for its pluginServiceStarted message.
         /// </summary>
         public async Task StartPluginService()
         {
@@ -161,11 +161,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                 return;
             }
             _pluginServiceStarted = new(TaskCreationOptions.RunContinuationsAsynchronously);
-            string path = System.Configuration.ConfigurationManager.AppSettings["PluginServicePath"];
-            if (string.IsNullOrEmpty(path))
-            {
-                path = Path.Combine(AppContext.BaseDirectory, "GALNOTO.SDK.DevicePlugins.Connector.dll");
-            }
+            string path = Path.Combine(AppContext.BaseDirectory, "GALNOTO.SDK.DevicePlugins.Connector.dll");
             var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(path) };
             start.ArgumentList.Add(path);
             LogFactory.Info($"Starting plugin service {path}");
