@@ -137,6 +137,57 @@ public sealed class PluginImportTests : IAsyncLifetime
         }
     }
 
+    /// <summary>
+    /// The plugin's licence ("Plugin_BradeTra___") with its 90-day trial already used on this machine and no licence
+    /// stored (a fresh licence folder): the licence stand-in accepts no key, so the licence is invalid. Device
+    /// creation is refused before it reaches the plugin, and the periodic licence check stops the plugin service.
+    /// </summary>
+    [Fact]
+    public async Task InvalidPluginLicenceRefusesDevicesAndStopsThePluginService()
+    {
+        string licences = Path.Combine(Path.GetTempPath(), "p022-licences-" + Guid.NewGuid().ToString("N"));
+        string previous = Environment.GetEnvironmentVariable("TALDALOR_LICENSE_DIR");
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        string original = File.ReadAllText(path);
+        Environment.SetEnvironmentVariable("TALDALOR_LICENSE_DIR", licences);
+        try
+        {
+            string hardwareKey = TaldaLor.LicenseManager.Hardware.HardwareKeyGenerator.GenerateHardwareKey().Substring(0, 10);
+            var trialMark = new Rest.License.TrialMark.TrialMarkLinux();
+            if (!trialMark.IsTrailLicenseAlreadyCreated("Plugin_BradeTra___", hardwareKey))
+                trialMark.CreateTrialLicenseForProduct("Plugin_BradeTra___", hardwareKey);
+
+            var plugin = await _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+            Assert.False(_licences.IsValidLicense(hardwareKey, _plugins.GetLicenseProductKey(plugin)));
+
+            var refused = await _plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
+            {
+                PluginId = plugin.Id,
+                DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"WallMountedPresenceSensor\",\"Name\":\"Presence\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":9}")
+            });
+            Assert.False(refused.IsSuccess);
+            Assert.Equal("License not valid", refused.Error);
+
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(_hub.Urls.Single()).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            await _plugins.StartPluginService();
+            var process = (System.Diagnostics.Process)typeof(Rest.Plugins.PluginsService)
+                .GetField("_pluginServiceProcess", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(_plugins)!;
+
+            // The check the licence timer runs every five minutes.
+            typeof(Rest.License.LicenseService).GetMethod("LicenseCheck", BindingFlags.NonPublic | BindingFlags.Instance, Type.EmptyTypes)!.Invoke(_licences, null);
+            Assert.True(process.WaitForExit(20000), "plugin service still running");
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TALDALOR_LICENSE_DIR", previous);
+            File.WriteAllText(path, original);
+            await _plugins.StopPluginService();
+            if (Directory.Exists(licences)) Directory.Delete(licences, true);
+        }
+    }
+
     [Fact]
     public async Task ZipWithoutManifestIsRefusedAndLeavesNothing()
     {
