@@ -18,6 +18,9 @@ public abstract class SmartHomeDevice
 
     public Guid Id { get; set; }
 
+    /// <summary>The id under the name the core reads from a device value the connector sends (022's PluginsService).</summary>
+    public Guid DeviceId => Id;
+
     public DeviceConfiguration Configuration { get; }
 
     /// <summary>Raised with the name of what changed.</summary>

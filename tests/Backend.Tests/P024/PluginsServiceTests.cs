@@ -165,6 +165,44 @@ public class PluginsServiceTests
         }
     }
 
+    /// <summary>
+    /// A panel air sensor and LED of 007 on the panel service (020, started without a board): reading the sensor
+    /// goes to 020's api/v1/panel/air-sensor and the reply carries the device as 022 reads it (DeviceId, Value); the
+    /// LED's "On" goes to 020's led/switch. Without a board 020's driver answers "not connected": no CO2 value.
+    /// </summary>
+    [Fact]
+    public void ReadValueAndActionGoToThePanelService()
+    {
+        using var panel = new P020.PanelServiceHost();
+        var (service, hub, pluginId) = LoadPlugin();
+        using (service)
+        {
+            var airId = Guid.NewGuid();
+            var created = Request<CreateDeviceResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"createDeviceRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"PluginId\":\"" + pluginId + "\",\"DeviceId\":\"" + airId + "\",\"DeviceProperties\":{\"DeviceType\":\"AirQualitySensor\",\"Name\":\"Air\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}}}",
+                (h, j) => h.Raise(j));
+            Assert.True(created.Payload.IsSuccess, created.Payload.Error);
+
+            var read = Request<PluginReadValueResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"readDeviceValueRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"DeviceId\":\"" + airId + "\"}}",
+                (h, j) => h.Raise(j));
+            var device = Newtonsoft.Json.Linq.JObject.FromObject(read.Payload.Device);
+            Assert.Equal(airId, device["DeviceId"]!.ToObject<Guid>());
+            Assert.Equal(0, device["Value"]!["CO2Level"]!.ToObject<double>());
+
+            var ledId = Guid.NewGuid();
+            Assert.True(Request<CreateDeviceResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"createDeviceRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"PluginId\":\"" + pluginId + "\",\"DeviceId\":\"" + ledId + "\",\"DeviceProperties\":{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}}}",
+                (h, j) => h.Raise(j)).Payload.IsSuccess);
+            // An action has no reply: the LED posts to the panel and logs the panel's answer.
+            hub.Raise("{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"executeAction\",\"ObjectId\":\"" + Guid.NewGuid() + "\",\"Payload\":{\"Command\":{\"DeviceId\":\"" + ledId + "\",\"Action\":\"On\"}}}");
+            var led = Request<PluginReadValueResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"readDeviceValueRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"DeviceId\":\"" + ledId + "\"}}",
+                (h, j) => h.Raise(j));
+            Assert.Equal(ledId, Newtonsoft.Json.Linq.JObject.FromObject(led.Payload.Device)["DeviceId"]!.ToObject<Guid>());
+        }
+    }
+
     /// <summary>Stands in for the SignalR connection to 022's hub: records what is sent, raises what "arrives".</summary>
     private sealed class RecordingWebSocketService : IWebSocketService
     {
@@ -210,6 +248,8 @@ public class PluginsServiceTests
                 case "initializePluginRequest": InitializePluginRequestMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<InitializePluginRequestMessage>(json)); break;
                 case "getPluginsRequest": GetPluginsRequestMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<GetPluginsRequestMessage>(json)); break;
                 case "createDeviceRequest": CreateDeviceMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<CreateDeviceRequestMessage>(json)); break;
+                case "readDeviceValueRequest": ReadValueDeviceMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<PluginReadValueRequestMessage>(json)); break;
+                case "executeAction": ExecuteActionMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<ExecuteActionMessage>(json)); break;
                 default: throw new ArgumentException(@event);
             }
         }
