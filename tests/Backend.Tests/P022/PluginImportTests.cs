@@ -200,3 +200,70 @@ public sealed class PluginImportTests : IAsyncLifetime
         Assert.Empty(_connector.Plugins);
     }
 }
+
+/// <summary>
+/// The same import through the running REST service (README start) with the plugin service process (024's host)
+/// started next to it: POST api/v4/plugins (the zip, multipart through RestClientCrypto), then GET api/v4/plugins.
+/// PluginsService needs ISmartHomeDevicesService and IProjectsService, whose classes are not in 022's build yet:
+/// until then the controller cannot be created and both routes answer 500.
+/// </summary>
+[Collection("MessageBus")]
+public sealed class PluginImportRestTests
+{
+    private readonly P018.MessageBusTestHost _bus;
+
+    public PluginImportRestTests(P018.MessageBusTestHost bus) => _bus = bus;
+
+    [Fact(Skip = "until SmartHomeDevicesService and ProjectsService are in 022's build: PluginsService's constructor needs them (passes with them registered)")]
+    public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
+    {
+        YouviTestDatabase.EnsureMigrated();
+        string user = "p022plugins" + Guid.NewGuid().ToString("N")[..8];
+        const string password = "p022-plugins-secret";
+        byte[] salt = System.Security.Cryptography.RandomNumberGenerator.GetBytes(27);
+        byte[] subkey = System.Security.Cryptography.Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, System.Security.Cryptography.HashAlgorithmName.SHA1, 78);
+        using (var connection = new MySqlConnector.MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name)))
+        {
+            connection.Open();
+            using var command = new MySqlConnector.MySqlCommand("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)", connection);
+            command.Parameters.AddWithValue("@u", user);
+            command.Parameters.AddWithValue("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray()));
+            command.Parameters.AddWithValue("@s", salt);
+            command.ExecuteNonQuery();
+        }
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        using var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        string original = File.ReadAllText(path);
+        string zip = Path.Combine(Path.GetTempPath(), "BradeTra-" + Guid.NewGuid().ToString("N") + ".zip");
+        System.Diagnostics.Process pluginService = null;
+        try
+        {
+            // The plugin service joins the hub on the RESTServicePort of the services configuration.
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
+            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
+            start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+            pluginService = System.Diagnostics.Process.Start(start)!;
+
+            using var client = new RestClientCrypto(host.BaseAddress)
+                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", user, password, "api/v4/users/refresh-token");
+            Assert.True((await client.InitializeLogin(true)).IsSuccess);
+            await Task.Delay(8000);
+
+            ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
+            var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
+            Assert.True(imported.IsSuccess, imported.ErrorMessage);
+            Assert.Equal("BradeTra", imported.Body["Name"]!.ToString());
+            var listed = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/plugins");
+            Assert.Contains(listed.Body, p => p["Name"]!.ToString() == "BradeTra");
+        }
+        finally
+        {
+            File.WriteAllText(path, original);
+            if (pluginService is { HasExited: false }) pluginService.Kill(true);
+            File.Delete(zip);
+        }
+    }
+}
