@@ -29,6 +29,9 @@ namespace GALNOTO.MessageBus.Common.Interfaces
         event EventHandler<DisconnectPluginResponseMessage> DisconnectResponseReceived;
         event EventHandler<FetchDeviceHistoryServerDataResponseMessage> FetchDeviceHistoryServerDataResponseMessageReceived;
         event EventHandler<DeviceSupportsHistoryDataResponseMessage> DeviceSupportsHistoryDataResponseMessageReceived;
+        event EventHandler<ConnectionChangedMessage> ConnectionChangedMessageReceived;
+        event EventHandler<GetBuildingPartIdRequestMessage> BuildingPartIdRequestReceived;
+        event EventHandler<MoveDeviceToRoomRequestMessage> MoveDeviceToRoomRequestReceived;
 
         void SendMessage(PluginWebSocketMessage message);
     }

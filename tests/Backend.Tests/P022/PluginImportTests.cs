@@ -267,3 +267,50 @@ public sealed class PluginImportRestTests
         }
     }
 }
+
+/// <summary>
+/// Every message the plugin service (024) sends, serialized as it sends it, raises exactly one event of 022's
+/// WebSocketService: the two sides use one set of names.
+/// </summary>
+public sealed class PluginHubRoutingTests
+{
+    private sealed class Sink
+    {
+        public string Name;
+        public List<string> Raised;
+        public void On<T>(object sender, T message) => Raised.Add(Name);
+    }
+
+    [Fact]
+    public void EveryMessageOfThePluginServiceIsRoutedByTheRestService()
+    {
+        var service = new Rest.WebSocket.WebSocketService(null);
+        var raised = new List<string>();
+        foreach (var e in typeof(Rest.WebSocket.WebSocketService).GetEvents())
+        {
+            var sink = new Sink { Name = e.Name, Raised = raised };
+            var on = typeof(Sink).GetMethod(nameof(Sink.On))!.MakeGenericMethod(e.EventHandlerType!.GetGenericArguments()[0]);
+            e.AddEventHandler(service, Delegate.CreateDelegate(e.EventHandlerType, sink, on));
+        }
+        // The connector's messages that name their event when built (requests from 022 are built by deserializing).
+        var sent = typeof(GALNOTO.SDK.DevicePlugins.Connector.Messages.YouviWebSocketMessage).Assembly.GetTypes()
+            .Where(t => typeof(GALNOTO.SDK.DevicePlugins.Connector.Messages.YouviWebSocketMessage).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition)
+            .Select(t => (GALNOTO.SDK.DevicePlugins.Connector.Messages.YouviWebSocketMessage)t.GetConstructors()
+                .OrderByDescending(c => c.GetParameters().Length).First()
+                .Invoke(t.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First().GetParameters()
+                    .Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray()))
+            .Where(m => m.Event != null && m.NameSpace == "events.bus.plugin")
+            .ToList();
+        Assert.Contains(sent, m => m.Event == "connectionChanged");
+
+        var wrong = new List<string>();
+        foreach (var message in sent)
+        {
+            raised.Clear();
+            service.NewMessageReceived(Newtonsoft.Json.JsonConvert.SerializeObject(message), "plugin-service");
+            if (raised.Count != 1)
+                wrong.Add($"{message.GetType().Name} ({message.Event}) raised [{string.Join(",", raised)}]");
+        }
+        Assert.Empty(wrong);
+    }
+}

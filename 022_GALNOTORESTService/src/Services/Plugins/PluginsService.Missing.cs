@@ -228,6 +228,64 @@ namespace GALNOTO.REST.Service.Services.Plugins
 
         private void SendMessage(PluginWebSocketMessage message) => _pluginCommunication.SendMessage(message);
 
+        /// <summary>The plugin service's messages no piece handles: connection state, room of a device, device move.</summary>
+        private void SubscribePluginServiceRequests()
+        {
+            _pluginCommunication.ConnectionChangedMessageReceived += PluginCommunication_ConnectionChangedMessageReceived;
+            _pluginCommunication.BuildingPartIdRequestReceived += PluginCommunication_BuildingPartIdRequestReceived;
+            _pluginCommunication.MoveDeviceToRoomRequestReceived += PluginCommunication_MoveDeviceToRoomRequestReceived;
+        }
+
+        /// <summary>Marks the plugin's devices connected or not.</summary>
+        private void PluginCommunication_ConnectionChangedMessageReceived(object sender, ConnectionChangedMessage e)
+        {
+            try
+            {
+                foreach (PluginDevice device in GetPluginDevices(e.Payload.PluginId))
+                {
+                    device.IsPluginConnected = e.Payload.IsConnected;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogFactory.Warn($"Connection state of plugin {e.Payload?.PluginId} not applied", ex);
+            }
+        }
+
+        /// <summary>Answers with the id of the building part of the current project that holds the device.</summary>
+        private void PluginCommunication_BuildingPartIdRequestReceived(object sender, GetBuildingPartIdRequestMessage e)
+        {
+            var response = new GetBuildingPartIdResponse();
+            try
+            {
+                response.BuildingPartId = _projectService.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis()
+                    .FirstOrDefault(part => part.SmartHomeDeviceIds.Contains(e.Payload.DeviceId))?.Id;
+                response.IsSuccess = response.BuildingPartId != null;
+                response.Error = response.IsSuccess ? null : $"Device {e.Payload.DeviceId} is in no building part";
+            }
+            catch (Exception ex)
+            {
+                response.Error = ex.Message;
+            }
+            _pluginCommunication.SendMessage(new GetBuildingPartIdResponseMessage(response, e.ObjectId));
+        }
+
+        /// <summary>Moves the device between the rooms (building part ids) and answers whether it moved.</summary>
+        private void PluginCommunication_MoveDeviceToRoomRequestReceived(object sender, MoveDeviceToRoomRequestMessage e)
+        {
+            var response = new MoveDeviceToRoomResponse();
+            try
+            {
+                response.IsSuccess = _smartHomeDevicesService.MoveDevice(e.Payload.DeviceId,
+                    _smartHomeDevicesService.FindBuildingPart(e.Payload.SourceRoom), _smartHomeDevicesService.FindBuildingPart(e.Payload.DestinationRoom));
+            }
+            catch (Exception ex)
+            {
+                response.Error = ex.Message;
+            }
+            _pluginCommunication.SendMessage(new MoveDeviceToRoomResponseMessage(response, e.ObjectId));
+        }
+
         /// <summary>Sends a request to the plugin service and waits for the reply with its ObjectId (null on timeout).</summary>
         private Task<T> Request<T>(PluginWebSocketMessage request, Action<EventHandler<T>> subscribe, Action<EventHandler<T>> unsubscribe) where T : PluginWebSocketMessage
             => TaskExtension.Run<T>(() => _pluginCommunication.SendMessage(request), subscribe, m => m != null && m.ObjectId == request.ObjectId, unsubscribe, null, PluginWaitingTime);

@@ -85,6 +85,7 @@ public partial class PluginsService : IPluginsService
         _pluginCommunication.CreateYOUVIDeviceConfigurationRequestReceived += PluginCommunication_CreateYOUVIDeviceConfigurationRequestReceived;
         _pluginCommunication.GetConnectionParamsRequestMessageReceived += PluginCommunication_GetConnectionParamsRequestMessageReceived;
         _pluginCommunication.PluginServiceStartedMessageReceived += PluginCommunication_PluginServiceStartedMessageReceived;
+        SubscribePluginServiceRequests();
     }
 
 #if OTHER_VERSION // needs RestApiLink / CorePluginAccessGenerator (the cloud token endpoints), declared nowhere

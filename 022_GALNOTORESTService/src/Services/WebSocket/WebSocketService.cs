@@ -44,6 +44,9 @@ namespace GALNOTO.REST.Service.Services.WebSocket
         public event EventHandler<DisconnectPluginResponseMessage> DisconnectResponseReceived;
         public event EventHandler<FetchDeviceHistoryServerDataResponseMessage> FetchDeviceHistoryServerDataResponseMessageReceived;
         public event EventHandler<DeviceSupportsHistoryDataResponseMessage> DeviceSupportsHistoryDataResponseMessageReceived;
+        public event EventHandler<ConnectionChangedMessage> ConnectionChangedMessageReceived;
+        public event EventHandler<GetBuildingPartIdRequestMessage> BuildingPartIdRequestReceived;
+        public event EventHandler<MoveDeviceToRoomRequestMessage> MoveDeviceToRoomRequestReceived;
         #endregion
         private static LogManagerFactory log = LogManager.GetLogger<WebSocketService>();
 
@@ -226,6 +229,17 @@ namespace GALNOTO.REST.Service.Services.WebSocket
                 case "deviceSupportsHistoryDataResponse":
                     var msg24 = JsonConvert.DeserializeObject<DeviceSupportsHistoryDataResponseMessage>(message.ToString());
                     DeviceSupportsHistoryDataResponseMessageReceived?.Invoke(this, msg24);
+                    break;
+                // Sent by the plugin service (024) and missing here: a plugin's connection state, and a
+                // plugin's questions for the room of its device and to move it.
+                case "connectionChanged":
+                    ConnectionChangedMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<ConnectionChangedMessage>(message.ToString()));
+                    break;
+                case "buildingPartIdRequest":
+                    BuildingPartIdRequestReceived?.Invoke(this, JsonConvert.DeserializeObject<GetBuildingPartIdRequestMessage>(message.ToString()));
+                    break;
+                case "moveDeviceToRoomRequest":
+                    MoveDeviceToRoomRequestReceived?.Invoke(this, JsonConvert.DeserializeObject<MoveDeviceToRoomRequestMessage>(message.ToString()));
                     break;
             }
         }
