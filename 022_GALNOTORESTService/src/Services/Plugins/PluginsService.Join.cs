@@ -36,6 +36,14 @@ namespace GALNOTO.REST.Service.Services.Plugins
         private static string licensePublicKey => Hwdiskdriveid;
         private static string __tokenString => Hwdiskdriveid;
 
+        // PluginsService.13 (obfuscated names): logger, smart-home devices, plugin provider, REST client container,
+        // service manager client.
+        private LogManagerFactory crr => LogFactory;
+        private ISmartHomeDevicesService crx => _smartHomeDevicesService;
+        private IPluginDeviceProvider csb => _pluginProvider;
+        private TaldaLor.Crypto.RestClient.RestClientCryptoContainer csf => restClientCryptoContainer;
+        private TaldaLor.Crypto.RestClient.RestClientCrypto cse => _restClient;
+
         private string pluginPath => PluginFolder;
         private string basePluginDirectory => PluginFolder;
 

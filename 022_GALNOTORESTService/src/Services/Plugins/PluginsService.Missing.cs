@@ -223,8 +223,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return request != null && (await ConnectPlugin(request)).IsConnected;
         }
 
-        public Task<TokenDTO> RequestingAccessToken(string code, OAuthGrantTypeCodeParameters oAuthInfo)
-            => throw new NotSupportedException("OAuth token exchange of this version is in PluginsService.13 (left out)");
+        public async Task<TokenDTO> RequestingAccessToken(string code, OAuthGrantTypeCodeParameters oAuthInfo) => await GetToken(oAuthInfo, code);
 
         private void SendMessage(PluginWebSocketMessage message) => _pluginCommunication.SendMessage(message);
 
