@@ -21,6 +21,13 @@ public abstract class SmartHomeDevice
     /// <summary>The id under the name the core reads from a device value the connector sends (022's PluginsService).</summary>
     public Guid DeviceId => Id;
 
+    /// <summary>Name, icon and type as the core reads a created device (022's PluginDeviceDTO).</summary>
+    public string Name => Configuration?.Name;
+
+    public int? IconId => Configuration?.IconId;
+
+    public EDeviceType DeviceType => Configuration?.DeviceType ?? default;
+
     public DeviceConfiguration Configuration { get; }
 
     /// <summary>Raised with the name of what changed.</summary>

@@ -23,25 +23,41 @@ namespace Backend.Tests.P022;
 /// hub, loading 007 from the imported zip. The project and smart-home services are not in 022's build yet: they
 /// stand as objects that answer nothing.
 /// </summary>
-[Collection("MessageBus")]
-public sealed class PluginImportTests : IAsyncLifetime
+public abstract class PluginChain : IAsyncLifetime
 {
-    private readonly P018.MessageBusTestHost _bus;
-    private WebApplication _hub;
+    /// <summary>Whether the connector marks its plugins as debug plugins (its host's "--debug").</summary>
+    protected virtual bool DebugPlugins => false;
+    protected readonly P018.MessageBusTestHost _bus;
+    protected WebApplication _hub;
     private Connector.WebSocketService _connectorSocket;
-    private Connector.PluginsService _connector;
-    private Rest.License.LicenseService _licences;
-    private Rest.Plugins.PluginsService _plugins;
+    private protected Connector.PluginsService _connector;
+    protected Rest.License.LicenseService _licences;
+    protected Rest.Plugins.PluginsService _plugins;
 
-    public PluginImportTests(P018.MessageBusTestHost bus) => _bus = bus;
+    protected PluginChain(P018.MessageBusTestHost bus) => _bus = bus;
 
+    /// <summary>Stands in for a service that is not built: answers nothing, records the calls.</summary>
     public class Unavailable : DispatchProxy
     {
+        public List<(string Method, object[] Args)> Calls { get; } = new();
+
+        /// <summary>Answers for members by name (e.g. "get_Current").</summary>
+        public Dictionary<string, object> Answers { get; } = new();
+
         public static T Of<T>() => Create<T, Unavailable>();
 
-        protected override object Invoke(MethodInfo method, object[] args) =>
-            method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            lock (Calls) Calls.Add((method.Name, args));
+            if (Answers.TryGetValue(method.Name, out object answer)) return answer;
+            return method.ReturnType == typeof(Task) ? Task.CompletedTask
+                : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        }
     }
+
+    protected Rest.Plugins.PluginsService Plugins => _plugins;
+    protected List<(string Method, object[] Args)> DeviceCalls { get; private set; }
+    protected Unavailable Projects { get; private set; }
 
     public async Task InitializeAsync()
     {
@@ -65,12 +81,18 @@ public sealed class PluginImportTests : IAsyncLifetime
         var socket = _hub.Services.GetRequiredService<Rest.WebSocket.WebSocketService>();
 
         _licences = new Rest.License.LicenseService(Unavailable.Of<Rest.MessageBus.IMessageBusService>(), socket, new Rest.License.TrialMark.TrialMarkLinux());
-        _plugins = new Rest.Plugins.PluginsService(socket, Unavailable.Of<Rest.SmartHomeDevices.ISmartHomeDevicesService>(),
-            Unavailable.Of<Rest.Project.IProjectsService>(), _licences, new PluginDeviceProvider(),
-            Unavailable.Of<Rest.UserSettings.IUserSettingsService>(), Unavailable.Of<Rest.IconHelper.IIconHelperService>(), null, new RestClientCryptoContainer());
+        var devices = Unavailable.Of<Rest.SmartHomeDevices.ISmartHomeDevicesService>();
+        DeviceCalls = ((Unavailable)(object)devices).Calls;
+        var deviceFactory = new GALNOTO.MessageBus.Common.Models.SmartHomeLayer.DeviceFactory(
+            Unavailable.Of<GALNOTO.MessageBus.Common.Interfaces.ITelegramsSender>(), socket, socket, new RestClientCryptoContainer());
+        var projects = Unavailable.Of<Rest.Project.IProjectsService>();
+        Projects = (Unavailable)(object)projects;
+        _plugins = new Rest.Plugins.PluginsService(socket, devices,
+            projects, _licences, new PluginDeviceProvider(),
+            Unavailable.Of<Rest.UserSettings.IUserSettingsService>(), Unavailable.Of<Rest.IconHelper.IIconHelperService>(), deviceFactory, new RestClientCryptoContainer());
 
         _connectorSocket = new Connector.WebSocketService(port);
-        _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket);
+        _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket, DebugPlugins);
         await _connectorSocket.OpenWSConnection();
     }
 
@@ -85,7 +107,7 @@ public sealed class PluginImportTests : IAsyncLifetime
         if (Directory.Exists(folder)) Directory.Delete(folder, true);
     }
 
-    private static IFormFile Zip(string folder, Func<string, bool> include)
+    protected static IFormFile Zip(string folder, Func<string, bool> include)
     {
         var stream = new MemoryStream();
         using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
@@ -95,6 +117,16 @@ public sealed class PluginImportTests : IAsyncLifetime
         }
         stream.Position = 0;
         return new FormFile(stream, 0, stream.Length, "zippedPlugin", "BradeTra.zip");
+    }
+
+}
+
+/// <summary>The chain above with the plugin service's plugins as it loads them (not debug plugins).</summary>
+[Collection("MessageBus")]
+public sealed class PluginImportTests : PluginChain
+{
+    public PluginImportTests(P018.MessageBusTestHost bus) : base(bus)
+    {
     }
 
     [Fact]
@@ -198,6 +230,60 @@ public sealed class PluginImportTests : IAsyncLifetime
         Assert.False(Directory.Exists(Path.Combine(plugins, "extractedFile")));
         Assert.False(File.Exists(Path.Combine(plugins, "zipfile.zip")));
         Assert.Empty(_connector.Plugins);
+    }
+}
+
+/// <summary>
+/// With the plugin marked as a debug plugin (the plugin service's "--debug"), 022 checks no licence: a device created
+/// through 022's PluginsService is created by the plugin (007's entry point) and handed to the smart-home layer as the
+/// plugin device of its type; that device's action and read go through the hub and the plugin to the panel service
+/// (020, no board) and the panel's LED state comes back into the device.
+/// </summary>
+[Collection("MessageBus")]
+public sealed class PluginDeviceCreationTests : PluginChain
+{
+    public PluginDeviceCreationTests(P018.MessageBusTestHost bus) : base(bus)
+    {
+    }
+
+    protected override bool DebugPlugins => true;
+
+    [Fact]
+    public async Task DeviceCreatedByThePluginIsAddedToTheSmartHomeLayer()
+    {
+        using var panel = new P020.PanelServiceHost();
+        var plugin = await Plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+        Assert.True(plugin.IsDebug);
+
+        var created = await Plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
+        {
+            PluginId = plugin.Id,
+            // 022 builds its RGB plugin light from "dimmingEnabled" (and optional KNX addresses), which this
+            // version's clients send; 007 reads the panel's address.
+            DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}")
+        });
+
+        Assert.True(created.IsSuccess, created.Error);
+        var added = Assert.Single(DeviceCalls, c => c.Method == "AddDevice");
+        var device = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginRGBLight>(added.Args[0]);
+        Assert.Equal(created.CreatedDevice.Id, device.Id);
+        Assert.True(device.IsPluginConnected);
+
+        // The smart-home layer's device reads its value: through the hub to the plugin, which asks the panel
+        // service (020) for its LED, and back into the device of the current project.
+        var project = new GALNOTO.MessageBus.Common.Models.Project.ProjectModel();
+        project.SmartHomeDevices[device.Id] = device;
+        Projects.Answers["get_Current"] = project;
+        device.Execute(new GALNOTO.MessageBus.Common.Models.SmartHomeLayer.SmartHomeCommandModel { DeviceId = device.Id, Action = GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EAction.On });
+        await device.ReadDeviceValue();
+        // Without a board the panel keeps its stored LED state (the "On" above fails at its driver).
+        var led = Newtonsoft.Json.Linq.JObject.Parse(await panel.Http.GetStringAsync("api/v1/panel/led-device"));
+        var until = DateTime.UtcNow.AddSeconds(15);
+        while (device.Value.Brightness == 0 && DateTime.UtcNow < until)
+            await Task.Delay(50);
+        Assert.Equal(led["Brightness"]!.ToObject<double>(), device.Value.Brightness);
+        Assert.Equal(led["Color"]!["G"]!.ToObject<int>(), device.Value.Color.G);
+        Assert.Equal(led["IsOn"]!.ToObject<bool>(), device.Value.IsOn);
     }
 }
 

@@ -30,7 +30,7 @@ public class PluginsServiceTests
     private PluginsService NewService(RecordingWebSocketService hub) => NewService(_bus, hub);
 
     /// <summary>The connector's PluginsService on the given hub connection, its KNX part on the test bus.</summary>
-    internal static PluginsService NewService(P018.MessageBusTestHost _bus, IWebSocketService hub)
+    internal static PluginsService NewService(P018.MessageBusTestHost _bus, IWebSocketService hub, bool isDebug = false)
     {
         string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -38,7 +38,7 @@ public class PluginsServiceTests
         try
         {
             YouviServicesConfigurationManager.Write(_bus.Configuration);
-            return new PluginsService(hub, new List<YouviPlugin>(), 0, false);
+            return new PluginsService(hub, new List<YouviPlugin>(), 0, isDebug);
         }
         finally
         {

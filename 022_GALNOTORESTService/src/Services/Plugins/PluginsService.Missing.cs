@@ -207,7 +207,37 @@ namespace GALNOTO.REST.Service.Services.Plugins
             await StopPluginService();
         }
 
-        public Task AutomaticallyCreatePanelDevices() => Task.CompletedTask;
+        /// <summary>
+        /// Creates the devices the discovering plugins find on the panels that are not yet devices of the current
+        /// project (as DiscoveryAllDevices of another build does for its core plugin); one failing device is skipped.
+        /// </summary>
+        public async Task AutomaticallyCreatePanelDevices()
+        {
+            foreach (PluginDTO plugin in (await GetPluginDefinitions()).Where(p => p.IsDiscoverySupported))
+            {
+                DiscoveryPluginDevicesResponse discovered = await DiscoveryDevices(new DiscoveryPluginDevicesRequest { PluginId = plugin.Id });
+                if (!discovered.IsSuccess || discovered.Devices == null)
+                {
+                    LogFactory.Warn($"Discovery of plugin {plugin.Name} failed: {discovered.Error}");
+                    continue;
+                }
+                foreach (PluginDeviceConfiguration device in discovered.Devices)
+                {
+                    try
+                    {
+                        var deviceType = Enum.Parse<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EDeviceType>(device.DeviceProperties["DeviceType"]!.ToString(), true);
+                        if (!_pluginProvider.IsPanelDeviceExists(Guid.Parse(device.DeviceProperties["PanelId"]!.ToString()), deviceType, _projectService.Current.Id))
+                        {
+                            await CreatePluginDevice(new CreatePluginDeviceRequest { PluginId = plugin.Id, DeviceProperties = device.DeviceProperties });
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogFactory.Error($"Panel device of plugin {plugin.Name} not created", ex);
+                    }
+                }
+            }
+        }
 
         public async Task InitializePluginDevices(Guid pluginId)
         {
