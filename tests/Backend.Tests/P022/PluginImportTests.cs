@@ -58,6 +58,7 @@ public abstract class PluginChain : IAsyncLifetime
     protected Rest.Plugins.PluginsService Plugins => _plugins;
     protected List<(string Method, object[] Args)> DeviceCalls { get; private set; }
     protected Unavailable Projects { get; private set; }
+    protected Unavailable UserSettings { get; private set; }
 
     public async Task InitializeAsync()
     {
@@ -87,9 +88,11 @@ public abstract class PluginChain : IAsyncLifetime
             Unavailable.Of<GALNOTO.MessageBus.Common.Interfaces.ITelegramsSender>(), socket, socket, new RestClientCryptoContainer());
         var projects = Unavailable.Of<Rest.Project.IProjectsService>();
         Projects = (Unavailable)(object)projects;
+        var userSettings = Unavailable.Of<Rest.UserSettings.IUserSettingsService>();
+        UserSettings = (Unavailable)(object)userSettings;
         _plugins = new Rest.Plugins.PluginsService(socket, devices,
             projects, _licences, new PluginDeviceProvider(),
-            Unavailable.Of<Rest.UserSettings.IUserSettingsService>(), Unavailable.Of<Rest.IconHelper.IIconHelperService>(), deviceFactory, new RestClientCryptoContainer());
+            userSettings, Unavailable.Of<Rest.IconHelper.IIconHelperService>(), deviceFactory, new RestClientCryptoContainer());
 
         _connectorSocket = new Connector.WebSocketService(port);
         _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket, DebugPlugins);
@@ -218,6 +221,24 @@ public sealed class PluginImportTests : PluginChain
             await _plugins.StopPluginService();
             if (Directory.Exists(licences)) Directory.Delete(licences, true);
         }
+    }
+
+    /// <summary>
+    /// Discovery (no licence check): 022 asks the plugin service, 007's discovery asks 022 for the language over the
+    /// hub (answered from the user settings), then asks 022's REST interface for the registered panels; the
+    /// connector here has no REST port (0), so no panel is found and the list is empty.
+    /// </summary>
+    [Fact]
+    public async Task DiscoveryAsksForTheLanguageAndFindsNoPanelWithoutTheRestInterface()
+    {
+        var plugin = await _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+        UserSettings.Answers["get_UserSettings"] = new GALNOTO.MessageBus.Common.Models.UserSettings.UserSettingsModel { Language = "de" };
+
+        var discovered = await _plugins.DiscoveryDevices(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.DiscoveryPluginDevicesRequest { PluginId = plugin.Id });
+
+        Assert.True(discovered.IsSuccess, discovered.Error);
+        Assert.Empty(discovered.Devices);
+        Assert.Contains(UserSettings.Calls, c => c.Method == "get_UserSettings");
     }
 
     [Fact]
