@@ -1,8 +1,9 @@
 #!/bin/bash
 # Starts, stops and checks one service for ServiceControllerLinux:
 #   youvi-service.sh <folder> <dll> <start|stop|restart|status>
-# A service is a program of this repository: $YOUVI_INSTALL_DIR/<folder>/bin/<config>/net10.0/<dll>, run with dotnet
-# from its output folder; "mariadb" is the local MariaDB. Success: nothing on stderr, or a line starting "INFO:".
+# A service is a program of this repository: $YOUVI_INSTALL_DIR/<folder>/<dll> (installed layout, where its logs/ folder
+# is found too) or else $YOUVI_INSTALL_DIR/<folder>/bin/<config>/net10.0/<dll>, run with dotnet from its folder;
+# "mariadb" is the local MariaDB. Success: nothing on stderr, or a line starting "INFO:".
 folder="$1"; dll="$2"; cmd="$3"
 root="${YOUVI_INSTALL_DIR:-/opt/youvi}"
 run="${YOUVI_RUN_DIR:-/tmp/youvi-services}"
@@ -38,7 +39,7 @@ stop() {
 
 start() {
   if running; then echo "INFO: $folder is already running" >&2; return; fi
-  path="$(ls -t "$root/$folder"/bin/*/net10.0/"$dll" 2>/dev/null | head -n 1)"
+  path="$(ls -t "$root/$folder/$dll" "$root/$folder"/bin/*/net10.0/"$dll" 2>/dev/null | head -n 1)"
   if [ -z "$path" ]; then echo "$dll not found under $root/$folder/bin (build it first)" >&2; return; fi
   cd "$(dirname "$path")" || return
   setsid dotnet "$dll" </dev/null >"$run/$folder.log" 2>&1 &
