@@ -99,11 +99,13 @@ internal sealed class NoExternalModules : IExternalModuleInformationService
     public bool Delete(string processName) => false;
 }
 
-/// <summary>The service list a container reports to: only its ServiceStarted event is used.</summary>
+/// <summary>The service list a container reports to: only its ServiceStarted event is used, raised as GALNOTOServicesService
+/// raises it for a bus ServiceStartedMessage (its ServiceName and Started).</summary>
 internal sealed class FakeServicesService : sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.IYOUVIServicesService
 {
     public Dictionary<string, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel> Services { get; } = new();
-    public event EventHandler<(string message, bool confirmed)> ServiceStartedMessageReceived { add { } remove { } }
+    public event EventHandler<(string message, bool confirmed)> ServiceStartedMessageReceived;
+    public void Raise(GALNOTO.MessageBus.Common.Message.ServiceStartedMessage message) => ServiceStartedMessageReceived?.Invoke(this, (message.ServiceName, message.Started));
     public void Service_StatusChanged(object sender, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel service) { }
     public void SendServiceStatus(string serviceName) { }
     public Task StartService(string serviceName) => Task.CompletedTask;

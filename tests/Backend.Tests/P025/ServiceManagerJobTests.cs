@@ -15,6 +15,7 @@ using sm::GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationServi
 using sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
 using sm::GALNOTO.ServiceManager.Service.Services.UserManagement;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.IdentityModel.Tokens;
@@ -43,6 +44,27 @@ public class ServiceManagerJobTests
         Assert.Equal(new[] { "YOUVI - MySQL", "YOUVI - Database Service", "YOUVI - MessageBus", configuration }, provider.Starts.Take(4));
         Assert.Contains(hub.Messages.OfType<ServiceStateMessage>(), m => m.ServiceName == "YOUVI - MessageBus" && m.IsRunning);
         Assert.Contains(manager.GetServices(), s => s.ServiceName == "YOUVI - MessageBus" && s.IsRunning);
+    }
+
+    [Fact]
+    public async Task BootStart_RestServiceCountsAsStartedOnTheServiceStartedMessageTheRestServiceSends()
+    {
+        // The REST service's warm-up, as its start runs it, with its bus recorded.
+        var bus = P022.RestAssembly.Record("Services.MessageBus.IMessageBusService");
+        var rest = new ServiceCollection()
+            .AddSingleton(P022.RestAssembly.Type("Services.MessageBus.IMessageBusService"), bus.Instance).BuildServiceProvider();
+        P022.RestAssembly.Type("Helpers.WarmUpServices").GetMethod("WarmUp")!.Invoke(null, new object[] { rest });
+        var started = Assert.IsType<GALNOTO.MessageBus.Common.Message.ServiceStartedMessage>(Assert.Single(bus.Calls, c => c.Method == "Send").Args[0]);
+
+        var manager = new FakeServicesService();
+        var restService = new ServiceContainerModel(new FakeController(EServiceType.BelriniaRestService.ServiceName(), new List<string>()), new FakeOSHandler(new FakeProvider()), manager);
+        // Without the message the start of the REST service times out.
+        await Assert.ThrowsAsync<OperationCanceledException>(restService.StartService);
+        restService.StopService();
+
+        manager.Raise(started);
+        await restService.StartService();
+        Assert.Equal(EServiceState.Running, restService.Status);
     }
 
     [Fact]
@@ -145,6 +167,37 @@ public class ServiceManagerJobTests
         };
         var principal = new JwtSecurityTokenHandler().ValidateToken(token, parameters, out _);
         Assert.Equal("galnoto_user", principal.FindFirst("Username")?.Value);
+    }
+
+    [Fact]
+    public void ExternalModule_RegisteredThroughTheRestService_IsInitializedAsAServiceOfTheLinuxScript()
+    {
+        ServiceManagerTestEnv.EnsureServicesConfiguration();
+        new DatabaseInitializerService().Migrate();
+        string name = "p025-module-" + Guid.NewGuid().ToString("N")[..8];
+        // What the REST service posts to services/{name}/initialize for a registered process module.
+        var posted = Newtonsoft.Json.JsonConvert.SerializeObject(new ExternalModuleInformationModel(new GALNOTO.MessageBus.Common.Models.ExternalModule.ExternalModuleConfigurationDTO
+        {
+            ApplicationId = "P025 Module",
+            ExternalModuleProcessConfiguration = new GALNOTO.MessageBus.Common.Models.ExternalModule.ExternalModuleProcessConfigurationDTO { ProcessName = name, ApplicationDllName = "P025.Module.dll" }
+        }));
+        var provider = new ServiceProviderLinux();
+        var manager = new FakeServicesService();
+        var modules = new ExternalModuleInformationService();
+        try
+        {
+            var result = new ServicesController(manager, new FakeOSHandler(provider), modules)
+                .InitializeService(Newtonsoft.Json.JsonConvert.DeserializeObject<ExternalModuleInformationModel>(posted));
+
+            Assert.IsType<OkResult>(result);
+            Assert.Contains(name, provider.GetInstalledServices());
+            var stored = Assert.Single(modules.GetAll(), m => m.ProcessName == name);
+            Assert.Equal(("P025 Module", "P025.Module.dll"), (stored.FolderName, stored.ApplicationDllName));
+        }
+        finally
+        {
+            modules.Delete(name);
+        }
     }
 
     [Fact]

@@ -47,11 +47,11 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             Initilize(osHandlerService, service.ServiceName);
         }
 
-        private void YouviServices_ServiceStartedMessageReceived(object sender, (string serviceName, bool hasError) e)
+        private void YouviServices_ServiceStartedMessageReceived(object sender, (string serviceName, bool started) e)
         {
             if (e.serviceName == service.ServiceName)
             {
-                if (!e.hasError)
+                if (e.started)
                 {
                     serviceStartedMessageReceived = true;
                 }
@@ -221,21 +221,21 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
                 // running.
                 if (Status == EServiceState.Stopped || (waitsForStartedMessage && !serviceStartedMessageReceived))
                 {
-                    // Waits up to 20 for the next ServiceStartedMessageReceived event, subscribing
+                    // Waits up to 20 ms for the next ServiceStartedMessageReceived event, subscribing
                     // and unsubscribing around the wait; the empty-name tuple is the result if no
                     // event arrives, which leaves serviceStartedMessageReceived unchanged.
-                    var waitHandle = TaskExtension.Run(() => { }, (evh) => youviServices.ServiceStartedMessageReceived += evh, (evh) => youviServices.ServiceStartedMessageReceived -= evh, (serviceName: string.Empty, hasError: false), 20);
+                    var waitHandle = TaskExtension.Run(() => { }, (evh) => youviServices.ServiceStartedMessageReceived += evh, (evh) => youviServices.ServiceStartedMessageReceived -= evh, (serviceName: string.Empty, started: false), 20);
 
                     await waitHandle;
 
                     if (waitHandle.Result.serviceName == service.ServiceName)
                     {
-                        if (!waitHandle.Result.hasError)
+                        if (waitHandle.Result.started)
                         {
                             serviceStartedMessageReceived = true;
                         }
                     }
-                    // Reached when no error-free message for this service arrived, either from the
+                    // Reached when no message confirming this service's start (Started) arrived, either from the
                     // wait or from the constructor's handler, so the start is treated as timed
                     // out.
                     if (!serviceStartedMessageReceived)
