@@ -16,6 +16,11 @@ using sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
 using sm::GALNOTO.ServiceManager.Service.Services.UserManagement;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.SignalR.Client;
+using Newtonsoft.Json.Linq;
+using sm::GALNOTO.ServiceManager.Service.Services.WebSocket;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.IdentityModel.Tokens;
@@ -27,7 +32,7 @@ namespace Backend.Tests.P025;
 public class ServiceManagerJobTests
 {
     [Fact]
-    public async Task BootStart_StartsBusThenDatabaseChainThenConfiguration_AndReportsStatesOnTheHub()
+    public async Task BootStart_StartsBusThenDatabaseChainThenConfiguration()
     {
         ServiceManagerTestEnv.EnsureServicesConfiguration();
         var provider = new FakeProvider();
@@ -42,8 +47,37 @@ public class ServiceManagerJobTests
 
         // The broker needs the database service, which needs MySQL; the awaited chain then adds the configuration service.
         Assert.Equal(new[] { "YOUVI - MySQL", "YOUVI - Database Service", "YOUVI - MessageBus", configuration }, provider.Starts.Take(4));
-        Assert.Contains(hub.Messages.OfType<ServiceStateMessage>(), m => m.ServiceName == "YOUVI - MessageBus" && m.IsRunning);
-        Assert.Contains(manager.GetServices(), s => s.ServiceName == "YOUVI - MessageBus" && s.IsRunning);
+    }
+
+    [Fact]
+    public async Task ServiceStates_AreListedByTheController_AndPushedOnTheHub()
+    {
+        ServiceManagerTestEnv.EnsureServicesConfiguration();
+        var builder = WebApplication.CreateBuilder();
+        builder.WebHost.UseUrls("http://127.0.0.1:0");
+        builder.Services.AddSignalR();
+        builder.Services.AddSingleton<IWebSocketService, WebSocketService>();
+        await using var app = builder.Build();
+        // The program maps the hub at a hidden name (see README); the path does not change what it pushes.
+        app.MapHub<WebSocketHub>("/p025hub");
+        await app.StartAsync();
+        var received = new List<JObject>();
+        await using var client = new HubConnectionBuilder().WithUrl(app.Urls.First() + "/p025hub").Build();
+        client.On<string>("ReceiveMessage", m => { lock (received) { received.Add(JObject.Parse(m)); } });
+        await client.StartAsync();
+
+        var osHandler = new FakeOSHandler(new FakeProvider());
+        using var manager = new GALNOTOServicesService(app.Services.GetRequiredService<IWebSocketService>(), osHandler, new NoExternalModules());
+        bool BusRunningPushed() { lock (received) { return received.Any(m => (string)m["ServiceName"] == "YOUVI - MessageBus" && (bool)m["IsRunning"]); } }
+        for (int i = 0; i < 300 && !BusRunningPushed(); i++)
+        {
+            await Task.Delay(100);
+        }
+
+        Assert.True(BusRunningPushed());
+        var list = Assert.IsType<OkObjectResult>(new ServicesController(manager, osHandler, new NoExternalModules()).GetServices());
+        Assert.Contains(Assert.IsAssignableFrom<IEnumerable<ServiceModel>>(list.Value), s => s.ServiceName == "YOUVI - MessageBus" && s.IsRunning);
+        await app.StopAsync();
     }
 
     [Fact]
