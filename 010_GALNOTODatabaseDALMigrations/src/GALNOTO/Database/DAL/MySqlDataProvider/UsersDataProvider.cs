@@ -171,6 +171,8 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
             using var entities = new YouviEntities();
             foreach (YouviClientDevice device in entities.YouviClientDevices.Where(d => d.YouviUserId != null))
                 device.YouviUserId = null;
+            foreach (var setting in entities.YouviSettings)
+                setting.IsUserManagementEnabled = false;
             entities.SaveChanges();
         }
 
