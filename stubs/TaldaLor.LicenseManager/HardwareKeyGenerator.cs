@@ -8,7 +8,7 @@ using System.Text;
 
 namespace TaldaLor.LicenseManager.Hardware
 {
-    /// <summary>Key of this machine: SHA-256 (base64, 44 characters) over the machine id and the MAC addresses.</summary>
+    /// <summary>Key of this machine: SHA-384 (base64, 64 characters: the callers cut the first 43 to 46) over the machine id and the MAC addresses.</summary>
     public static class HardwareKeyGenerator
     {
         public static string GenerateHardwareKey()
@@ -30,7 +30,7 @@ namespace TaldaLor.LicenseManager.Hardware
             {
                 source.Append('|').Append(mac);
             }
-            return Convert.ToBase64String(SHA256.HashData(Encoding.UTF8.GetBytes(source.ToString())));
+            return Convert.ToBase64String(SHA384.HashData(Encoding.UTF8.GetBytes(source.ToString())));
         }
     }
 }

@@ -11,11 +11,11 @@ namespace GALNOTO.MessageBus.Common.Converters
     public class GalnotoClientDeviceConverter : JsonConverter
     {
         /// <summary>
-        /// Picks the concrete client device subtype from the "DevMan" field.
+        /// Picks the concrete client device subtype from the "Type" field.
         /// </summary>
         public override bool CanConvert(Type objectType)
         {
-            return typeof(GalnotoClientDevice).IsAssignableFrom(objectType);
+            return typeof(YouviClientDevice).IsAssignableFrom(objectType);
         }
 
         public override bool CanWrite => false;
@@ -24,9 +24,9 @@ namespace GALNOTO.MessageBus.Common.Converters
         {
             var jsonDevice = JObject.Load(reader);
 
-            // The choice ignores objectType and depends only on the DevMan value in the JSON.
+            // The choice ignores objectType and depends only on the Type value in the JSON.
             var target = this.Create(objectType, jsonDevice);
-            // An unknown DevMan gives null, so the whole device deserializes as null instead of
+            // An unknown Type gives null, so the whole device deserializes as null instead of
             // throwing.
             if (target != null)
             {
@@ -40,23 +40,22 @@ namespace GALNOTO.MessageBus.Common.Converters
 
         private object Create(Type objectType, JObject jsonObject)
         {
-            // A missing "DevMan" property makes ToString throw on the null token.
-            var deviceType = jsonObject[nameof(GalnotoClientDevice.DevMan)].ToString();
+            // A missing "Type" property makes ToObject throw on the null token.
+            var deviceType = jsonObject[nameof(YouviClientDevice.Type)].ToObject<EYouviClientDeviceType>();
 
             return this.InitializeDevice(deviceType);
         }
         
-        private GalnotoClientDevice InitializeDevice(string deviceType)
+        private YouviClientDevice InitializeDevice(EYouviClientDeviceType deviceType)
         {
-            // The matches are exact and case-sensitive: "GALNOTO Panel" gives a panel device and
-            // "smartphone" gives a mobile device.
-            if (deviceType == "GALNOTO Panel")
+            // Panel gives a panel device and MobileApp a mobile device.
+            if (deviceType == EYouviClientDeviceType.Panel)
             {
-                return new GalnotoClientPanelDevice();
+                return new YouviClientPanelDevice();
             }
-            else if (deviceType == "smartphone")
+            else if (deviceType == EYouviClientDeviceType.MobileApp)
             {
-                return new GalnotoClientMobileDevice();
+                return new YouviClientMobileDevice();
             }
             else
             {

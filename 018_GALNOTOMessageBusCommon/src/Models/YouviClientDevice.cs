@@ -2,6 +2,7 @@
 // mobile details (YouviClientDeviceMapper).
 namespace GALNOTO.MessageBus.Common.Models
 {
+    [Newtonsoft.Json.JsonConverter(typeof(Converters.GalnotoClientDeviceConverter))]
     public abstract class YouviClientDevice
     {
         public string Id { get; set; }

@@ -30,12 +30,23 @@ public class P022ServiceFixture : IDisposable
         Shell($"mysql -uroot -e 'DROP DATABASE IF EXISTS {database}'");
         var options = new DbContextOptionsBuilder<YouviEntities>()
             .UseMySql(YouviTestDatabase.ServerConnectionString(database), new MySqlServerVersion(new Version(10, 0, 0))).Options;
+        _options = options;
         using (var context = new YouviEntities(options))
         {
             context.Database.Migrate();
         }
         AddUser(Admin, Password, 1);
         Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+    }
+
+    private readonly DbContextOptions<YouviEntities> _options;
+
+    /// <summary>A smart-home device (in a project of its own) the event history and permissions can name.</summary>
+    public void AddDevice(string guid)
+    {
+        using var context = new YouviEntities(_options);
+        context.ShlDevices.Add(new ShlDevice { Guid = guid, Name = "Door " + guid[..4], ShlDeviceTypeId = 0, GalnoTo = new GalnoTo { Guid = Guid.NewGuid().ToString(), Name = "P022 project" } });
+        context.SaveChanges();
     }
 
     public void AddUser(string user, string password, int type)

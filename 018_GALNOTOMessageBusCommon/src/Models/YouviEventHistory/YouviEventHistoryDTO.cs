@@ -11,7 +11,7 @@ namespace GALNOTO.MessageBus.Common.Models.YouviEventHistory
         public string UniqueEventId { get; set; }
         public EYouviEventType YouviEventType { get; set; }
         public string DeviceId { get; set; }
-        public DoorintercomEvent DoorintercomEvent { get; set; }
+        public DoorintercomEvent DoorintercomEvent { get; set; } = new DoorintercomEvent();
         public DateTime EventDateAndTime { get; set; }
         public bool Active { get; set; }
         public string Thumbnail { get; set; }

@@ -21,7 +21,9 @@ using System.Net.WebSockets;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices;
 using GALNOTO.REST.Service.Services.Plugins;
 using GALNOTO.REST.Service.Services.WebSocket;
-using static GALNOTO.REST.Service.Models.Constants;
+using static GALNOTO.REST.Service.Services.Panel.Constants;
+using GALNOTO.REST.Service.Services.Project;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 
 namespace GALNOTO.REST.Service.Services.Panel
 {

@@ -93,10 +93,10 @@ namespace GALNOTO.REST.Service.Services.YouviEvents
 
 		private string GetDateFromItemName(string fileName)
 		{
-			// Returns the text before the second '@'; that prefix must match "dd.MM.yyyy_HH.mm.ss"
-			// for ParseExact in Add, which throws otherwise. With fewer than two '@', IndexOf
-			// gives -1 and Substring throws.
-			var stopPoint = fileName.IndexOf('@', fileName.IndexOf('@') + 1);
+			// Returns the text before the first '@'; that prefix must match "dd.MM.yyyy_HH.mm.ss"
+			// for ParseExact in Add, which throws otherwise. Without '@', IndexOf gives -1 and
+			// Substring throws.
+			var stopPoint = fileName.IndexOf('@');
 			return fileName.Substring(0, stopPoint);
 		}
 
