@@ -1,0 +1,269 @@
+extern alias rest;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using Backend.Tests.P010;
+using GALNOTO.Database.DAL.MySqlDataProvider;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using TaldaLor.Crypto.RestClient;
+using Xunit;
+using Connector = GALNOTO.SDK.DevicePlugins.Connector.Services;
+using Rest = rest::GALNOTO.REST.Service.Services;
+
+namespace Backend.Tests.P022;
+
+/// <summary>
+/// 022's plugin import as the PluginsController calls it: the REST service's PluginsService, its hub (WebSocketHub
+/// and WebSocketService on SignalR at /youviWebSocket), the licence service with its trial mark, the DAL's plugin
+/// provider on the migrated test database, and 024's connector (WebSocketService + PluginsService) connected to the
+/// hub, loading 007 from the imported zip. The project and smart-home services are not in 022's build yet: they
+/// stand as objects that answer nothing.
+/// </summary>
+[Collection("MessageBus")]
+public sealed class PluginImportTests : IAsyncLifetime
+{
+    private readonly P018.MessageBusTestHost _bus;
+    private WebApplication _hub;
+    private Connector.WebSocketService _connectorSocket;
+    private Connector.PluginsService _connector;
+    private Rest.License.LicenseService _licences;
+    private Rest.Plugins.PluginsService _plugins;
+
+    public PluginImportTests(P018.MessageBusTestHost bus) => _bus = bus;
+
+    public class Unavailable : DispatchProxy
+    {
+        public static T Of<T>() => Create<T, Unavailable>();
+
+        protected override object Invoke(MethodInfo method, object[] args) =>
+            method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+    }
+
+    public async Task InitializeAsync()
+    {
+        YouviTestDatabase.EnsureMigrated();
+        // PluginsService reads the service manager port from the shared services configuration.
+        if (!File.Exists(GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath))
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(_bus.Configuration);
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+
+        WebApplicationBuilder builder = WebApplication.CreateBuilder();
+        builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+        builder.Services.AddSignalR();
+        builder.Services.AddSingleton<Rest.WebSocket.WebSocketService>();
+        builder.Services.AddSingleton<Rest.WebSocket.IWebSocketService>(p => p.GetRequiredService<Rest.WebSocket.WebSocketService>());
+        _hub = builder.Build();
+        _hub.MapHub<Rest.WebSocket.WebSocketHub>("/youviWebSocket");
+        await _hub.StartAsync();
+        var socket = _hub.Services.GetRequiredService<Rest.WebSocket.WebSocketService>();
+
+        _licences = new Rest.License.LicenseService(Unavailable.Of<Rest.MessageBus.IMessageBusService>(), socket, new Rest.License.TrialMark.TrialMarkLinux());
+        _plugins = new Rest.Plugins.PluginsService(socket, Unavailable.Of<Rest.SmartHomeDevices.ISmartHomeDevicesService>(),
+            Unavailable.Of<Rest.Project.IProjectsService>(), _licences, new PluginDeviceProvider(),
+            Unavailable.Of<Rest.UserSettings.IUserSettingsService>(), Unavailable.Of<Rest.IconHelper.IIconHelperService>(), null, new RestClientCryptoContainer());
+
+        _connectorSocket = new Connector.WebSocketService(port);
+        _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket);
+        await _connectorSocket.OpenWSConnection();
+    }
+
+    public async Task DisposeAsync()
+    {
+        await _connectorSocket.CloseWSConnection();
+        _connector.Dispose();
+        _licences.Dispose();
+        await _hub.StopAsync();
+        await _hub.DisposeAsync();
+        string folder = Path.Combine(Environment.CurrentDirectory, "Plugins", "BradeTra");
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    private static IFormFile Zip(string folder, Func<string, bool> include)
+    {
+        var stream = new MemoryStream();
+        using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
+        {
+            foreach (string file in Directory.GetFiles(folder).Where(include))
+                zip.CreateEntryFromFile(file, Path.GetFileName(file));
+        }
+        stream.Position = 0;
+        return new FormFile(stream, 0, stream.Length, "zippedPlugin", "BradeTra.zip");
+    }
+
+    [Fact]
+    public async Task ImportedZipIsUnpackedLoadedSavedAndListed()
+    {
+        var imported = await _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+
+        Assert.Equal("BradeTra", imported.Name);
+        Assert.Equal(4, imported.RegisteredDevices.Count());
+        string manifest = Path.Combine(Environment.CurrentDirectory, "Plugins", "BradeTra", "manifest.json");
+        Assert.True(File.Exists(manifest));
+        Assert.Equal(imported.Id, Assert.Single(_connector.Plugins).Id);
+        Assert.Contains(await _plugins.GetPluginDefinitions(), p => p.Id == imported.Id && p.Name == "BradeTra");
+        Assert.Contains(_plugins.LoadPluginsInformation(), p => p.PluginId == imported.Id && p.ManifestLocation == manifest);
+        Assert.True(_plugins.IsPluginInstalled("BradeTra"));
+        // The licence of the plugin ("Plugin_<Name>", 18 characters) was asked for at the import.
+        Assert.Equal("Plugin_BradeTra___", _plugins.GetLicenseProductKey(imported));
+    }
+
+    /// <summary>
+    /// StartPluginService starts 024's host process (built next to the program), which joins the hub on the
+    /// RESTServicePort of the services configuration and announces itself with pluginServiceStarted.
+    /// </summary>
+    [Fact]
+    public async Task PluginServiceProcessIsStartedAndAnnouncesItself()
+    {
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        string original = File.ReadAllText(path);
+        try
+        {
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(_hub.Urls.Single()).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            await _plugins.StartPluginService();
+        }
+        finally
+        {
+            File.WriteAllText(path, original);
+            await _plugins.StopPluginService();
+        }
+    }
+
+    /// <summary>
+    /// The plugin's licence ("Plugin_BradeTra___") with its 90-day trial already used on this machine and no licence
+    /// stored (a fresh licence folder): the licence stand-in accepts no key, so the licence is invalid. Device
+    /// creation is refused before it reaches the plugin, and the periodic licence check stops the plugin service.
+    /// </summary>
+    [Fact]
+    public async Task InvalidPluginLicenceRefusesDevicesAndStopsThePluginService()
+    {
+        string licences = Path.Combine(Path.GetTempPath(), "p022-licences-" + Guid.NewGuid().ToString("N"));
+        string previous = Environment.GetEnvironmentVariable("TALDALOR_LICENSE_DIR");
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        string original = File.ReadAllText(path);
+        Environment.SetEnvironmentVariable("TALDALOR_LICENSE_DIR", licences);
+        try
+        {
+            string hardwareKey = TaldaLor.LicenseManager.Hardware.HardwareKeyGenerator.GenerateHardwareKey().Substring(0, 10);
+            var trialMark = new Rest.License.TrialMark.TrialMarkLinux();
+            if (!trialMark.IsTrailLicenseAlreadyCreated("Plugin_BradeTra___", hardwareKey))
+                trialMark.CreateTrialLicenseForProduct("Plugin_BradeTra___", hardwareKey);
+
+            var plugin = await _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
+            Assert.False(_licences.IsValidLicense(hardwareKey, _plugins.GetLicenseProductKey(plugin)));
+
+            var refused = await _plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
+            {
+                PluginId = plugin.Id,
+                DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"WallMountedPresenceSensor\",\"Name\":\"Presence\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":9}")
+            });
+            Assert.False(refused.IsSuccess);
+            Assert.Equal("License not valid", refused.Error);
+
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(_hub.Urls.Single()).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            await _plugins.StartPluginService();
+            var process = (System.Diagnostics.Process)typeof(Rest.Plugins.PluginsService)
+                .GetField("_pluginServiceProcess", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(_plugins)!;
+
+            // The check the licence timer runs every five minutes.
+            typeof(Rest.License.LicenseService).GetMethod("LicenseCheck", BindingFlags.NonPublic | BindingFlags.Instance, Type.EmptyTypes)!.Invoke(_licences, null);
+            Assert.True(process.WaitForExit(20000), "plugin service still running");
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TALDALOR_LICENSE_DIR", previous);
+            File.WriteAllText(path, original);
+            await _plugins.StopPluginService();
+            if (Directory.Exists(licences)) Directory.Delete(licences, true);
+        }
+    }
+
+    [Fact]
+    public async Task ZipWithoutManifestIsRefusedAndLeavesNothing()
+    {
+        await Assert.ThrowsAsync<FileNotFoundException>(() =>
+            _plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), f => !f.EndsWith("manifest.json"))));
+
+        string plugins = Path.Combine(Environment.CurrentDirectory, "Plugins");
+        Assert.False(Directory.Exists(Path.Combine(plugins, "extractedFile")));
+        Assert.False(File.Exists(Path.Combine(plugins, "zipfile.zip")));
+        Assert.Empty(_connector.Plugins);
+    }
+}
+
+/// <summary>
+/// The same import through the running REST service (README start) with the plugin service process (024's host)
+/// started next to it: POST api/v4/plugins (the zip, multipart through RestClientCrypto), then GET api/v4/plugins.
+/// PluginsService needs ISmartHomeDevicesService and IProjectsService, whose classes are not in 022's build yet:
+/// until then the controller cannot be created and both routes answer 500.
+/// </summary>
+[Collection("MessageBus")]
+public sealed class PluginImportRestTests
+{
+    private readonly P018.MessageBusTestHost _bus;
+
+    public PluginImportRestTests(P018.MessageBusTestHost bus) => _bus = bus;
+
+    [Fact(Skip = "until SmartHomeDevicesService and ProjectsService are in 022's build: PluginsService's constructor needs them (passes with them registered)")]
+    public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
+    {
+        YouviTestDatabase.EnsureMigrated();
+        string user = "p022plugins" + Guid.NewGuid().ToString("N")[..8];
+        const string password = "p022-plugins-secret";
+        byte[] salt = System.Security.Cryptography.RandomNumberGenerator.GetBytes(27);
+        byte[] subkey = System.Security.Cryptography.Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, System.Security.Cryptography.HashAlgorithmName.SHA1, 78);
+        using (var connection = new MySqlConnector.MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name)))
+        {
+            connection.Open();
+            using var command = new MySqlConnector.MySqlCommand("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)", connection);
+            command.Parameters.AddWithValue("@u", user);
+            command.Parameters.AddWithValue("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray()));
+            command.Parameters.AddWithValue("@s", salt);
+            command.ExecuteNonQuery();
+        }
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        using var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        string original = File.ReadAllText(path);
+        string zip = Path.Combine(Path.GetTempPath(), "BradeTra-" + Guid.NewGuid().ToString("N") + ".zip");
+        System.Diagnostics.Process pluginService = null;
+        try
+        {
+            // The plugin service joins the hub on the RESTServicePort of the services configuration.
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
+            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
+            start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+            pluginService = System.Diagnostics.Process.Start(start)!;
+
+            using var client = new RestClientCrypto(host.BaseAddress)
+                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", user, password, "api/v4/users/refresh-token");
+            Assert.True((await client.InitializeLogin(true)).IsSuccess);
+            await Task.Delay(8000);
+
+            ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
+            var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
+            Assert.True(imported.IsSuccess, imported.ErrorMessage);
+            Assert.Equal("BradeTra", imported.Body["Name"]!.ToString());
+            var listed = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/plugins");
+            Assert.Contains(listed.Body, p => p["Name"]!.ToString() == "BradeTra");
+        }
+        finally
+        {
+            File.WriteAllText(path, original);
+            if (pluginService is { HasExited: false }) pluginService.Kill(true);
+            File.Delete(zip);
+        }
+    }
+}
