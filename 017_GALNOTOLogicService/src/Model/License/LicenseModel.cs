@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+
 namespace GALNOTO.Logic.Service.Model.License;
 
 /// <summary>
@@ -17,6 +19,19 @@ public class LicenseModel
 {
     public string Name { get; set; }
     public string ProductKey { get; set; }
+    /// <summary>
+    /// The REST service answers with its own type names (Trial, Standard, Full, Expired…): a name not listed in
+    /// LicenseTypes reads as NONE.
+    /// </summary>
+    [JsonConverter(typeof(LicenseTypeConverter))]
     public LicenseTypes LicenseType { get; set; }
     public DateTime ExpirationDate { get; set; }
+}
+
+internal sealed class LicenseTypeConverter : JsonConverter<LicenseTypes>
+{
+    public override LicenseTypes ReadJson(JsonReader reader, Type objectType, LicenseTypes existingValue, bool hasExistingValue, JsonSerializer serializer) =>
+        Enum.TryParse(reader.Value?.ToString(), out LicenseTypes type) && Enum.IsDefined(type) ? type : LicenseTypes.NONE;
+
+    public override void WriteJson(JsonWriter writer, LicenseTypes value, JsonSerializer serializer) => writer.WriteValue(value.ToString());
 }
