@@ -86,7 +86,7 @@ public class YouviLogicService : IYouviLogicService
     {
         try
         {
-            var callString = $"{actionsUrlPath}/run/{actionId}";
+            var callString = $"{actionsUrlPath}/{actionId}/execute";
             log.Info("ExecuteAction calls {CallString}", callString);
 
             // Posts an empty object body; errors are only logged, so callers never learn whether
