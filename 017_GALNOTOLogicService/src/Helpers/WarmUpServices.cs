@@ -26,7 +26,22 @@ internal static class WarmUpServices
         if (isNewDatabase)
             GalnotoUserDataProvider.InitializeUser();
 
-        services.GetRequiredService<IYouviRestService>().Initialize().GetAwaiter().GetResult();
+        // Initialize gives up after 36 attempts (3 minutes) with "…, retry in 5 seconds…": it is retried until the REST
+        // service answers with its current project, or the service stops.
+        var stopping = services.GetRequiredService<IHostApplicationLifetime>().ApplicationStopping;
+        while (true)
+        {
+            try
+            {
+                services.GetRequiredService<IYouviRestService>().Initialize().GetAwaiter().GetResult();
+                break;
+            }
+            catch (TimeoutException)
+            {
+                if (stopping.WaitHandle.WaitOne(5000))
+                    return;
+            }
+        }
 
         services.GetService<NetworkChangeService>();
         services.GetRequiredService<ITriggersService>();
