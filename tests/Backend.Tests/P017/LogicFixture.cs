@@ -16,7 +16,7 @@ namespace Backend.Tests.P017;
 /// </summary>
 public sealed class LogicFixture : IDisposable
 {
-    public const string Database = "youvilogic_p017";
+    public static readonly string Database = "youvilogic_p017_" + P010.YouviTestDatabase.CheckoutName;
 
     internal FakeRestService Rest { get; } = new();
     public ServiceProvider Services { get; }

@@ -16,7 +16,7 @@ public class LogicServiceProcessTests
     [Fact]
     public async Task ServiceStartsCreatesItsDatabaseAndLogsIn()
     {
-        const string database = "youvilogic_p017_process";
+        string database = "youvilogic_p017_process_" + P010.YouviTestDatabase.CheckoutName;
         ServicesConfigurationFile.Ensure();
         LogicFixture.Drop(database);
         int port = FreePort();
