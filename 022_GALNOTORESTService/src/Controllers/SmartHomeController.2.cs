@@ -69,7 +69,7 @@ public partial class SmartHomeController : ControllerBase
                 else
                 {
                     var loggedInUserId = GetUserUsername(HttpContext);
-                    var userDevicesWithPermissions = _userManagementService.GetGalnotoUserDevicesWithPermissions(loggedInUserId);
+                    var userDevicesWithPermissions = _userManagementService.GetYouviUserDevicesWithPermissions(loggedInUserId);
 
                     if (withAllDevices)
                     {
@@ -311,10 +311,10 @@ public partial class SmartHomeController : ControllerBase
             }
 
             var loggedInUserId = GetUserUsername(HttpContext);
-            var userDevicePermissions = _userManagementService.GetGalnotoUserDevicesWithPermissions(loggedInUserId);
+            var userDevicePermissions = _userManagementService.GetYouviUserDevicesWithPermissions(loggedInUserId);
             // Non-privileged users see only devices that appear in their permission list. The Any
             // scan is linear per device, so cost grows with room size times permission count.
-            result = Ok(room.SmartHomeDeviceIds.Where(deviceId => userDevicePermissions.Any(udp => udp.DeviceId == deviceId)));
+            result = Ok(room.SmartHomeDeviceIds.Where(deviceId => userDevicePermissions.Any(udp => udp.DeviceGuid == deviceId.ToString())));
         }
         catch (Exception ex)
         {

@@ -38,6 +38,7 @@ namespace GALNOTO.REST.Service.Controllers
             return Ok(SwaggerInformationModels.DeviceModels);
         }
 
+#if OTHER_VERSION // docs of another version: no piece of SwaggerInformationModels holds DeviceActions or DeviceValues
         /// <summary>
         /// GET Smarthome Commands Action Information
         /// </summary>
@@ -65,6 +66,7 @@ namespace GALNOTO.REST.Service.Controllers
 
             return Ok(SwaggerInformationModels.DeviceValues);
         }
+#endif
 
         /// <summary>
         /// POST Add single Device (by deviceId) to Room (by roomId)
@@ -115,7 +117,7 @@ namespace GALNOTO.REST.Service.Controllers
                 // The dictionary lookup repeats the parse; it cannot miss here because ContainsKey
                 // was checked above on the same current project.
                 _devicesService.AddDeviceToRoom(_projectsService.Current.SmartHomeDevices[Guid.Parse(deviceId)],
-                    room);
+                    room, true);
                 result = Ok(new SimpleStringResponse(
                     $"Device '{deviceId}' added to Room '{roomId}'."));
             }

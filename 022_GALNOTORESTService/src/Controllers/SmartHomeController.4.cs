@@ -15,6 +15,7 @@ namespace GALNOTO.REST.Service.Controllers
     public partial class SmartHomeController : ControllerBase
     {
         #region "Methods"
+#if OTHER_VERSION // other version: zone sources of another product (registry, SourceTrack, ExceptionTelemetryAndReturnProblem are declared nowhere)
         /// <summary>
         /// Gets all tracks of a bus device
         /// </summary>
@@ -46,6 +47,7 @@ namespace GALNOTO.REST.Service.Controllers
                 return ExceptionTelemetryAndReturnProblem(ex);
             }
         }
+#endif
         #endregion
 
         #region "Private Methods"

@@ -119,18 +119,18 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 // If no group address matches, datapointTypeDTO stays null and is passed on as
                 // null.
-                var to = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == gaButton.TargetGroupAddressId);
+                var to = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == gaButton.WriteAddress);
                 datapointTypeDTO = to?.DatapointType;
             }
             else if (buttonAction is ActionDynamicValueButtonDTO customButton)
             {
                 // These lookups write their results into the DTO itself, so the datapoint ids
                 // reach CustomButtonDevice through buttonDto rather than through datapointTypeDTO.
-                customButton.WriteAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.TargetGroupAddressId)?.DatapointType.Id;
-                customButton.SliderFeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.SourceGroupAddressId)?.DatapointType.Id;
+                customButton.WriteAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == customButton.WriteAddress)?.DatapointType.Id;
+                customButton.SliderFeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == customButton.SliderFeedbackAddress)?.DatapointType.Id;
                 if (!string.IsNullOrEmpty(customButton.FeedbackAddress))
                 {
-                    customButton.FeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Id == customButton.FeedbackAddress)?.DatapointType.Id;
+                    customButton.FeedbackAddressDatapointId = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == customButton.FeedbackAddress)?.DatapointType.Id;
                 }
 
                 // && binds tighter than ||, so this throws when the write or slider datapoint is
@@ -158,7 +158,7 @@ namespace GALNOTO.REST.Service.Controllers
                 {
                     Id = buildingPart.Id,
                     Name = buildingPart.Name,
-                    IconId = buildingPart.IconId,
+                    IconId = buildingPart.IconId ?? 0,
                     ImageId = buildingPart.ImageId,
                     Index = buildingPart.Index,
                     BuildingPartType = buildingPart.BuildingPartType,
@@ -172,7 +172,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 Id = buildingPart.Id,
                 Name = buildingPart.Name,
-                IconId = buildingPart.IconId,
+                IconId = buildingPart.IconId ?? 0,
                 ImageId = buildingPart.ImageId,
                 Index = buildingPart.Index,
                 BuildingPartType = buildingPart.BuildingPartType,
@@ -182,7 +182,7 @@ namespace GALNOTO.REST.Service.Controllers
             // list therefore empties every device set in the tree, while a null list keeps all
             // ids.
             filteredBuilding.DeviceIds = buildingPart.SmartHomeDeviceIds
-                .Where(deviceId => permissions.Any(permission => permission.DeviceId == deviceId))
+                .Where(deviceId => permissions.Any(permission => permission.DeviceGuid == deviceId.ToString()))
                 .ToHashSet();
             return filteredBuilding;
         }

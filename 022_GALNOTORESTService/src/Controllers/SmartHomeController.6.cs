@@ -30,7 +30,7 @@ public partial class SmartHomeController : ControllerBase
             {
                 Id = x.Id,
                 Name = x.Name,
-                IconId = x.IconId,
+                IconId = x.IconId ?? 0,
                 ImageId = x.ImageId,
                 Index = x.Index,
                 BuildingPartType = x.BuildingPartType,
@@ -44,7 +44,7 @@ public partial class SmartHomeController : ControllerBase
             {
                 Id = x.Id,
                 Name = x.Name,
-                IconId = x.IconId,
+                IconId = x.IconId ?? 0,
                 ImageId = x.ImageId,
                 Index = x.Index,
                 BuildingPartType = x.BuildingPartType,

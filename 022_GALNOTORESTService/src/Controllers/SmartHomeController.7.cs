@@ -147,6 +147,7 @@ namespace GALNOTO.REST.Service.Controllers
         #region Buildings
 
         #region Helpers
+#if OTHER_VERSION // other version: walks a flat EpdBuilding (parts with ParentId) that ProjectModel of this build does not have; nothing calls these two
 
         /// <summary>
         /// Creates the buildings from database and filter for user device permissions.
@@ -281,6 +282,7 @@ namespace GALNOTO.REST.Service.Controllers
             }
             return buildingParts;
         }
+#endif
 
         #endregion
 

@@ -118,6 +118,7 @@ namespace GALNOTO.REST.Service.Controllers
             return InternalDeleteDevice(id);
         }
 
+#if OTHER_VERSION // other version: creates with session saving and router sync of another product; this build creates through AddSmartHomeDevice (SmartHomeController.8.cs), see SmartHomeController.Join.cs
         async Task<IActionResult> InternalCreateDevice(JObject jsonDevice)
         {
 
@@ -168,6 +169,7 @@ namespace GALNOTO.REST.Service.Controllers
                 ? Conflict(Resources.Get("PublishingGACError"))
                 : NoContent();
         }
+#endif
 
 #if OTHER_VERSION // other version: updates by address with session saving and router sync of another product; InternalUpdateDevice of SmartHomeController.8.cs updates by device guid
         async Task<IActionResult> InternalUpdateDevice(JObject jsonDevice)
@@ -265,7 +267,7 @@ namespace GALNOTO.REST.Service.Controllers
         {
             var knxDevice = device as KnxDevice;
             if (knxDevice != null)
-                return !string.IsNullOrEmpty(device.Name) && knxDevice.Datapoints.All(dp => !string.IsNullOrEmpty(dp.Label));
+                return !string.IsNullOrEmpty(device.Name) && knxDevice.Datapoints.All(dp => !string.IsNullOrEmpty(dp.GroupAddress));
             else
                 return !string.IsNullOrEmpty(device.Name);
         }

@@ -15,7 +15,7 @@ namespace GALNOTO.REST.Service.Services.Camera {
     using TaldaLor.Common.Utils.CommonLogging;
 
     /// <inheritdoc cref="ICameraService" />
-    public class CameraService : ICameraService {
+    public partial class CameraService : ICameraService {
 
         private static readonly LogManagerFactory _logger = LogManager.GetLogger<CameraService>();
         private readonly IWebSocketService _webSocketService;

@@ -174,7 +174,7 @@ public class OptionalDevicesService : IOptionalDevicesService, IDisposable
         }
 
         //NOTE: Re-Enable widget
-        _shlProvider.EnableWidget(type);
+        _shlProvider.EnableWidget(type, true);
     }
 
     /// <summary>

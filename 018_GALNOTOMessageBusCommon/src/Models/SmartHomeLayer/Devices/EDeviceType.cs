@@ -190,5 +190,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         SoundSystem = SoundZone,
         TALDALOR_ENERGYMONITORING = EnergyMonitoring,
         Temperature = TemperatureControl
+        ,
+        GroupFunction = 169,
+        IROutput = 170,
+        SmartNavigator = 171
     }
 }

@@ -4,6 +4,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
     {
         JPEG,
         MJPEG,
-        RTSP
+        RTSP,
+        H264,
+        JPG = JPEG
     }
 }

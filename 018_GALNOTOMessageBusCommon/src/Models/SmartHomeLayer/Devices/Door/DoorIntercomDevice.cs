@@ -46,6 +46,16 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
         public bool SingleSIPAccountSetup { get; set; }
         public List<SipAccountClientSetup> ClientsSetup { get; set; }
 
+        /// <summary>The SIP settings of this door intercom as clients read them.</summary>
+        [JsonIgnore]
+        public DoorIntercomSipSettings SipConfigSettings => new DoorIntercomSipSettings
+        {
+            Domain = Domain, CameraLink = CameraLink, LockInterval = LockInterval, StreamType = StreamType,
+            UnlockHttpRequestUrl = UnlockHttpRequestUrl, UnlockDtmfCode = UnlockDtmfCode,
+            UnlockDtmfKeyDuration = UnlockDtmfKeyDuration, RefreshRate = RefreshRate,
+            ClientSetup = ClientsSetup?.FirstOrDefault()
+        };
+
         /// <summary>
         /// The same instance is always exposed through Value, and changes to it are announced with
         /// OnValueChanged(nameof(Value)).

@@ -33,6 +33,17 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             value = new BinarySensorValue();
         }
+
+        public KnxBinarySensor(DTOs.BinarySensorDTO dto, ITelegramsSender telegramsSender) : base(dto, telegramsSender)
+        {
+            value = new BinarySensorValue();
+            ZeroDescriptor = dto.ZeroDescriptor;
+            OneDescriptor = dto.OneDescriptor;
+            ZeroColor = dto.ZeroColor;
+            OneColor = dto.OneColor;
+            ZeroShlIconId = dto.ZeroShlIconId;
+            OneShlIconId = dto.OneShlIconId;
+        }
         #endregion
         #region static method
         public static bool IsBinarySensor(EpdFunction function)

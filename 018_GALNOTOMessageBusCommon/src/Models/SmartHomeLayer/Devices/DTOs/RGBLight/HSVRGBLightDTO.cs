@@ -5,6 +5,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
 {
     public class HSVRGBLightDTO : RGBLightDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public new const string TheType = nameof(ERGBLightType.HSV);
+
         public HSVRGBLightDTO()
         {
             // The type marker is set in both constructors, so either way of building the DTO

@@ -9,6 +9,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
     /// </summary>
     public class MultiChannelFeedbackRGBLightDTO : RGBLightDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public new const string TheType = nameof(ERGBLightType.MultiChannelFeedback);
+
         public MultiChannelFeedbackRGBLightDTO()
         {
             RGBLightType = ERGBLightType.MultiChannelFeedback;

@@ -11,6 +11,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
     /// </summary>
     public class MultiChannelRGBLightDTO : RGBLightDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public new const string TheType = nameof(ERGBLightType.MultiChannel);
+
         /// <summary>
         /// Parameterless constructor for deserialization; it sets an empty value so Value is never
         /// null before being filled, while all addresses stay null.

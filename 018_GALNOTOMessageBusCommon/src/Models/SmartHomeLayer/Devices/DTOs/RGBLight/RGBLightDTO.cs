@@ -4,6 +4,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
 {
     public abstract class RGBLightDTO : SmartHomeDeviceDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public const string TheType = nameof(ERGBLightType.SingleChannelRGB);
+
         /// <summary>
         /// Left unset by every constructor shown, so it keeps the enum's default unless a subclass
         /// or caller assigns it.

@@ -5,6 +5,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
 {
     public class SingleChannelRGBWLightDTO : RGBLightDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public new const string TheType = nameof(ERGBLightType.SingleChannelRGBW);
+
         public SingleChannelRGBWLightDTO()
         {
             this.RGBLightType = ERGBLightType.SingleChannelRGBW;

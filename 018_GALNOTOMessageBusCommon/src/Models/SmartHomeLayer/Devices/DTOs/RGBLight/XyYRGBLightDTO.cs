@@ -6,6 +6,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
 {
     public class XyYRGBLightDTO : RGBLightDTO
     {
+        /// <summary>Value of the "Type" property naming this light kind in device JSON.</summary>
+        public new const string TheType = nameof(ERGBLightType.XyYRGB);
+
         public XyYRGBLightDTO()
         {
             this.RGBLightType = ERGBLightType.XyYRGB;

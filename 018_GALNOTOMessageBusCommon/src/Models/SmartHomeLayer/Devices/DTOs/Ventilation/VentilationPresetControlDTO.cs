@@ -9,6 +9,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.Ventilati
     /// </summary>
     public class VentilationPresetControlDTO : VentilationDTO
     {
+        /// <summary>Value of the "Type" property naming this ventilation kind in device JSON.</summary>
+        public const string TheType = nameof(EVentilationType.PresetValue);
+
         public VentilationPresetControlDTO()
         {
             // Set here too so an instance built without a device still reports its ventilation

@@ -176,6 +176,27 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
             HandleCommonTelegram(telegram, value);
         }
 
+        /// <summary>
+        /// Pushes the configured setpoints (SetpointComfortHeating …) onto their write datapoints;
+        /// setpoints without a write datapoint are skipped.
+        /// </summary>
+        public void UpdateTemperatureSetPoint()
+        {
+            var setpoints = new (DeviceDatapoint Datapoint, double Value)[]
+            {
+                (ComfortSetpointHeatingWrite, SetpointComfortHeating),
+                (ComfortSetpointCoolingWrite, SetpointComfortCooling),
+                (StandbySetpointHeatingWrite, SetpointStandbyHeating),
+                (StandbySetpointCoolingWrite, SetpointStandbyCooling),
+                (NightSetpointHeatingWrite, SetpointNightHeating),
+                (NightSetpointCoolingWrite, SetpointNightCooling),
+                (FrostProtectionSetpointHeatingWrite, SetpointFrostProtection),
+                (HeatProtectionSetpointCoolingWrite, SetpointHeatProtection)
+            };
+            foreach (var (datapoint, value) in setpoints.Where(s => s.Datapoint != null))
+                telegramsSender.SendCommand(datapoint.GroupAddress, value.ToString(CultureInfo.InvariantCulture), datapoint.DatapointType.ID, KnxCommandType.Write);
+        }
+
         /// <summary>The setpoint datapoint of the current HVAC mode, for cooling or heating.</summary>
         private DeviceDatapoint CurrentSetpointWrite()
         {
