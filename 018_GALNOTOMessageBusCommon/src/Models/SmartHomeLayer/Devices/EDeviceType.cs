@@ -193,6 +193,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         // types 022's SmartHomeDevicesService names (people devices, history devices)
         humanName = 166,
         Staff,
-        History
+        History,
+        GroupFunction = 169,
+        IROutput = 170,
+        SmartNavigator = 171
     }
 }
