@@ -68,7 +68,7 @@ public class ExternalModulesTests
             ApplicationId = applicationId,
             Version = "1.0",
             ExternalModuleType = EExternalModuleType.PROCESS,
-            ExternalModuleUIConfiguration = new ExternalModuleUIConfigurationDTO { ExternalModuleUIType = EExternalModuleUIType.Web, StartArguments = "http://127.0.0.1:2012/" },
+            // A process module without a UI (null UI configuration, as the route allows).
             ExternalModuleProcessConfiguration = new ExternalModuleProcessConfigurationDTO
             {
                 ProcessName = "p022-module", ExternalModuleProcessType = EExternalModuleProcessType.ApplicationExe, ApplicationDllName = "P022.Module.dll"

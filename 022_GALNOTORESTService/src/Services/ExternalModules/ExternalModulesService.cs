@@ -307,8 +307,9 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
                 }
             }
 
-            // Runs for every module, so ExternalModuleUIConfiguration must not be null.
-            result.ExternalModuleUIConfiguration.StartArguments = MapUrlToGatewayUrl(result.ExternalModuleUIConfiguration.StartArguments);
+            // A module without a UI (its UI configuration is null, as the register route allows) has no start URL.
+            if (result.ExternalModuleUIConfiguration != null)
+                result.ExternalModuleUIConfiguration.StartArguments = MapUrlToGatewayUrl(result.ExternalModuleUIConfiguration.StartArguments);
         }
 
 		public IList<ExternalModuleConfigurationDTO> GetAll()
