@@ -15,6 +15,12 @@ using sm::GALNOTO.ServiceManager.Service.Services.ExternalModuleInformationServi
 using sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices;
 using sm::GALNOTO.ServiceManager.Service.Services.UserManagement;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.SignalR.Client;
+using Newtonsoft.Json.Linq;
+using sm::GALNOTO.ServiceManager.Service.Services.WebSocket;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.IdentityModel.Tokens;
@@ -26,7 +32,7 @@ namespace Backend.Tests.P025;
 public class ServiceManagerJobTests
 {
     [Fact]
-    public async Task BootStart_StartsBusThenDatabaseChainThenConfiguration_AndReportsStatesOnTheHub()
+    public async Task BootStart_StartsBusThenDatabaseChainThenConfiguration()
     {
         ServiceManagerTestEnv.EnsureServicesConfiguration();
         var provider = new FakeProvider();
@@ -41,8 +47,58 @@ public class ServiceManagerJobTests
 
         // The broker needs the database service, which needs MySQL; the awaited chain then adds the configuration service.
         Assert.Equal(new[] { "YOUVI - MySQL", "YOUVI - Database Service", "YOUVI - MessageBus", configuration }, provider.Starts.Take(4));
-        Assert.Contains(hub.Messages.OfType<ServiceStateMessage>(), m => m.ServiceName == "YOUVI - MessageBus" && m.IsRunning);
-        Assert.Contains(manager.GetServices(), s => s.ServiceName == "YOUVI - MessageBus" && s.IsRunning);
+    }
+
+    [Fact]
+    public async Task ServiceStates_AreListedByTheController_AndPushedOnTheHub()
+    {
+        ServiceManagerTestEnv.EnsureServicesConfiguration();
+        var builder = WebApplication.CreateBuilder();
+        builder.WebHost.UseUrls("http://127.0.0.1:0");
+        builder.Services.AddSignalR();
+        builder.Services.AddSingleton<IWebSocketService, WebSocketService>();
+        await using var app = builder.Build();
+        // The program maps the hub at a hidden name (see README); the path does not change what it pushes.
+        app.MapHub<WebSocketHub>("/p025hub");
+        await app.StartAsync();
+        var received = new List<JObject>();
+        await using var client = new HubConnectionBuilder().WithUrl(app.Urls.First() + "/p025hub").Build();
+        client.On<string>("ReceiveMessage", m => { lock (received) { received.Add(JObject.Parse(m)); } });
+        await client.StartAsync();
+
+        var osHandler = new FakeOSHandler(new FakeProvider());
+        using var manager = new GALNOTOServicesService(app.Services.GetRequiredService<IWebSocketService>(), osHandler, new NoExternalModules());
+        bool BusRunningPushed() { lock (received) { return received.Any(m => (string)m["ServiceName"] == "YOUVI - MessageBus" && (bool)m["IsRunning"]); } }
+        for (int i = 0; i < 300 && !BusRunningPushed(); i++)
+        {
+            await Task.Delay(100);
+        }
+
+        Assert.True(BusRunningPushed());
+        var list = Assert.IsType<OkObjectResult>(new ServicesController(manager, osHandler, new NoExternalModules()).GetServices());
+        Assert.Contains(Assert.IsAssignableFrom<IEnumerable<ServiceModel>>(list.Value), s => s.ServiceName == "YOUVI - MessageBus" && s.IsRunning);
+        await app.StopAsync();
+    }
+
+    [Fact]
+    public async Task BootStart_RestServiceCountsAsStartedOnTheServiceStartedMessageTheRestServiceSends()
+    {
+        // The REST service's warm-up, as its start runs it, with its bus recorded.
+        var bus = P022.RestAssembly.Record("Services.MessageBus.IMessageBusService");
+        var rest = new ServiceCollection()
+            .AddSingleton(P022.RestAssembly.Type("Services.MessageBus.IMessageBusService"), bus.Instance).BuildServiceProvider();
+        P022.RestAssembly.Type("Helpers.WarmUpServices").GetMethod("WarmUp")!.Invoke(null, new object[] { rest });
+        var started = Assert.IsType<GALNOTO.MessageBus.Common.Message.ServiceStartedMessage>(Assert.Single(bus.Calls, c => c.Method == "Send").Args[0]);
+
+        var manager = new FakeServicesService();
+        var restService = new ServiceContainerModel(new FakeController(EServiceType.BelriniaRestService.ServiceName(), new List<string>()), new FakeOSHandler(new FakeProvider()), manager);
+        // Without the message the start of the REST service times out.
+        await Assert.ThrowsAsync<OperationCanceledException>(restService.StartService);
+        restService.StopService();
+
+        manager.Raise(started);
+        await restService.StartService();
+        Assert.Equal(EServiceState.Running, restService.Status);
     }
 
     [Fact]
@@ -145,6 +201,37 @@ public class ServiceManagerJobTests
         };
         var principal = new JwtSecurityTokenHandler().ValidateToken(token, parameters, out _);
         Assert.Equal("galnoto_user", principal.FindFirst("Username")?.Value);
+    }
+
+    [Fact]
+    public void ExternalModule_RegisteredThroughTheRestService_IsInitializedAsAServiceOfTheLinuxScript()
+    {
+        ServiceManagerTestEnv.EnsureServicesConfiguration();
+        new DatabaseInitializerService().Migrate();
+        string name = "p025-module-" + Guid.NewGuid().ToString("N")[..8];
+        // What the REST service posts to services/{name}/initialize for a registered process module.
+        var posted = Newtonsoft.Json.JsonConvert.SerializeObject(new ExternalModuleInformationModel(new GALNOTO.MessageBus.Common.Models.ExternalModule.ExternalModuleConfigurationDTO
+        {
+            ApplicationId = "P025 Module",
+            ExternalModuleProcessConfiguration = new GALNOTO.MessageBus.Common.Models.ExternalModule.ExternalModuleProcessConfigurationDTO { ProcessName = name, ApplicationDllName = "P025.Module.dll" }
+        }));
+        var provider = new ServiceProviderLinux();
+        var manager = new FakeServicesService();
+        var modules = new ExternalModuleInformationService();
+        try
+        {
+            var result = new ServicesController(manager, new FakeOSHandler(provider), modules)
+                .InitializeService(Newtonsoft.Json.JsonConvert.DeserializeObject<ExternalModuleInformationModel>(posted));
+
+            Assert.IsType<OkResult>(result);
+            Assert.Contains(name, provider.GetInstalledServices());
+            var stored = Assert.Single(modules.GetAll(), m => m.ProcessName == name);
+            Assert.Equal(("P025 Module", "P025.Module.dll"), (stored.FolderName, stored.ApplicationDllName));
+        }
+        finally
+        {
+            modules.Delete(name);
+        }
     }
 
     [Fact]
