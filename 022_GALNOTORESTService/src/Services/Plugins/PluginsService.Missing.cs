@@ -83,7 +83,18 @@ namespace GALNOTO.REST.Service.Services.Plugins
             var response = await Request<UpdatePluginDeviceResponseMessage>(new UpdatePluginDeviceRequestMessage(request),
                 h => _pluginCommunication.UpdateDeviceResponseMessageReceived += h,
                 h => _pluginCommunication.UpdateDeviceResponseMessageReceived -= h);
-            return response?.Payload ?? new UpdatePluginDeviceResponse("No response from plugin");
+            if (response is null)
+            {
+                return new UpdatePluginDeviceResponse("No response from plugin");
+            }
+            // As UpdateDevice of another build (PluginsService.14): the device is stored only after the plugin
+            // reports success, as the device the plugin returned.
+            if (response.Payload.IsSuccess)
+            {
+                PluginDevice device = CreateConcretePluginDevice(response.Payload.UpdatedDevice, request);
+                await _smartHomeDevicesService.UpdateDevice(device.Id, device);
+            }
+            return response.Payload;
         }
 
         public async Task<ConnectPluginResponse> ConnectPlugin(ConnectPluginRequest request)
