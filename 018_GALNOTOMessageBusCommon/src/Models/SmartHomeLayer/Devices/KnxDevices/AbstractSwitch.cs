@@ -96,7 +96,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             {
                 case EAction.On:
                 case EAction.Off:
-                    telegramsSender.SendCommand(WriteDatapoint.GroupAddress, command.Action.ToString(), WriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
+                    // By name, not Action.ToString(): On and Off have aliases (SWITCH_ON …) that ToString may give.
+                    telegramsSender.SendCommand(WriteDatapoint.GroupAddress, command.Action == EAction.On ? nameof(EAction.On) : nameof(EAction.Off), WriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
                 default:
                     log.Warn("{Action} is no valid switch action.", command.Action);
