@@ -7,7 +7,7 @@ namespace Backend.Tests.P022;
 
 public sealed class DataAndClientsFixture : P022ServiceFixture
 {
-    public DataAndClientsFixture() : base("youvi_p022_h3_data") { }
+    public DataAndClientsFixture() : base("youvi_p022_h3_data_" + Backend.Tests.P010.YouviTestDatabase.CheckoutName) { }
 }
 
 /// <summary>
@@ -93,4 +93,106 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         // Mistake the code checks: an image update whose download fails never reaches the update script or the reboot.
         Assert.Equal(HttpStatusCode.InternalServerError, (await client.Post<object>("api/v4/linux/update", new { VersionId = 7 })).StatusCode);
     }
+
+    [Fact]
+    public async Task YouviDataInformsBacksUpAndRestoresTheDatabase()
+    {
+        using var client = await _service.Login();
+        var info = (await client.Get<JObject>("api/v4/youvi-data/info")).Body!;
+        Assert.Equal("YOUVI", info["ApplicationId"]!.ToString());
+        Assert.True(long.Parse(info["LastMigrationId"]!.ToString()) > 0);
+        Assert.True((await client.Get<bool>("api/v4/youvi-data/on-linux")).Body);
+        // The discovery answer names the server's address: it is set when the discovery listener starts on an adapter.
+        string adapter = (await client.Get<JArray>("api/v4/settings/network-adapters")).Body!.First().ToString();
+        Assert.True((await client.Put<JToken>("api/v4/settings/network-adapters/current", adapter)).IsSuccess);
+        var discovery = (await client.Get<JObject>("api/v4/youvi-data/discovery-info")).Body!;
+        Assert.Equal(adapter, discovery["IpAddress"]!.ToString());
+        Assert.True((await client.Get<JToken>("api/v4/youvi-data/installed-dependencies")).IsSuccess);
+
+        // Backup: mysqldump of the service's database, protected and zipped, sent (encrypted by the session) as a download.
+        var backup = await SessionHttp(client).GetAsync("api/v4/youvi-data/backup");
+        Assert.Equal(HttpStatusCode.OK, backup.StatusCode);
+        Assert.True((await backup.Content.ReadAsByteArrayAsync()).Length > 1000);
+
+        // Restore: a dump holding a user that is then removed; the restored database has the user again.
+        string folder = Path.Combine(Path.GetTempPath(), "p022-restore-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        try
+        {
+            _service.AddUser("h3restored", "restored-pw", 4);
+            string dump = Path.Combine(folder, "dump.sql");
+            P022ServiceFixture.Shell($"mysqldump -uroot {_service.Database} > {dump}");
+            _service.Query("DELETE FROM \\`youvi\\$user\\` WHERE Username = 'h3restored'");
+            string protectedDump = Path.Combine(folder, _service.Database + "_protected_1.sql");
+            await TaldaLor.Crypto.Common.Utilities.CryptoHelper.ProtectFileContent(dump, protectedDump, _service.Database);
+            string upload = Path.Combine(folder, _service.Database + "_protected_1.zip");
+            using (var zip = System.IO.Compression.ZipFile.Open(upload, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                System.IO.Compression.ZipFileExtensions.CreateEntryFromFile(zip, protectedDump, Path.GetFileName(protectedDump));
+            }
+            // Mistake the code checks: no TypeRestore header naming the crypto session.
+            Assert.Equal(HttpStatusCode.InternalServerError, (await client.Upload<object>("api/v4/youvi-data/restore", "file", Path.GetFileName(upload), upload)).StatusCode);
+
+            client.HttpClient.DefaultRequestHeaders.Add("TypeRestore", client.HttpClient.DefaultRequestHeaders.GetValues("ns_server_whisper_id").First());
+            var restored = await client.Upload<object>("api/v4/youvi-data/restore", "file", Path.GetFileName(upload), upload, TimeSpan.FromMinutes(3));
+            Assert.True(restored.IsSuccess, restored.ErrorMessage);
+            Assert.Equal("h3restored", _service.Query("SELECT Username FROM \\`youvi\\$user\\` WHERE Username = 'h3restored'"));
+            Assert.True((await client.Get<JObject>("api/v4/youvi-data/info")).IsSuccess);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public async Task ClientsRegisterGetTokensMessagesAndTheirStatusIsChecked()
+    {
+        using var client = await _service.Login();
+        string panelId = "panel-" + Guid.NewGuid().ToString("N")[..6], appId = "app-" + Guid.NewGuid().ToString("N")[..6];
+        int panelPort = P022ServiceFixture.FreePort();
+        var panel = await client.Post<JObject>("api/v4/clients/register", new { Id = panelId, Name = "Hall panel", Type = "Panel", Status = "Online", IpAddress = "127.0.0.1", HttpPort = panelPort, FreeDiskSpace = 12.5 });
+        Assert.True(panel.IsSuccess, panel.ErrorMessage);
+        Assert.False(string.IsNullOrEmpty(panel.Body!["Token"]!.ToString()));
+        Assert.True((await client.Post<JObject>("api/v4/clients/register", new { Id = appId, Name = "Phone", Type = "MobileApp", Status = "Online", InstallationId = "inst-1" })).IsSuccess);
+        // Mistake the code checks: a client without its type cannot be read.
+        Assert.False((await client.Post<JObject>("api/v4/clients/register", new { Id = "no-type", Name = "?" })).IsSuccess);
+
+        var clients = (await client.Get<JArray>("api/v4/clients")).Body!;
+        Assert.Contains(clients, c => c["Id"]!.ToString() == panelId && c["IpAddress"]!.ToString() == "127.0.0.1");
+        Assert.Contains(clients, c => c["Id"]!.ToString() == appId);
+
+        Assert.True((await client.Put<JObject>("api/v4/client", new { Id = appId, Name = "Phone 2", Type = "MobileApp", InstallationId = "inst-1" })).IsSuccess);
+        Assert.True((await client.Put<JObject>($"api/v4/clients/{appId}/set-user", P022ServiceFixture.Admin)).IsSuccess);
+        Assert.False(string.IsNullOrEmpty((await client.Get<JObject>("api/v4/clients/tokens/" + appId)).Body!["Token"]!.ToString()));
+        Assert.True((await client.Get<JToken>("api/v4/clients/information/" + panelId)).IsSuccess);
+
+        // A panel gets the message over the hub; a mobile app through the push service (not reachable here).
+        Assert.True((await client.Post<object>("api/v4/clients/send-device-message", new { ClientId = panelId, Message = "{}", Type = "ShowNotification" })).IsSuccess);
+        Assert.True((await client.Post<object>("api/v4/clients/send-device-message", new { ClientId = appId, Message = "{\"Title\":\"t\"}", Type = "ShowNotification" })).IsSuccess);
+        // Mistake the code checks: an unknown client.
+        Assert.Equal(HttpStatusCode.InternalServerError, (await client.Post<object>("api/v4/clients/send-device-message", new { ClientId = "nobody", Message = "{}", Type = "ShowNotification" })).StatusCode);
+
+        // The status check asks every client over the hub each second; the panel is not connected, so after the
+        // 5 s wait it is marked offline.
+        string status = "";
+        for (int i = 0; i < 40 && status != "Offline"; i++)
+        {
+            await Task.Delay(500);
+            status = (await client.Get<JArray>("api/v4/clients")).Body!.First(c => c["Id"]!.ToString() == panelId)["Status"]!.ToString();
+        }
+        Assert.Equal("Offline", status);
+
+        Assert.True((await client.Delete<object>("api/v4/clients/delete/" + appId)).IsSuccess);
+        Assert.DoesNotContain((await client.Get<JArray>("api/v4/clients")).Body!, c => c["Id"]!.ToString() == appId);
+    }
+
+    [Fact]
+    public async Task PanelVersionAndDashboardMigration()
+    {
+        using var client = await _service.Login();
+        Assert.True((await client.Get<JObject>("api/v4/panel/version")).IsSuccess);
+        Assert.True((await client.Get<JToken>("api/v4/panel/migrate-dashboard-configuration")).IsSuccess);
+    }
+
 }

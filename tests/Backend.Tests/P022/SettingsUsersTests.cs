@@ -22,7 +22,7 @@ public class P022ServiceFixture : IDisposable
     public string Database { get; }
     public RestServiceHost Host { get; }
 
-    public P022ServiceFixture() : this("youvi_p022_h3") { }
+    public P022ServiceFixture() : this("youvi_p022_h3_" + YouviTestDatabase.CheckoutName) { }
 
     protected P022ServiceFixture(string database)
     {
@@ -152,6 +152,8 @@ public sealed class SettingsUsersTests : IClassFixture<P022ServiceFixture>
             var adapters = (await client.Get<JArray>("api/v4/settings/network-adapters")).Body!;
             Assert.NotEmpty(adapters);
             Assert.Equal(HttpStatusCode.NotFound, (await client.Put<object>("api/v4/settings/network-adapters/current", "203.0.113.77")).StatusCode);
+            Assert.True((await client.Put<JToken>("api/v4/settings/network-adapters/current", adapters[0].ToString())).IsSuccess);
+            Assert.Equal(adapters[0].ToString(), (await client.Get<JToken>("api/v4/settings/network-adapters/current")).Body!.ToString());
         }
         finally
         {

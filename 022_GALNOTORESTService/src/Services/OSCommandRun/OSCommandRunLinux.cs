@@ -67,7 +67,7 @@ namespace GALNOTO.REST.Service.Services.OSCommandRun
                     }
                 }
 
-                Arguments = $"-u{QuoteForShell(username)} -p{QuoteForShell(password)} {(structureAndData == true ? "" : "--no-data")} {QuoteForShell(databaseName)} {ignoreTableSB?.ToString()} > {QuoteForShell(filePath)}";
+                Arguments = $"-u{QuoteForShell(username)} {(string.IsNullOrEmpty(password) ? "" : "-p" + QuoteForShell(password))} {(structureAndData == true ? "" : "--no-data")} {QuoteForShell(databaseName)} {ignoreTableSB?.ToString()} > {QuoteForShell(filePath)}";
                 RunLinuxCommand($"mysqldump {Arguments}", LinuxMysqlDumpTimeoutInSeconds);
             }
             catch (Exception e)

@@ -14,7 +14,11 @@ namespace GALNOTO.REST.Service.Services.YouviData
         public const string EXTERNAL_MODULE_DIR_TO_COPY = "ProjectData/";
         public const string EXTERNAL_MODULE_MOVE_DIRECTORY = "Restored external module file ";
         public const string EXTERNAL_MODULE_MOVE_FAIL = "Restoring the external module files failed";
-        public const string YOUVI_DATA = "YouviData";
+        /// <summary>
+        /// The main database (youvi, or YOUVI_DB_NAME): a dump named after it is the main database, restored with
+        /// the migration afterwards; its name is also the key its dump is protected with.
+        /// </summary>
+        public static string YOUVI_DATA => GALNOTO.Database.DAL.Helpers.ConnectionStringManager.Instance.Connection.Database;
         public const string DEFAULT_VALUE_LAST_INDEXOF = "_protected_";
         public const string YOUVI_UNZIP = ".sql";
     }

@@ -31,12 +31,14 @@ namespace GALNOTO.Database.DAL.Helpers
                 {
                     Connection = SetupMySQLConnection();
                     ConnectionString = Connection.ConnectionString;
-                    LogicSchema = "youvi";
-                    CustomDataSchema = "youvi";
+                    // The backup dumps each schema to a file named after it, so the three must differ: the logic
+                    // engine's database as 015 names it, the custom data one likewise from the environment.
+                    LogicSchema = Environment.GetEnvironmentVariable("YOUVI_LOGIC_DB_NAME") ?? "youvilogic";
+                    CustomDataSchema = Environment.GetEnvironmentVariable("YOUVI_CUSTOM_DB_NAME") ?? "youvidata";
                     // The result has the form "-u<user> -p<password>", with no space after -p,
                     // because the mysql command-line tools treat a space there as a prompt for the
-                    // password.
-                    MySQLUsernamePasswordArguments = "-u" + Connection.UserID + " -p" + Connection.Password; ;
+                    // password; an empty password leaves -p out, as a bare -p prompts (and reads stdin).
+                    MySQLUsernamePasswordArguments = "-u" + Connection.UserID + (string.IsNullOrEmpty(Connection.Password) ? "" : " -p" + Connection.Password); ;
                 }
                 catch (Exception ex)
                 {
