@@ -195,4 +195,49 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         Assert.True((await client.Get<JToken>("api/v4/panel/migrate-dashboard-configuration")).IsSuccess);
     }
 
+
+    [Fact]
+    public async Task UploadsOfUpdaterContainerAndInstallFile()
+    {
+        using var client = await _service.Login();
+        string folder = Path.Combine(Path.GetTempPath(), "p022-upload-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        try
+        {
+            string marker = "h3-" + Guid.NewGuid().ToString("N")[..8] + ".txt";
+            string container = Path.Combine(folder, "container.zip");
+            using (var zip = System.IO.Compression.ZipFile.Open(container, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                using var writer = new StreamWriter(zip.CreateEntry(marker).Open());
+                writer.Write("updater");
+            }
+            Assert.True((await client.Upload<object>("api/v4/youvi-data/updater-container", "file", "container.zip", container)).IsSuccess);
+            string unpacked = Path.Combine("/usr/share/YOUVIÂ®", "Updater", marker);
+            Assert.Equal("updater", File.ReadAllText(unpacked));
+            File.Delete(unpacked);
+
+            // An install file must carry the maker's signature: an unsigned one is refused (and deleted).
+            string module = Path.Combine(folder, "module.zip");
+            File.Copy(container, module);
+            using var form = new MultipartFormDataContent { { new StringContent("H3Module"), "applicationId" }, { new StringContent("H3Module.dll"), "applicationDllName" }, { new ByteArrayContent(File.ReadAllBytes(module)), "file", "module.zip" } };
+            Assert.Equal(HttpStatusCode.InternalServerError, (await SessionHttp(client).PostAsync("api/v4/youvi-data/upload-install-file", form)).StatusCode);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public async Task LocationIsSavedAndTheCloudLookupsFailWithoutTheCloud()
+    {
+        using var client = await _service.Login();
+        Assert.True((await client.Post<JObject>("api/v4/location", new { CityName = "Hamburg", Latitude = 53.55, Longitude = 9.99 })).IsSuccess);
+        Assert.Equal("Hamburg", (await client.Get<JObject>("api/v4/settings/location")).Body!["CityName"]!.ToString());
+        // Mistake the code checks: no city given.
+        Assert.Equal(HttpStatusCode.BadRequest, (await client.Post<JObject>("api/v4/location/city-suggestion", JValue.CreateNull())).StatusCode);
+        // The location cloud ("LocationService") is not reachable from here.
+        Assert.False((await client.Post<JObject>("api/v4/location/city-suggestion", new { city = "Ham" })).IsSuccess);
+    }
+
 }
