@@ -1,4 +1,5 @@
 using System.Net;
+using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
 using Xunit;
@@ -238,6 +239,42 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         Assert.Equal(HttpStatusCode.BadRequest, (await client.Post<JObject>("api/v4/location/city-suggestion", JValue.CreateNull())).StatusCode);
         // The location cloud ("LocationService") is not reachable from here.
         Assert.False((await client.Post<JObject>("api/v4/location/city-suggestion", new { city = "Ham" })).IsSuccess);
+    }
+
+
+    [Fact]
+    public async Task PanelRegistersOverTheHubAndAnswersTheStatusCheck()
+    {
+        using var client = await _service.Login();
+        string id = "hub-panel-" + Guid.NewGuid().ToString("N")[..6];
+        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
+        string Message(string eventName, string objectId) => Newtonsoft.Json.JsonConvert.SerializeObject(new
+        {
+            NameSpace = "GalnotoClientsStatus",
+            Message = new { Event = eventName, ObjectId = objectId, Payload = new { Id = id, Name = "Hub panel", Type = "Panel", SessionId = hub.ConnectionId, IpAddress = "127.0.0.1", HttpPort = 1 } }
+        });
+        int answered = 0;
+        // The status check asks over the hub; the panel answers with its information under the same object id.
+        hub.On<string>("ReceiveDeviceMessageFromYouvi", async (string message) =>
+        {
+            var request = JObject.Parse(message);
+            if (request["NameSpace"]?.ToString() != "GalnotoClientsStatus") return;
+            Interlocked.Increment(ref answered);
+            await hub.InvokeAsync("SendMessageToYouvi", Message("Update", request["Message"]!["ObjectId"]!.ToString()));
+        });
+        await hub.StartAsync();
+        await hub.InvokeAsync("SendMessageToYouvi", Message("SetClientInformation", Guid.NewGuid().ToString()));
+
+        string status = "";
+        for (int i = 0; i < 40 && status != "Online"; i++)
+        {
+            await Task.Delay(500);
+            status = (await client.Get<JArray>("api/v4/clients")).Body!.FirstOrDefault(c => c["Id"]!.ToString() == id)?["Status"]?.ToString();
+        }
+        Assert.Equal("Online", status);
+        Assert.True(answered > 0);
+        Assert.True((await client.Post<object>("api/v4/clients/send-device-message", new { ClientId = id, Message = "{}", Type = "ShowNotification" })).IsSuccess);
+        Assert.True((await client.Delete<object>("api/v4/clients/delete/" + id)).IsSuccess);
     }
 
 }

@@ -151,9 +151,13 @@ public sealed class SettingsUsersTests : IClassFixture<P022ServiceFixture>
             Assert.Equal("YOUVI_Server", (await client.Get<JObject>("api/v4/settings/hardware")).Body!["HardwareType"]!.ToString());
             var adapters = (await client.Get<JArray>("api/v4/settings/network-adapters")).Body!;
             Assert.NotEmpty(adapters);
+            Assert.False(string.IsNullOrEmpty((await client.Get<JObject>("api/v4/settings/version")).Body!.ToString()));
             Assert.Equal(HttpStatusCode.NotFound, (await client.Put<object>("api/v4/settings/network-adapters/current", "203.0.113.77")).StatusCode);
             Assert.True((await client.Put<JToken>("api/v4/settings/network-adapters/current", adapters[0].ToString())).IsSuccess);
             Assert.Equal(adapters[0].ToString(), (await client.Get<JToken>("api/v4/settings/network-adapters/current")).Body!.ToString());
+            // Back to the defaults: the mail settings are emptied again.
+            Assert.Equal(HttpStatusCode.Accepted, (await client.Post<JObject>("api/v4/settings", null)).StatusCode);
+            Assert.NotEqual("127.0.0.1", (await client.Get<JObject>("api/v4/settings")).Body!["EmailSettings"]?["SMTPServer"]?.ToString());
         }
         finally
         {
@@ -184,6 +188,11 @@ public sealed class SettingsUsersTests : IClassFixture<P022ServiceFixture>
         Assert.Equal(HttpStatusCode.BadRequest, (await admin.Post<object>("api/v4/users/nobody-h3/devices-permissions", new { DeviceGuid = device1, ReadPermission = true })).StatusCode);
 
         Assert.True((await admin.Put<JObject>("api/v4/users/update", new { Username = first, Password = "first-pw2", YouviUserType = "User" })).IsSuccess);
+        var tokens = (await admin.Post<JObject>("api/v4/users/login", new { Username = first, Password = "first-pw2" })).Body!;
+        Assert.Equal(first, (await admin.Post<JObject>("api/v4/users/get-userinformation", new { Token = tokens["Token"]!.ToString() })).Body!["Username"]!.ToString());
+        var renewed = await admin.Post<JObject>("api/v4/users/refresh-token", new { Token = tokens["Token"]!.ToString(), RefreshToken = tokens["RefreshToken"]!.ToString() });
+        Assert.False(string.IsNullOrEmpty(renewed.Body?["Token"]?.ToString()), renewed.ErrorMessage);
+        Assert.Equal(4, (await admin.Get<int>("api/v4/users/get-usertype/" + first)).Body);
         using (var user = await _service.Login(first, "first-pw2"))
         {
             Assert.Equal(HttpStatusCode.Forbidden, (await user.Get<JArray>("api/v4/users")).StatusCode);
