@@ -64,10 +64,13 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         using var client = await _service.Login();
         var unknown = await client.Post<JToken>("api/v4/widget-devices/NoSuchWidget/register", null);
         Assert.Equal(HttpStatusCode.BadRequest, unknown.StatusCode);
-        // The camera client passes the licence check on the trial, then its module is stored with UI type None,
-        // which 010's seeded UI types (Blazor, External) lack: the store fails and the service answers 500.
-        var camera = await client.Post<JToken>("api/v4/widget-devices/EibCameraClient/register", null);
-        Assert.Equal(HttpStatusCode.InternalServerError, camera.StatusCode);
+        // The door intercom and camera widgets need their licence keys: the trial the service runs passes them.
+        var camera = await client.Post<JObject>("api/v4/widget-devices/EibCameraClient/register", null);
+        Assert.True(camera.IsSuccess, camera.ErrorMessage);
+        Assert.Equal("EibCameraClient", camera.Body!["ApplicationId"]!.ToString());
+        Assert.Equal("EibDoorintercom", (await client.Post<JObject>("api/v4/widget-devices/EibDoorintercom/register", null)).Body!["ApplicationId"]!.ToString());
+        // A second registration returns the module stored before.
+        Assert.Equal(camera.Body["Id"]!.ToString(), (await client.Post<JObject>("api/v4/widget-devices/EibCameraClient/register", null)).Body!["Id"]!.ToString());
     }
 
     [Fact]

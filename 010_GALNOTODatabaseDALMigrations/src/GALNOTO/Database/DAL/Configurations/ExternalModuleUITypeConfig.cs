@@ -24,6 +24,13 @@ namespace GALNOTO.Database.DAL.Configurations
                     Id = 1,
                     Name = "External"
                 });
+            // EExternalModuleUIType.None: modules without a UI of their own (the door intercom and camera widgets).
+            builder.HasData(
+                new ExternalModuleUIType()
+                {
+                    Id = 2,
+                    Name = "None"
+                });
         }
     }
 }

@@ -365,6 +365,11 @@ namespace GALNOTO.Database.DAL.Migrations
                         {
                             Id = 1,
                             Name = "External"
+                        },
+                        new
+                        {
+                            Id = 2,
+                            Name = "None"
                         });
                 });
 
