@@ -22,9 +22,10 @@ namespace GALNOTO.Logic.DAL.Helpers
         {
             // Both strings are built once, when the single instance is created, and they differ
             // only in the database name.
-            // The names the data migration's SQL uses (youvilogic.project, youvilogic_temp); YOUVI_LOGIC_DB_NAME
-            // chooses another database (tests).
-            string db = System.Environment.GetEnvironmentVariable("YOUVI_LOGIC_DB_NAME") ?? "youvilogic";
+            // The name the providers' SQL names (galnoto_logic.activity, .smarthomecommand, .devicevaluecheck in the
+            // device clean-up of RoutinesProvider); the old YOUVI 3 data migration names youvilogic.
+            // YOUVI_LOGIC_DB_NAME chooses another database (tests).
+            string db = System.Environment.GetEnvironmentVariable("YOUVI_LOGIC_DB_NAME") ?? "galnoto_logic";
             ConnectionString = SetupMySQLConnection(db).ConnectionString;
             ConnectionStringTemp = SetupMySQLConnection(db + "_temp").ConnectionString;
         }
