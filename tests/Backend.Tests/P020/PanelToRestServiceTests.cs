@@ -34,15 +34,20 @@ public sealed class PanelToRestServiceTests : IClassFixture<PanelToRestServiceTe
             Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
         }
 
-        public async Task<bool> RegisterAsync(string user, string password)
+        public RestClientCrypto AdminClient() => new RestClientCrypto(Host.BaseAddress)
+            .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", Admin, AdminPassword, "api/v4/users/refresh-token");
+
+        /// <summary>Registers the user through 022's users API once (the test class's tests share it).</summary>
+        public async Task RegisterAsync(string user, string password)
         {
-            using RestClientCrypto admin = new RestClientCrypto(Host.BaseAddress)
-                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", Admin, AdminPassword, "api/v4/users/refresh-token");
-            var login = await admin.InitializeLogin(true);
-            Assert.True(login.IsSuccess, $"{login.StatusCode} {login.ErrorMessage}");
+            using RestClientCrypto admin = AdminClient();
+            var users = await admin.Get<List<JObject>>("api/v4/users/");
+            Assert.True(users.IsSuccess, $"{users.StatusCode} {users.ErrorMessage}");
+            if (users.Body.Any(u => (string)u["Username"] == user))
+                return;
             var reply = await admin.Post<object>("api/v4/users/register",
                 new JObject { ["Username"] = user, ["Password"] = password, ["YouviUserType"] = "Administrator" });
-            return reply.IsSuccess;
+            Assert.True(reply.IsSuccess, $"{reply.StatusCode} {reply.ErrorMessage}");
         }
 
         public void Dispose()
@@ -69,7 +74,7 @@ public sealed class PanelToRestServiceTests : IClassFixture<PanelToRestServiceTe
     [Fact]
     public async Task PanelUserCreatedThroughUsersApi_ConnectsAndReadsTheServerSettings()
     {
-        Assert.True(await _server.RegisterAsync("PanelService", "PanelService"));
+        await _server.RegisterAsync("PanelService", "PanelService");
         var port = new Uri(_server.Host.BaseAddress).Port;
 
         var rest = new PanelRestService(new RestClientCryptoContainer());
@@ -78,5 +83,33 @@ public sealed class PanelToRestServiceTests : IClassFixture<PanelToRestServiceTe
         Assert.Equal(port, address.Port);
         // GET api/v4/settings is for Admins only: it answers once the panel's user is logged in.
         await rest.FetchUserSettingsReleaseKey();
+    }
+
+    [Fact]
+    public async Task Connect_DescribesTheServer_DevicesComeFromIt_ButtonsAreStoredPerServer()
+    {
+        await _server.RegisterAsync("PanelService", "PanelService");
+        var port = new Uri(_server.Host.BaseAddress).Port;
+        using RestClientCrypto admin = _server.AdminClient();
+        var described = await admin.Get<JObject>("api/v4/youvi-data/discovery-info");
+        Assert.True(described.IsSuccess, described.ErrorMessage);
+
+        using var panel = new PanelServiceHost();
+        var connect = await panel.Http.PostAsync("api/v1/youvi-connection/connect",
+            new StringContent($"{{\"IPAddress\":\"127.0.0.1\",\"RestServicePort\":{port}}}", System.Text.Encoding.UTF8, "application/json"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, connect.StatusCode);
+
+        // The server's devices (none in the test database's project) come from api/v4/smart-home/devices.
+        var devices = await panel.Http.GetAsync("api/v1/configuration/button-config/shldevices");
+        Assert.Equal(System.Net.HttpStatusCode.OK, devices.StatusCode);
+        Assert.Equal("[]", (await devices.Content.ReadAsStringAsync()).Trim());
+
+        Guid device = Guid.NewGuid();
+        var put = await panel.Http.PutAsync("api/v1/configuration/button-config", new StringContent(
+            $"{{\"ButtonType\":\"MenuButton\",\"ButtonIndex\":1,\"ActionType\":\"Device\",\"SmartHomeDeviceID\":\"{device}\"}}",
+            System.Text.Encoding.UTF8, "application/json"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, put.StatusCode);
+        string stored = Path.Combine(panel.Home, ".local", "share", "GALNOTO", $"panel_buttons-{(string)described.Body["Id"]}.json");
+        Assert.Contains(device.ToString(), File.ReadAllText(stored));
     }
 }
