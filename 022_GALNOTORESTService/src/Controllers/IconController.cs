@@ -139,7 +139,8 @@ namespace GALNOTO.REST.Service.Controllers
                     return StatusCode(StatusCodes.Status406NotAcceptable);
                 }
 
-                var category = _iconProvider.FindCategory(0);
+                // Category 0 of this code is the default category, which 010's seed stores under id 1 ("Category.None").
+                var category = _iconProvider.FindCategory(0) ?? _iconProvider.ReadAllIconCategories().First(c => c.IsDefault);
 
                 if (iconType == EIconType.YouviIcon)
                 {

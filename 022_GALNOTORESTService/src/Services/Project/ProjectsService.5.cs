@@ -131,11 +131,16 @@ namespace GALNOTO.REST.Service.Services.Project
 			ProjectTransformer projectTransformer = new ProjectTransformer(data, mSettingsService.Version.BelriniaOsVersion);
 			ProjectModel newProject = projectTransformer.TransformProject(isETSParsingEnabled);
 
+#if NO_SMART_HOME_PARSER // the smart-home parser family is not in this build yet (see the csproj): no devices are parsed
 			if (isETSParsingEnabled)
 			{
-#if NO_SMART_HOME_PARSER // the smart-home parser family is not in this build yet (see the csproj)
-				throw new NotSupportedException("ETS parsing needs the smart-home parser, which is not in this build");
-#else
+				_logger.Warn("ETS parsing needs the smart-home parser, which is not in this build: project imported without smart-home devices");
+				isETSParsingEnabled = false;
+			}
+#endif
+			if (isETSParsingEnabled)
+			{
+#if !NO_SMART_HOME_PARSER
 				IEnumerable<SmartHomeDevice> SmartHomeDevices = SmartHomeDeviceParser.Parse(newProject, mDeviceFactory);
 				// SetCommonParameters runs on this list. It changes the devices that the building
 				// and dictionary below reuse only if Parse returns the same instances each time it
@@ -241,10 +246,10 @@ namespace GALNOTO.REST.Service.Services.Project
 
 		private void UpdateFilters(IEnumerable<AbstractIPFilterRule> currentFilter, IEnumerable<AbstractIPFilterRule> newFilter)
 		{
-			// ToDictionary throws on a duplicate Address, and rules with equal addresses in one
-			// list abort the update.
-			var currentDictionary = currentFilter.ToDictionary(x => x.Address, x => x);
-			var newDictionary = newFilter.ToDictionary(x => x.Address, x => x);
+			// Rules are matched by Address; where several rules share one (a range and its
+			// first address, ranges without an address), the first of them is matched.
+			var currentDictionary = currentFilter.GroupBy(x => x.Address).ToDictionary(x => x.Key, x => x.First());
+			var newDictionary = newFilter.GroupBy(x => x.Address).ToDictionary(x => x.Key, x => x.First());
 
 			foreach (var ccd in currentDictionary)
 			{
