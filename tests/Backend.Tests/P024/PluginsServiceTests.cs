@@ -27,7 +27,10 @@ public class PluginsServiceTests
     /// The service's KNX part (one per process) reads the bus ports from ServicesConfiguration.dat when it is
     /// first built: they are those of the test bus while it is, and the file is put back afterwards.
     /// </summary>
-    private PluginsService NewService(RecordingWebSocketService hub)
+    private PluginsService NewService(RecordingWebSocketService hub) => NewService(_bus, hub);
+
+    /// <summary>The connector's PluginsService on the given hub connection, its KNX part on the test bus.</summary>
+    internal static PluginsService NewService(P018.MessageBusTestHost _bus, IWebSocketService hub, bool isDebug = false)
     {
         string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -35,7 +38,7 @@ public class PluginsServiceTests
         try
         {
             YouviServicesConfigurationManager.Write(_bus.Configuration);
-            return new PluginsService(hub, new List<YouviPlugin>(), 0, false);
+            return new PluginsService(hub, new List<YouviPlugin>(), 0, isDebug);
         }
         finally
         {
@@ -47,14 +50,19 @@ public class PluginsServiceTests
     }
 
     /// <summary>The 007 plugin as 022 unpacks an imported zip: build output plus manifest.json in one folder.</summary>
-    private static string UnpackedPlugin()
+    internal static string PluginBuildOutput()
     {
         string configuration = AppContext.BaseDirectory.Contains($"{Path.DirectorySeparatorChar}Release{Path.DirectorySeparatorChar}") ? "Release" : "Debug";
         var dir = new DirectoryInfo(AppContext.BaseDirectory);
         while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "007_BradeTraYOUVIPlugin")))
             dir = dir.Parent;
         Assert.NotNull(dir);
-        string output = Path.Combine(dir!.FullName, "007_BradeTraYOUVIPlugin", "bin", configuration, "net10.0");
+        return Path.Combine(dir!.FullName, "007_BradeTraYOUVIPlugin", "bin", configuration, "net10.0");
+    }
+
+    private static string UnpackedPlugin()
+    {
+        string output = PluginBuildOutput();
         string target = Path.Combine(Path.GetTempPath(), "p024-plugins", Guid.NewGuid().ToString("N"), "BradeTra");
         Directory.CreateDirectory(target);
         foreach (string file in Directory.GetFiles(output))
@@ -157,6 +165,44 @@ public class PluginsServiceTests
         }
     }
 
+    /// <summary>
+    /// A panel air sensor and LED of 007 on the panel service (020, started without a board): reading the sensor
+    /// goes to 020's api/v1/panel/air-sensor and the reply carries the device as 022 reads it (DeviceId, Value); the
+    /// LED's "On" goes to 020's led/switch. Without a board 020's driver answers "not connected": no CO2 value.
+    /// </summary>
+    [Fact]
+    public void ReadValueAndActionGoToThePanelService()
+    {
+        using var panel = new P020.PanelServiceHost();
+        var (service, hub, pluginId) = LoadPlugin();
+        using (service)
+        {
+            var airId = Guid.NewGuid();
+            var created = Request<CreateDeviceResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"createDeviceRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"PluginId\":\"" + pluginId + "\",\"DeviceId\":\"" + airId + "\",\"DeviceProperties\":{\"DeviceType\":\"AirQualitySensor\",\"Name\":\"Air\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}}}",
+                (h, j) => h.Raise(j));
+            Assert.True(created.Payload.IsSuccess, created.Payload.Error);
+
+            var read = Request<PluginReadValueResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"readDeviceValueRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"DeviceId\":\"" + airId + "\"}}",
+                (h, j) => h.Raise(j));
+            var device = Newtonsoft.Json.Linq.JObject.FromObject(read.Payload.Device);
+            Assert.Equal(airId, device["DeviceId"]!.ToObject<Guid>());
+            Assert.Equal(0, device["Value"]!["CO2Level"]!.ToObject<double>());
+
+            var ledId = Guid.NewGuid();
+            Assert.True(Request<CreateDeviceResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"createDeviceRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"PluginId\":\"" + pluginId + "\",\"DeviceId\":\"" + ledId + "\",\"DeviceProperties\":{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}}}",
+                (h, j) => h.Raise(j)).Payload.IsSuccess);
+            // An action has no reply: the LED posts to the panel and logs the panel's answer.
+            hub.Raise("{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"executeAction\",\"ObjectId\":\"" + Guid.NewGuid() + "\",\"Payload\":{\"Command\":{\"DeviceId\":\"" + ledId + "\",\"Action\":\"On\"}}}");
+            var led = Request<PluginReadValueResponseMessage>(hub,
+                "{\"NameSpace\":\"events.bus.plugin\",\"Event\":\"readDeviceValueRequest\",\"ObjectId\":\"OBJECT_ID\",\"Payload\":{\"DeviceId\":\"" + ledId + "\"}}",
+                (h, j) => h.Raise(j));
+            Assert.Equal(ledId, Newtonsoft.Json.Linq.JObject.FromObject(led.Payload.Device)["DeviceId"]!.ToObject<Guid>());
+        }
+    }
+
     /// <summary>Stands in for the SignalR connection to 022's hub: records what is sent, raises what "arrives".</summary>
     private sealed class RecordingWebSocketService : IWebSocketService
     {
@@ -202,6 +248,8 @@ public class PluginsServiceTests
                 case "initializePluginRequest": InitializePluginRequestMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<InitializePluginRequestMessage>(json)); break;
                 case "getPluginsRequest": GetPluginsRequestMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<GetPluginsRequestMessage>(json)); break;
                 case "createDeviceRequest": CreateDeviceMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<CreateDeviceRequestMessage>(json)); break;
+                case "readDeviceValueRequest": ReadValueDeviceMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<PluginReadValueRequestMessage>(json)); break;
+                case "executeAction": ExecuteActionMessageReceived?.Invoke(this, JsonConvert.DeserializeObject<ExecuteActionMessage>(json)); break;
                 default: throw new ArgumentException(@event);
             }
         }

@@ -83,7 +83,18 @@ namespace GALNOTO.REST.Service.Services.Plugins
             var response = await Request<UpdatePluginDeviceResponseMessage>(new UpdatePluginDeviceRequestMessage(request),
                 h => _pluginCommunication.UpdateDeviceResponseMessageReceived += h,
                 h => _pluginCommunication.UpdateDeviceResponseMessageReceived -= h);
-            return response?.Payload ?? new UpdatePluginDeviceResponse("No response from plugin");
+            if (response is null)
+            {
+                return new UpdatePluginDeviceResponse("No response from plugin");
+            }
+            // As UpdateDevice of another build (PluginsService.14): the device is stored only after the plugin
+            // reports success, as the device the plugin returned.
+            if (response.Payload.IsSuccess)
+            {
+                PluginDevice device = CreateConcretePluginDevice(response.Payload.UpdatedDevice, request);
+                await _smartHomeDevicesService.UpdateDevice(device.Id, device);
+            }
+            return response.Payload;
         }
 
         public async Task<ConnectPluginResponse> ConnectPlugin(ConnectPluginRequest request)
@@ -151,8 +162,8 @@ namespace GALNOTO.REST.Service.Services.Plugins
         }
 
         /// <summary>
-        /// Starts the plugin service process (024's host, GALNOTO.SDK.DevicePlugins.Connector.dll next to this
-        /// program or at the "PluginServicePath" setting) and waits for its pluginServiceStarted message.
+        /// Starts the plugin service process (024's host, GALNOTO.SDK.DevicePlugins.Connector.dll, built next to this
+        /// program) and waits for its pluginServiceStarted message.
         /// </summary>
         public async Task StartPluginService()
         {
@@ -161,11 +172,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                 return;
             }
             _pluginServiceStarted = new(TaskCreationOptions.RunContinuationsAsynchronously);
-            string path = System.Configuration.ConfigurationManager.AppSettings["PluginServicePath"];
-            if (string.IsNullOrEmpty(path))
-            {
-                path = Path.Combine(AppContext.BaseDirectory, "GALNOTO.SDK.DevicePlugins.Connector.dll");
-            }
+            string path = Path.Combine(AppContext.BaseDirectory, "GALNOTO.SDK.DevicePlugins.Connector.dll");
             var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(path) };
             start.ArgumentList.Add(path);
             LogFactory.Info($"Starting plugin service {path}");
@@ -211,7 +218,37 @@ namespace GALNOTO.REST.Service.Services.Plugins
             await StopPluginService();
         }
 
-        public Task AutomaticallyCreatePanelDevices() => Task.CompletedTask;
+        /// <summary>
+        /// Creates the devices the discovering plugins find on the panels that are not yet devices of the current
+        /// project (as DiscoveryAllDevices of another build does for its core plugin); one failing device is skipped.
+        /// </summary>
+        public async Task AutomaticallyCreatePanelDevices()
+        {
+            foreach (PluginDTO plugin in (await GetPluginDefinitions()).Where(p => p.IsDiscoverySupported))
+            {
+                DiscoveryPluginDevicesResponse discovered = await DiscoveryDevices(new DiscoveryPluginDevicesRequest { PluginId = plugin.Id });
+                if (!discovered.IsSuccess || discovered.Devices == null)
+                {
+                    LogFactory.Warn($"Discovery of plugin {plugin.Name} failed: {discovered.Error}");
+                    continue;
+                }
+                foreach (PluginDeviceConfiguration device in discovered.Devices)
+                {
+                    try
+                    {
+                        var deviceType = Enum.Parse<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EDeviceType>(device.DeviceProperties["DeviceType"]!.ToString(), true);
+                        if (!_pluginProvider.IsPanelDeviceExists(Guid.Parse(device.DeviceProperties["PanelId"]!.ToString()), deviceType, _projectService.Current.Id))
+                        {
+                            await CreatePluginDevice(new CreatePluginDeviceRequest { PluginId = plugin.Id, DeviceProperties = device.DeviceProperties });
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogFactory.Error($"Panel device of plugin {plugin.Name} not created", ex);
+                    }
+                }
+            }
+        }
 
         public async Task InitializePluginDevices(Guid pluginId)
         {
@@ -227,10 +264,67 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return request != null && (await ConnectPlugin(request)).IsConnected;
         }
 
-        public Task<TokenDTO> RequestingAccessToken(string code, OAuthGrantTypeCodeParameters oAuthInfo)
-            => throw new NotSupportedException("OAuth token exchange of this version is in PluginsService.13 (left out)");
+        public async Task<TokenDTO> RequestingAccessToken(string code, OAuthGrantTypeCodeParameters oAuthInfo) => await GetToken(oAuthInfo, code);
 
         private void SendMessage(PluginWebSocketMessage message) => _pluginCommunication.SendMessage(message);
+
+        /// <summary>The plugin service's messages no piece handles: connection state, room of a device, device move.</summary>
+        private void SubscribePluginServiceRequests()
+        {
+            _pluginCommunication.ConnectionChangedMessageReceived += PluginCommunication_ConnectionChangedMessageReceived;
+            _pluginCommunication.BuildingPartIdRequestReceived += PluginCommunication_BuildingPartIdRequestReceived;
+            _pluginCommunication.MoveDeviceToRoomRequestReceived += PluginCommunication_MoveDeviceToRoomRequestReceived;
+        }
+
+        /// <summary>Marks the plugin's devices connected or not.</summary>
+        private void PluginCommunication_ConnectionChangedMessageReceived(object sender, ConnectionChangedMessage e)
+        {
+            try
+            {
+                foreach (PluginDevice device in GetPluginDevices(e.Payload.PluginId))
+                {
+                    device.IsPluginConnected = e.Payload.IsConnected;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogFactory.Warn($"Connection state of plugin {e.Payload?.PluginId} not applied", ex);
+            }
+        }
+
+        /// <summary>Answers with the id of the building part of the current project that holds the device.</summary>
+        private void PluginCommunication_BuildingPartIdRequestReceived(object sender, GetBuildingPartIdRequestMessage e)
+        {
+            var response = new GetBuildingPartIdResponse();
+            try
+            {
+                response.BuildingPartId = _projectService.Current.BuildingWithSmartHomeDevices.GetSubBuildingPartsIncludingThis()
+                    .FirstOrDefault(part => part.SmartHomeDeviceIds.Contains(e.Payload.DeviceId))?.Id;
+                response.IsSuccess = response.BuildingPartId != null;
+                response.Error = response.IsSuccess ? null : $"Device {e.Payload.DeviceId} is in no building part";
+            }
+            catch (Exception ex)
+            {
+                response.Error = ex.Message;
+            }
+            _pluginCommunication.SendMessage(new GetBuildingPartIdResponseMessage(response, e.ObjectId));
+        }
+
+        /// <summary>Moves the device between the rooms (building part ids) and answers whether it moved.</summary>
+        private void PluginCommunication_MoveDeviceToRoomRequestReceived(object sender, MoveDeviceToRoomRequestMessage e)
+        {
+            var response = new MoveDeviceToRoomResponse();
+            try
+            {
+                response.IsSuccess = _smartHomeDevicesService.MoveDevice(e.Payload.DeviceId,
+                    _smartHomeDevicesService.FindBuildingPart(e.Payload.SourceRoom), _smartHomeDevicesService.FindBuildingPart(e.Payload.DestinationRoom));
+            }
+            catch (Exception ex)
+            {
+                response.Error = ex.Message;
+            }
+            _pluginCommunication.SendMessage(new MoveDeviceToRoomResponseMessage(response, e.ObjectId));
+        }
 
         /// <summary>Sends a request to the plugin service and waits for the reply with its ObjectId (null on timeout).</summary>
         private Task<T> Request<T>(PluginWebSocketMessage request, Action<EventHandler<T>> subscribe, Action<EventHandler<T>> unsubscribe) where T : PluginWebSocketMessage
