@@ -28,7 +28,7 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
 {
     public sealed class Services : IDisposable
     {
-        public readonly string Database = "youvi_p022_knx";
+        public readonly string Database = "youvi_p022_knx_" + P010.YouviTestDatabase.CheckoutName;
         public RestServiceHost Host { get; }
         public YouviServicesConfiguration Ports { get; }
         private readonly IHost _broker;

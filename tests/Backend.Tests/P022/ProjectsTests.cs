@@ -20,7 +20,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
 {
     public sealed class Service : IDisposable
     {
-        public readonly string Database = "youvi_p022_projects";
+        public readonly string Database = "youvi_p022_projects_" + YouviTestDatabase.CheckoutName;
         public readonly string ProjectGuid = Guid.NewGuid().ToString();
         public RestServiceHost Host { get; }
         private readonly string _folder = Directory.CreateTempSubdirectory("p022-ets-").FullName;
@@ -30,9 +30,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
             P022Database.Clone(Database);
             P022Database.AddAdministrator(Database);
             string knxproj = EtsFiles.KnxProj(_folder, "Test house", ProjectGuid, null);
-            Host = EtsFiles.StartWithInstallerFile(knxproj, "", Database);
-            Assert.True(EtsFiles.WaitFor(() => Client(Host).Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == "Test house") == true),
-                "the installer's project was not imported");
+            Host = EtsFiles.StartWithInstallerFile(knxproj, "", Database, "Test house");
         }
 
         public void Dispose()
@@ -117,12 +115,14 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
     public async Task UploadWithoutPartnerEndsAtTheCheck()
     {
         using RestClientCrypto client = Client(_service.Host);
-        string file = EtsFiles.KnxProj(Directory.CreateTempSubdirectory("p022-up-").FullName, "Upload", Guid.NewGuid().ToString(), null);
+        string folder = Directory.CreateTempSubdirectory("p022-up-").FullName;
+        string file = EtsFiles.KnxProj(folder, "Upload", Guid.NewGuid().ToString(), null);
         // The controller needs a "Partner" header naming a crypto container cached under "Partner_<name>"; nothing
         // caches one, so the import stops there (500) before the file is read.
         var upload = await client.UploadFileAsync<JObject>("api/v4/projects", "file", "house.knxproj", file);
         Assert.Equal(System.Net.HttpStatusCode.InternalServerError, upload.StatusCode);
         Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+        Directory.Delete(folder, true);
     }
 }
 
@@ -132,7 +132,7 @@ public sealed class ProjectsPasswordTests
     [Fact]
     public async Task ProtectedProjectIsImportedWithItsPassword()
     {
-        const string database = "youvi_p022_projects_pw";
+        string database = "youvi_p022_projects_pw_" + YouviTestDatabase.CheckoutName;
         string folder = Directory.CreateTempSubdirectory("p022-etspw-").FullName;
         P022Database.Clone(database);
         P022Database.AddAdministrator(database);
@@ -140,7 +140,7 @@ public sealed class ProjectsPasswordTests
         {
             string knxproj = EtsFiles.KnxProj(folder, "Locked house", Guid.NewGuid().ToString(), "ets-secret");
             // The installer hands the password over encrypted (EncryptionHelper, with the key EtsImportService decrypts with).
-            using var host = EtsFiles.StartWithInstallerFile(knxproj, EncryptionHelper.Encrypt("ets-secret", "ENCRYPTION_KEY_PLACEHOLDER"), database);
+            using var host = EtsFiles.StartWithInstallerFile(knxproj, EncryptionHelper.Encrypt("ets-secret", "ENCRYPTION_KEY_PLACEHOLDER"), database, "Locked house");
             using RestClientCrypto client = ProjectsTests.Client(host);
             JObject project = null;
             Assert.True(EtsFiles.WaitFor(() => (project = client.Get<List<JObject>>("api/v4/projects").Result.Body?.FirstOrDefault(p => (string)p["Name"] == "Locked house")) != null));
@@ -209,12 +209,22 @@ internal static class EtsFiles
         zip.Write(Encoding.UTF8.GetBytes(text));
     }
 
-    /// <summary>Writes the installer's IPSym6-Config.xml (ETS file, encrypted password) and starts the service.</summary>
-    public static RestServiceHost StartWithInstallerFile(string etsFile, string encryptedPassword, string database)
+    /// <summary>
+    /// Writes the installer's IPSym6-Config.xml (ETS file, encrypted password) and starts the service until it has
+    /// imported the project (the file's place is fixed, so another service starting meanwhile may take it: then again).
+    /// </summary>
+    public static RestServiceHost StartWithInstallerFile(string etsFile, string encryptedPassword, string database, string projectName)
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(InstallerFile)!);
-        File.WriteAllText(InstallerFile, $"<?xml version=\"1.0\"?><ImportConfig><File>{etsFile}</File><Password>{encryptedPassword}</Password></ImportConfig>");
-        return new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        for (int attempt = 0; ; attempt++)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(InstallerFile)!);
+            File.WriteAllText(InstallerFile, $"<?xml version=\"1.0\"?><ImportConfig><File>{etsFile}</File><Password>{encryptedPassword}</Password></ImportConfig>");
+            var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+            using RestClientCrypto client = ProjectsTests.Client(host);
+            if (WaitFor(() => client.Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == projectName) == true, 20) || attempt == 2)
+                return host;
+            host.Dispose();
+        }
     }
 
     public static bool WaitFor(Func<bool> condition, int seconds = 30)
