@@ -99,6 +99,13 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Equal("Blind up/down", (string)(await client.Get<JObject>("api/v4/group-addresses/1-0-2")).Body["Description"]);
         Assert.True((await client.Delete<JObject>("api/v4/group-addresses/1-0-2")).IsSuccess);
         Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/group-addresses/1-0-2")).StatusCode);
+
+        // The address names a device type needs (a blind: up/down, stop, position …) and the datapoint types known.
+        var names = await client.Post<List<JObject>>("api/v4/group-addresses-type", new { DeviceType = "Blind", SubType = 0, SecondSubType = 0 });
+        Assert.True(names.IsSuccess, names.ErrorMessage);
+        Assert.NotEmpty(names.Body);
+        var dpts = await client.Get<List<JObject>>("api/v4/datapointtypes");
+        Assert.Contains(dpts.Body, d => (string)d["ID"] == "1.001");
     }
 
     [Fact]
