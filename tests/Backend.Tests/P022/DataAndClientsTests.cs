@@ -158,6 +158,12 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         var panel = await client.Post<JObject>("api/v4/clients/register", new { Id = panelId, Name = "Hall panel", Type = "Panel", Status = "Online", IpAddress = "127.0.0.1", HttpPort = panelPort, FreeDiskSpace = 12.5 });
         Assert.True(panel.IsSuccess, panel.ErrorMessage);
         Assert.False(string.IsNullOrEmpty(panel.Body!["Token"]!.ToString()));
+        // The panel's service may now call the API from its own origin (CORS).
+        var preflight = new HttpRequestMessage(HttpMethod.Options, "api/v4/clients");
+        preflight.Headers.Add("Origin", $"http://127.0.0.1:{panelPort}");
+        preflight.Headers.Add("Access-Control-Request-Method", "GET");
+        var allowed = await SessionHttp(client).SendAsync(preflight);
+        Assert.Equal($"http://127.0.0.1:{panelPort}", allowed.Headers.TryGetValues("Access-Control-Allow-Origin", out var origins) ? origins.First() : null);
         Assert.True((await client.Post<JObject>("api/v4/clients/register", new { Id = appId, Name = "Phone", Type = "MobileApp", Status = "Online", InstallationId = "inst-1" })).IsSuccess);
         // Mistake the code checks: a client without its type cannot be read.
         Assert.False((await client.Post<JObject>("api/v4/clients/register", new { Id = "no-type", Name = "?" })).IsSuccess);

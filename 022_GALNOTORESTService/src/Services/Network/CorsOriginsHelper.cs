@@ -9,8 +9,8 @@ namespace GALNOTO.REST.Service.Services.Network
     /// </summary>
     internal static class CorsOriginsHelper
     {
-        /// <summary>Name of the CORS policy Program registers.</summary>
-        internal const string PolicyName = "YouviCorsPolicy";
+        /// <summary>Name of the CORS policy Program registers (the name the client registration uses too).</summary>
+        internal const string PolicyName = "AllowAll";
 
         internal static void ChangeCorsOrigins(IPAddress ipAddress, CorsOptions corsOptions)
         {
