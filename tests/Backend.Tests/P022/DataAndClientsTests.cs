@@ -56,6 +56,11 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         Assert.True(all.Count == 2, all.ToString());
         Assert.Equal(HttpStatusCode.OK, (await SessionHttp(client).GetAsync("api/v4/youvi-event/history/picture?location=" + Uri.EscapeDataString(location))).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await SessionHttp(client).GetAsync("api/v4/youvi-event/history/picture?location=%2Fnowhere%2Fx.png")).StatusCode);
+        foreach (var item in stored["YouviEventHistoryItems"]!)
+        {
+            File.Delete(item["Location"]!.ToString());
+            File.Delete(item["ThumbnailLocation"]!.ToString());
+        }
     }
 
     [Fact]
