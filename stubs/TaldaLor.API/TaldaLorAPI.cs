@@ -33,7 +33,9 @@ namespace TaldaLor.API
                 .Where(t => typeof(DatapointType).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (DatapointType)Activator.CreateInstance(t))
                 .Select(d => new SupportedDPT { ID = d.ID, Name = d.Name, DataLengthInBits = d.DataLengthInBits, DPTType = d.GetType() })
-                .OrderBy(s => s.ID)
+                // one entry per number (DPTStepValue is a second class for 1.007: DPTStep stands for it)
+                .OrderBy(s => s.ID).ThenBy(s => s.DPTType.Name)
+                .GroupBy(s => s.ID).Select(g => g.First())
                 .ToList());
 
         public static IEnumerable<SupportedDPT> GetSupportedDatapointTypes() => SupportedTypes.Value;

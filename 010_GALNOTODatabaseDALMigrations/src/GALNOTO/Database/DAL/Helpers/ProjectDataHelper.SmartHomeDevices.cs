@@ -41,6 +41,11 @@ namespace GALNOTO.Database.DAL.Helpers
             DeviceDatapoint Role(params EDatapointRole[] roles) => datapoints.FirstOrDefault(dp => roles.Contains(dp.DatapointRole));
             DeviceDatapoint First() => datapoints.FirstOrDefault();
             var name = entity.Name;
+            if (datapoints.Count == 0)
+            {
+                deviceLog.Warn("Device {0} could not be rebuilt: it has no datapoints", entity.Guid);
+                return null;
+            }
             SmartHomeDevice device;
             try
             {
