@@ -33,6 +33,8 @@ namespace TaldaLor.API
                 .Where(t => typeof(DatapointType).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (DatapointType)Activator.CreateInstance(t))
                 .Select(d => new SupportedDPT { ID = d.ID, Name = d.Name, DataLengthInBits = d.DataLengthInBits, DPTType = d.GetType() })
+                // One entry per number: where several classes handle one number (DPTStep / DPTStepValue), the plainest name.
+                .GroupBy(s => s.ID).Select(g => g.OrderBy(s => s.DPTType.Name.Length).First())
                 .OrderBy(s => s.ID)
                 .ToList());
 

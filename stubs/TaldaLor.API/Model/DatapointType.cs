@@ -49,6 +49,9 @@ namespace TaldaLor.API.Model
         public T GetValue() => Data == null || Data.Length == 0 ? default : Decode(Data);
 
         public void SetValue(T value) => Data = Encode(value);
+
+        /// <summary>The value as callers hand it untyped (018's telegram helper binds it at run time).</summary>
+        public void SetValue(object value) => SetValue((T)value);
     }
 
     /// <summary>

@@ -1,31 +1,81 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using Backend.Tests.P010;
+using GALNOTO.MessageBus.Common;
+using GALNOTO.MessageBus.Common.Helpers;
+using GALNOTO.MessageBus.Common.Message;
+using GALNOTO.MessageBus.Common.Message.Telegram;
+using GALNOTO.MessageBus.Common.Models;
+using GALNOTO.MessageBus.Common.Models.Discovery;
+using GALNOTO.MessageBus.Service;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using MySqlConnector;
+using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
 using Xunit;
 
 namespace Backend.Tests.P022;
 
 /// <summary>
-/// The running REST service on the migrated test database with an administrator added for the tests, logged in
-/// through RestClientCrypto.
+/// The running REST service on its own copy of the migrated test database, with an administrator and a stored current
+/// project ("H7 house") added for the tests, logged in through RestClientCrypto; the bus broker (019) runs on free
+/// loopback ports for it.
 /// </summary>
 public sealed class AdminSession : IDisposable
 {
     private const string Password = "p022-h7-secret";
     private readonly string _user = "p022h7" + Guid.NewGuid().ToString("N")[..8];
+    private static readonly string Database = "youvi_p022_h7_" + YouviTestDatabase.CheckoutName;
 
+    private readonly IHost _broker;
     public RestServiceHost Host { get; }
     public RestClientCrypto Client { get; }
+    public YouviServicesConfiguration Ports { get; }
 
     public AdminSession()
     {
         YouviTestDatabase.EnsureMigrated();
+        Shell($"mysql -h127.0.0.1 -uroot -e 'DROP DATABASE IF EXISTS `{Database}`; CREATE DATABASE `{Database}`' " +
+              $"&& mysqldump -h127.0.0.1 -uroot {YouviTestDatabase.Name} | mysql -h127.0.0.1 -uroot {Database}");
+        // The stored version of an imported project (devices are deleted only from versions, rows with an original).
+        // Its original row is left out: at start the service takes the first stored project, as 010 fills no IsCurrent.
+        Sql("INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
+            "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()",
+            ("@g", Guid.NewGuid().ToString()));
         byte[] salt = RandomNumberGenerator.GetBytes(27);
         byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
         Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
             ("@u", _user), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
-        Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        // The service reads the bus ports from the shared file at start; it gets free ports for these tests only.
+        string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
+        string original = File.Exists(path) ? File.ReadAllText(path) : null;
+        try
+        {
+            Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
+            Ports.ZeroMQSubPort = FreePort();
+            Ports.ZeroMQPubPort = FreePort();
+            YouviServicesConfigurationManager.Write(Ports);
+            _broker = new HostBuilder()
+                .ConfigureServices(services =>
+                {
+                    services.AddSingleton(new TaskCompletionSource<bool>());
+                    services.AddHostedService<ServiceAdapter>();
+                })
+                .Build();
+            _broker.StartAsync().GetAwaiter().GetResult();
+            Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        }
+        finally
+        {
+            if (original != null)
+                File.WriteAllText(path, original);
+            else
+                File.Delete(path);
+        }
         Client = new RestClientCrypto(Host.BaseAddress)
             .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", _user, Password, "api/v4/users/refresh-token");
         Assert.True(Client.InitializeLogin(true).GetAwaiter().GetResult().IsSuccess);
@@ -33,7 +83,7 @@ public sealed class AdminSession : IDisposable
 
     public static void Sql(string sql, params (string Name, object Value)[] parameters)
     {
-        using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name));
+        using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(Database));
         connection.Open();
         using var command = new MySqlCommand(sql, connection);
         foreach (var (name, value) in parameters)
@@ -43,10 +93,154 @@ public sealed class AdminSession : IDisposable
         command.ExecuteNonQuery();
     }
 
+    private static void Shell(string command)
+    {
+        var start = new System.Diagnostics.ProcessStartInfo("bash") { UseShellExecute = false, RedirectStandardError = true };
+        start.ArgumentList.Add("-c");
+        start.ArgumentList.Add("set -o pipefail; " + command);
+        start.Environment["MYSQL_PWD"] = Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty;
+        using var process = System.Diagnostics.Process.Start(start)!;
+        string error = process.StandardError.ReadToEnd();
+        process.WaitForExit();
+        Assert.True(process.ExitCode == 0, error);
+    }
+
+    private static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
     public void Dispose()
     {
         Client.Dispose();
         Host.Dispose();
-        Sql("DELETE FROM `youvi$user` WHERE Username = @u", ("@u", _user));
+        _broker.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
+        _broker.Dispose();
+        Shell($"mysql -h127.0.0.1 -uroot -e 'DROP DATABASE IF EXISTS `{Database}`'");
+    }
+}
+
+/// <summary>
+/// The smart-home routes (SmartHomeController) on the running service's current project (the default project the
+/// service starts with), with the bus broker the service is joined to.
+/// </summary>
+public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
+{
+    private readonly AdminSession _session;
+
+    public SmartHomeRoutesTests(AdminSession session)
+    {
+        _session = session;
+        // Devices are created only for device types enabled as widgets (shl$widget_device); the switch is enabled
+        // here as on an installation where it is (010's seed holds only the two licensed widget types).
+        AdminSession.Sql("INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (0, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
+    }
+
+    private static JObject Switch(string name, string write, string feedback) =>
+        new() { ["type"] = "switch", ["Name"] = name, ["WriteAddress"] = write, ["FeedbackAddress"] = feedback };
+
+    private async Task<Guid> Create(string name, string write, string feedback)
+    {
+        var created = await _session.Client.Post<JObject>("api/v4/smart-home/device", Switch(name, write, feedback));
+        Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
+        return (Guid)created.Body["Id"];
+    }
+
+    [Fact]
+    public async Task DevicesAreCreatedListedReadUpdatedAndDeleted()
+    {
+        string tag = Guid.NewGuid().ToString("N")[..6];
+        Guid first = await Create("Lamp A " + tag, "1/1/1", "1/1/2");
+        Guid second = await Create("Lamp B " + tag, "1/1/3", "1/1/4");
+        // The same device again is refused.
+        Assert.Equal(HttpStatusCode.Conflict, (await _session.Client.Post<object>("api/v4/smart-home/device", Switch("Lamp A " + tag, "1/1/1", "1/1/2"))).StatusCode);
+
+        var all = await _session.Client.Get<JArray>("api/v4/smart-home/devices");
+        Assert.True(all.IsSuccess, all.ErrorMessage);
+        Assert.Contains(all.Body, d => (Guid)d["Id"] == first);
+        Assert.Contains(all.Body, d => (Guid)d["Id"] == second);
+        Assert.Contains((await _session.Client.Get<JArray>("api/v4/smart-home/devices/expert")).Body, d => (Guid)d["Id"] == second);
+        Assert.Equal("Lamp A " + tag, (string)(await _session.Client.Get<JObject>($"api/v4/smart-home/devices/{first}")).Body["Name"]);
+        var expert = await _session.Client.Get<JObject>($"api/v4/smart-home/devices/{first}/expert");
+        Assert.Equal("1/1/1", (string)expert.Body["WriteAddress"]);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>($"api/v4/smart-home/devices/{Guid.NewGuid()}")).StatusCode);
+
+        expert.Body["type"] = "switch";
+        expert.Body["Name"] = "Lamp A2 " + tag;
+        var updated = await _session.Client.Put<JObject>("api/v4/smart-home/devices", expert.Body);
+        Assert.True(updated.IsSuccess, updated.StatusCode + " " + updated.ErrorMessage);
+        Assert.Equal("Lamp A2 " + tag, (string)(await _session.Client.Get<JObject>($"api/v4/smart-home/devices/{first}")).Body["Name"]);
+        expert.Body["Id"] = Guid.NewGuid();
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/devices", expert.Body)).StatusCode);
+
+        foreach (Guid id in new[] { first, second })
+        {
+            var deleted = await _session.Client.Delete<object>($"api/v4/smart-home/devices/{id}");
+            Assert.True(deleted.IsSuccess, deleted.StatusCode + " " + deleted.ErrorMessage);
+            Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>($"api/v4/smart-home/devices/{id}")).StatusCode);
+        }
+    }
+
+    [Fact]
+    public async Task ActionPutsTheCommandOnTheBusAndValueChangesArePushed()
+    {
+        string tag = Guid.NewGuid().ToString("N")[..6];
+        Guid id = await Create("Lamp C " + tag, "1/2/1", "1/2/2");
+        using var bus = new MessageBusAdapter(IPAddress.Loopback, _session.Ports.ZeroMQSubPort, _session.Ports.ZeroMQPubPort, false);
+        byte[] write = TaldaLor.Interface.Util.GroupAddressUtil.GetGroupAddress("1/2/1");
+        var sent = new TaskCompletionSource<BelriniaTelegramMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
+        bus.MessageReceived += (_, message) =>
+        {
+            if (message is BelriniaTelegramMessage t && t.BelriniaTelegram.DestinationAddress.SequenceEqual(write)) sent.TrySetResult(t);
+        };
+        bus.SubscribeToMessage(BelriniaTelegramMessage.MessageTopic);
+        var command = new JObject { ["DeviceId"] = id, ["Action"] = "On" };
+        // Subscriptions take a moment to reach the broker: the action is repeated until its telegram is seen.
+        for (int i = 0; i < 10 && !sent.Task.IsCompleted; i++)
+        {
+            var executed = await _session.Client.Post<object>("api/v4/smart-home/action", command);
+            Assert.True(executed.IsSuccess, executed.StatusCode + " " + executed.ErrorMessage);
+            await Task.WhenAny(sent.Task, Task.Delay(1000));
+        }
+        Assert.True(sent.Task.IsCompleted, "no telegram on the bus");
+        command["DeviceId"] = Guid.NewGuid();
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>("api/v4/smart-home/action", command)).StatusCode);
+
+        // A telegram on the feedback address changes the value, which the hub pushes.
+        var pushed = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+        await using var hub = new HubConnectionBuilder().WithUrl(_session.Host.BaseAddress + "youviWebSocket").Build();
+        hub.On<string>("ReceiveMessageFromYouvi", m => { if (m.Contains("shl_deviceValueChanged") && m.Contains(id.ToString())) pushed.TrySetResult(m); });
+        await hub.StartAsync();
+        // The switched-on telegram the service sent, coming back from the line on the feedback address.
+        BelriniaTelegram feedback = sent.Task.Result.BelriniaTelegram;
+        feedback.DestinationAddress = TaldaLor.Interface.Util.GroupAddressUtil.GetGroupAddress("1/2/2");
+        for (int i = 0; i < 10 && !pushed.Task.IsCompleted; i++)
+        {
+            bus.SendMessage(new BelriniaTelegramMessage(feedback, BelriniaTelegramSource.KnxAdapter));
+            await Task.WhenAny(pushed.Task, Task.Delay(1000));
+        }
+        Assert.True(pushed.Task.IsCompleted, "no value change pushed");
+        Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{id}")).IsSuccess);
+    }
+
+    [Fact]
+    public async Task BuildingPartsDocsAndDoorIntercom()
+    {
+        var building = await _session.Client.Get<JObject>("api/v4/smart-home/building-parts");
+        Assert.True(building.IsSuccess, building.StatusCode + " " + building.ErrorMessage);
+        var part = new JObject { ["ParentBuildingPartId"] = "no-such-part", ["BuildingPart"] = new JObject { ["Id"] = "room-h7", ["Name"] = "Room" } };
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "no-such-part", ["Name"] = "x" })).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Delete<object>("api/v4/smart-home/building-parts/no-such-part")).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/from-floor/f1/move-room/no-such-room/to-floor/f2", new JObject())).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/r1/move-device/{Guid.NewGuid()}/to-room/r2", new JObject())).StatusCode);
+
+        var docs = await _session.Client.Get<JObject>("api/v4/smart-home/docs/devices");
+        Assert.True(docs.IsSuccess, docs.StatusCode + " " + docs.ErrorMessage);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>("api/v4/smart-home/devices/door-intercom/no-such-panel")).StatusCode);
     }
 }

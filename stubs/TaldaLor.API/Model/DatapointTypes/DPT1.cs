@@ -1,7 +1,7 @@
 // Stand-in for the TaldaLor.API KNX SDK, which is not available: only the members this code calls.
 namespace TaldaLor.API.Model.DatapointTypes
 {
-    public enum DPTSwitchValues { Off = 0, On = 1, ON = On }
+    public enum DPTSwitchValues { Off = 0, On = 1, ON = On, SWITCH_OFF = Off, SWITCH_ON = On }
 
     /// <summary>DPT 1.001 switch.</summary>
     public class DPTSwitch : DatapointType1Bit<DPTSwitchValues>
