@@ -45,6 +45,13 @@ public sealed class AdminSession : IDisposable
         Sql("INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
             "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()",
             ("@g", Guid.NewGuid().ToString()));
+        // Its smart-home building: two floors, a room on the first, and room "W1", where the service gathers the
+        // devices of deleted parts.
+        Sql("INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId) SELECT 'smarthome', 'H7 house', 0, 0, MAX(Id) FROM `youvi$project`; " +
+            "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'f1', 'Ground floor', 0, 1, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'smarthome'; " +
+            "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'f2', 'First floor', 0, 2, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'smarthome'; " +
+            "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'r1', 'Room', 1, 1, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'; " +
+            "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'W1', 'Default room', 1, 2, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'");
         byte[] salt = RandomNumberGenerator.GetBytes(27);
         byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
         Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
@@ -228,17 +235,39 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
     }
 
     [Fact]
-    public async Task BuildingPartsDocsAndDoorIntercom()
+    public async Task BuildingPartsAreReadRenamedMovedAndDeleted()
     {
         var building = await _session.Client.Get<JObject>("api/v4/smart-home/building-parts");
         Assert.True(building.IsSuccess, building.StatusCode + " " + building.ErrorMessage);
-        var part = new JObject { ["ParentBuildingPartId"] = "no-such-part", ["BuildingPart"] = new JObject { ["Id"] = "room-h7", ["Name"] = "Room" } };
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "no-such-part", ["Name"] = "x" })).StatusCode);
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Delete<object>("api/v4/smart-home/building-parts/no-such-part")).StatusCode);
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/from-floor/f1/move-room/no-such-room/to-floor/f2", new JObject())).StatusCode);
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/r1/move-device/{Guid.NewGuid()}/to-room/r2", new JObject())).StatusCode);
+        Assert.Equal(new[] { "f1", "f2" }, building.Body["BuildingParts"].Select(p => (string)p["Id"]));
+        Assert.True((await _session.Client.Get<JArray>("api/v4/smart-home/rooms/r1/devices")).IsSuccess);
 
+        var renamed = await _session.Client.Put<JObject>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "r1", ["Name"] = "Kitchen", ["IconId"] = 5, ["Index"] = 1 });
+        Assert.True(renamed.IsSuccess, renamed.StatusCode + " " + renamed.ErrorMessage);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "no-such-part", ["Name"] = "x" })).StatusCode);
+        // New parts go only under parts of type BuildingPart; floors and the building are not.
+        var part = new JObject { ["ParentBuildingPartId"] = "f1", ["BuildingPart"] = new JObject { ["Id"] = "r2", ["Name"] = "Room 2", ["BuildingPartType"] = 1 } };
+        Assert.Equal(HttpStatusCode.BadRequest, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);
+        part["ParentBuildingPartId"] = "no-such-part";
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);
+
+        var moved = await _session.Client.Put<JObject>("api/v4/smart-home/from-floor/f1/move-room/r1/to-floor/f2", new JObject());
+        Assert.True(moved.IsSuccess, moved.StatusCode + " " + moved.ErrorMessage);
+        building = await _session.Client.Get<JObject>("api/v4/smart-home/building-parts");
+        var kitchen = building.Body["BuildingParts"].Single(p => (string)p["Id"] == "f2")["BuildingParts"].Single();
+        Assert.Equal("Kitchen", (string)kitchen["Name"]);
+        // The room is no longer on the first floor; a floor is no room; unknown ids are not found.
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/from-floor/f1/move-room/r1/to-floor/f2", new JObject())).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await _session.Client.Put<object>("api/v4/smart-home/from-floor/f1/move-room/f2/to-floor/f2", new JObject())).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/r1/move-device/{Guid.NewGuid()}/to-room/r1", new JObject())).StatusCode);
+
+        Assert.True((await _session.Client.Delete<object>("api/v4/smart-home/building-parts/r1")).IsSuccess);
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Delete<object>("api/v4/smart-home/building-parts/r1")).StatusCode);
+    }
+
+    [Fact]
+    public async Task DeviceDocsAndDoorIntercomOfAnUnknownPanel()
+    {
         var docs = await _session.Client.Get<JObject>("api/v4/smart-home/docs/devices");
         Assert.True(docs.IsSuccess, docs.StatusCode + " " + docs.ErrorMessage);
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>("api/v4/smart-home/devices/door-intercom/no-such-panel")).StatusCode);
