@@ -33,9 +33,9 @@ namespace TaldaLor.API
                 .Where(t => typeof(DatapointType).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (DatapointType)Activator.CreateInstance(t))
                 .Select(d => new SupportedDPT { ID = d.ID, Name = d.Name, DataLengthInBits = d.DataLengthInBits, DPTType = d.GetType() })
-                // one entry per number (DPTStepValue is a second class for 1.007: DPTStep stands for it)
-                .OrderBy(s => s.ID).ThenBy(s => s.DPTType.Name)
-                .GroupBy(s => s.ID).Select(g => g.First())
+                // One entry per number: where several classes handle one number (DPTStep / DPTStepValue), the plainest name.
+                .GroupBy(s => s.ID).Select(g => g.OrderBy(s => s.DPTType.Name.Length).First())
+                .OrderBy(s => s.ID)
                 .ToList());
 
         public static IEnumerable<SupportedDPT> GetSupportedDatapointTypes() => SupportedTypes.Value;
