@@ -50,8 +50,13 @@ namespace TaldaLor.API.Model
 
         public void SetValue(T value) => Data = Encode(value);
 
-        /// <summary>The value as callers hand it untyped (018's telegram helper binds it at run time).</summary>
-        public void SetValue(object value) => SetValue((T)value);
+        /// <summary>
+        /// A value of another static type (018's payload builder binds SetValue at run time with the parsed text):
+        /// converted to T, numbers to an enum by their value.
+        /// </summary>
+        public void SetValue(object value) => SetValue(value is T typed ? typed
+            : typeof(T).IsEnum ? (T)Enum.ToObject(typeof(T), value)
+            : (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture));
     }
 
     /// <summary>
