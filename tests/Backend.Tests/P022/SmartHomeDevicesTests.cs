@@ -68,8 +68,10 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
                 else
                     File.Delete(path);
             }
-            Assert.True(ProjectsTests.Client(Host).Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == "Devices house") == true,
-                "the project was not imported");
+            bool imported = ProjectsTests.Client(Host).Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == "Devices house") == true;
+            if (!imported)
+                Dispose(); // a fixture whose constructor fails is not disposed by the test run
+            Assert.True(imported, "the project was not imported");
         }
 
         public void Dispose()
