@@ -324,7 +324,7 @@ public sealed class PluginImportRestTests
 
     public PluginImportRestTests(P018.MessageBusTestHost bus) => _bus = bus;
 
-    [Fact(Skip = "until SmartHomeDevicesService and ProjectsService are in 022's build: PluginsService's constructor needs them (passes with them registered)")]
+    [Fact]
     public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
     {
         YouviTestDatabase.EnsureMigrated();
