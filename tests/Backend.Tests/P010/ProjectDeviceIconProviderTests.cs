@@ -44,6 +44,19 @@ public class ProjectDeviceIconProviderTests
     }
 
     [Fact]
+    public void TheCurrentProjectIsLoadedAsCurrent()
+    {
+        var provider = new MySqlDataProvider(null);
+        var first = StoreProject(provider, "P010 first");
+        var second = StoreProject(provider, "P010 second");
+        provider.SetCurrentProject(second.Id);
+
+        var loaded = provider.GetAllProjects();
+        Assert.True(loaded[second.Id].IsCurrent);
+        Assert.False(loaded[first.Id].IsCurrent);
+    }
+
+    [Fact]
     public void DevicesAreStoredPutIntoRoomsAndRenamed()
     {
         var provider = new MySqlDataProvider(null);

@@ -54,6 +54,7 @@ namespace GALNOTO.Database.DAL.Helpers
                 Guid = project.Guid,
                 Name = project.Name,
                 VersionNumber = project.VersionNumber,
+                IsCurrent = project.IsCurrent,
                 IsETSParsingEnabled = project.IsETSParsingEnabled,
                 GroupAddressStyle = project.KnxAddressStyleId
             };
