@@ -91,6 +91,9 @@ public sealed class PanelToRestServiceTests : IClassFixture<PanelToRestServiceTe
         await _server.RegisterAsync("PanelService", "PanelService");
         var port = new Uri(_server.Host.BaseAddress).Port;
         using RestClientCrypto admin = _server.AdminClient();
+        // The server describes itself on the network adapter chosen in its settings.
+        string adapter = (await admin.Get<JArray>("api/v4/settings/network-adapters")).Body!.First().ToString();
+        Assert.True((await admin.Put<JToken>("api/v4/settings/network-adapters/current", adapter)).IsSuccess);
         var described = await admin.Get<JObject>("api/v4/youvi-data/discovery-info");
         Assert.True(described.IsSuccess, described.ErrorMessage);
 

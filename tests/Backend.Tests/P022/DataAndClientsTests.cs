@@ -280,7 +280,7 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         await hub.InvokeAsync("SendMessageToYouvi", Message("SetClientInformation", Guid.NewGuid().ToString()));
 
         string status = "";
-        for (int i = 0; i < 40 && status != "Online"; i++)
+        for (int i = 0; i < 40 && (status != "Online" || answered == 0); i++)
         {
             await Task.Delay(500);
             status = (await client.Get<JArray>("api/v4/clients")).Body!.FirstOrDefault(c => c["Id"]!.ToString() == id)?["Status"]?.ToString();

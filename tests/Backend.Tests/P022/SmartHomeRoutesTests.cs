@@ -42,7 +42,7 @@ public sealed class AdminSession : IDisposable
               $"&& mysqldump -h127.0.0.1 -uroot {YouviTestDatabase.Name} | mysql -h127.0.0.1 -uroot {Database}");
         // The stored version of an imported project (devices are deleted only from versions, rows with an original).
         // Its original row is left out: at start the service takes the first stored project, as 010 fills no IsCurrent.
-        Sql("INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
+        Sql("UPDATE `youvi$project` SET IsCurrent = 0; INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
             "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()",
             ("@g", Guid.NewGuid().ToString()));
         // Its smart-home building: two floors, a room on the first, and room "W1", where the service gathers the
