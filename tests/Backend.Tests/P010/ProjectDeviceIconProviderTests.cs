@@ -44,16 +44,18 @@ public class ProjectDeviceIconProviderTests
     }
 
     [Fact]
-    public void TheCurrentProjectIsLoadedAsCurrent()
+    public void TheCurrentProjectAndItsAddressStyleAreLoaded()
     {
         var provider = new MySqlDataProvider(null);
         var first = StoreProject(provider, "P010 first");
-        var second = StoreProject(provider, "P010 second");
+        // An ETS project's three-level style, as the import stores it.
+        var second = provider.StoreProject(new ProjectModel { Guid = Guid.NewGuid().ToString(), Name = "P010 second", GroupAddressStyle = 3 });
         provider.SetCurrentProject(second.Id);
 
         var loaded = provider.GetAllProjects();
         Assert.True(loaded[second.Id].IsCurrent);
         Assert.False(loaded[first.Id].IsCurrent);
+        Assert.Equal(3, loaded[second.Id].GroupAddressStyle);
     }
 
     [Fact]

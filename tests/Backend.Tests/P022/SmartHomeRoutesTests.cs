@@ -40,9 +40,9 @@ public sealed class AdminSession : IDisposable
         YouviTestDatabase.EnsureMigrated();
         Shell($"mysql -h127.0.0.1 -uroot -e 'DROP DATABASE IF EXISTS `{Database}`; CREATE DATABASE `{Database}`' " +
               $"&& mysqldump -h127.0.0.1 -uroot {YouviTestDatabase.Name} | mysql -h127.0.0.1 -uroot {Database}");
-        // The stored version of an imported project (devices are deleted only from versions, rows with an original).
-        // Its original row is left out: at start the service takes the first stored project, as 010 fills no IsCurrent.
-        Sql("UPDATE `youvi$project` SET IsCurrent = 0; INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
+        // A fresh install's settings (the service writes its defaults) and, as the current project, the stored version
+        // of an imported project (devices are deleted only from versions, rows with an original).
+        Sql("DELETE FROM `youvi$settings`; DELETE FROM `knx_adapter$settings`; UPDATE `youvi$project` SET IsCurrent = 0; INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'H7 house', 1, 0, 4); " +
             "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()",
             ("@g", Guid.NewGuid().ToString()));
         // Its smart-home building: two floors, a room on the first, and room "W1", where the service gathers the
@@ -59,30 +59,20 @@ public sealed class AdminSession : IDisposable
         // The service reads the bus ports from the shared file at start; it gets free ports for these tests only.
         string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-        string original = File.Exists(path) ? File.ReadAllText(path) : null;
-        try
-        {
-            Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-            Ports.ZeroMQSubPort = FreePort();
-            Ports.ZeroMQPubPort = FreePort();
-            YouviServicesConfigurationManager.Write(Ports);
-            _broker = new HostBuilder()
-                .ConfigureServices(services =>
-                {
-                    services.AddSingleton(new TaskCompletionSource<bool>());
-                    services.AddHostedService<ServiceAdapter>();
-                })
-                .Build();
-            _broker.StartAsync().GetAwaiter().GetResult();
-            Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
-        }
-        finally
-        {
-            if (original != null)
-                File.WriteAllText(path, original);
-            else
-                File.Delete(path);
-        }
+        _original = File.Exists(path) ? File.ReadAllText(path) : null;
+        Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
+        Ports.ZeroMQSubPort = FreePort();
+        Ports.ZeroMQPubPort = FreePort();
+        YouviServicesConfigurationManager.Write(Ports);
+        _broker = new HostBuilder()
+            .ConfigureServices(services =>
+            {
+                services.AddSingleton(new TaskCompletionSource<bool>());
+                services.AddHostedService<ServiceAdapter>();
+            })
+            .Build();
+        _broker.StartAsync().GetAwaiter().GetResult();
+        Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
         Client = new RestClientCrypto(Host.BaseAddress)
             .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", _user, Password, "api/v4/users/refresh-token");
         Assert.True(Client.InitializeLogin(true).GetAwaiter().GetResult().IsSuccess);
@@ -128,7 +118,12 @@ public sealed class AdminSession : IDisposable
         _broker.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
         _broker.Dispose();
         Shell($"mysql -h127.0.0.1 -uroot -e 'DROP DATABASE IF EXISTS `{Database}`'");
+        // The test ports stay in the shared file while this class's service and broker run.
+        if (_original != null)
+            File.WriteAllText(YouviServicesConfigurationManager.YouviServicesConfigurationFilePath, _original);
     }
+
+    private readonly string _original;
 }
 
 /// <summary>
