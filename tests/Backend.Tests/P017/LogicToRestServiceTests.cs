@@ -44,10 +44,9 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
             int port = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort;
             string address = $"http://127.0.0.1:{port}";
             YouviTestDatabase.EnsureMigrated();
-            byte[] salt = RandomNumberGenerator.GetBytes(27);
-            byte[] subkey = Rfc2898DeriveBytes.Pbkdf2("p017-admin-secret", salt, 8192, HashAlgorithmName.SHA1, 78);
+            var (hash, salt) = P022.StoredPassword.Of("p017-admin-secret");
             Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
-                ("@u", _admin), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+                ("@u", _admin), ("@p", hash), ("@s", salt));
 
             Directory.CreateDirectory(_folder);
             var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));

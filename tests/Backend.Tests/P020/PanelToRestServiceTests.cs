@@ -26,11 +26,10 @@ public sealed class PanelToRestServiceTests : IClassFixture<PanelToRestServiceTe
         public Server()
         {
             YouviTestDatabase.EnsureMigrated();
-            byte[] salt = RandomNumberGenerator.GetBytes(27);
-            byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(AdminPassword, salt, 8192, HashAlgorithmName.SHA1, 78);
+            var (hash, salt) = P022.StoredPassword.Of(AdminPassword);
             Sql("DELETE FROM `youvi$user` WHERE Username = 'PanelService'");
             Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
-                ("@u", Admin), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+                ("@u", Admin), ("@p", hash), ("@s", salt));
             Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
         }
 

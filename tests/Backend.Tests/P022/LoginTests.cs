@@ -21,10 +21,7 @@ public sealed class LoginTests : IClassFixture<LoginTests.Database>
 
         public Database()
         {
-            byte[] salt = RandomNumberGenerator.GetBytes(27);
-            // Stored form of the REST service's users: salt followed by the PBKDF2 subkey, Base64.
-            byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
-            string hash = Convert.ToBase64String(salt.Concat(subkey).ToArray());
+            var (hash, salt) = StoredPassword.Of(Password);
             Host = new RestServiceHost();
             Sql($"USE {Name}; DELETE FROM `youvi$user` WHERE Username = '{User}'; " +
                 $"INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES ('{User}', '{hash}', X'{Convert.ToHexString(salt)}', 1);");

@@ -330,14 +330,13 @@ public sealed class PluginImportRestTests
         YouviTestDatabase.EnsureMigrated();
         string user = "p022plugins" + Guid.NewGuid().ToString("N")[..8];
         const string password = "p022-plugins-secret";
-        byte[] salt = System.Security.Cryptography.RandomNumberGenerator.GetBytes(27);
-        byte[] subkey = System.Security.Cryptography.Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, System.Security.Cryptography.HashAlgorithmName.SHA1, 78);
+        var (hash, salt) = StoredPassword.Of(password);
         using (var connection = new MySqlConnector.MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name)))
         {
             connection.Open();
             using var command = new MySqlConnector.MySqlCommand("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)", connection);
             command.Parameters.AddWithValue("@u", user);
-            command.Parameters.AddWithValue("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray()));
+            command.Parameters.AddWithValue("@p", hash);
             command.Parameters.AddWithValue("@s", salt);
             command.ExecuteNonQuery();
         }

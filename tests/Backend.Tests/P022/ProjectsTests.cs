@@ -289,10 +289,9 @@ internal static class P022Database
 
     public static void AddAdministrator(string database)
     {
-        byte[] salt = RandomNumberGenerator.GetBytes(27);
-        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
+        var (hash, salt) = StoredPassword.Of(Password);
         Execute(database, "DELETE FROM `youvi$user` WHERE Username = @u; INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
-            ("@u", User), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+            ("@u", User), ("@p", hash), ("@s", salt));
     }
 
     public static void Drop(string database) => Execute(null, $"DROP DATABASE IF EXISTS `{database}`");

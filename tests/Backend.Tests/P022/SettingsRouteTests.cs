@@ -19,10 +19,9 @@ public sealed class SettingsRouteTests
         YouviTestDatabase.EnsureMigrated();
         string user = "p022settings" + Guid.NewGuid().ToString("N")[..8];
         const string password = "p022-settings-secret";
-        byte[] salt = RandomNumberGenerator.GetBytes(27);
-        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, HashAlgorithmName.SHA1, 78);
+        var (hash, salt) = StoredPassword.Of(password);
         Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
-            ("@u", user), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+            ("@u", user), ("@p", hash), ("@s", salt));
         try
         {
             using var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });

@@ -51,9 +51,8 @@ public class P022ServiceFixture : IDisposable
 
     public void AddUser(string user, string password, int type)
     {
-        byte[] salt = RandomNumberGenerator.GetBytes(27);
-        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(password, salt, 8192, HashAlgorithmName.SHA1, 78);
-        Shell($"mysql -uroot {Database} -e \"INSERT INTO \\`youvi\\$user\\` (Username, Password, Salt, YouviUserTypeId) VALUES ('{user}', '{Convert.ToBase64String(salt.Concat(subkey).ToArray())}', X'{Convert.ToHexString(salt)}', {type})\"");
+        var (hash, salt) = StoredPassword.Of(password);
+        Shell($"mysql -uroot {Database} -e \"INSERT INTO \\`youvi\\$user\\` (Username, Password, Salt, YouviUserTypeId) VALUES ('{user}', '{hash}', X'{Convert.ToHexString(salt)}', {type})\"");
     }
 
     public async Task<RestClientCrypto> Login(string user = Admin, string password = Password)

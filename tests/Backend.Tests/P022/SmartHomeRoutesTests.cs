@@ -52,10 +52,9 @@ public sealed class AdminSession : IDisposable
             "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'f2', 'First floor', 0, 2, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'smarthome'; " +
             "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'r1', 'Room', 1, 1, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'; " +
             "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'W1', 'Default room', 1, 2, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'");
-        byte[] salt = RandomNumberGenerator.GetBytes(27);
-        byte[] subkey = Rfc2898DeriveBytes.Pbkdf2(Password, salt, 8192, HashAlgorithmName.SHA1, 78);
+        var (hash, salt) = StoredPassword.Of(Password);
         Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
-            ("@u", _user), ("@p", Convert.ToBase64String(salt.Concat(subkey).ToArray())), ("@s", salt));
+            ("@u", _user), ("@p", hash), ("@s", salt));
         // The service reads the bus ports from the shared file at start; it gets free ports for these tests only.
         string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
