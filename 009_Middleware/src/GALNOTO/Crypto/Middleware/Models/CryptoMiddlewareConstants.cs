@@ -4,7 +4,9 @@ namespace GALNOTO.Crypto.Middleware.Models
     {
         /// <summary>
         /// Cache key of a session's CryptoManagerContainer: this prefix plus the session id (header ns_server_whisper_id).
+        /// 022's project import reads the same entry as "Partner_" plus the session id its client names in the header
+        /// "Partner".
         /// </summary>
-        public const string CryptoManagerContainerKey = "CryptoManagerContainer_";
+        public const string CryptoManagerContainerKey = "Partner_";
     }
 }
