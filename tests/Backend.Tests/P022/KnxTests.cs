@@ -1,7 +1,6 @@
 using System.Net;
-using System.Net.Sockets;
+using Backend.Tests.P018;
 using GALNOTO.MessageBus.Common;
-using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.Licensing;
@@ -9,9 +8,6 @@ using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.KnxConnection;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Service;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Hosting;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
@@ -30,8 +26,8 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     {
         public readonly string Database = "youvi_p022_knx_" + P010.YouviTestDatabase.CheckoutName;
         public RestServiceHost Host { get; }
-        public YouviServicesConfiguration Ports { get; }
-        private readonly IHost _broker;
+        public YouviServicesConfiguration Ports => _bus.Configuration;
+        private readonly MessageBusTestHost _bus;
         private readonly System.Diagnostics.Process _database;
         private const string TrialMarks = "/var/lib/galnoto-rest/trialmarks";
         private readonly string[] _marksBefore = Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>();
@@ -43,46 +39,17 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
             // The services read the bus ports from the shared file at start; they get free ports for these tests only.
             // Other tests rewrite that file too, so it is written right before each start and the REST service is
             // checked to be on this bus (a licence request it answers), else started again.
-            Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-            Ports.ZeroMQSubPort = FreePort();
-            Ports.ZeroMQPubPort = FreePort();
-            _broker = new HostBuilder()
-                .ConfigureServices(services =>
-                {
-                    services.AddSingleton(new TaskCompletionSource<bool>());
-                    services.AddHostedService<ServiceAdapter>();
-                })
-                .Build();
-            WithBusPorts(() => { _broker.StartAsync().GetAwaiter().GetResult(); return true; });
-            _database = WithBusPorts(() => P022Database.StartDatabaseService(Database));
+            _bus = new MessageBusTestHost();
+            _database = _bus.WithBusPorts(() => P022Database.StartDatabaseService(Database));
             for (int attempt = 0; attempt < 3 && Host == null; attempt++)
             {
-                var host = WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1", ["TALDALOR_LICENSE_DIR"] = Path.Combine(Path.GetTempPath(), "p022-knx-lic") }));
+                var host = _bus.WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1", ["TALDALOR_LICENSE_DIR"] = Path.Combine(Path.GetTempPath(), "p022-knx-lic") }));
                 if (OnThisBus())
                     Host = host;
                 else
                     host.Dispose();
             }
             Assert.NotNull(Host);
-        }
-
-        private T WithBusPorts<T>(Func<T> start)
-        {
-            string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-            Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-            string original = File.Exists(path) ? File.ReadAllText(path) : null;
-            YouviServicesConfigurationManager.Write(Ports);
-            try
-            {
-                return start();
-            }
-            finally
-            {
-                if (original != null)
-                    File.WriteAllText(path, original);
-                else
-                    File.Delete(path);
-            }
         }
 
         private bool OnThisBus()
@@ -110,21 +77,11 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
             Host?.Dispose();
             _database?.Kill(true);
             _database?.Dispose();
-            _broker?.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
-            _broker?.Dispose();
+            _bus?.Dispose();
             P022Database.Drop(Database);
             // The trial mark the bus check made is removed again.
             foreach (string mark in (Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>()).Except(_marksBefore))
                 File.Delete(mark);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 

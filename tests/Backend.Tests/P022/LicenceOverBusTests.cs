@@ -1,13 +1,8 @@
 using System.Net;
-using System.Net.Sockets;
+using Backend.Tests.P018;
 using GALNOTO.MessageBus.Common;
-using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message;
 using GALNOTO.MessageBus.Common.Message.Licensing;
-using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Service;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Hosting;
 using Xunit;
 
 namespace Backend.Tests.P022;
@@ -21,46 +16,20 @@ public sealed class LicenceOverBusTests : IDisposable
     private const string TrialMarks = "/var/lib/galnoto-rest/trialmarks";
     private readonly string _licences = Path.Combine(Path.GetTempPath(), "p022-lic-" + Guid.NewGuid().ToString("N"));
     private readonly string[] _marksBefore = Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>();
-    private readonly IHost _broker;
+    private readonly MessageBusTestHost _bus = new();
     private readonly RestServiceHost _rest;
-    private readonly YouviServicesConfiguration _ports;
 
     public LicenceOverBusTests()
     {
         // The service reads the bus ports from the shared file at start; it gets free ports for this test only.
-        string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-        string original = File.Exists(path) ? File.ReadAllText(path) : null;
-        try
-        {
-            _ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-            _ports.ZeroMQSubPort = FreePort();
-            _ports.ZeroMQPubPort = FreePort();
-            YouviServicesConfigurationManager.Write(_ports);
-            _broker = new HostBuilder()
-                .ConfigureServices(services =>
-                {
-                    services.AddSingleton(new TaskCompletionSource<bool>());
-                    services.AddHostedService<ServiceAdapter>();
-                })
-                .Build();
-            _broker.StartAsync().GetAwaiter().GetResult();
-            _rest = new RestServiceHost(new Dictionary<string, string> { ["TALDALOR_LICENSE_DIR"] = _licences });
-        }
-        finally
-        {
-            if (original != null)
-                File.WriteAllText(path, original);
-            else
-                File.Delete(path);
-        }
+        _rest = _bus.WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["TALDALOR_LICENSE_DIR"] = _licences }));
     }
 
     [Fact]
     public async Task NewProductGetsTrialAndNoKeyIsAccepted()
     {
         string product = "com.test.p022." + Guid.NewGuid().ToString("N");
-        using var bus = new MessageBusAdapter(IPAddress.Loopback, _ports.ZeroMQSubPort, _ports.ZeroMQPubPort, false);
+        using var bus = new MessageBusAdapter(IPAddress.Loopback, _bus.Configuration.ZeroMQSubPort, _bus.Configuration.ZeroMQPubPort, false);
         var licence = new TaskCompletionSource<LicenseInfoResponseMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
         var activation = new TaskCompletionSource<ActivateLicenseResponseMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
         bus.MessageReceived += (_, message) =>
@@ -86,20 +55,10 @@ public sealed class LicenceOverBusTests : IDisposable
         Assert.False(activation.Task.Result.IsValidLicense);
     }
 
-    private static int FreePort()
-    {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
-    }
-
     public void Dispose()
     {
         _rest?.Dispose();
-        _broker?.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
-        _broker?.Dispose();
+        _bus.Dispose();
         // The service's trial marks (its own fixed folder) and stored licences of this test are removed again.
         foreach (string mark in (Directory.Exists(TrialMarks) ? Directory.GetFiles(TrialMarks) : Array.Empty<string>()).Except(_marksBefore))
             File.Delete(mark);

@@ -1,15 +1,11 @@
 using System.Net;
-using System.Net.Sockets;
+using Backend.Tests.P018;
 using Backend.Tests.P010;
 using GALNOTO.MessageBus.Common;
-using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message.IoTBridge;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Service;
 using Microsoft.AspNetCore.SignalR.Client;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Hosting;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
 using Xunit;
@@ -27,8 +23,8 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
     {
         public readonly string Database = "youvi_p022_devices_" + YouviTestDatabase.CheckoutName;
         public RestServiceHost Host { get; }
-        public YouviServicesConfiguration Ports { get; }
-        private readonly IHost _broker;
+        public YouviServicesConfiguration Ports => _bus.Configuration;
+        private readonly MessageBusTestHost _bus;
         private readonly string _folder = Directory.CreateTempSubdirectory("p022-devices-").FullName;
 
         public Service()
@@ -42,32 +38,8 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
             string knxproj = EtsFiles.KnxProj(_folder, "Devices house", Guid.NewGuid().ToString(), null);
 
             // The service reads the bus ports from the shared file at start; it gets free ports for this test only.
-            string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-            Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-            string original = File.Exists(path) ? File.ReadAllText(path) : null;
-            try
-            {
-                Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-                Ports.ZeroMQSubPort = FreePort();
-                Ports.ZeroMQPubPort = FreePort();
-                YouviServicesConfigurationManager.Write(Ports);
-                _broker = new HostBuilder()
-                    .ConfigureServices(services =>
-                    {
-                        services.AddSingleton(new TaskCompletionSource<bool>());
-                        services.AddHostedService<ServiceAdapter>();
-                    })
-                    .Build();
-                _broker.StartAsync().GetAwaiter().GetResult();
-                Host = EtsFiles.StartWithInstallerFile(knxproj, "", Database, "Devices house");
-            }
-            finally
-            {
-                if (original != null)
-                    File.WriteAllText(path, original);
-                else
-                    File.Delete(path);
-            }
+            _bus = new MessageBusTestHost();
+            Host = _bus.WithBusPorts(() => EtsFiles.StartWithInstallerFile(knxproj, "", Database, "Devices house"));
             bool imported = ProjectsTests.Client(Host).Get<List<JObject>>("api/v4/projects").Result.Body?.Any(p => (string)p["Name"] == "Devices house") == true;
             if (!imported)
                 Dispose(); // a fixture whose constructor fails is not disposed by the test run
@@ -77,19 +49,9 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
         public void Dispose()
         {
             Host?.Dispose();
-            _broker?.StopAsync().GetAwaiter().GetResult();
-            _broker?.Dispose();
+            _bus?.Dispose();
             Directory.Delete(_folder, true);
             P022Database.Drop(Database);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 

@@ -1,17 +1,13 @@
 using System.Net;
-using System.Net.Sockets;
+using Backend.Tests.P018;
 using System.Security.Cryptography;
 using Backend.Tests.P010;
 using GALNOTO.MessageBus.Common;
-using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.MessageBus.Common.Message;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.Discovery;
-using GALNOTO.MessageBus.Service;
 using Microsoft.AspNetCore.SignalR.Client;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Hosting;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
@@ -30,10 +26,10 @@ public sealed class AdminSession : IDisposable
     private readonly string _user = "p022h7" + Guid.NewGuid().ToString("N")[..8];
     private static readonly string Database = "youvi_p022_h7_" + YouviTestDatabase.CheckoutName;
 
-    private readonly IHost _broker;
+    private readonly MessageBusTestHost _bus;
     public RestServiceHost Host { get; }
     public RestClientCrypto Client { get; }
-    public YouviServicesConfiguration Ports { get; }
+    public YouviServicesConfiguration Ports => _bus.Configuration;
 
     public AdminSession()
     {
@@ -55,23 +51,10 @@ public sealed class AdminSession : IDisposable
         var (hash, salt) = StoredPassword.Of(Password);
         Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
             ("@u", _user), ("@p", hash), ("@s", salt));
-        // The service reads the bus ports from the shared file at start; it gets free ports for these tests only.
-        string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-        _original = File.Exists(path) ? File.ReadAllText(path) : null;
-        Ports = YouviServicesConfigurationManager.Read() ?? new YouviServicesConfiguration { MySQLServerPort = 3306 };
-        Ports.ZeroMQSubPort = FreePort();
-        Ports.ZeroMQPubPort = FreePort();
-        YouviServicesConfigurationManager.Write(Ports);
-        _broker = new HostBuilder()
-            .ConfigureServices(services =>
-            {
-                services.AddSingleton(new TaskCompletionSource<bool>());
-                services.AddHostedService<ServiceAdapter>();
-            })
-            .Build();
-        _broker.StartAsync().GetAwaiter().GetResult();
-        Host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        // The service reads the bus ports from the shared file at start; it gets free ports for these tests only, which
+        // stay in the shared file while this class's service and broker run.
+        _bus = new MessageBusTestHost();
+        Host = _bus.WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = Database, ["YOUVI_DB_HOST"] = "127.0.0.1" }), keep: true);
         Client = new RestClientCrypto(Host.BaseAddress)
             .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", _user, Password, "api/v4/users/refresh-token");
         Assert.True(Client.InitializeLogin(true).GetAwaiter().GetResult().IsSuccess);
@@ -101,28 +84,13 @@ public sealed class AdminSession : IDisposable
         Assert.True(process.ExitCode == 0, error);
     }
 
-    private static int FreePort()
-    {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
-    }
-
     public void Dispose()
     {
         Client.Dispose();
         Host.Dispose();
-        _broker.StopAsync(TimeSpan.FromSeconds(5)).GetAwaiter().GetResult();
-        _broker.Dispose();
+        _bus.Dispose();
         Shell($"mysql -h127.0.0.1 -uroot -e 'DROP DATABASE IF EXISTS `{Database}`'");
-        // The test ports stay in the shared file while this class's service and broker run.
-        if (_original != null)
-            File.WriteAllText(YouviServicesConfigurationManager.YouviServicesConfigurationFilePath, _original);
     }
-
-    private readonly string _original;
 }
 
 /// <summary>
