@@ -1,4 +1,6 @@
 using Common.Logging;
+using SIPSorcery.SIP;
+using SIPSorcery.SIP.App;
 using System;
 using System.Net;
 using System.Threading;
