@@ -129,9 +129,10 @@ public partial class SmartHomeController : ControllerBase
                 return result;
             }
 
-            // Only parts of type BuildingPart may hold children; any other type as parent is
-            // rejected with 400.
-            if (parent.BuildingPartType is not EBuildingPartType.BuildingPart)
+            // Only parts that hold parts (the building and floors, type 0 as the building of the
+            // ETS import gets it; BuildingPart in the other version's names) may be parents; a room
+            // as parent is rejected with 400.
+            if (parent.BuildingPartType is EBuildingPartType.ROOM)
             {
                 var errorMessage = string.Format(LogConsts.ParentBuildingPartTypeIsWrong);
                 Log.Info(errorMessage);

@@ -239,8 +239,17 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
         var renamed = await _session.Client.Put<JObject>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "r1", ["Name"] = "Kitchen", ["IconId"] = 5, ["Index"] = 1 });
         Assert.True(renamed.IsSuccess, renamed.StatusCode + " " + renamed.ErrorMessage);
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>("api/v4/smart-home/building-parts", new JObject { ["Id"] = "no-such-part", ["Name"] = "x" })).StatusCode);
-        // New parts go only under parts of type BuildingPart; floors and the building are not.
-        var part = new JObject { ["ParentBuildingPartId"] = "f1", ["BuildingPart"] = new JObject { ["Id"] = "r2", ["Name"] = "Room 2", ["BuildingPartType"] = 1 } };
+        // A floor under the building, a room on it; a room holds no parts, an unknown parent is not found.
+        var floor = new JObject { ["ParentBuildingPartId"] = "smarthome", ["BuildingPart"] = new JObject { ["Id"] = "f3", ["Name"] = "Attic", ["BuildingPartType"] = 0, ["Index"] = 3 } };
+        var created = await _session.Client.Post<JObject>("api/v4/smart-home/building-parts", floor);
+        Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
+        var part = new JObject { ["ParentBuildingPartId"] = "f3", ["BuildingPart"] = new JObject { ["Id"] = "r3", ["Name"] = "Loft", ["BuildingPartType"] = 1 } };
+        created = await _session.Client.Post<JObject>("api/v4/smart-home/building-parts", part);
+        Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
+        building = await _session.Client.Get<JObject>("api/v4/smart-home/building-parts");
+        Assert.Equal("Loft", (string)building.Body["BuildingParts"].Single(p => (string)p["Id"] == "f3")["BuildingParts"].Single()["Name"]);
+        part["ParentBuildingPartId"] = "r3";
+        part["BuildingPart"]["Id"] = "r4";
         Assert.Equal(HttpStatusCode.BadRequest, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);
         part["ParentBuildingPartId"] = "no-such-part";
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>("api/v4/smart-home/building-parts", part)).StatusCode);

@@ -182,7 +182,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 {
                     newBuildingPart.Index = parentBuildingPart.Index + 1; //New building part index increased by 1, such that it is placed on a lower level than the parent
 
-                    UpdateBuildingPart(grandparentBuildingPart); //Increase index of building parts that were on the same level behind the new building part
+                    UpdateBuildingPart(grandparentBuildingPart, false); //Increase index of building parts that were on the same level behind the new building part
                 }
                 _shlProvider.SaveBuildingPart(newBuildingPart, parentBuildingPart, _projectId);
             }
