@@ -145,7 +145,8 @@ public partial class SmartHomeController : ControllerBase
     {
         // Es darf nur auf Geräte zugegriffen werden, die im Smarthome-Modell enthalten sind
         if (_projectsService.Current.SmartHomeDevices.ContainsKey(device))
-            return new EDeviceType[] { EDeviceType.DoorIntercom, EDeviceType.GroupFunction }.Contains(_projectsService.Current.SmartHomeDevices[device].DeviceType);
+            // Door intercoms carry EDeviceType.DOOR_INTERCOM; group functions are GroupFunction devices of their group types.
+            return _projectsService.Current.SmartHomeDevices[device].DeviceType == EDeviceType.DOOR_INTERCOM || _projectsService.Current.SmartHomeDevices[device] is GroupFunction;
         return false;
     }
 

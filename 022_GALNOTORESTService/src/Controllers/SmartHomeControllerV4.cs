@@ -31,10 +31,11 @@ namespace GALNOTO.REST.Service.Controllers
             try
             {
                 var devs = _projectsService.Current.SmartHomeDevices.Values
-                    .Where(x => x.TradeAppObjectReferenceId == panelId)
+                    // A panel is assigned to a door intercom by its client setup (clients/register, device routes).
+                    .Where(x => x is DoorIntercomDevice door && door.ClientsSetup?.Any(s => s.ClientDevice?.Id == panelId) == true)
                     .Select(x => x as DoorIntercomDevice)
                     .ToList()
-                    .Select(x => x.SipConfigSettings)
+                    .Select(x => x.SipConfigSettingsOf(panelId))
                     .ToList();
 
                 if (devs.Count == 0)

@@ -269,10 +269,44 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
     }
 
     [Fact]
-    public async Task DeviceDocsAndDoorIntercomOfAnUnknownPanel()
+    public async Task DeviceDocsAndDoorIntercomsFoundByPanelAndMovedBetweenRooms()
     {
         var docs = await _session.Client.Get<JObject>("api/v4/smart-home/docs/devices");
         Assert.True(docs.IsSuccess, docs.StatusCode + " " + docs.ErrorMessage);
+
+        // A door intercom (EDeviceType.DoorIntercomDevice = 30, enabled as widget; 010 seeds no device type row for it),
+        // then two panels register: each gets its own entry in the door intercom's client setup, which its route reads.
+        AdminSession.Sql("INSERT IGNORE INTO `shl$device_type` (Id, Name) VALUES (30, 'DoorIntercomDevice'); " +
+            "INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (30, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
+        string tag = Guid.NewGuid().ToString("N")[..6];
+        var door = new JObject { ["type"] = "dooropener", ["Name"] = "Front door " + tag, ["Domain"] = "127.0.0.1", ["DoorWriteAddress"] = "1/3/1", ["ClientsSetup"] = new JArray() };
+        var created = await _session.Client.Post<JObject>("api/v4/smart-home/device", door);
+        Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
+        string[] panels = { "hall-" + tag, "kitchen-" + tag };
+        foreach (string panel in panels)
+        {
+            var registered = await _session.Client.Post<JObject>("api/v4/clients/register", new { Id = panel, Name = panel, Type = "Panel", Status = "Online", IpAddress = "127.0.0.1", HttpPort = 1 });
+            Assert.True(registered.IsSuccess, registered.StatusCode + " " + registered.ErrorMessage);
+        }
+        foreach (string panel in panels)
+        {
+            var settings = await _session.Client.Get<JArray>($"api/v4/smart-home/devices/door-intercom/{panel}");
+            Assert.True(settings.IsSuccess, settings.StatusCode + " " + settings.ErrorMessage);
+            Assert.Equal("127.0.0.1", (string)settings.Body.Single()["Domain"]);
+            Assert.Equal(panel, (string)settings.Body.Single()["ClientSetup"]["ClientDevice"]["Id"]);
+        }
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>("api/v4/smart-home/devices/door-intercom/no-such-panel")).StatusCode);
+
+        // A door intercom may be put into a room and moved; not from a room that does not hold it, and a switch not at all.
+        string id = (string)created.Body["Id"];
+        Assert.True((await _session.Client.Post<JObject>($"api/v4/smart-home/rooms/W1/devices/{id}", new JObject())).IsSuccess);
+        var moved = await _session.Client.Put<JObject>($"api/v4/smart-home/from-room/W1/move-device/{id}/to-room/f2", new JObject());
+        Assert.True(moved.IsSuccess, moved.StatusCode + " " + moved.ErrorMessage);
+        Assert.Contains(id, (await _session.Client.Get<JArray>("api/v4/smart-home/rooms/f2/devices")).Body.Select(d => (string)d));
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/W1/move-device/{id}/to-room/f2", new JObject())).StatusCode);
+        Guid lamp = await Create("Lamp D " + tag, "1/3/2", "1/3/3");
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>($"api/v4/smart-home/rooms/W1/devices/{lamp}", new JObject())).StatusCode);
+        foreach (string device in new[] { id, lamp.ToString() })
+            Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{device}")).IsSuccess);
     }
 }

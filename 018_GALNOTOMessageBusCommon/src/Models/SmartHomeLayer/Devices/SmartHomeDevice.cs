@@ -52,9 +52,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
 
         public int? IconId { get; set; }
 
-        /// <summary>Id of the client (panel) object this device is bound to, if any.</summary>
-        public string TradeAppObjectReferenceId { get; set; }
-
         public int? ImageId { get; set; }
 
         public string SecurePIN { get; set; }

@@ -46,14 +46,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
         public bool SingleSIPAccountSetup { get; set; }
         public List<SipAccountClientSetup> ClientsSetup { get; set; }
 
-        /// <summary>The SIP settings of this door intercom as clients read them.</summary>
-        [JsonIgnore]
-        public DoorIntercomSipSettings SipConfigSettings => new DoorIntercomSipSettings
+        /// <summary>The SIP settings of this door intercom as the given client (panel) reads them: its own account.</summary>
+        public DoorIntercomSipSettings SipConfigSettingsOf(string clientId) => new DoorIntercomSipSettings
         {
             Domain = Domain, CameraLink = CameraLink, LockInterval = LockInterval, StreamType = StreamType,
             UnlockHttpRequestUrl = UnlockHttpRequestUrl, UnlockDtmfCode = UnlockDtmfCode,
             UnlockDtmfKeyDuration = UnlockDtmfKeyDuration, RefreshRate = RefreshRate,
-            ClientSetup = ClientsSetup?.FirstOrDefault()
+            ClientSetup = ClientsSetup?.FirstOrDefault(s => s.ClientDevice?.Id == clientId)
         };
 
         /// <summary>
