@@ -1,3 +1,4 @@
+using System.IO.Compression;
 using System.Net;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json.Linq;
@@ -76,6 +77,24 @@ public sealed class IconRoutesTests : IClassFixture<AdminSession>
         }
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Delete<object>("api/v4/icons?iconId=999999")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>("api/v4/icons/zip?iconType=NoSuchType")).StatusCode);
+    }
+
+    [Fact]
+    public async Task PredefinedIconsZipIsServed()
+    {
+        // The zip the service ships (its output's IconRepository), put where the code reads it on Linux as the README says.
+        var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
+        string shipped = Path.Combine(testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName, "022_GALNOTORESTService", "bin",
+            testBin.Parent.Name, "net10.0", "IconRepository", "YouviIcon_icons.zip");
+        Directory.CreateDirectory("/etc/GALNOTO/certs/IconRepository");
+        File.Copy(shipped, "/etc/GALNOTO/certs/IconRepository/YouviIcon_icons.zip", true);
+        using (var icons = ZipFile.OpenRead(shipped))
+            Assert.Equal(new[] { "IconDoor.svg", "IconKey.svg" }, icons.Entries.Select(e => e.FullName).Order());
+        var zip = await _session.Client.HttpClient.GetAsync("api/v4/icons/zip?iconType=YouviIcon");
+        Assert.Equal(HttpStatusCode.OK, zip.StatusCode);
+        // 009's middleware sends it AES-encrypted as base64 text (which 003's file download cannot read yet): the
+        // zip's bytes padded to whole 16-byte blocks.
+        Assert.Equal((new FileInfo(shipped).Length / 16 + 1) * 16, Convert.FromBase64String(await zip.Content.ReadAsStringAsync()).Length);
     }
 
     [Fact]

@@ -17,7 +17,8 @@ namespace GALNOTO.IconRepository
     public static class VariantContants
     {
         public const string iconPath = "IconRepository";
-        public const string zipExtension = ".zip";
+        /// <summary>End of the name of an icon type's zip: &lt;type&gt;_icons.zip, as IconController names it when missing.</summary>
+        public const string zipExtension = "_icons.zip";
         public const string Predefined_icon_dark = ".svg";
         public const string Custom_icon_thumbnail = ".jpg";
         public const string predefinedThumbnail = "thumbnail";
