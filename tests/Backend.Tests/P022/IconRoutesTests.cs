@@ -90,11 +90,11 @@ public sealed class IconRoutesTests : IClassFixture<AdminSession>
         File.Copy(shipped, "/etc/GALNOTO/certs/IconRepository/YouviIcon_icons.zip", true);
         using (var icons = ZipFile.OpenRead(shipped))
             Assert.Equal(new[] { "IconDoor.svg", "IconKey.svg" }, icons.Entries.Select(e => e.FullName).Order());
-        var zip = await _session.Client.HttpClient.GetAsync("api/v4/icons/zip?iconType=YouviIcon");
+        string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+        var zip = await _session.Client.PerformGetRequestAndSaveToFile("api/v4/icons/zip", saved, new Dictionary<string, string> { ["iconType"] = "YouviIcon" });
         Assert.Equal(HttpStatusCode.OK, zip.StatusCode);
-        // 009's middleware sends it AES-encrypted as base64 text (which 003's file download cannot read yet): the
-        // zip's bytes padded to whole 16-byte blocks.
-        Assert.Equal((new FileInfo(shipped).Length / 16 + 1) * 16, Convert.FromBase64String(await zip.Content.ReadAsStringAsync()).Length);
+        Assert.Equal(File.ReadAllBytes(shipped), File.ReadAllBytes(saved));
+        File.Delete(saved);
     }
 
     [Fact]

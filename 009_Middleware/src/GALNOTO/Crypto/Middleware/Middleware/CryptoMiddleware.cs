@@ -93,7 +93,11 @@ namespace GALNOTO.Crypto.Middleware.Middleware
 
             if (buffer.Length > 0)
             {
-                byte[] encrypted = Encoding.UTF8.GetBytes(Encrypt(buffer.ToArray(), validation));
+                // Files (zip, images …) go as the encrypted bytes that 003's file download decrypts while it streams;
+                // everything else as the Base64 text its JSON reads decrypt.
+                string contentType = context.Response.ContentType ?? string.Empty;
+                bool isFile = contentType.Length > 0 && !contentType.Contains("json") && !contentType.StartsWith("text/");
+                byte[] encrypted = isFile ? EncryptBytes(buffer.ToArray(), validation) : Encoding.UTF8.GetBytes(Encrypt(buffer.ToArray(), validation));
                 context.Response.ContentLength = encrypted.Length;
                 await responseBody.WriteAsync(encrypted, 0, encrypted.Length);
             }
@@ -196,8 +200,13 @@ namespace GALNOTO.Crypto.Middleware.Middleware
 
         private static string Encrypt(byte[] plain, CryptoValidationResult validation)
         {
+            return Convert.ToBase64String(EncryptBytes(plain, validation));
+        }
+
+        private static byte[] EncryptBytes(byte[] plain, CryptoValidationResult validation)
+        {
             using var encryptor = validation.CryptoManager.CreateEncryptor();
-            return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+            return encryptor.TransformFinalBlock(plain, 0, plain.Length);
         }
 
         private static async Task WriteJson(HttpContext context, HttpStatusCode status, object value)
