@@ -242,10 +242,9 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
         var docs = await _session.Client.Get<JObject>("api/v4/smart-home/docs/devices");
         Assert.True(docs.IsSuccess, docs.StatusCode + " " + docs.ErrorMessage);
 
-        // A door intercom (EDeviceType.DoorIntercomDevice = 30, enabled as widget; 010 seeds no device type row for it),
-        // then two panels register: each gets its own entry in the door intercom's client setup, which its route reads.
-        AdminSession.Sql("INSERT IGNORE INTO `shl$device_type` (Id, Name) VALUES (30, 'DoorIntercomDevice'); " +
-            "INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (30, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
+        // A door intercom (EDeviceType.DoorIntercomDevice = 30, enabled as widget), then two panels register: each gets
+        // its own entry in the door intercom's client setup, which its route reads.
+        AdminSession.Sql("INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (30, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
         string tag = Guid.NewGuid().ToString("N")[..6];
         var door = new JObject { ["type"] = "dooropener", ["Name"] = "Front door " + tag, ["Domain"] = "127.0.0.1", ["DoorWriteAddress"] = "1/3/1", ["ClientsSetup"] = new JArray() };
         var created = await _session.Client.Post<JObject>("api/v4/smart-home/device", door);
