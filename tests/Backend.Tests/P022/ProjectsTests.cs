@@ -153,7 +153,12 @@ public sealed class ProjectsPasswordTests
             Assert.True(EtsFiles.WaitFor(() => (project = client.Get<List<JObject>>("api/v4/projects").Result.Body?.FirstOrDefault(p => (string)p["Name"] == "Locked house")) != null));
             Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
 
-            // An unknown id is refused; deleting a stored project ends in 010 (see the 022 README).
+            // Deleted over HTTP with its building tree (a floor under the building): gone from the list and the table;
+            // an unknown id is refused.
+            var deleted = await client.Delete<JObject>($"api/v4/projects/{project["Id"]}");
+            Assert.True(deleted.IsSuccess, deleted.ErrorMessage);
+            Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Locked house");
+            Assert.Equal(0L, P022Database.Scalar(database, "SELECT COUNT(*) FROM `knx$building_part`"));
             Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
         }
         finally

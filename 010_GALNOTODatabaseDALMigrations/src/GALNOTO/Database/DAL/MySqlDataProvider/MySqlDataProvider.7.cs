@@ -125,6 +125,12 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 					return;
 				}
 
+				// The building parts of the project and of its original point to their parent part with
+				// Restrict, which refuses the project's cascade; removed here, EF deletes them children
+				// first in the same SaveChanges.
+				entities.KnxBuildingParts.RemoveRange(entities.KnxBuildingParts.Where(b => b.GalnoToId == id || b.GalnoToId == project.OriginalGalnoToId));
+				entities.ShlBuildingParts.RemoveRange(entities.ShlBuildingParts.Where(b => b.GalnoToId == id || b.GalnoToId == project.OriginalGalnoToId));
+
 				// if the project has an original project
 				if (project.OriginalGalnoToId != null)
 				{
