@@ -4,6 +4,7 @@ using System.Text;
 using Backend.Tests.P010;
 using GALNOTO.InstallerWrapper.App.Helpers;
 using ICSharpCode.SharpZipLib.Zip;
+using Microsoft.AspNetCore.SignalR.Client;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
@@ -119,16 +120,30 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
     }
 
     [Fact]
-    public async Task UploadWithoutPartnerEndsAtTheCheck()
+    public async Task UploadedProjectIsImportedForAClientNamingItsSession()
     {
         using RestClientCrypto client = Client(_service.Host);
         string folder = Directory.CreateTempSubdirectory("p022-up-").FullName;
         string file = EtsFiles.KnxProj(folder, "Upload", Guid.NewGuid().ToString(), null);
-        // The controller needs a "Partner" header naming a crypto container cached under "Partner_<name>"; nothing
-        // caches one, so the import stops there (500) before the file is read.
-        var upload = await client.UploadFileAsync<JObject>("api/v4/projects", "file", "house.knxproj", file);
-        Assert.Equal(System.Net.HttpStatusCode.InternalServerError, upload.StatusCode);
-        Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+        int current = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        // Without a "Partner" header naming a crypto session the import stops before the file is read (500).
+        Assert.Equal(System.Net.HttpStatusCode.InternalServerError, (await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file)).StatusCode);
+
+        // The client names its own session and answers the hub's question whether to parse the ETS functions.
+        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
+        hub.On<string>("ReceiveMessageFromYouvi", async m =>
+        {
+            var question = JObject.Parse(m)["Message"];
+            if ((string)question?["Event"] == "etsparsing/request")
+                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "etsparsing/response", ["ObjectId"] = question["ObjectId"], ["Payload"] = false } }.ToString());
+        });
+        await hub.StartAsync();
+        client.HttpClient.DefaultRequestHeaders.Add("Partner", client.HttpClient.DefaultRequestHeaders.GetValues("ns_server_whisper_id").Single());
+        var upload = await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file);
+        Assert.True(upload.IsSuccess, upload.ErrorMessage);
+        Assert.Equal("Upload", (string)upload.Body["Project"]?["Name"]);
+        Assert.Contains((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+        Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
         Directory.Delete(folder, true);
     }
 }
