@@ -7,6 +7,7 @@ using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.AspNetCore.SignalR.Client;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
+using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
 using Xunit;
 
@@ -119,6 +120,25 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Equal("House", (string)parts.Body.Single()["Name"]);
     }
 
+    /// <summary>
+    /// Uploads a .knxproj as a client does: naming its own crypto session in the "Partner" header and answering the
+    /// import's questions over the hub (ETS functions not parsed, an update of a known project confirmed).
+    /// </summary>
+    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file)
+    {
+        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
+        hub.On<string>("ReceiveMessageFromYouvi", async m =>
+        {
+            var question = JObject.Parse(m)["Message"] as JObject;
+            if ((string)question?["Event"] is "etsparsing/request" or "update/project/request")
+                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "answer", ["ObjectId"] = question["ObjectId"], ["Payload"] = (string)question["Event"] == "update/project/request" } }.ToString());
+        });
+        await hub.StartAsync();
+        var headers = client.HttpClient.DefaultRequestHeaders;
+        if (!headers.Contains("Partner")) headers.Add("Partner", headers.GetValues("ns_server_whisper_id").Single());
+        return await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file);
+    }
+
     [Fact]
     public async Task UploadedProjectIsImportedForAClientNamingItsSession()
     {
@@ -129,17 +149,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         // Without a "Partner" header naming a crypto session the import stops before the file is read (500).
         Assert.Equal(System.Net.HttpStatusCode.InternalServerError, (await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file)).StatusCode);
 
-        // The client names its own session and answers the hub's question whether to parse the ETS functions.
-        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
-        hub.On<string>("ReceiveMessageFromYouvi", async m =>
-        {
-            var question = JObject.Parse(m)["Message"];
-            if ((string)question?["Event"] == "etsparsing/request")
-                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "etsparsing/response", ["ObjectId"] = question["ObjectId"], ["Payload"] = false } }.ToString());
-        });
-        await hub.StartAsync();
-        client.HttpClient.DefaultRequestHeaders.Add("Partner", client.HttpClient.DefaultRequestHeaders.GetValues("ns_server_whisper_id").Single());
-        var upload = await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file);
+        var upload = await Upload(client, file);
         Assert.True(upload.IsSuccess, upload.ErrorMessage);
         Assert.Equal("Upload", (string)upload.Body["Project"]?["Name"]);
         Assert.Contains((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
