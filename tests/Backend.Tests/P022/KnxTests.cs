@@ -229,6 +229,22 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     }
 
     [Fact]
+    public async Task LicencesAreListedAndAKeyIsRefused()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter bus = _services.Bus(ActivateLicenseResponseMessage.MessageTopic);
+        // The list asks the plugin service (not running here) for its plugins, which takes its timeout.
+        var licences = await client.Get<JArray>("api/v4/licenses");
+        Assert.True(licences.IsSuccess, licences.ErrorMessage);
+        var answers = Collect<ActivateLicenseResponseMessage>(bus, _ => true, 1);
+        // The licence manager refuses every key: answered false, over HTTP and on the bus.
+        var activated = await client.Post<JObject>("api/v4/license/activate", new { LicenseKey = "P022-NOT-A-KEY", ProductKey = "com.TaldaLor.YOUVI.Server.HVAC", HardwareKey = "p022-hardware" });
+        Assert.True(activated.IsSuccess, activated.ErrorMessage);
+        Assert.False((bool)activated.Body["Response"]);
+        Assert.False(Assert.Single(await answers).IsValidLicense);
+    }
+
+    [Fact]
     public async Task BusMonitorFilters()
     {
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
