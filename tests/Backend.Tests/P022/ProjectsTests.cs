@@ -4,8 +4,10 @@ using System.Text;
 using Backend.Tests.P010;
 using GALNOTO.InstallerWrapper.App.Helpers;
 using ICSharpCode.SharpZipLib.Zip;
+using Microsoft.AspNetCore.SignalR.Client;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
+using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
 using Xunit;
 
@@ -118,17 +120,40 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Equal("House", (string)parts.Body.Single()["Name"]);
     }
 
+    /// <summary>
+    /// Uploads a .knxproj as a client does: naming its own crypto session in the "Partner" header and answering the
+    /// import's questions over the hub (ETS functions not parsed, an update of a known project confirmed).
+    /// </summary>
+    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file)
+    {
+        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
+        hub.On<string>("ReceiveMessageFromYouvi", async m =>
+        {
+            var question = JObject.Parse(m)["Message"] as JObject;
+            if ((string)question?["Event"] is "etsparsing/request" or "update/project/request")
+                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "answer", ["ObjectId"] = question["ObjectId"], ["Payload"] = (string)question["Event"] == "update/project/request" } }.ToString());
+        });
+        await hub.StartAsync();
+        var headers = client.HttpClient.DefaultRequestHeaders;
+        if (!headers.Contains("Partner")) headers.Add("Partner", headers.GetValues("ns_server_whisper_id").Single());
+        return await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file);
+    }
+
     [Fact]
-    public async Task UploadWithoutPartnerEndsAtTheCheck()
+    public async Task UploadedProjectIsImportedForAClientNamingItsSession()
     {
         using RestClientCrypto client = Client(_service.Host);
         string folder = Directory.CreateTempSubdirectory("p022-up-").FullName;
         string file = EtsFiles.KnxProj(folder, "Upload", Guid.NewGuid().ToString(), null);
-        // The controller needs a "Partner" header naming a crypto container cached under "Partner_<name>"; nothing
-        // caches one, so the import stops there (500) before the file is read.
-        var upload = await client.UploadFileAsync<JObject>("api/v4/projects", "file", "house.knxproj", file);
-        Assert.Equal(System.Net.HttpStatusCode.InternalServerError, upload.StatusCode);
-        Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+        int current = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        // Without a "Partner" header naming a crypto session the import stops before the file is read (500).
+        Assert.Equal(System.Net.HttpStatusCode.InternalServerError, (await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", file)).StatusCode);
+
+        var upload = await Upload(client, file);
+        Assert.True(upload.IsSuccess, upload.ErrorMessage);
+        Assert.Equal("Upload", (string)upload.Body["Project"]?["Name"]);
+        Assert.Contains((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Upload");
+        Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
         Directory.Delete(folder, true);
     }
 }
@@ -153,7 +178,12 @@ public sealed class ProjectsPasswordTests
             Assert.True(EtsFiles.WaitFor(() => (project = client.Get<List<JObject>>("api/v4/projects").Result.Body?.FirstOrDefault(p => (string)p["Name"] == "Locked house")) != null));
             Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
 
-            // An unknown id is refused; deleting a stored project ends in 010 (see the 022 README).
+            // Deleted over HTTP with its building tree (a floor under the building): gone from the list and the table;
+            // an unknown id is refused.
+            var deleted = await client.Delete<JObject>($"api/v4/projects/{project["Id"]}");
+            Assert.True(deleted.IsSuccess, deleted.ErrorMessage);
+            Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Locked house");
+            Assert.Equal(0L, P022Database.Scalar(database, "SELECT COUNT(*) FROM `knx$building_part`"));
             Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
         }
         finally
