@@ -125,8 +125,8 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
         // The database service stored what passed the bus; the history reads it back.
         JToken history = null;
         Assert.True(EtsFiles.WaitFor(() => (history = client.Post<JToken>("api/v4/telegrams", new { Offset = 0, Count = 50 }).Result.Body)?["Messages"]?.Count() >= 3, 15));
-        // The zip export answers a file, which the crypto client cannot read as JSON (the answer is not checked here).
-        await Assert.ThrowsAsync<Newtonsoft.Json.JsonReaderException>(() => client.Post<JToken>("api/v4/zip-export", new { Offset = 0, Count = 50 }));
+        // The zip export answers a file (encrypted bytes), which the crypto client's JSON read cannot decode.
+        await Assert.ThrowsAsync<FormatException>(() => client.Post<JToken>("api/v4/zip-export", new { Offset = 0, Count = 50 }));
 
         // The test generator: a year of hourly telegrams (dated back) onto the bus.
         var generated = Collect<BelriniaTelegramMessage>(adapter, t => t.BelriniaTelegram.TimeStamp < DateTime.UtcNow.AddHours(-1), 100, 30);

@@ -156,6 +156,26 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
         Directory.Delete(folder, true);
     }
+
+    [Fact]
+    public async Task ReuploadedProjectIsMergedAndKeepsTheUsersName()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        string folder = Directory.CreateTempSubdirectory("p022-reup-").FullName;
+        string file = EtsFiles.KnxProj(folder, "Again", Guid.NewGuid().ToString(), null);
+        int current = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        int id = (int)(await Upload(client, file)).Body["Project"]["Id"];
+        Assert.True((await client.Put<JObject>("api/v4/projects", new { Id = id, Name = "Again, renamed" })).IsSuccess);
+
+        // The same project (its Guid) again: confirmed as an update, ProjectUpdater merges it into the stored one.
+        var update = await Upload(client, file);
+        Assert.True(update.IsSuccess, update.ErrorMessage);
+        Assert.True((bool)update.Body["IsUpdate"]);
+        Assert.Equal("Again, renamed", (string)(await client.Get<JObject>($"api/v4/projects/{id}")).Body["Name"]);
+        Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+        Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
+        Directory.Delete(folder, true);
+    }
 }
 
 /// <summary>A password-protected ETS project from the installer.</summary>

@@ -21,5 +21,9 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         }
 
         public override string ToString() => $"{Address} ({Description})";
+
+        public override bool Equals(object obj) => obj is GroupAddressDTO other && other.Address == Address;
+
+        public override int GetHashCode() => Address?.GetHashCode() ?? 0;
     }
 }

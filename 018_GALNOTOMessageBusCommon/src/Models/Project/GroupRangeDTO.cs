@@ -12,5 +12,9 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public IList<GroupRangeDTO> GroupRanges { get; set; } = new List<GroupRangeDTO>();
 
         public override string ToString() => $"{Name} [{RangeStart}-{RangeEnd}]";
+
+        public override bool Equals(object obj) => obj is GroupRangeDTO other && other.RangeStart == RangeStart && other.RangeEnd == RangeEnd;
+
+        public override int GetHashCode() => (RangeStart, RangeEnd).GetHashCode();
     }
 }

@@ -81,6 +81,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                             transaction.Commit();
                             new ProjectEntityDataHelper().MapProjectEntity(projectModel, projectEntity, youviClientDevices);
                             db.SaveChanges();
+#if OTHER_VERSION // tables of another schema: this build's migrations have no KnxGroupAddressMembershipStates, YouviClientDevices or DeviceValueChanges keyed by project
                             // The {0} placeholders are sent as a database parameter, not pasted
                             // into the SQL text. These deletes run after the mapped data is saved
                             // and remove rows keyed by this project's id.
@@ -91,6 +92,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                             db.Database.ExecuteSqlRaw(
                                 ";DELETE FROM `DeviceValueChanges` WHERE `GalnoToId`={0};"
                                 , projectEntity.Id);
+#endif
                         }
                         catch (Exception ex)
                         {
