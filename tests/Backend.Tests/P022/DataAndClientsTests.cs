@@ -9,6 +9,15 @@ namespace Backend.Tests.P022;
 public sealed class DataAndClientsFixture : P022ServiceFixture
 {
     public DataAndClientsFixture() : base("youvi_p022_h3_data_" + Backend.Tests.P010.YouviTestDatabase.CheckoutName) { }
+
+    /// <summary>The scripts link a test made to this checkout: removed at the end, as it dangles once the checkout is gone.</summary>
+    public string MadeLink { get; set; }
+
+    public override void Dispose()
+    {
+        base.Dispose();
+        if (MadeLink != null) File.Delete(MadeLink);
+    }
 }
 
 /// <summary>
@@ -89,6 +98,7 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         {
             Directory.CreateDirectory(Path.GetDirectoryName(scripts)!);
             Directory.CreateSymbolicLink(scripts, built);
+            _service.MadeLink = scripts;
         }
         using var client = await _service.Login();
         string version = (await client.Get<string>("api/v4/linux/version")).Body!;

@@ -24,7 +24,7 @@ public sealed class AdminSession : IDisposable
 {
     private const string Password = "p022-h7-secret";
     private readonly string _user = "p022h7" + Guid.NewGuid().ToString("N")[..8];
-    private static readonly string Database = "youvi_p022_h7_" + YouviTestDatabase.CheckoutName;
+    public static readonly string Database = "youvi_p022_h7_" + YouviTestDatabase.CheckoutName;
 
     private readonly MessageBusTestHost _bus;
     public RestServiceHost Host { get; }
@@ -263,6 +263,20 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
             Assert.Equal(panel, (string)settings.Body.Single()["ClientSetup"]["ClientDevice"]["Id"]);
         }
         Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Get<object>("api/v4/smart-home/devices/door-intercom/no-such-panel")).StatusCode);
+        // The assignments are stored: a second service started on the same database loads them with the door intercom.
+        var (hash, salt) = StoredPassword.Of("p022-reload");
+        AdminSession.Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)", ("@u", "reload" + tag), ("@p", hash), ("@s", salt));
+        using (var again = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = AdminSession.Database, ["YOUVI_DB_HOST"] = "127.0.0.1" }))
+        using (var client = new RestClientCrypto(again.BaseAddress).InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", "reload" + tag, "p022-reload", "api/v4/users/refresh-token"))
+        {
+            Assert.True((await client.InitializeLogin(true)).IsSuccess);
+            foreach (string panel in panels)
+            {
+                var settings = await client.Get<JArray>($"api/v4/smart-home/devices/door-intercom/{panel}");
+                Assert.True(settings.IsSuccess, settings.StatusCode + " " + settings.ErrorMessage);
+                Assert.Equal(panel, (string)settings.Body.Single()["ClientSetup"]["ClientDevice"]["Id"]);
+            }
+        }
 
         // A door intercom may be put into a room and moved; not from a room that does not hold it, and a switch not at all.
         string id = (string)created.Body["Id"];

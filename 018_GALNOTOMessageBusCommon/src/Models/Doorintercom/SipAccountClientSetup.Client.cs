@@ -1,13 +1,20 @@
+using Newtonsoft.Json;
+
 namespace GALNOTO.MessageBus.Common.Models.Doorintercom
 {
     /// <summary>The SIP account a client device answers the door intercom with, and its call settings.</summary>
     public partial class SipAccountClientSetup
     {
-        public string ClientMac { get; set; }
+        /// <summary>The client's id (the MAC it registers with), under the name 010 stores the setup by.</summary>
+        [JsonIgnore]
+        public string ClientMac => ClientDevice?.Id;
 
-        public string SipName { get; set; }
+        /// <summary>The SIP user and password under the names 010 stores them by.</summary>
+        [JsonIgnore]
+        public string SipName => UserName;
 
-        public string SipPassword { get; set; }
+        [JsonIgnore]
+        public string SipPassword => Password;
 
         public int? ClientVolume { get; set; }
 

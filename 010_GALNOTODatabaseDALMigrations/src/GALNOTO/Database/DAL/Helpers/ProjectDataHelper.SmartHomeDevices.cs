@@ -4,9 +4,11 @@ using System.Linq;
 using TaldaLor.API;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Database.DAL.Models;
+using GALNOTO.MessageBus.Common.Models.Doorintercom;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 
 namespace GALNOTO.Database.DAL.Helpers
@@ -15,7 +17,7 @@ namespace GALNOTO.Database.DAL.Helpers
     /// Rebuilds the bus devices of a project from their shl$device rows: the datapoints (group
     /// address, datapoint type, flags, role) and the setups go through the device factory the
     /// services use. Device types without a factory method here (plugin devices, buttons, cameras,
-    /// intercoms, groups ...) are left out and logged.
+    /// groups ...) are left out and logged.
     /// </summary>
     internal partial class ProjectDataHelper
     {
@@ -41,7 +43,8 @@ namespace GALNOTO.Database.DAL.Helpers
             DeviceDatapoint Role(params EDatapointRole[] roles) => datapoints.FirstOrDefault(dp => roles.Contains(dp.DatapointRole));
             DeviceDatapoint First() => datapoints.FirstOrDefault();
             var name = entity.Name;
-            if (datapoints.Count == 0)
+            // A door intercom may open its door over SIP alone, without a bus address.
+            if (datapoints.Count == 0 && entity.ShlDeviceDoorIntercomSetup == null)
             {
                 deviceLog.Warn("Device {0} could not be rebuilt: it has no datapoints", entity.Guid);
                 return null;
@@ -112,6 +115,14 @@ namespace GALNOTO.Database.DAL.Helpers
                         break;
                     case EDeviceType.Ventilation:
                         device = factory.CreateVentilation(name, entity.ShlIconId, datapoints);
+                        break;
+                    case EDeviceType.DoorIntercomDevice:
+                        // Each client setup gives back the client device (panel or app) it links, with its SIP account.
+                        var door = entity.ShlDeviceDoorIntercomSetup;
+                        device = factory.CreateDoorIntercom(name, Role(EDatapointRole.WRITE), door?.LockInterval, door?.Domain, door?.CameraLink, (ECameraStreamType)(door?.ShlCameraStreamTypeId ?? 0),
+                            door?.UnlockHttpRequestUrl, door?.UnlockDtmfCode, door?.UnlockDtmfKeyDuration, door?.RefreshRate, door?.SingleSIPAccountSetup ?? false,
+                            door?.YouviClientDevices.Select(c => new SipAccountClientSetup { ClientDevice = YouviClientDeviceMapper.Map(c.Client), UserName = c.SipName, Password = c.SipPassword,
+                                ClientVolume = c.ClientVolume, ConnectionTimeout = c.ConnectionTimeout, AutoAcceptDelay = c.AutoAcceptDelay }).ToList() ?? new List<SipAccountClientSetup>());
                         break;
                     default:
                         deviceLog.Info("Device {0} of type {1} is not rebuilt from the database", entity.Guid, (EDeviceType)entity.ShlDeviceTypeId);

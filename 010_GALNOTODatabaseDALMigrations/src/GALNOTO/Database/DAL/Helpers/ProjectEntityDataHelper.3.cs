@@ -86,6 +86,7 @@ namespace GALNOTO.Database.DAL.Helpers
 
                 // The intercom setup is loaded through its join table down to each client, so
                 // callers get the linked client devices without further queries.
+                case EDeviceType.DoorIntercomDevice: // DOOR_INTERCOM, the type the door intercoms of this build carry
                 case EDeviceType.DoorIntercom:
                     return youviEntities.ShlDevices
                         .Include(d => d.ShlDeviceDoorIntercomSetup) // ✅ Load setup
