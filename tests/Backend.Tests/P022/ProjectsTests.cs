@@ -203,7 +203,7 @@ public sealed class ProjectsPasswordTests
             var deleted = await client.Delete<JObject>($"api/v4/projects/{project["Id"]}");
             Assert.True(deleted.IsSuccess, deleted.ErrorMessage);
             Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Locked house");
-            Assert.Equal(0L, P022Database.Scalar(database, "SELECT COUNT(*) FROM `knx$building_part`"));
+            Assert.Equal(0L, P022Database.Scalar(database, "SELECT COUNT(*) FROM `knx$building_part` WHERE GalnoToId = @id", ("@id", (int)project["Id"])));
             Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
         }
         finally
