@@ -254,6 +254,7 @@ namespace TaldaLor.ETS.Project.Import
         {
             var function = new EtsFunction
             {
+                Id = Attr(e, "Id"),
                 Name = Attr(e, "Name"),
                 Type = Attr(e, "Type"),
                 Comment = Attr(e, "Comment"),

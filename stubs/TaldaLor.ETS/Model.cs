@@ -128,6 +128,7 @@ namespace TaldaLor.ETS.Project.Import.Model
 
     public class EtsFunction
     {
+        public string Id { get; set; }
         public string Name { get; set; }
         public string Type { get; set; }
         public string Comment { get; set; }

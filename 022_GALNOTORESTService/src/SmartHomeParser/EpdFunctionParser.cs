@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Configuration;
+using ConfigurationManager = System.Configuration.ConfigurationManager;
 using System.Collections.Concurrent;
 using GALNOTO.MessageBus.Common.Models.Project;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
@@ -24,6 +25,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// Each name list is read once when the type initializes; a missing key throws there and
         /// makes every later use of this class fail.
         /// </summary>
+#if OBFUSCATED // hidden name, left undecoded
         static string[] MarkedDeviceNames = ConfigurationManager.AppSettings[Encoding.UTF8.GetString(NZDFh.PcAmhhXXXdfFa(new byte[] { 
     87, 53, 247, 130, 215, 233, 8, 51, 134 
 }, new byte[] { 
@@ -31,7 +33,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 }))].Split(new Char[] { 
     ',' 
     });
+#else
+        static string[] MarkedDeviceNames = []; // hidden settings key: no setting is found, so the list is empty
+#endif
 
+#if OBFUSCATED // hidden name, left undecoded
         static string[] FunctionNameFilters = ConfigurationManager.AppSettings[Encoding.UTF8.GetString(NZDFh.PcAmhhXXXdfFa(new byte[] { 
   49, 55, 111, 85, 52, 43, 139, 28, 125 
 }, new byte[] { 
@@ -39,6 +45,10 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 }))].Split(new Char[] { 
             ',' 
     });
+#else
+        static string[] FunctionNameFilters = []; // hidden settings key: no setting is found, so the list is empty
+#endif
+#if OBFUSCATED // hidden name, left undecoded
         static string[] PerChannelDeviceNames = ConfigurationManager.AppSettings[Encoding.UTF8.GetString(NZDFh.PcAmhhXXXdfFa(new byte[] { 
   136, 51, 221, 145, 215, 114, 11, 22, 255 
 }, new byte[] { 
@@ -46,6 +56,9 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 }))].Split(new Char[] { 
             ',' 
     });
+#else
+        static string[] PerChannelDeviceNames = []; // hidden settings key: no setting is found, so the list is empty
+#endif
 
         private static EpdDatapoint CreateDatapoint(DatapointDTO datapointDto)
         {
@@ -63,10 +76,13 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             epdDatapoint.ChannelId = datapointDto.ChannelId;
             epdDatapoint.UpdateFlag = datapointDto.UpdateFlag;
             epdDatapoint.WriteFlag = datapointDto.WriteFlag;
-            epdDatapoint.ChannelNumber = datapointDto.ChannelNumber;
+            epdDatapoint.ChannelNumber = Convert.ToInt32(datapointDto.ChannelNumber);
             epdDatapoint.ReadOnInitFlag = datapointDto.ReadOnInitFlag;
             epdDatapoint.CommunicationFlag = datapointDto.CommunicationFlag;
             epdDatapoint.ObjectFunction = datapointDto.Function;
+            // A write-only object receives (Input), a send-only one sends (Output)
+            epdDatapoint.Direction = datapointDto.WriteFlag == datapointDto.TransmitFlag ? ECommunicationDirection.UNKNOWN
+                : datapointDto.WriteFlag ? ECommunicationDirection.Input : ECommunicationDirection.Output;
             return epdDatapoint;
         }
 
@@ -87,11 +103,15 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         private static EpdFunction CreateFunction(DeviceDTO deviceDto)
         {
             EpdFunction epdFunction = new EpdFunction();
+#if OBFUSCATED // hidden name, left undecoded
             epdFunction.Name = deviceDto.Name + QiEYCvqfgpCPszarZ.lmFfEPNcwfCAj(new byte[] { 
   27, 2 
 }, new byte[] { 
   115, 124, 106, 29, 6, 116, 188, 25 
 }) + deviceDto.Description;
+#else
+            epdFunction.Name = deviceDto.Name; // the separator before the description is a hidden string
+#endif
             epdFunction.DeviceId = deviceDto.Id;
             epdFunction.DeviceAddress = deviceDto.PhysicalAddress.Address;
             // Only datapoints whose type is supported become part of the function.
@@ -141,11 +161,15 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             }
             catch (Exception ex)
             {
+#if OBFUSCATED // hidden name, left undecoded
                 LogManager.Error(Encoding.UTF8.GetString(NZDFh.PcAmhhXXXdfFa(new byte[] { 
   198, 57, 212, 37, 5, 229 
 }, new byte[] { 
   166, 85, 161, 81, 105, 151, 57, 102 
 })), ex, deviceDto.PhysicalAddress.Address);
+#else
+                LogManager.Error(ex.Message, ex, deviceDto.PhysicalAddress?.Address); // the message text is a hidden string
+#endif
             }
             return functions;
         }

@@ -5,6 +5,7 @@ using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using GALNOTO.REST.Service.SmartHomeParser;
+using TaldaLor.API.Model;
 
 namespace GALNOTO.REST.Service.SmartHomeParser
 {

@@ -100,6 +100,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             return datapoint.DatapointType.ID == "8.001";
         }
 
+#if OTHER_VERSION // binary sensor of another build (device class, base line, update interval, url and durations, which this build's KnxBinarySensor has not); GetSimpleDevices builds this build's binary sensor
         /// <summary>
         /// Create binary knx object from epd data.
         /// </summary>
@@ -113,8 +114,9 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             // The group address description becomes the device name. transmitFlag is forced false
             // and the role is STATE, so the sensor only reports and never sends; readFlag keeps
             // the imported value.
-            return deviceFactory.CreateBinarySensor(name: groupaddress.Description, deviceClass: "unknown", baseLine: "forwardDirection", cyclicUpdateInterval: null, url: null, stateDuration: null, sendDuration: null, datapoint: new DeviceDatapoint(groupaddress: groupaddress.Address, datapointType: datapoint.DatapointType, readFlag: datapoint.ReadFlag, transmitFlag: false, role: EDatapointRole.STATE));
+            return deviceFactory.CreateBinarySensor(name: groupaddress.Description, deviceClass: "unknown", baseLine: "forwardDirection", cyclicUpdateInterval: null, url: null, stateDuration: null, sendDuration: null, feedbackDatapoint: new DeviceDatapoint(groupaddress.Address, datapoint.DatapointType, datapoint.ReadFlag, false, EDatapointRole.STATE));
         }
+#endif
 
         /// <summary>
         /// Create humidity knx object from epd data.
@@ -124,7 +126,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             // Throws like the binary sensor when no 9.007 datapoint or address exists.
             var datapoint = epdFunction.Datapoints.First(on => on.DatapointType.ID == "9.007");
             var groupaddress = datapoint.GroupAddresses.First();
-            return deviceFactory.CreateHumiditySensor(name: groupaddress.Description, datapoint: new DeviceDatapoint(groupaddress: groupaddress.Address, datapointType: datapoint.DatapointType, readFlag: datapoint.ReadFlag, transmitFlag: false, role: EDatapointRole.STATE));
+            return deviceFactory.CreateHumiditySensor(name: groupaddress.Description, feedbackDatapoint: new DeviceDatapoint(groupaddress.Address, datapoint.DatapointType, datapoint.ReadFlag, false, EDatapointRole.STATE));
         }
 
         /// <summary>
@@ -135,7 +137,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             // Throws like the binary sensor when no 5.001 datapoint or address exists.
             var datapoint = epdFunction.Datapoints.First(on => on.DatapointType.ID == "5.001");
             var groupaddress = datapoint.GroupAddresses.First();
-            return deviceFactory.CreatePercentageSensor(name: groupaddress.Description, datapoint: new DeviceDatapoint(groupaddress: groupaddress.Address, datapointType: datapoint.DatapointType, readFlag: datapoint.ReadFlag, transmitFlag: false, role: EDatapointRole.STATE));
+            return deviceFactory.CreatePercentageSensor(name: groupaddress.Description, feedbackDatapoint: new DeviceDatapoint(groupaddress.Address, datapoint.DatapointType, datapoint.ReadFlag, false, EDatapointRole.STATE));
         }
 
         /// <summary>
@@ -147,7 +149,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             var datapoint = epdFunction.Datapoints.First(on => on.DatapointType.ID == "8.005");
             var groupaddress = datapoint.GroupAddresses.First();
             // Values are shown as hours, minutes and seconds.
-            return deviceFactory.CreateTimeSensor(name: groupaddress.Description, datapoint: new DeviceDatapoint(groupaddress: groupaddress.Address, datapointType: datapoint.DatapointType, readFlag: datapoint.ReadFlag, transmitFlag: false, role: EDatapointRole.STATE), valueFormat: ETimeFormat.HourMinSec);
+            return deviceFactory.CreateTimeSensor(name: groupaddress.Description, feedbackDatapoint: new DeviceDatapoint(groupaddress.Address, datapoint.DatapointType, datapoint.ReadFlag, false, EDatapointRole.STATE), timeFormat: ETimeFormat.HourMinSec);
         }
     }
 }

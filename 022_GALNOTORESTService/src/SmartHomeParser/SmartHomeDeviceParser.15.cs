@@ -64,8 +64,10 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 			newPart.IconId = GetIconId(part);
 			newPart.BuildingPartType = IsFloor(part.Type) ? EBuildingPartType.Floor : EBuildingPartType.Room;
 
+#if OBFUSCATED // hidden name (the icon table abw), left undecoded
 			if (iconProvider != null)
 				newPart.ImageId = SetBuildingPartImageId(part, iconProvider);
+#endif
 
 			newPart.SubBuildingParts = new List<EpdBuildingPart>();
 
@@ -162,12 +164,15 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 					break;
 			}
 
+#if OBFUSCATED // hidden name, left undecoded
 			abt.Warn("Could not find correnct icon for iconId {0}!", part.IconId);
+#endif
 			// Both an unmatched id and an id missing from every branch end here with the lightbulb
 			// icon. Only a null id gets Unknown.
 			return (int)EEpdIcon.Lightbulb;
 		}
 
+#if OBFUSCATED // hidden name (the icon table abw), left undecoded: without it no image is known for a building part
 		private static int SetBuildingPartImageId(BuildingPartDTO part, IIconProvider iconResource)
 		{
 			string res;
@@ -188,6 +193,8 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
 			return icon.Id;
 		}
+
+#endif
 
 		private static HashSet<Guid> GetDevicesInRoom(BuildingPartDTO room, IEnumerable<SmartHomeDevice> smartHomeDevices,
 			HashSet<Guid> assignedDeviceIds, List<FunctionBuildingPartModel> functions, List<DeviceBuildingPartModel> devices)

@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // Results go into a HashSet, so a device that matches several branches below only
                 // adds models the set does not already hold.
                 if (deviceDto.Contains<DPTAbsoluteColourTemperature>())
-                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices);
+                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, maxGaLengthLookup, allAutomatedGas, deviceFactory);
 
                 // Only an RGBW device counts: exactly four writable-only scaling datapoints, an
                 // RGBW datapoint and no RGB datapoint.
@@ -56,7 +56,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (!deviceDto.Contains<DPTColourRGB>())
                     {
                         if (deviceDto.Contains<DPTColourRGBW>()) 
-                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices);
+                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, maxGaLengthLookup, allAutomatedGas, deviceFactory);
                     }
                 }
                     

@@ -9,6 +9,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 {
     public partial class SmartHomeDeviceParser
     {
+#if OTHER_VERSION // brightness weather station of another build (CreateWeatherStation with a manufacturer and brightness datapoints by role text); this build's station (temperature, wind, humidity, direction) is built in SmartHomeDeviceParser.Join.cs
         /// <summary>
         /// Builds a weather station from the datapoints of one function. A BRIGHTNESS_VALUE
         /// datapoint with at least one group address is required, or First throws
@@ -66,6 +67,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 brightnessValue, brightnessSensor: brightnessHigher,
                 brightnessHigher: brightnessLower, brightnessLower: null);
         }
+#endif
 
         /// <summary>
         /// Builds a room temperature control. The datapoints must include a TemperatureActual role,

@@ -1,4 +1,5 @@
 using System.Text.Json;
+using TaldaLor.API.Model;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;

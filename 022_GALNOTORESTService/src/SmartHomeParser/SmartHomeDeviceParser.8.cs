@@ -182,11 +182,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // WriteFlag true. The flags are set here as shown and are not taken from the
                 // source datapoint.
                 cmdDatapoint = new(
-                        Address: cmdAdr,
-                        DatapointType: cmd!.DatapointType,
-                        ReadFlag: cmd.ReadFlag,
-                        WriteFlag: false,
-                        Role: EDatapointRole.COMMAND
+                        cmdAdr,
+                        cmd!.DatapointType,
+                        cmd.ReadFlag,
+                        false,
+                        EDatapointRole.COMMAND
                     );
 
                 // Without a status datapoint, feedback falls back to the command address and the
@@ -199,11 +199,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // The feedback datapoint always takes the command's datapoint type, even when its
                 // address comes from a separate status datapoint.
                 DeviceDatapoint feedbackDatapoint = new(
-                        Address: statusAdr,
-                        DatapointType: cmd.DatapointType,
-                        ReadFlag: readFlagStatusDatapoint,
-                        WriteFlag: true,
-                        Role: EDatapointRole.FEEDBACK
+                        statusAdr,
+                        cmd.DatapointType,
+                        readFlagStatusDatapoint,
+                        true,
+                        EDatapointRole.FEEDBACK
                     );
 
                 DeviceDatapoint? absoluteStatusDatapoint = null;
@@ -214,10 +214,10 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     EpdGroupAddress absoluteStatusDatapointGroupaddress = absoluteStatus.GroupAddresses.Single(e => e.AddressType == EAddressType.FEEDBACK);
                     absoluteStatusDatapoint = new DeviceDatapoint(
                         absoluteStatusDatapointGroupaddress.Address,
-                        DatapointType: absoluteStatus.DatapointType,
+                        absoluteStatus.DatapointType,
                         absoluteStatus.ReadFlag,
                         false,
-                        Role: EDatapointRole.FEEDBACK);
+                        EDatapointRole.FEEDBACK);
                 }
 
 
@@ -225,22 +225,22 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 if (color != null)
                 {
                     statusdatapoint = new DeviceDatapoint(
-                        Address: GetMainAddress(color, idGroupAddressMapping),
-                        DatapointType: color.DatapointType,
-                        ReadFlag: color.ReadFlag,
-                        WriteFlag: false,
-                        Role: EDatapointRole.COMMAND);
+                        GetMainAddress(color, idGroupAddressMapping),
+                        color.DatapointType,
+                        color.ReadFlag,
+                        false,
+                        EDatapointRole.COMMAND);
                 }
 
                 DeviceDatapoint? redFeedbackdatapoint = null;
                 if (redFeedback != null)
                 {
                     redFeedbackdatapoint = new DeviceDatapoint(
-                        Address: GetMainAddress(redFeedback, idGroupAddressMapping),
-                        DatapointType: redFeedback.DatapointType,
-                        ReadFlag: redFeedback.ReadFlag,
-                        WriteFlag: false,
-                        Role: EDatapointRole.FEEDBACK_RED);
+                        GetMainAddress(redFeedback, idGroupAddressMapping),
+                        redFeedback.DatapointType,
+                        redFeedback.ReadFlag,
+                        false,
+                        EDatapointRole.FEEDBACK_RED);
                 }
 
 
@@ -250,11 +250,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // Green feedback is always created as readable and writable, unlike red
                     // feedback, which keeps the source read flag and no write flag.
                     greenFeedbackdatapoint = new DeviceDatapoint(
-                        Address: GetMainAddress(greenFeedback, idGroupAddressMapping),
-                        DatapointType: greenFeedback.DatapointType,
-                        ReadFlag: true,
-                        WriteFlag: true,
-                        Role: EDatapointRole.FEEDBACK_GREEN);
+                        GetMainAddress(greenFeedback, idGroupAddressMapping),
+                        greenFeedback.DatapointType,
+                        true,
+                        true,
+                        EDatapointRole.FEEDBACK_GREEN);
                 }
 
                 // The name stays empty unless an absolute datapoint exists or a multi-channel or
@@ -312,8 +312,8 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     bool feedbackReadFlagDatapoint = relative!.ReadFlag;
                     // The relative feedback takes its address from the relative datapoint (first
                     // group address) but its type from the absolute datapoint.
-                    relativeStatusDatapointFeedback = new DeviceDatapoint(Address: absoluteStatusAddress, DatapointType: absoluteStatus!.DatapointType,
-                        ReadFlag: feedbackReadFlagDatapoint, WriteFlag: true, Role: EDatapointRole.FEEDBACK);
+                    relativeStatusDatapointFeedback = new DeviceDatapoint(absoluteStatusAddress, absoluteStatus!.DatapointType,
+                        feedbackReadFlagDatapoint, true, EDatapointRole.FEEDBACK);
                     lightDatapoints.AddRange(new List<DeviceDatapoint> { cmdDatapoint, feedbackDatapoint, absoluteStatusDatapoint, relativeStatusDatapointFeedback });
                     if (redFeedbackdatapoint != null)
                         lightDatapoints.Add(redFeedbackdatapoint);
@@ -332,7 +332,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // Any exception, including null dereferences and Single/First failures above, is
                 // logged as a warning and produces an empty set, so the caller just sees no
                 // device.
+#if OBFUSCATED // hidden name, left undecoded
                 abt.Warn("Could not create color light", e);
+#else
+                Logger.Warn("Could not create color light", e);
+#endif
                 // A new empty set is returned rather than a partly filled deviceList.
                 return new HashSet<KnxRGBLight>();
             }

@@ -133,7 +133,11 @@ public partial class SmartHomeDeviceParser
         {
             // Requires the mode datapoint type and at least one group address. A datapoint with no
             // addresses is never treated as a mode datapoint, whatever its flags or name.
+#if OBFUSCATED // hidden name, left undecoded
             return datapoint.DatapointType.ID == StringTable.Get(23685) && datapoint.GroupAddresses.Count > 0;
+#else
+            return false; // the type id is a hidden string: no datapoint type is known to match
+#endif
         }
 
         internal bool IsWritableModeDatapoint(EpdDatapoint datapoint)
@@ -153,7 +157,11 @@ public partial class SmartHomeDeviceParser
             // Group addresses are required here as in the mode check. The setpoint-by-name and
             // setpoint-by-object-function checks further down test only flags and text, not the
             // type.
+#if OBFUSCATED // hidden name, left undecoded
             return datapoint.DatapointType.ID == StringTable.Get(24416) && datapoint.GroupAddresses.Count > 0;
+#else
+            return false; // the type id is a hidden string: no datapoint type is known to match
+#endif
         }
 
         internal bool IsWritableSetpoint1ByName(EpdDatapoint datapoint)
@@ -182,8 +190,12 @@ public partial class SmartHomeDeviceParser
         {
             // Either of two datapoint type IDs is accepted, and at least one group address is
             // still required.
+#if OBFUSCATED // hidden name, left undecoded
             return (datapoint.DatapointType.ID == StringTable.Get(24410) || datapoint.DatapointType.ID == StringTable.Get(24404))
                 && datapoint.GroupAddresses.Count > 0;
+#else
+            return false; // the type id is a hidden string: no datapoint type is known to match
+#endif
         }
 
         internal bool IsWritableSetpoint2ByName(EpdDatapoint datapoint)
@@ -229,7 +241,11 @@ public partial class SmartHomeDeviceParser
         {
             // Each setpoint type check takes one fixed type ID, so one datapoint passes only the
             // type checks whose ID equals its own.
+#if OBFUSCATED // hidden name, left undecoded
             return datapoint.DatapointType.ID == StringTable.Get(24398) && datapoint.GroupAddresses.Count > 0;
+#else
+            return false; // the type id is a hidden string: no datapoint type is known to match
+#endif
         }
 
         internal bool IsWritableSetpoint3ByName(EpdDatapoint datapoint)
@@ -252,7 +268,11 @@ public partial class SmartHomeDeviceParser
         internal bool IsSetpointType4WithAddresses(EpdDatapoint datapoint)
         {
             // Same address rule as the other setpoint types. Only the type ID differs.
+#if OBFUSCATED // hidden name, left undecoded
             return datapoint.DatapointType.ID == StringTable.Get(24392) && datapoint.GroupAddresses.Count > 0;
+#else
+            return false; // the type id is a hidden string: no datapoint type is known to match
+#endif
         }
 
         internal bool IsWritableSetpoint4ByName(EpdDatapoint datapoint)

@@ -34,6 +34,61 @@ namespace TaldaLor.API.Model
         public byte[] GetPayload() => Data;
 
         public override string ToString() => $"{ID} {Name}";
+
+        /// <summary>Main number of the type ("9.001" gives 9).</summary>
+        public int MainNumber => int.TryParse(ID?.Split('.')[0], out int main) ? main : -1;
+
+        /// <summary>Sub number of the type ("9.001" gives 1).</summary>
+        public int SubNumber => ID != null && ID.Contains('.') && int.TryParse(ID.Split('.')[1], out int sub) ? sub : -1;
+
+        /// <summary>Whether the type is of the given main number (e.g. 1 for the one-bit types).</summary>
+        public static bool operator ==(DatapointType type, int mainNumber) => type is not null && type.MainNumber == mainNumber;
+
+        public static bool operator !=(DatapointType type, int mainNumber) => !(type == mainNumber);
+
+        /// <summary>Whether the type is the given sub type (DPST_9_1 is "9.001").</summary>
+        public static bool operator ==(DatapointType type, EDatapointType subType)
+        {
+            string[] parts = subType.ToString().Split('_');
+            return type is not null && type.MainNumber == int.Parse(parts[1]) && type.SubNumber == int.Parse(parts[2]);
+        }
+
+        public static bool operator !=(DatapointType type, EDatapointType subType) => !(type == subType);
+
+        /// <summary>Whether the type is of the given value format.</summary>
+        public static bool operator ==(DatapointType type, KnxDatapointType format) => type is not null && format switch
+        {
+            KnxDatapointType.Boolean => type.MainNumber == 1,
+            KnxDatapointType.OneByteUnsigned => type.MainNumber == 5,
+            KnxDatapointType.OneByteFixPointSigned => type.MainNumber == 6,
+            KnxDatapointType.FourByteUnsigned => type.MainNumber == 12,
+            _ => false
+        };
+
+        public static bool operator !=(DatapointType type, KnxDatapointType format) => !(type == format);
+
+        public override bool Equals(object obj) => ReferenceEquals(this, obj);
+
+        public override int GetHashCode() => base.GetHashCode();
+    }
+
+    /// <summary>Datapoint sub types by their KNX number (DPST_main_sub).</summary>
+    public enum EDatapointType
+    {
+        DPST_9_1,
+        DPST_9_2,
+        DPST_9_4,
+        DPST_9_10,
+        DPST_9_24
+    }
+
+    /// <summary>Value formats of the datapoint types.</summary>
+    public enum KnxDatapointType
+    {
+        Boolean,
+        OneByteUnsigned,
+        OneByteFixPointSigned,
+        FourByteUnsigned
     }
 
     /// <summary>

@@ -16,5 +16,8 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public IList<FunctionDTO> Functions { get; set; } = new List<FunctionDTO>();
         public IList<BuildingPartDTO> BuildingParts { get; set; } = new List<BuildingPartDTO>();
         public IList<DeviceDTO> DeviceInstances { get; set; } = new List<DeviceDTO>();
+
+        /// <summary>An ETS distribution board: it holds devices but is no room of the building.</summary>
+        public bool IsHardwareDevice => Type == "DistributionBoard";
     }
 }

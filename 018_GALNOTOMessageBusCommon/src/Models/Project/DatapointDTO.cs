@@ -23,5 +23,15 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public string ChannelName { get; set; }
         public string ChannelWithFolderId { get; set; }
         public IList<GroupAddressDTO> GroupAddresses { get; set; } = new List<GroupAddressDTO>();
+
+        public DatapointFlags Flags => new DatapointFlags
+        {
+            CommunicationFlag = CommunicationFlag,
+            ReadFlag = ReadFlag,
+            ReadOnInitFlag = ReadOnInitFlag,
+            TransmitFlag = TransmitFlag,
+            UpdateFlag = UpdateFlag,
+            WriteFlag = WriteFlag
+        };
     }
 }

@@ -51,5 +51,21 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         };
 
         #endregion Public Fields
+
+        /// <summary>
+        /// Two flag sets match when every flag set in both is the same; a flag left null matches any value
+        /// (so a datapoint's flags == WritableOnly when it is not readable and writable).
+        /// </summary>
+        public static bool operator ==(DatapointFlags a, DatapointFlags b) =>
+            Same(a.CommunicationFlag, b.CommunicationFlag) && Same(a.ReadFlag, b.ReadFlag) && Same(a.ReadOnInitFlag, b.ReadOnInitFlag)
+            && Same(a.TransmitFlag, b.TransmitFlag) && Same(a.UpdateFlag, b.UpdateFlag) && Same(a.WriteFlag, b.WriteFlag);
+
+        public static bool operator !=(DatapointFlags a, DatapointFlags b) => !(a == b);
+
+        private static bool Same(bool? a, bool? b) => a == null || b == null || a == b;
+
+        public override bool Equals(object obj) => obj is DatapointFlags other && this == other;
+
+        public override int GetHashCode() => 0;
     }
 }

@@ -107,6 +107,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
             return hvacDevice;
         }
 
+        /// <summary>A temperature control parsed from a project: no icon of its own.</summary>
+        public KnxTemperatureControl CreateTemperatureControl(string name, IEnumerable<DeviceDatapoint> dataPoints)
+        {
+            return CreateTemperatureControl(name, null, dataPoints);
+        }
+
         public KnxBlind CreateBlind(string name, DeviceDatapoint upDownWriteDatapoint, DeviceDatapoint stepWriteDatapoint, DeviceDatapoint positionWriteDatapoint, DeviceDatapoint positionFeedbackDatapoint, DeviceDatapoint motiondFeedbackDatapoint)
         {
             // The device type is passed explicitly as KnxBlind, while the other bus devices take
@@ -340,6 +346,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
             hvacDevice.Name = name;
             hvacDevice.IconId = shlIconId;
             return hvacDevice;
+        }
+
+        /// <summary>A colour light parsed from a project function (functionId: that function's id, null when none); no icon of its own.</summary>
+        public KnxRGBLight CreateColorLight(string name, string functionId, IList<DeviceDatapoint> datapoints)
+        {
+            return CreateColorLight(name, (int?)null, datapoints);
         }
 
         public PluginRGBLight CreatePluginRGBLight(Guid deviceId, string name, int? iconId, bool isTunableWhite, string switchGroupAddress, string brightnessGroupAddress, string colorGroupAddress, string colourTemperatureWriteAddress, string switchFeedbackGroupAddress, string brightnessFeedbackGroupAddress, string colorFeedbackGroupAddress, string colourTemperatureFeedbackAddress)

@@ -131,16 +131,8 @@ namespace GALNOTO.REST.Service.Services.Project
 			ProjectTransformer projectTransformer = new ProjectTransformer(data, mSettingsService.Version.BelriniaOsVersion);
 			ProjectModel newProject = projectTransformer.TransformProject(isETSParsingEnabled);
 
-#if NO_SMART_HOME_PARSER // the smart-home parser family is not in this build yet (see the csproj): no devices are parsed
 			if (isETSParsingEnabled)
 			{
-				_logger.Warn("ETS parsing needs the smart-home parser, which is not in this build: project imported without smart-home devices");
-				isETSParsingEnabled = false;
-			}
-#endif
-			if (isETSParsingEnabled)
-			{
-#if !NO_SMART_HOME_PARSER
 				IEnumerable<SmartHomeDevice> SmartHomeDevices = SmartHomeDeviceParser.Parse(newProject, mDeviceFactory);
 				// SetCommonParameters runs on this list. It changes the devices that the building
 				// and dictionary below reuse only if Parse returns the same instances each time it
@@ -152,7 +144,6 @@ namespace GALNOTO.REST.Service.Services.Project
 				// ToDictionary throws if two parsed devices share an Id.
 				newProject.SmartHomeDevices = SmartHomeDevices.ToDictionary(d => d.Id);
 				newProject.BuildingWithSmartHomeDevices = building;
-#endif
 			}
 			else
 			{

@@ -15,6 +15,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
         public string DeviceId { get; set; }
         public string DeviceAddress { get; set; }
         public string Name { get; set; }
+        /// <summary>Kind of light the function stands for ("HSV", "RGBRestoreLastState" …); null for other functions.</summary>
+        public string DatapointType { get; set; }
         public List<EpdDatapoint> Datapoints { get; set; }
     }
 }

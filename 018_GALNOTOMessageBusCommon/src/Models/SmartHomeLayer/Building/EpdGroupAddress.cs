@@ -31,6 +31,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
 
         public string AdditionalAddressInfo { get; set; }
 
+        /// <summary>Whether the address is the datapoint's command (NORMAL) or its feedback.</summary>
+        public EAddressType AddressType { get; set; }
+
         public override bool Equals(object obj) => obj is EpdGroupAddress other && other.Address == Address;
 
         public override int GetHashCode() => Address?.GetHashCode() ?? 0;

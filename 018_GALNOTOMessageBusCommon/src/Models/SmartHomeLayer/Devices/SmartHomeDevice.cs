@@ -69,6 +69,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
 
         public abstract bool Execute(SmartHomeCommandModel command);
 
+        /// <summary>Settings every device parsed from a project starts with: enabled and in the automatic groups.</summary>
+        public virtual void SetCommonParameters()
+        {
+            Enabled = true;
+            ExcludeFromAutoGroup = false;
+        }
+
         public abstract EDeviceGroupType DeviceGroupType { get; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Newtonsoft.Json;
 using TaldaLor.API.Model;
 using GALNOTO.MessageBus.Common.Models.Project;
@@ -38,6 +39,18 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         public bool FeedbackFlag { get; set; }
 
         public EDatapointRole DatapointRole { get; set; }
+
+        /// <summary>The group address under the name the parser uses.</summary>
+        [JsonIgnore]
+        public string Address => GroupAddress;
+
+        /// <summary>Id of the ETS object (connector) the datapoint was parsed from; null for datapoints made otherwise.</summary>
+        [JsonIgnore]
+        public string Id { get; set; }
+
+        /// <summary>Logical object types of that ETS object.</summary>
+        [JsonIgnore]
+        public List<ELogicalDeviceObjectTypes> ObjectTypes { get; set; } = new List<ELogicalDeviceObjectTypes>();
 
         /// <summary>
         /// Only the group address is compared, so datapoints with different types, flags or roles

@@ -35,6 +35,17 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         public List<DeviceDatapoint> Datapoints { get; set; }
 
+        /// <summary>Id of the ETS device instance the device was parsed from; null for devices made otherwise.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DeviceInstanceRef { get; set; }
+
+        /// <summary>Drops the optional datapoints a builder left empty (null), so every datapoint can be stored.</summary>
+        public override void SetCommonParameters()
+        {
+            base.SetCommonParameters();
+            Datapoints.RemoveAll(datapoint => datapoint == null);
+        }
+
         public abstract void HandleTelegram(BelriniaTelegram telegram);
 
         /// <summary>

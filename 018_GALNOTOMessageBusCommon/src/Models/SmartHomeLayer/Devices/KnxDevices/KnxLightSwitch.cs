@@ -1,3 +1,4 @@
+using System.Linq;
 using TaldaLor.API.Model;
 using TaldaLor.API.Model.DatapointTypes;
 using GALNOTO.MessageBus.Common.Interfaces;
@@ -32,5 +33,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         /// Places every instance in the light group, whatever the DTO or datapoints say.
         /// </summary>
         public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.DGT_LIGHT;
+
+        /// <summary>The switching datapoint (the parser's light-dimming action, else the write datapoint).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public DeviceDatapoint SwichStatusDatapoint => Datapoints.FirstOrDefault(dp => dp?.DatapointRole == EDatapointRole.LightDimmingAction) ?? WriteDatapoint;
+
+        /// <summary>The light's switch status datapoint (the parser's light switch, else the feedback datapoint).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public DeviceDatapoint LightSwitchDatapoint => Datapoints.FirstOrDefault(dp => dp?.DatapointRole == EDatapointRole.LightDimmingLightSwitch) ?? FeedbackDatapoint;
     }
 }

@@ -15,6 +15,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
     {
         private readonly SlateBlindValue slateValue = new SlateBlindValue();
 
+        public static string[] SlateNameIdentifiers = { "slat", "lamelle" }; // SLAT ANGLE
+
         public KnxSlateBlind(string name, DeviceDatapoint upDownWriteDatapoint, DeviceDatapoint stepWriteDatapoint, DeviceDatapoint positionWriteDatapoint,
                              DeviceDatapoint positionFeedbackDatapoint, DeviceDatapoint motionFeedbackDatapoint, DeviceDatapoint angleWriteDatapoint,
                              DeviceDatapoint angleFeedbackDatapoint, ITelegramsSender telegramsSender)

@@ -16,6 +16,28 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
     /// </summary>
     public abstract class KnxTemperatureControl : KnxDevice, ITemperatureControl
     {
+        // Lower-case parts of object names (ObjectFunction / Name) that mark a temperature control's datapoints
+        public static string[] SetpointNameIdentifiers = { "soll", "setpoint" };
+        public static string[] HeatingIndicationNameIdentifiers = { "heiz", "heating" };
+        public static string[] CoolingIndicationNameIdentifiers = { "kühl", "cooling" };
+        public static string[] ComfortIndicationNameIdentifiers = { "komfort", "comfort" };
+        public static string[] StandbyIndicationNameIdentifiers = { "standby" };
+        public static string[] NightIndicationNameIdentifiers = { "nacht", "night" };
+        public static string[] FrostHeatProtectionIndicationNameIdentifiers = { "frost", "hitze" };
+
+        /// <summary>
+        /// A function with an actual temperature (DPT 9.001 with a group address) that can also be set: a writable
+        /// setpoint or setpoint offset (DPT 9.001/9.002) or a writable HVAC mode (DPT 20.102).
+        /// </summary>
+        public static bool IsTemperatureControl(Building.EpdFunction function)
+        {
+            bool hasActual = function.Datapoints.Any(dp => dp.DatapointType?.ID == DPTValueTemp.IDENTIFIER && dp.GroupAddresses.Count > 0
+                                                           && (dp.TransmitFlag || dp.ReadFlag) && !dp.WriteFlag);
+            bool canSet = function.Datapoints.Any(dp => dp.WriteFlag && dp.GroupAddresses.Count > 0
+                                                        && (dp.DatapointType?.ID == DPTValueTemp.IDENTIFIER || dp.DatapointType?.ID == "9.002" || dp.DatapointType?.ID == "20.102"));
+            return hasActual && canSet;
+        }
+
         protected KnxTemperatureControl() { }
 
         protected KnxTemperatureControl(string name, ITelegramsSender telegramsSender)

@@ -50,9 +50,9 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
                 // and function addresses up in ProjectDTO.GroupAddresses.
                 this.FillGroupRanges();
                 // MapETStoDTOBuildingPart resolves device instances against ProjectDTO.Devices and
-                // throws for any identifier not found there.
-                this.FillBuildingParts();
+                // throws for any identifier not found there, so the topology is filled first.
                 this.FillTopology();
+                this.FillBuildingParts();
 
                 // Several devices may share a physical address; only the first one seen is kept in
                 // IndividualAddresses.
@@ -368,6 +368,7 @@ namespace BELRINIA.ClientData.Service.Models.DTO.Transformer {
                 // are no functions.
                 return etsFunctions?.Select(ex => new FunctionDTO()
                 {
+                    Id = ex.Id,
                     Comment = ex.Comment,
                     DefaultGroupRange = ex.DefaulGroupRange,
                     Description = ex.Description,
