@@ -74,10 +74,10 @@ public partial class SmartHomeDeviceParser
                                                           && !takenAddresses.Contains(GetMainAddress(d, groupAddressUseCount))).ToList();
                 var devices = new List<KnxDevice>();
 
-                var switchWrite = free.FirstOrDefault(d => d.WriteFlag && d.DatapointType == 1);
+                var switchWrite = free.FirstOrDefault(d => d.WriteFlag && d.DatapointType.ID == DPTSwitch.IDENTIFIER);
                 if (switchWrite != null)
                 {
-                    var switchStatus = free.FirstOrDefault(d => d != switchWrite && !d.WriteFlag && d.TransmitFlag && d.DatapointType == 1);
+                    var switchStatus = free.FirstOrDefault(d => d != switchWrite && !d.WriteFlag && d.TransmitFlag && d.DatapointType.ID == DPTSwitch.IDENTIFIER);
                     var writeDatapoint = new DeviceDatapoint(GetMainAddress(switchWrite, groupAddressUseCount),
                         TaldaLor.API.TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), switchWrite.ReadFlag, false, EDatapointRole.Write);
                     var feedbackDatapoint = new DeviceDatapoint(switchStatus?.GroupAddresses.First().Address ?? writeDatapoint.GroupAddress,

@@ -85,7 +85,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
     {
         using RestClientCrypto client = Client(_service.Host);
         var flat = await client.Get<List<JObject>>("api/v4/group-addresses-flat");
-        Assert.Equal(new[] { "0/0/1", "0/0/2", "1/0/1" }, flat.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
+        Assert.Equal(new[] { "0/0/1", "0/0/2", "0/0/3", "0/0/4", "0/0/5", "0/0/6", "1/0/1", "1/0/3", "1/0/4", "2/0/1" }, flat.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
         Assert.Equal("Kitchen", (string)(await client.Get<JObject>("api/v4/group-addresses/0-0-1")).Body["Description"]);
 
         var created = await client.Post<JObject>("api/v4/group-addresses", new { Address = "1/0/2", Description = "Blind", Length = 1 });
@@ -116,6 +116,19 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Equal(new[] { "1.1.1", "1.1.2" }, individual.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
         var parts = await client.Get<List<JObject>>("api/v4/building-parts");
         Assert.Equal("House", (string)parts.Body.Single()["Name"]);
+    }
+
+    [Fact]
+    public async Task ImportTurnsTheEtsFunctionsIntoDevices()
+    {
+        // The parser (SmartHomeDeviceParser) splits the actuator by the room's ETS functions: the hall light becomes a
+        // dimmer, the blind a blind; the rest are simple devices: the kitchen light a switch with its status, the push
+        // button's temperature a sensor. Each is named after the group addresses its datapoints share.
+        using RestClientCrypto client = Client(_service.Host);
+        var devices = await client.Get<JArray>("api/v4/smart-home/devices");
+        Assert.True(devices.IsSuccess, devices.ErrorMessage);
+        Assert.Equal(new[] { "Blind: KnxBlind", "Hall: Dimmer", "Kitchen: Switch", "Living room temperature: TemperatureSensor" },
+            devices.Body.Select(d => $"{d["Name"]}: {d["DeviceType"]}").OrderBy(d => d));
     }
 
     [Fact]
@@ -151,7 +164,7 @@ public sealed class ProjectsPasswordTests
             using RestClientCrypto client = ProjectsTests.Client(host);
             JObject project = null;
             Assert.True(EtsFiles.WaitFor(() => (project = client.Get<List<JObject>>("api/v4/projects").Result.Body?.FirstOrDefault(p => (string)p["Name"] == "Locked house")) != null));
-            Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+            Assert.Equal(10, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
 
             // An unknown id is refused; deleting a stored project ends in 010 (see the 022 README).
             Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
@@ -170,23 +183,43 @@ internal static class EtsFiles
     private static readonly string InstallerFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "IPSymConfig", "IPSym6-Config.xml");
 
     /// <summary>
-    /// A .knxproj: P-0001/project.xml and P-0001/0.xml (two main groups, three group addresses, two devices, a
-    /// building); with a password the project part sits in the encrypted inner zip P-0001.zip, as ETS writes it.
+    /// A .knxproj: P-0001/project.xml and P-0001/0.xml (three main groups, ten group addresses; an actuator whose
+    /// objects switch the kitchen light with status, dim the hall light and drive a blind, a push button sending a
+    /// temperature; a building with a room holding those four ETS functions); with a password the project part sits in
+    /// the encrypted inner zip P-0001.zip, as ETS writes it.
     /// </summary>
     public static string KnxProj(string folder, string name, string guid, string password)
     {
         string project = $"<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><ProjectInformation Name=\"{name}\" Guid=\"{guid}\" GroupAddressStyle=\"ThreeLevel\"/></Project></KNX>";
         string installation = "<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><Installations><Installation Name=\"\">"
             + "<Topology><Area Id=\"P-0001-0_A-1\" Address=\"1\" Name=\"Area\"><Line Id=\"P-0001-0_L-1\" Address=\"1\" Name=\"Line\">"
-            + "<DeviceInstance Id=\"P-0001-0_DI-1\" Address=\"1\" Name=\"Actuator\"/><DeviceInstance Id=\"P-0001-0_DI-2\" Address=\"2\" Name=\"Push button\"/>"
+            + "<DeviceInstance Id=\"P-0001-0_DI-1\" Address=\"1\" Name=\"Actuator\" ProductRefId=\"M-0001_H-1-P-1\"><ComObjectInstanceRefs>"
+            + Object(1, "Kitchen light", "Switch", "DPST-1-1", "Write", "GA-1") + Object(2, "Kitchen light", "Switch status", "DPST-1-1", "Read Transmit", "GA-4")
+            + Object(3, "Hall light", "Switch", "DPST-1-1", "Write", "GA-2") + Object(4, "Hall light", "Dimming", "DPST-3-7", "Write", "GA-5")
+            + Object(5, "Hall light", "Brightness value", "DPST-5-1", "Write", "GA-6") + Object(6, "Hall light", "Status Kelvin", "DPST-7-600", "Read Transmit", "GA-7")
+            + Object(7, "Blind", "Stop", "DPST-1-7", "Write", "GA-8") + Object(8, "Blind", "Up/down", "DPST-1-8", "Write", "GA-3")
+            + Object(9, "Blind", "Position", "DPST-5-1", "Write", "GA-9") + "</ComObjectInstanceRefs></DeviceInstance>"
+            + "<DeviceInstance Id=\"P-0001-0_DI-2\" Address=\"2\" Name=\"Push button\" ProductRefId=\"M-0001_H-2-P-2\"><ComObjectInstanceRefs>"
+            + Object(1, "Temperature", "Actual temperature", "DPST-9-1", "Read Transmit", "GA-10") + "</ComObjectInstanceRefs></DeviceInstance>"
             + "</Line></Area></Topology>"
-            + "<Locations><Space Id=\"P-0001-0_BP-1\" Type=\"Building\" Name=\"House\"><Space Id=\"P-0001-0_BP-2\" Type=\"Floor\" Name=\"Ground floor\"/></Space></Locations>"
+            + "<Locations><Space Id=\"P-0001-0_BP-1\" Type=\"Building\" Name=\"House\"><Space Id=\"P-0001-0_BP-2\" Type=\"Floor\" Name=\"Ground floor\">"
+            + "<Space Id=\"P-0001-0_BP-3\" Type=\"Room\" Name=\"Living room\">"
+            + Function(1, "Kitchen light", "FT-1", 1, 4) + Function(2, "Hall light", "FT-6", 2, 5, 6, 7) + Function(3, "Blind", "FT-7", 3, 8, 9) + Function(4, "Temperature", "FT-0", 10)
+            + "</Space></Space></Space></Locations>"
             + "<GroupAddresses><GroupRanges>"
             + "<GroupRange Id=\"P-0001-0_GR-1\" RangeStart=\"0\" RangeEnd=\"2047\" Name=\"Light\"><GroupRange Id=\"P-0001-0_GR-2\" RangeStart=\"0\" RangeEnd=\"255\" Name=\"Ground floor\">"
             + "<GroupAddress Id=\"P-0001-0_GA-1\" Address=\"1\" Name=\"Kitchen\" Description=\"Kitchen light\" DatapointType=\"DPST-1-1\"/>"
-            + "<GroupAddress Id=\"P-0001-0_GA-2\" Address=\"2\" Name=\"Hall\" DatapointType=\"DPST-1-1\"/></GroupRange></GroupRange>"
+            + "<GroupAddress Id=\"P-0001-0_GA-2\" Address=\"2\" Name=\"Hall\" DatapointType=\"DPST-1-1\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-4\" Address=\"3\" Name=\"Kitchen status\" DatapointType=\"DPST-1-1\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-5\" Address=\"4\" Name=\"Hall dimming\" DatapointType=\"DPST-3-7\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-6\" Address=\"5\" Name=\"Hall brightness\" DatapointType=\"DPST-5-1\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-7\" Address=\"6\" Name=\"Hall Kelvin status\" DatapointType=\"DPST-7-600\"/></GroupRange></GroupRange>"
             + "<GroupRange Id=\"P-0001-0_GR-3\" RangeStart=\"2048\" RangeEnd=\"4095\" Name=\"Shading\"><GroupRange Id=\"P-0001-0_GR-4\" RangeStart=\"2048\" RangeEnd=\"2303\" Name=\"Ground floor\">"
-            + "<GroupAddress Id=\"P-0001-0_GA-3\" Address=\"2049\" Name=\"Blind\" DatapointType=\"DPST-1-8\"/></GroupRange></GroupRange>"
+            + "<GroupAddress Id=\"P-0001-0_GA-3\" Address=\"2049\" Name=\"Blind\" DatapointType=\"DPST-1-8\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-8\" Address=\"2051\" Name=\"Blind stop\" DatapointType=\"DPST-1-7\"/>"
+            + "<GroupAddress Id=\"P-0001-0_GA-9\" Address=\"2052\" Name=\"Blind position\" DatapointType=\"DPST-5-1\"/></GroupRange></GroupRange>"
+            + "<GroupRange Id=\"P-0001-0_GR-5\" RangeStart=\"4096\" RangeEnd=\"6143\" Name=\"Heating\"><GroupRange Id=\"P-0001-0_GR-6\" RangeStart=\"4096\" RangeEnd=\"4351\" Name=\"Ground floor\">"
+            + "<GroupAddress Id=\"P-0001-0_GA-10\" Address=\"4097\" Name=\"Living room temperature\" DatapointType=\"DPST-9-1\"/></GroupRange></GroupRange>"
             + "</GroupRanges></GroupAddresses></Installation></Installations></Project></KNX>";
 
         string path = Path.Combine(folder, name.Replace(' ', '_') + ".knxproj");
@@ -209,6 +242,16 @@ internal static class EtsFiles
         }
         return path;
     }
+
+    /// <summary>A communication object of a device (the flags named enabled) linked to one group address.</summary>
+    private static string Object(int number, string text, string functionText, string dpt, string flags, string groupAddress) =>
+        $"<ComObjectInstanceRef RefId=\"O-{number}_R-{number}\" Text=\"{text}\" FunctionText=\"{functionText}\" DatapointType=\"{dpt}\" CommunicationFlag=\"Enabled\""
+        + string.Concat(flags.Split(' ').Select(flag => $" {flag}Flag=\"Enabled\"")) + $" Links=\"{groupAddress}\"/>";
+
+    /// <summary>An ETS function of a room with the group addresses it uses.</summary>
+    private static string Function(int id, string name, string type, params int[] groupAddresses) =>
+        $"<Function Id=\"P-0001-0_F-{id}\" Name=\"{name}\" Type=\"{type}\">"
+        + string.Concat(groupAddresses.Select(ga => $"<GroupAddressRef Id=\"P-0001-0_F-{id}_GR-{ga}\" RefId=\"P-0001-0_GA-{ga}\"/>")) + "</Function>";
 
     private static void Entry(ZipOutputStream zip, string name, string text, int aesKeySize = 0)
     {
@@ -262,6 +305,18 @@ internal static class P022Database
         // 010 seeds the address styles as 0 "3 Level" and 1 "2 Level", while the REST service stores the ETS style
         // numbers (ThreeLevel 3, TwoLevel 2) in that column: the rows it needs are added here (see the 022 README).
         Execute(database, "INSERT IGNORE INTO `knx$address_style` (Id, Name) VALUES (2, '2 Level'), (3, '3 Level')");
+        // 010 seeds `shl$device_type` and `shl$device_datapoint_role` with part of the ids only, while devices and their
+        // datapoints are stored under their EDeviceType / EDatapointRole numbers: the rows the devices parsed at import
+        // need are added here (see the 022 README).
+        AddEnumRows<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EDeviceType>(database, "shl$device_type");
+        AddEnumRows<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EDatapointRole>(database, "shl$device_datapoint_role");
+    }
+
+    private static void AddEnumRows<T>(string database, string table) where T : struct, Enum
+    {
+        var values = Enum.GetValues<T>().Select(v => Convert.ToInt32(v)).Distinct().ToList();
+        Execute(database, $"INSERT IGNORE INTO `{table}` (Id, Name) VALUES " + string.Join(", ", values.Select((_, i) => $"(@i{i}, @n{i})")),
+            values.SelectMany((v, i) => new (string, object)[] { ("@i" + i, v), ("@n" + i, Enum.GetName(typeof(T), v)) }).ToArray());
     }
 
     /// <summary>Starts the database service (011) on the database and waits until it has migrated it and joined the bus.</summary>

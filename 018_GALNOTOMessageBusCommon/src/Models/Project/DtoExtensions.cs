@@ -41,7 +41,7 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         {
             // The indexer throws KeyNotFoundException for an unsupported type number; use
             // IsSupported first where the type may be unknown.
-            return _SupportedDatapointTypes[datapointTypeNumber];
+            return _SupportedDatapointTypes[SdkNumber(datapointTypeNumber)];
         }
 
         /// <summary>
@@ -110,7 +110,18 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         {
             // Looks up the table built once when the class first loads, so types that become
             // supported later are not seen.
-            return _SupportedDatapointTypes.ContainsKey(dTO.DatapointType.Id);
+            return _SupportedDatapointTypes.ContainsKey(SdkNumber(dTO.DatapointType.Id));
+        }
+
+        /// <summary>
+        /// The SDK's number of a datapoint type: the project keeps the ETS form ("DPST-9-1"), the SDK's table is keyed
+        /// "9.001"; other forms are looked up as they are.
+        /// </summary>
+        private static string SdkNumber(string datapointTypeNumber)
+        {
+            string[] parts = datapointTypeNumber?.Split('-');
+            return parts is { Length: 3 } && parts[0] == "DPST" && int.TryParse(parts[1], out int main) && int.TryParse(parts[2], out int sub)
+                ? $"{main}.{sub:000}" : datapointTypeNumber;
         }
 
         #endregion Public Methods

@@ -21,11 +21,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
     {
         private static readonly LogManagerFactory log = LogManager.GetLogger<KnxBlind>();
 
-        public static string[] LongTimeOperationDptIdentifiers = { "DPT-1", "DPT-1.002", "DPT-1.008" }; // UP DOWN
-        public static string[] ShortTimeOperationDptIdentifiers = { "DPT-1", "DPT-1.001", "DPT-1.007", "DPT-1.008", "DPT-17.001" }; // STEP CONTROL
-        public static string[] PositionBlindDptIdentifiers = { "DPT-5.001" }; // POSITION 
+        // Numbers as the datapoint types give them ("1.008"); "1" stands for a one-bit type without sub type
+        public static string[] LongTimeOperationDptIdentifiers = { "1", "1.002", "1.008" }; // UP DOWN
+        public static string[] ShortTimeOperationDptIdentifiers = { "1", "1.001", "1.007", "1.008", "17.001" }; // STEP CONTROL
+        public static string[] PositionBlindDptIdentifiers = { "5.001" }; // POSITION 
 
-        public static string[] MotionDptIdentifiers = { "DPT-1.001" }; // MOVEMENT FEEDBACK
+        public static string[] MotionDptIdentifiers = { "1.001" }; // MOVEMENT FEEDBACK
 
         public static string[] LongTimeOperationNameIdentifiers = { "up down", "hoch runter", "lang", "schließen" };       // UP DOWN
         public static string[] ShortTimeOperationNameIdentifiers = { "step", "stop", "kurz", "slat" };   // STEP CONTROL
@@ -52,6 +53,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                         DeviceDatapoint positionFeedbackDatapoint, DeviceDatapoint motionFeedbackDatapoint, ITelegramsSender telegramsSender) : base(deviceType, name, telegramsSender)
         {
             this.value = new BlindValue();
+            // Kept by their place, as the light dimming does: a parser's datapoints carry roles of their own.
+            this.upDownWriteDatapoint = upDownWriteDatapoint;
+            this.stepWriteDatapoint = stepWriteDatapoint;
+            this.positionWriteDatapoint = positionWriteDatapoint;
+            this.positionFeedbackDatapoint = positionFeedbackDatapoint;
+            this.motionFeedbackDatapoint = motionFeedbackDatapoint;
 
             // Up/down and step are added even when null; only the three optional channels are
             // skipped when null.
