@@ -25,11 +25,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Building
         public string ChannelId { get; set; }
         public string FolderId { get; set; }
 
-        /// <summary>
-        /// Role of the datapoint in its ETS function, as text (the names are in
-        /// <see cref="GALNOTO.MessageBus.Common.Enums.EDatapointRole"/>); null when the project gives none.
-        /// </summary>
-        public string DatapointRole { get; set; }
+        /// <summary>Role of the datapoint in its ETS function; Undefined when the project gives none.</summary>
+        public Enums.EDatapointRole DatapointRole { get; set; }
 
         /// <summary>Role the datapoint takes on a device built from it.</summary>
         public Devices.EDatapointRole Role { get; set; } = Devices.EDatapointRole.Undefined;
