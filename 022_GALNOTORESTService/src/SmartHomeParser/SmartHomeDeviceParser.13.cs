@@ -114,7 +114,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             // The group address description becomes the device name. transmitFlag is forced false
             // and the role is STATE, so the sensor only reports and never sends; readFlag keeps
             // the imported value.
-            return deviceFactory.CreateBinarySensor(name: groupaddress.Description, deviceClass: "unknown", baseLine: "forwardDirection", cyclicUpdateInterval: null, url: null, stateDuration: null, sendDuration: null, feedbackDatapoint: new DeviceDatapoint(groupaddress.Address, datapoint.DatapointType, datapoint.ReadFlag, false, EDatapointRole.STATE));
+            return deviceFactory.CreateBinarySensor(name: groupaddress.Description, deviceClass: "unknown", baseLine: "forwardDirection", cyclicUpdateInterval: null, url: null, stateDuration: null, sendDuration: null, datapoint: new DeviceDatapoint(groupaddress: groupaddress.Address, datapointType: datapoint.DatapointType, readFlag: datapoint.ReadFlag, transmitFlag: false, role: EDatapointRole.STATE));
         }
 #endif
 
