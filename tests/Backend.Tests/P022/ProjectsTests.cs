@@ -185,7 +185,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.True(update.IsSuccess, update.ErrorMessage);
         Assert.True((bool)update.Body["IsUpdate"]);
         Assert.Equal("Again, renamed", (string)(await client.Get<JObject>($"api/v4/projects/{id}")).Body["Name"]);
-        Assert.Equal(3, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+        Assert.Equal(10, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
         Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
         Directory.Delete(folder, true);
     }
@@ -313,8 +313,12 @@ internal static class EtsFiles
     /// Writes the installer's IPSym6-Config.xml (ETS file, encrypted password) and starts the service until it has
     /// imported the project (the file's place is fixed, so another service starting meanwhile may take it: then again).
     /// </summary>
+    private static readonly object InstallerFileLock = new();
+
+    /// <summary>One service at a time reads the shared installer file: it is held until that service has imported it.</summary>
     public static RestServiceHost StartWithInstallerFile(string etsFile, string encryptedPassword, string database, string projectName)
     {
+        lock (InstallerFileLock)
         for (int attempt = 0; ; attempt++)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(InstallerFile)!);

@@ -49,7 +49,8 @@ public sealed class AdminSession : IDisposable
             "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'r1', 'Room', 1, 1, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'; " +
             "INSERT INTO `shl$building_part` (ShlBuildingPartId, Name, IsRoom, `Index`, GalnoToId, ParentBuildingPartId) SELECT 'W1', 'Default room', 1, 2, GalnoToId, Id FROM `shl$building_part` WHERE ShlBuildingPartId = 'f1'");
         var (hash, salt) = StoredPassword.Of(Password);
-        Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
+        // The only user, with the id of a fresh install's first user (1), under which clients register.
+        Sql("DELETE FROM `youvi$user`; INSERT INTO `youvi$user` (Id, Username, Password, Salt, YouviUserTypeId) VALUES (1, @u, @p, @s, 1)",
             ("@u", _user), ("@p", hash), ("@s", salt));
         // The service reads the bus ports from the shared file at start; it gets free ports for these tests only, which
         // stay in the shared file while this class's service and broker run.
