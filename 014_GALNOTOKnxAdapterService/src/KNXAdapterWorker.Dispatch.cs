@@ -62,7 +62,9 @@ internal partial class KNXAdapterWorker
                 case IPFilteringRulesResponseMessage:
                     HandleIPFilterRulesResponse(message);
                     break;
+                // The REST service (ip-router/ip-interfaces) asks with IPInterfacesRequest; both get IPInterfacesResponse.
                 case GetAvailableIpInterfacesMessage:
+                case IPInterfacesRequestMessage:
                     RunLogged(Task.Run(SendIpInterfaces));
                     break;
                 case GetSelectedIpInterfaceMessage:

@@ -142,6 +142,7 @@ internal partial class KNXAdapterWorker : IDisposable
         _messageBusAdapter.SubscribeToMessage(RestartUSBConnectionMessage.MessageTopic);
 
         _messageBusAdapter.SubscribeToMessage(GetAvailableIpInterfacesMessage.MessageTopic);
+        _messageBusAdapter.SubscribeToMessage(IPInterfacesRequestMessage.MessageTopic);
         _messageBusAdapter.SubscribeToMessage(GetSelectedIpInterfaceMessage.MessageTopic);
         _messageBusAdapter.SubscribeToMessage(SetSelectedIpInterfaceMessage.MessageTopic);
         _messageBusAdapter.SubscribeToMessage(GetKnxIPRoutingMulticastAddressMessage.MessageTopic);

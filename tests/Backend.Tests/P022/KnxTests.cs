@@ -2,12 +2,14 @@ using System.Net;
 using Backend.Tests.P018;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message;
+using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.Licensing;
 using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.KnxConnection;
 using GALNOTO.MessageBus.Common.Models.Discovery;
+using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.Common.Models;
 using TaldaLor.Crypto.RestClient;
@@ -156,22 +158,60 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     public async Task IpRouterSettingsAndInterfaces()
     {
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
-        using MessageBusAdapter adapter = _services.Bus(IPInterfacesRequestMessage.MessageTopic);
-        adapter.MessageReceived += (_, message) =>
-        {
-            if (message is IPInterfacesRequestMessage)
-                adapter.SendMessage(new IPInterfacesResponseMessage { IpInterfaces = new List<IpInterfaceDevice> { new() { IPAddress = "127.0.0.1", PortNumber = 3671, IndividualAddress = "1.1.200" } } });
-        };
+        // The KNX adapter (014) on this bus searches the interfaces: it finds two KNX IP routers (the stand-in's).
+        using var knxAdapter = new GALNOTO.KnxAdapter.Service.KNXAdapterWorker();
+        knxAdapter.Initialize(IPAddress.Loopback, _services.Ports);
+        using TaldaLor.IP.Router.IPRouterWorker router1 = new(), router2 = new();
+        router1.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 200 } });
+        router2.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 201 } });
+        // The multicast address is stored over the bus (the service's own settings handler) while the adapter joins it.
+        Assert.Equal("224.0.23.13", (string)(await client.Post<JToken>("api/v4/ip-router/multicast-address?address=224.0.23.13", new { })).Body["Response"]);
         await Task.Delay(1000);
+        var interfaces = await client.Get<JArray>("api/v4/ip-router/ip-interfaces");
+        Assert.True(interfaces.IsSuccess, interfaces.ErrorMessage);
+        Assert.Equal(new[] { "1.1.200", "1.1.201" }, interfaces.Body.Select(i => (string)i["IndividualAddress"]).Order());
+
+        Assert.True((bool)(await client.Post<JToken>("api/v4/ip-router/enabled", new { ShouldIpRouterBeEnabled = true })).Body);
+        Assert.True((bool)(await client.Get<JToken>("api/v4/ip-router/enabled")).Body);
         var set = await client.Post<JToken>("api/v4/ip-router/physical-address?address=1.1.250", new { });
         Assert.True(set.IsSuccess, set.ErrorMessage);
         Assert.Equal("1.1.250", (string)(await client.Get<JToken>("api/v4/ip-router/physical-address")).Body["Response"]);
         // An address out of range is not taken: the stored one is answered.
         Assert.Equal("1.1.250", (string)(await client.Post<JToken>("api/v4/ip-router/physical-address?address=1.1.256", new { })).Body["Response"]);
-        var interfaces = await client.Get<JToken>("api/v4/ip-router/ip-interfaces");
-        Assert.True(interfaces.IsSuccess, interfaces.ErrorMessage);
-        Assert.Equal("1.1.200", (string)interfaces.Body[0]["IndividualAddress"]);
-        Assert.True((await client.Get<JToken>("api/v4/ip-router/inbound-rules")).IsSuccess);
+        // Not a multicast address: the stored one is answered.
+        Assert.Equal("224.0.23.13", (string)(await client.Post<JToken>("api/v4/ip-router/multicast-address?address=127.0.0.1", new { })).Body["Response"]);
+        Assert.Equal("224.0.23.13", (string)(await client.Get<JToken>("api/v4/ip-router/multicast-address")).Body["Response"]);
+    }
+
+    [Fact]
+    public async Task IpRouterFilterRulesOfAnUploadedProject()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter knxAdapter = _services.Bus(IPFilteringRulesResponseMessage.MessageTopic);
+        // A project uploaded as a client does it (its crypto session named, ETS functions not parsed) becomes the current one.
+        await using var hub = new HubConnectionBuilder().WithUrl(_services.Host.BaseAddress + "youviWebSocket").Build();
+        hub.On<string>("ReceiveMessageFromYouvi", async m =>
+        {
+            if (JObject.Parse(m)["Message"] is JObject question && (string)question["Event"] == "etsparsing/request")
+                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "answer", ["ObjectId"] = question["ObjectId"], ["Payload"] = false } }.ToString());
+        });
+        await hub.StartAsync();
+        client.HttpClient.DefaultRequestHeaders.Add("Partner", client.HttpClient.DefaultRequestHeaders.GetValues("ns_server_whisper_id").Single());
+        string folder = Directory.CreateTempSubdirectory("p022-iprouter-").FullName;
+        Assert.True((await client.Upload<JObject>("api/v4/projects", "file", "house.knxproj", EtsFiles.KnxProj(folder, "Router", Guid.NewGuid().ToString(), null))).IsSuccess);
+
+        var inbound = (await client.Get<JObject>("api/v4/ip-router/inbound-rules")).Body["Children"];
+        Assert.Equal(new[] { "Light", "Shading", "Heating" }, inbound.Select(r => (string)r["Description"]));
+        Assert.True((await client.Get<JObject>("api/v4/ip-router/outbound-rules")).IsSuccess);
+        // Two ranges blocked: stored, read back and sent to the KNX adapter.
+        var sent = Collect<IPFilteringRulesResponseMessage>(knxAdapter, m => m.InboundRule.Children.Any(r => r.IsChecked == false), 1);
+        var check = await client.Post<JToken>("api/v4/ip-router/inbound-rules/checked", new[] { new { Id = (string)inbound[0]["Id"], IsChecked = false }, new { Id = (string)inbound[1]["Id"], IsChecked = false } });
+        Assert.True(check.IsSuccess, check.ErrorMessage);
+        Assert.Equal(new bool?[] { false, false, true }, (await client.Get<JObject>("api/v4/ip-router/inbound-rules")).Body["Children"].Select(r => (bool?)r["IsChecked"]));
+        Assert.Equal(new bool?[] { false, false, true }, Assert.Single(await sent).InboundRule.Children.Select(r => r.IsChecked));
+        // The outbound ranges (addresses "0-2047" …) match no group address, so the read left none: nothing to set, still 200.
+        Assert.True((await client.Post<JToken>("api/v4/ip-router/outbound-rules/checked", new[] { new { Id = (string)inbound[2]["Id"], IsChecked = false } })).IsSuccess);
+        Directory.Delete(folder, true);
     }
 
     [Fact]

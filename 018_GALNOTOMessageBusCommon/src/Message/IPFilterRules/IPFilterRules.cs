@@ -12,9 +12,10 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilterRules
     public abstract class AbstractIPFilterRule
     {
         /// <summary>
-        /// Address starts empty rather than null, so string use of it needs no null check.
+        /// Address starts empty rather than null, so string use of it needs no null check. Each new rule gets its own
+        /// Id, by which the checked states are set and cached (IpRouterService).
         /// </summary>
-        public AbstractIPFilterRule() { this.Address = string.Empty; }
+        public AbstractIPFilterRule() { this.Address = string.Empty; this.Id = Guid.NewGuid(); }
 
         public Guid Id { get; set; }
 
