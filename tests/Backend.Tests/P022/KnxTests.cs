@@ -202,10 +202,13 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
 
         var inbound = (await client.Get<JObject>("api/v4/ip-router/inbound-rules")).Body["Children"];
         Assert.Equal(new[] { "Light", "Shading", "Heating" }, inbound.Select(r => (string)r["Description"]));
+        // Each main range keeps its middle range ("0/0" …, the prefix of its group addresses).
+        Assert.All(inbound, r => Assert.Equal("Ground floor", (string)Assert.Single(r["Children"])["Description"]));
         Assert.True((await client.Get<JObject>("api/v4/ip-router/outbound-rules")).IsSuccess);
-        // Two ranges blocked: stored, read back and sent to the KNX adapter.
+        // Two ranges blocked (each with the rules under it, as a range's state follows its children): stored, read back
+        // and sent to the KNX adapter.
         var sent = Collect<IPFilteringRulesResponseMessage>(knxAdapter, m => m.InboundRule.Children.Any(r => r.IsChecked == false), 1);
-        var check = await client.Post<JToken>("api/v4/ip-router/inbound-rules/checked", new[] { new { Id = (string)inbound[0]["Id"], IsChecked = false }, new { Id = (string)inbound[1]["Id"], IsChecked = false } });
+        var check = await client.Post<JToken>("api/v4/ip-router/inbound-rules/checked", inbound.Take(2).SelectMany(r => r.SelectTokens("$..Id")).Select(id => new { Id = (string)id, IsChecked = false }).ToArray());
         Assert.True(check.IsSuccess, check.ErrorMessage);
         Assert.Equal(new bool?[] { false, false, true }, (await client.Get<JObject>("api/v4/ip-router/inbound-rules")).Body["Children"].Select(r => (bool?)r["IsChecked"]));
         Assert.Equal(new bool?[] { false, false, true }, Assert.Single(await sent).InboundRule.Children.Select(r => r.IsChecked));

@@ -218,6 +218,13 @@ public sealed class ProjectsPasswordTests
             Assert.DoesNotContain((await client.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Locked house");
             Assert.Equal(0L, P022Database.Scalar(database, "SELECT COUNT(*) FROM `knx$building_part` WHERE GalnoToId = @id", ("@id", (int)project["Id"])));
             Assert.Equal(System.Net.HttpStatusCode.NotFound, (await client.Delete<JObject>("api/v4/projects/9999")).StatusCode);
+
+            // Now the default project is current: addresses made by hand (no range names) are taken one after another.
+            foreach (string address in new[] { "1/0/1", "1/0/2" })
+            {
+                var created = await client.Post<JObject>("api/v4/group-addresses", new { Address = address, Length = 1 });
+                Assert.True(created.IsSuccess, address + ": " + created.ErrorMessage);
+            }
         }
         finally
         {

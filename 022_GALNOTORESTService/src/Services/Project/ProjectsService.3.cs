@@ -139,7 +139,7 @@ public partial class ProjectsService : IProjectsService, IDisposable
                     model.AdditionalAddressInfo.Add(groupRange.Name);
                 }
 
-                if (mCurrent.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
+                if ((mCurrent.GroupAddressStyle ?? GroupAddressStyle.ThreeLevel) == (int)GroupAddressStyles.ThreeLevel)
                 {
                     var middleRange = gaInfo.GroupRanges.FirstOrDefault();
                     var midGroupRange = groupRange.GroupRanges.Where(gr =>
@@ -185,7 +185,7 @@ public partial class ProjectsService : IProjectsService, IDisposable
             }
             else
             {
-                if (mCurrent.GroupAddressStyle == (int)GroupAddressStyles.ThreeLevel)
+                if ((mCurrent.GroupAddressStyle ?? GroupAddressStyle.ThreeLevel) == (int)GroupAddressStyles.ThreeLevel)
                 {
                     var subRange = gaInfo.GroupRanges.FirstOrDefault();
                     var subSubRange = groupRange.GroupRanges.Where(gr => gr.RangeStart == subRange.RangeStart && gr.RangeEnd == subRange.RangeEnd).FirstOrDefault();

@@ -228,8 +228,8 @@ namespace GALNOTO.REST.Service.Services.Project
 			{
 				var firstOrDefault = rangeFilterRule.Children.FirstOrDefault();
 				// The inbound address comes from the first child with its last '/' segment
-				// removed, so "1/2/3" gives "1-2". If there are no children, the address is empty.
-				rangeFilterRule.Address = firstOrDefault == null ? string.Empty : string.Join("-", firstOrDefault.Address.Split('/').Reverse().Skip(1).Reverse());
+				// removed, so "1/2/3" gives "1/2" and "1/2" gives "1". If there are no children, the address is empty.
+				rangeFilterRule.Address = firstOrDefault == null ? string.Empty : string.Join("/", firstOrDefault.Address.Split('/').Reverse().Skip(1).Reverse());
 			}
 
 			return rangeFilterRule;
