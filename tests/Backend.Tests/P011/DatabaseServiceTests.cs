@@ -93,32 +93,20 @@ public class DatabaseServiceTests
         string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
         string dll = Path.Combine(root, "011_GALNOTODatabaseService", "bin", configuration, "net10.0", "GALNOTO.Database.Service.dll");
 
-        string path = YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-        string original = File.Exists(path) ? File.ReadAllText(path) : null;
-        YouviServicesConfigurationManager.Write(_bus.Configuration);
-
-        var subscribed = new ManualResetEventSlim();
-        var start = new ProcessStartInfo("dotnet", $"\"{dll}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-        start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
-        start.Environment["YOUVI_DB_PORT"] = "3306";
-        start.Environment["YOUVI_DB_NAME"] = Database;
-        var process = Process.Start(start)!;
-        process.OutputDataReceived += (_, e) => { if (e.Data?.Contains("DatabaseServiceWorker subscribed") == true) subscribed.Set(); };
-        process.ErrorDataReceived += (_, _) => { };
-        process.BeginOutputReadLine();
-        process.BeginErrorReadLine();
-        try
+        return _bus.WithBusPorts(() =>
         {
+            var subscribed = new ManualResetEventSlim();
+            var start = new ProcessStartInfo("dotnet", $"\"{dll}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
+            start.Environment["YOUVI_DB_PORT"] = "3306";
+            start.Environment["YOUVI_DB_NAME"] = Database;
+            var process = Process.Start(start)!;
+            process.OutputDataReceived += (_, e) => { if (e.Data?.Contains("DatabaseServiceWorker subscribed") == true) subscribed.Set(); };
+            process.ErrorDataReceived += (_, _) => { };
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
             Assert.True(subscribed.Wait(Timeout), "the database service did not start its worker");
-        }
-        finally
-        {
-            if (original != null)
-                File.WriteAllText(path, original);
-            else
-                File.Delete(path);
-        }
-        return process;
+            return process;
+        });
     }
 }
