@@ -123,10 +123,10 @@ public partial class TriggersProvider : ITriggersProvider
             dbKnxTelegramTrigger.TriggerId = trigger.Id;
             context.KNXTelegramTriggers.Add(dbKnxTelegramTrigger);
         }
-        else if (trigger is not Domain.Model.Triggers.Astro.AstroTrigger)
+        else if (trigger is not Domain.Model.Triggers.Astro.AstroTrigger and not HttpTrigger)
         {
-            // An astro trigger keeps only its name and type here. Its old details are already
-            // removed and none are added.
+            // An astro or HTTP trigger keeps only its name and type here. Its old details are
+            // already removed and none are added.
             throw new InvalidOperationException($"Trigger type is not supported for an update: {trigger.GetType()}");
         }
 

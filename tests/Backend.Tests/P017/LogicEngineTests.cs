@@ -66,6 +66,23 @@ public class LogicEngineTests(LogicFixture logic)
             Assert.Contains(logic.Rest.Commands, c => c.DeviceId == command.DeviceId);
     }
 
+    /// <summary>PUT api/triggers on an HTTP trigger (no licence needed): 015 stores the new name and the trigger still fires its routine.</summary>
+    [Fact]
+    public async Task RenamedHttpTriggerStillFires()
+    {
+        logic.Rest.LicenseType = LicenseTypes.NONE;
+        var (routine, command) = await HttpRoutine();
+        var triggers = logic.Get<ITriggersService>();
+
+        await triggers.UpdateTrigger(new UpdateTriggerRequest { Id = routine.Trigger.Id, TriggerInfo = new HttpTriggerDTO { Name = "Renamed call", Type = ETriggerType.Http } });
+
+        Assert.Equal("Renamed call", Assert.IsType<HttpTrigger>(await triggers.GetById(routine.Trigger.Id)).Name);
+        await triggers.ActivateHttpTrigger(routine.Trigger.Id);
+        Assert.Equal(ERoutineExecutionResult.Success, (await HistoryOf(routine.Id))?.RoutineExecutionResult);
+        lock (logic.Rest.Commands)
+            Assert.Contains(logic.Rest.Commands, c => c.DeviceId == command.DeviceId);
+    }
+
     [Fact]
     public async Task FailingRestrictionStopsTheRoutine()
     {
