@@ -19,9 +19,9 @@ namespace Backend.Tests.P022;
 /// <summary>
 /// 022's plugin import as the PluginsController calls it: the REST service's PluginsService, its hub (WebSocketHub
 /// and WebSocketService on SignalR at /youviWebSocket), the licence service with its trial mark, the DAL's plugin
-/// provider on the migrated test database, and 024's connector (WebSocketService + PluginsService) connected to the
-/// hub, loading 007 from the imported zip. The project and smart-home services are not in 022's build yet: they
-/// stand as objects that answer nothing.
+/// provider and the icon helper (IconHelperService on the DAL's IconProvider) on the migrated test database, and 024's
+/// connector (WebSocketService + PluginsService) connected to the hub, loading 007 from the imported zip. The project
+/// and smart-home services are not in 022's build yet: they stand as objects that answer nothing.
 /// </summary>
 public abstract class PluginChain : IAsyncLifetime
 {
@@ -92,7 +92,7 @@ public abstract class PluginChain : IAsyncLifetime
         UserSettings = (Unavailable)(object)userSettings;
         _plugins = new Rest.Plugins.PluginsService(socket, devices,
             projects, _licences, new PluginDeviceProvider(),
-            userSettings, Unavailable.Of<Rest.IconHelper.IIconHelperService>(), deviceFactory, new RestClientCryptoContainer());
+            userSettings, new Rest.IconHelper.IconHelperService(new IconProvider()), deviceFactory, new RestClientCryptoContainer());
 
         _connectorSocket = new Connector.WebSocketService(port);
         _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket, DebugPlugins);
@@ -255,9 +255,10 @@ public sealed class PluginImportTests : PluginChain
 }
 
 /// <summary>
-/// With the plugin marked as a debug plugin (the plugin service's "--debug"), 022 checks no licence: a device created
-/// through 022's PluginsService is created by the plugin (007's entry point) and handed to the smart-home layer as the
-/// plugin device of its type; that device's action and read go through the hub and the plugin to the panel service
+/// With the plugin marked as a debug plugin (the plugin service's "--debug"), 022 checks no licence: devices created
+/// through 022's PluginsService without an icon or id are created by the plugin (007's entry point) under the id 022
+/// gives them and handed to the smart-home layer as the plugin devices of their types with their types' icons; the
+/// LED's action and read go through the hub and the plugin to the panel service
 /// (020, no board) and the panel's LED state comes back into the device.
 /// </summary>
 [Collection("MessageBus")]
@@ -276,6 +277,8 @@ public sealed class PluginDeviceCreationTests : PluginChain
         var plugin = await Plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
         Assert.True(plugin.IsDebug);
 
+        // Two devices without an icon and without an id: 022 gives each its own id and the icon of its type (icon helper
+        // on the test database's default icons).
         var created = await Plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
         {
             PluginId = plugin.Id,
@@ -283,11 +286,24 @@ public sealed class PluginDeviceCreationTests : PluginChain
             // version's clients send; 007 reads the panel's address.
             DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}")
         });
+        var sensor = await Plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
+        {
+            PluginId = plugin.Id,
+            DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"BrightnessSensor\",\"Name\":\"Brightness\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}")
+        });
 
         Assert.True(created.IsSuccess, created.Error);
-        var added = Assert.Single(DeviceCalls, c => c.Method == "AddDevice");
-        var device = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginRGBLight>(added.Args[0]);
+        Assert.True(sensor.IsSuccess, sensor.Error);
+        var added = DeviceCalls.Where(c => c.Method == "AddDevice").Select(c => (GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.SmartHomeDevice)c.Args[0]).ToList();
+        Assert.Equal(2, added.Count);
+        var device = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginRGBLight>(added[0]);
+        var brightness = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginBrightnessSensor>(added[1]);
         Assert.Equal(created.CreatedDevice.Id, device.Id);
+        Assert.Equal(sensor.CreatedDevice.Id, brightness.Id);
+        Assert.NotEqual(Guid.Empty, device.Id);
+        Assert.NotEqual(device.Id, brightness.Id);
+        Assert.Equal(new IconProvider().FindIconByResourceName("IconLamp").Id, device.IconId);
+        Assert.Equal(new IconProvider().FindIconByResourceName("IconSun").Id, brightness.IconId);
         Assert.True(device.IsPluginConnected);
 
         // The smart-home layer's device reads its value: through the hub to the plugin, which asks the panel

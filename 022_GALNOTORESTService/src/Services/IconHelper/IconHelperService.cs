@@ -150,6 +150,13 @@ namespace GALNOTO.REST.Service.Services.IconHelper
                 case EDeviceType.Power:
                     result = this.GetIconIdByResourceName("low_energy_mode_16x16");
                     break;
+                // Plugin device types (as the plugins register them) get icons of the default icon set (ShlIconConfig).
+                case EDeviceType.RGBLight:
+                    result = this.GetIconIdByResourceName("IconLamp");
+                    break;
+                case EDeviceType.BrightnessSensor:
+                    result = this.GetIconIdByResourceName("IconSun");
+                    break;
                 // The message and the device type name are passed in the message and paramName
                 // order, so the type name shows up as the parameter name of the exception.
                 default:

@@ -58,6 +58,10 @@ namespace GALNOTO.REST.Service.Services.Plugins
             {
                 return new CreatePluginDeviceResponse { Error = "License not valid" };
             }
+            // As CreateDeviceAsync of another build (PluginsService.8): the service gives a new device its id before
+            // the plugin sees the request (the plugin service takes it as it comes); a stored request keeps its own.
+            if (request.DeviceId == Guid.Empty)
+                request.DeviceId = Guid.NewGuid();
             var message = new CreatePluginDeviceRequestMessage(request);
             CreatePluginDeviceResponseMessage response = await Request<CreatePluginDeviceResponseMessage>(message,
                 h => _pluginCommunication.CreateDeviceResponseMessageReceived += h,
