@@ -329,9 +329,9 @@ public sealed class PluginDeviceCreationTests : PluginChain
 
 /// <summary>
 /// The same import through the running REST service (README start) with the plugin service process (024's host)
-/// started next to it: POST api/v4/plugins (the zip, multipart through RestClientCrypto), then GET api/v4/plugins.
-/// PluginsService needs ISmartHomeDevicesService and IProjectsService, whose classes are not in 022's build yet:
-/// until then the controller cannot be created and both routes answer 500.
+/// started next to it ("--debug": no plugin licence asked): POST api/v4/plugins (the zip, multipart through
+/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and the smart-home
+/// routes (the panel service 020 runs for them).
 /// </summary>
 [Collection("MessageBus")]
 public sealed class PluginImportRestTests
@@ -370,6 +370,7 @@ public sealed class PluginImportRestTests
             string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
             var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
             start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+            start.ArgumentList.Add("--debug");
             pluginService = System.Diagnostics.Process.Start(start)!;
 
             using var client = new RestClientCrypto(host.BaseAddress)
@@ -383,6 +384,33 @@ public sealed class PluginImportRestTests
             Assert.Equal("BradeTra", imported.Body["Name"]!.ToString());
             var listed = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/plugins");
             Assert.Contains(listed.Body, p => p["Name"]!.ToString() == "BradeTra");
+
+            // Two 007 devices without an icon and without an id (a debug plugin: no licence asked): created, listed,
+            // read and actioned through 022's smart-home routes.
+            using var panel = new P020.PanelServiceHost();
+            string tag = Guid.NewGuid().ToString("N")[..6];
+            var ids = new List<Guid>();
+            foreach (string properties in new[]
+            {
+                "{\"DeviceType\":\"RGBLight\",\"Name\":\"LED " + tag + "\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}",
+                "{\"DeviceType\":\"BrightnessSensor\",\"Name\":\"Brightness " + tag + "\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}",
+            })
+            {
+                var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device",
+                    new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported.Body["Id"], ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse(properties) });
+                Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
+                ids.Add(created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>());
+            }
+            var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
+            Assert.True(devices.IsSuccess, devices.ErrorMessage);
+            Assert.All(ids, id => Assert.Contains(devices.Body, d => d["Id"]!.ToObject<Guid>() == id));
+            foreach (Guid id in ids)
+            {
+                var read = await client.Get<Newtonsoft.Json.Linq.JObject>($"api/v4/smart-home/devices/{id}");
+                Assert.True(read.IsSuccess, read.StatusCode + " " + read.ErrorMessage);
+            }
+            var action = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/smart-home/action", new Newtonsoft.Json.Linq.JObject { ["DeviceId"] = ids[0], ["Action"] = "On", ["Parameter"] = "" });
+            Assert.True(action.IsSuccess, action.StatusCode + " " + action.ErrorMessage);
         }
         finally
         {
