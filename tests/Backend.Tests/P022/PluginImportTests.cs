@@ -19,9 +19,9 @@ namespace Backend.Tests.P022;
 /// <summary>
 /// 022's plugin import as the PluginsController calls it: the REST service's PluginsService, its hub (WebSocketHub
 /// and WebSocketService on SignalR at /youviWebSocket), the licence service with its trial mark, the DAL's plugin
-/// provider on the migrated test database, and 024's connector (WebSocketService + PluginsService) connected to the
-/// hub, loading 007 from the imported zip. The project and smart-home services are not in 022's build yet: they
-/// stand as objects that answer nothing.
+/// provider and the icon helper (IconHelperService on the DAL's IconProvider) on the migrated test database, and 024's
+/// connector (WebSocketService + PluginsService) connected to the hub, loading 007 from the imported zip. The project
+/// and smart-home services are not in 022's build yet: they stand as objects that answer nothing.
 /// </summary>
 public abstract class PluginChain : IAsyncLifetime
 {
@@ -92,7 +92,7 @@ public abstract class PluginChain : IAsyncLifetime
         UserSettings = (Unavailable)(object)userSettings;
         _plugins = new Rest.Plugins.PluginsService(socket, devices,
             projects, _licences, new PluginDeviceProvider(),
-            userSettings, Unavailable.Of<Rest.IconHelper.IIconHelperService>(), deviceFactory, new RestClientCryptoContainer());
+            userSettings, new Rest.IconHelper.IconHelperService(new IconProvider()), deviceFactory, new RestClientCryptoContainer());
 
         _connectorSocket = new Connector.WebSocketService(port);
         _connector = P024.PluginsServiceTests.NewService(_bus, _connectorSocket, DebugPlugins);
@@ -255,9 +255,10 @@ public sealed class PluginImportTests : PluginChain
 }
 
 /// <summary>
-/// With the plugin marked as a debug plugin (the plugin service's "--debug"), 022 checks no licence: a device created
-/// through 022's PluginsService is created by the plugin (007's entry point) and handed to the smart-home layer as the
-/// plugin device of its type; that device's action and read go through the hub and the plugin to the panel service
+/// With the plugin marked as a debug plugin (the plugin service's "--debug"), 022 checks no licence: devices created
+/// through 022's PluginsService without an icon or id are created by the plugin (007's entry point) under the id 022
+/// gives them and handed to the smart-home layer as the plugin devices of their types with their types' icons; the
+/// LED's action and read go through the hub and the plugin to the panel service
 /// (020, no board) and the panel's LED state comes back into the device.
 /// </summary>
 [Collection("MessageBus")]
@@ -276,6 +277,8 @@ public sealed class PluginDeviceCreationTests : PluginChain
         var plugin = await Plugins.ImportPlugin(Zip(P024.PluginsServiceTests.PluginBuildOutput(), _ => true));
         Assert.True(plugin.IsDebug);
 
+        // Two devices without an icon and without an id: 022 gives each its own id and the icon of its type (icon helper
+        // on the test database's default icons).
         var created = await Plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
         {
             PluginId = plugin.Id,
@@ -283,11 +286,24 @@ public sealed class PluginDeviceCreationTests : PluginChain
             // version's clients send; 007 reads the panel's address.
             DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}")
         });
+        var sensor = await Plugins.CreatePluginDevice(new GALNOTO.MessageBus.Common.Models.Plugins.Operations.CreatePluginDeviceRequest
+        {
+            PluginId = plugin.Id,
+            DeviceProperties = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"BrightnessSensor\",\"Name\":\"Brightness\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}")
+        });
 
         Assert.True(created.IsSuccess, created.Error);
-        var added = Assert.Single(DeviceCalls, c => c.Method == "AddDevice");
-        var device = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginRGBLight>(added.Args[0]);
+        Assert.True(sensor.IsSuccess, sensor.Error);
+        var added = DeviceCalls.Where(c => c.Method == "AddDevice").Select(c => (GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.SmartHomeDevice)c.Args[0]).ToList();
+        Assert.Equal(2, added.Count);
+        var device = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginRGBLight>(added[0]);
+        var brightness = Assert.IsType<GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.PluginBrightnessSensor>(added[1]);
         Assert.Equal(created.CreatedDevice.Id, device.Id);
+        Assert.Equal(sensor.CreatedDevice.Id, brightness.Id);
+        Assert.NotEqual(Guid.Empty, device.Id);
+        Assert.NotEqual(device.Id, brightness.Id);
+        Assert.Equal(new IconProvider().FindIconByResourceName("IconLamp").Id, device.IconId);
+        Assert.Equal(new IconProvider().FindIconByResourceName("IconSun").Id, brightness.IconId);
         Assert.True(device.IsPluginConnected);
 
         // The smart-home layer's device reads its value: through the hub to the plugin, which asks the panel
@@ -313,9 +329,9 @@ public sealed class PluginDeviceCreationTests : PluginChain
 
 /// <summary>
 /// The same import through the running REST service (README start) with the plugin service process (024's host)
-/// started next to it: POST api/v4/plugins (the zip, multipart through RestClientCrypto), then GET api/v4/plugins.
-/// PluginsService needs ISmartHomeDevicesService and IProjectsService, whose classes are not in 022's build yet:
-/// until then the controller cannot be created and both routes answer 500.
+/// started next to it ("--debug": no plugin licence asked): POST api/v4/plugins (the zip, multipart through
+/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and the smart-home
+/// routes (the panel service 020 runs for them).
 /// </summary>
 [Collection("MessageBus")]
 public sealed class PluginImportRestTests
@@ -354,6 +370,7 @@ public sealed class PluginImportRestTests
             string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
             var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
             start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+            start.ArgumentList.Add("--debug");
             pluginService = System.Diagnostics.Process.Start(start)!;
 
             using var client = new RestClientCrypto(host.BaseAddress)
@@ -367,6 +384,33 @@ public sealed class PluginImportRestTests
             Assert.Equal("BradeTra", imported.Body["Name"]!.ToString());
             var listed = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/plugins");
             Assert.Contains(listed.Body, p => p["Name"]!.ToString() == "BradeTra");
+
+            // Two 007 devices without an icon and without an id (a debug plugin: no licence asked): created, listed,
+            // read and actioned through 022's smart-home routes.
+            using var panel = new P020.PanelServiceHost();
+            string tag = Guid.NewGuid().ToString("N")[..6];
+            var ids = new List<Guid>();
+            foreach (string properties in new[]
+            {
+                "{\"DeviceType\":\"RGBLight\",\"Name\":\"LED " + tag + "\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}",
+                "{\"DeviceType\":\"BrightnessSensor\",\"Name\":\"Brightness " + tag + "\",\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}",
+            })
+            {
+                var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device",
+                    new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported.Body["Id"], ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse(properties) });
+                Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
+                ids.Add(created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>());
+            }
+            var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
+            Assert.True(devices.IsSuccess, devices.ErrorMessage);
+            Assert.All(ids, id => Assert.Contains(devices.Body, d => d["Id"]!.ToObject<Guid>() == id));
+            foreach (Guid id in ids)
+            {
+                var read = await client.Get<Newtonsoft.Json.Linq.JObject>($"api/v4/smart-home/devices/{id}");
+                Assert.True(read.IsSuccess, read.StatusCode + " " + read.ErrorMessage);
+            }
+            var action = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/smart-home/action", new Newtonsoft.Json.Linq.JObject { ["DeviceId"] = ids[0], ["Action"] = "On", ["Parameter"] = "" });
+            Assert.True(action.IsSuccess, action.StatusCode + " " + action.ErrorMessage);
         }
         finally
         {
