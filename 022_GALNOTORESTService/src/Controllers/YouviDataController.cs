@@ -165,7 +165,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _userSettingsService.UserSettings.RestoreInProgress = true;
                 string backupName = "YOUVI-" + DateTime.Now.Date.ToString("yyyyMMdd") + ".ypk";
-                string backup = await _youviDataManager.Backup(backupName);
+                string backup = await _youviDataManager.Backup(RestoreConstants.YOUVI_DATA);
 
                 string backupFile = (string)backup;
                 var backupFileStream = new FileStream(backupFile, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);

@@ -128,26 +128,23 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         Assert.Equal(adapter, discovery["IpAddress"]!.ToString());
         Assert.True((await client.Get<JToken>("api/v4/youvi-data/installed-dependencies")).IsSuccess);
 
-        // Backup: mysqldump of the service's database, protected and zipped, sent (encrypted by the session) as a download.
-        var backup = await SessionHttp(client).GetAsync("api/v4/youvi-data/backup");
-        Assert.Equal(HttpStatusCode.OK, backup.StatusCode);
-        Assert.True((await backup.Content.ReadAsByteArrayAsync()).Length > 1000);
-
-        // Restore: a dump holding a user that is then removed; the restored database has the user again.
+        // Backup: mysqldump of the service's databases, each protected and zipped, in one archive sent as a download
+        // (encrypted by the session, decrypted by the client's file download). Restore: the archive's zip of the
+        // service's database, uploaded as it was downloaded; a user deleted after the backup is back and can log in.
         string folder = Path.Combine(Path.GetTempPath(), "p022-restore-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         try
         {
             _service.AddUser("h3restored", "restored-pw", 4);
-            string dump = Path.Combine(folder, "dump.sql");
-            P022ServiceFixture.Shell($"mysqldump -uroot {_service.Database} > {dump}");
+            string downloaded = Path.Combine(folder, "YOUVI.ypk");
+            Assert.Equal(HttpStatusCode.OK, (await client.PerformGetRequestAndSaveToFile("api/v4/youvi-data/backup", downloaded, null)).StatusCode);
             _service.Query("DELETE FROM \\`youvi\\$user\\` WHERE Username = 'h3restored'");
-            string protectedDump = Path.Combine(folder, _service.Database + "_protected_1.sql");
-            await TaldaLor.Crypto.Common.Utilities.CryptoHelper.ProtectFileContent(dump, protectedDump, _service.Database);
-            string upload = Path.Combine(folder, _service.Database + "_protected_1.zip");
-            using (var zip = System.IO.Compression.ZipFile.Open(upload, System.IO.Compression.ZipArchiveMode.Create))
+            string upload;
+            using (var backup = System.IO.Compression.ZipFile.OpenRead(downloaded))
             {
-                System.IO.Compression.ZipFileExtensions.CreateEntryFromFile(zip, protectedDump, Path.GetFileName(protectedDump));
+                var entry = backup.Entries.Single(e => e.Name.StartsWith(_service.Database + "_protected_"));
+                upload = Path.Combine(folder, entry.Name);
+                System.IO.Compression.ZipFileExtensions.ExtractToFile(entry, upload);
             }
             // Mistake the code checks: no TypeRestore header naming the crypto session.
             Assert.Equal(HttpStatusCode.InternalServerError, (await client.Upload<object>("api/v4/youvi-data/restore", "file", Path.GetFileName(upload), upload)).StatusCode);
@@ -155,7 +152,7 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
             client.HttpClient.DefaultRequestHeaders.Add("TypeRestore", client.HttpClient.DefaultRequestHeaders.GetValues("ns_server_whisper_id").First());
             var restored = await client.Upload<object>("api/v4/youvi-data/restore", "file", Path.GetFileName(upload), upload, TimeSpan.FromMinutes(3));
             Assert.True(restored.IsSuccess, restored.ErrorMessage);
-            Assert.Equal("h3restored", _service.Query("SELECT Username FROM \\`youvi\\$user\\` WHERE Username = 'h3restored'"));
+            using var restoredUser = await _service.Login("h3restored", "restored-pw");
             Assert.True((await client.Get<JObject>("api/v4/youvi-data/info")).IsSuccess);
         }
         finally
