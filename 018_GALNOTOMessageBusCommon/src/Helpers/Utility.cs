@@ -424,9 +424,9 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 using (var process = new Process())
                 {
                     process.StartInfo.FileName = "/bin/sh";
-                    // The command is wrapped in double quotes for sh -c. Double quotes inside the
-                    // arguments end that quoting early, so callers must escape them.
-                    process.StartInfo.Arguments = "-c \" " + arguments + " \"";
+                    // The command goes to sh -c as one argument, exactly as written.
+                    process.StartInfo.ArgumentList.Add("-c");
+                    process.StartInfo.ArgumentList.Add(arguments);
                     process.StartInfo.UseShellExecute = false;
                     process.StartInfo.RedirectStandardOutput = true;
                     process.StartInfo.CreateNoWindow = true;
