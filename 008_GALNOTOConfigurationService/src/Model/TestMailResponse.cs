@@ -1,7 +1,7 @@
 namespace GALNOTO.Configuration.Service.Model;
 
 /// <summary>
-/// Reply of GET api/v4/settings/email-test: "OK" or the error text.
+/// Reply of GET api/v4/settings/email-test: "True" when the test mail was sent, else "False".
 /// </summary>
 public class TestMailResponse
 {

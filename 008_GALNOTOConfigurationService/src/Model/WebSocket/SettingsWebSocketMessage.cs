@@ -3,7 +3,7 @@ using GALNOTO.MessageBus.Common.Models.UserSettings;
 namespace GALNOTO.Configuration.Service.Model.WebSocket
 {
     /// <summary>
-    /// Hub message with Type "Settings": the settings were changed.
+    /// Hub message of 022's "UserSettings" channel: the settings were changed (the REST service reads them again).
     /// </summary>
     public class SettingsWebSocketMessage : WebSocketBaseMessage
     {

@@ -155,12 +155,12 @@ namespace GALNOTO.Configuration.Service.Services.WebSocket
             {
                 var root = JObject.Parse(json);
    #pragma warning disable format
-                // The property name must match the casing of Type exactly. If it is missing,
-                // GetValue returns null, and the exception is logged below. Types other than
-                // Settings are ignored.
-                switch (root.GetValue(nameof(SettingsWebSocketMessage.Type)).ToString())
+                // 022's hub names the channel in NameSpace ({"NameSpace","Message"}). If it is missing,
+                // GetValue returns null, and the exception is logged below. Channels other than
+                // UserSettings are ignored.
+                switch (root.GetValue("NameSpace").ToString())
                 {
-                    case nameof(SettingsWebSocketMessage.Settings):
+                    case "UserSettings":
                         HandleSettingsMessage(json);
                         break;
                 }

@@ -11,6 +11,7 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using GALNOTO.Configuration.Service.Extensions;
+using GALNOTO.MessageBus.Common.Models.UserSettings;
 
 namespace GALNOTO.Configuration.Service.blazor.pages.mailsettings;
 
@@ -45,8 +46,8 @@ public partial class Mailsettings :
         // Closes the busy dialog before the result alert opens, so the alert is not stacked under
         // the spinner.
         dialogService.Close();
-        // Only the exact, case-sensitive status "OK" counts as success.
-        if (testresult.Status == "OK")
+        // 022 answers the mail service's result: "True" when the mail was sent.
+        if (testresult.Status == bool.TrueString)
         {
             await dialogService.Alert(_localizer.GetString("Mailsettings.Dialog.Testmail.Success"),
                    _localizer.GetString("Mailsettings.Dialog.Testmail.Title"));
@@ -105,9 +106,18 @@ public partial class Mailsettings :
         return Uri.CheckHostName(SettingsService.UserSettings.EmailSettings.SMTPServer) > UriHostNameType.Unknown;
     }
 
+    protected override void OnInitialized()
+    {
+        // A change from 022 replaces SettingsService.UserSettings first (it subscribed at start); the open page
+        // then shows it.
+        _restService.SettingsChanged += RestService_SettingsChanged;
+    }
+
+    private void RestService_SettingsChanged(object? sender, UserSettingsModel e) => InvokeAsync(StateHasChanged);
+
     public void Dispose()
     {
-        ;
+        _restService.SettingsChanged -= RestService_SettingsChanged;
     }
 
     private void TestNav()
