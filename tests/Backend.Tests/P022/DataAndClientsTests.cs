@@ -110,11 +110,9 @@ public sealed class DataAndClientsTests : IClassFixture<DataAndClientsFixture>
         Assert.True((await client.Get<bool>("api/v4/linux/dhcp-in-use")).IsSuccess);
         var address = (await client.Get<JObject>("api/v4/linux/address-information")).Body!;
         string lan = address["IPAddress"]!.ToString();
-        // The service's subnet mask command, run as written, prints 32 minus the prefix length of each address line of
-        // `ip addr`: the line of the LAN address is among them.
-        int prefix = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
-            .SelectMany(i => i.GetIPProperties().UnicastAddresses).First(a => a.Address.ToString() == lan).PrefixLength;
-        Assert.Contains((32 - prefix).ToString(), address["SubnetMask"]!.ToString().Split('\n'));
+        var lanAddress = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
+            .SelectMany(i => i.GetIPProperties().UnicastAddresses).First(a => a.Address.ToString() == lan);
+        Assert.Equal(lanAddress.IPv4Mask.ToString(), address["SubnetMask"]!.ToString());
         // Mistake the code checks: an image update whose download fails never reaches the update script or the reboot.
         Assert.Equal(HttpStatusCode.InternalServerError, (await client.Post<object>("api/v4/linux/update", new { VersionId = 7 })).StatusCode);
     }

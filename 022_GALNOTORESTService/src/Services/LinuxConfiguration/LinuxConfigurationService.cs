@@ -40,7 +40,8 @@ gateway {2}
 #dns-nameservers 192.168.2.100 192.168.2.1
 #pre-up echo ""nameserver 8.8.8.8"" > /etc/resolvconf/resolv.conf.d/head";
         private string GetCurrentIPAddressCommand = @"hostname -I | awk '{print $1}'";
-        private string GetSubnetMaskCommand = @"ip addr | grep ""\  .*/"" | cut -d ""/"" -f 2 | cut -d "" "" -f 1 | awk '{ print 32-$1 }'";
+        // The dotted mask of the address GetCurrentIPAddressCommand gives (its prefix length turned into four octets).
+        private string GetSubnetMaskCommand = @"ip -o -f inet addr | awk -v ip=""$(hostname -I | awk '{print $1}')"" '{ split($4, a, ""/""); if (a[1] == ip) { m = a[2]; for (i = 0; i < 4; i++) { b = m > 8 ? 8 : (m > 0 ? m : 0); m -= 8; printf ""%s%d"", (i ? ""."" : """"), 256 - 2 ^ (8 - b) } print """" } }'";
         private string GetDefaultGatewayCommand = @"ip route | awk '/default/ {print $3}'";
         private static readonly LogManagerFactory Log = LogManager.GetLogger<LinuxConfigurationService>();
 
