@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.Net;
 using GALNOTO.KnxAdapter.Service;
 using GALNOTO.MessageBus.Common;
@@ -6,6 +7,7 @@ using GALNOTO.MessageBus.Common.Message;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.KnxConnection.IPRouterSettings;
 using GALNOTO.MessageBus.Common.Message.Licensing;
+using GALNOTO.MessageBus.Common.Message.Settings;
 using GALNOTO.MessageBus.Common.Models.KnxConnection;
 using Xunit;
 
@@ -95,5 +97,80 @@ public class KnxAdapterTests
         Assert.Equal("KnxAdapter", request.ProductKey);
         var state = Next<ConnectionStateMessage>(received, s => s.Error == EClosedError.InvalidLicense, open);
         Assert.Equal(KNXConnectionState.Closed, state.ConnectionState);
+    }
+
+    [Fact]
+    public void AtStartAndOnReconnectTheStoredUsbInterfaceIsOpenedAfterTheLicenceIsAsked()
+    {
+        var received = new BlockingCollection<BaseMessage>();
+        using var peer = Peer(received, OpenKnxConnectionUSBMessage.MessageTopic, LicenseInfoRequestMessage.MessageTopic,
+            ConnectionStateMessage.MessageTopic, BelriniaOsSettingsRequestMessage.MessageTopic);
+        var usb = new UsbInterfaceDevice { ProductName = "KNX USB", DevicePath = "/dev/hidraw-knx", TaldaLorSerialNumber = "00FA10000002" };
+        var address = IPAddress.Parse("127.0.0.2");
+        // In the roles of the settings service (the stored settings: a USB interface and the server's IP address) and
+        // of the licence service (no valid licence).
+        peer.MessageReceived += (_, message) =>
+        {
+            if (message is BelriniaOsSettingsRequestMessage)
+                peer.SendMessage(new BelriniaOsSettingsResponseMessage("en", Guid.NewGuid(), "P014", address, null, EConnectionType.USB, null, usb, null, null, 10, 40, false, Guid.Empty));
+            if (message is LicenseInfoRequestMessage request)
+                peer.SendMessage(new LicenseInfoResponseMessage(EBelriniaOsLicenseType.TrialLicenseExpired, DateTime.Now.AddDays(-1), request.HardwareKey, request.ProductKey, "Trial"));
+        };
+
+        using var worker = StartWorker();
+        AssertOpenedAndRefused();
+        peer.SendMessage(new ReconnectMessage());
+        AssertOpenedAndRefused();
+
+        void AssertOpenedAndRefused()
+        {
+            var open = Next<OpenKnxConnectionUSBMessage>(received, _ => true);
+            Assert.Equal(usb.DevicePath, open.UsbInterface.DevicePath);
+            Assert.Equal(address, open.RouterConfiguration.IPAddress);
+            Assert.Equal("KnxAdapter", Next<LicenseInfoRequestMessage>(received, _ => true).ProductKey);
+            Assert.Equal(KNXConnectionState.Closed, Next<ConnectionStateMessage>(received, s => s.Error == EClosedError.InvalidLicense).ConnectionState);
+        }
+    }
+
+    [Fact]
+    public void TheProgramLogsAtTheLevelOfItsSettings()
+    {
+        // The built program (README start) from a copy of its output whose appsettings.json gives the level Debug.
+        var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
+        string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
+        string output = Path.Combine(root, "014_GALNOTOKnxAdapterService", "bin", testBin.Parent!.Name, "net10.0");
+        string copy = Directory.CreateTempSubdirectory("p014-loglevel-").FullName;
+        foreach (string file in Directory.GetFiles(output, "*", SearchOption.AllDirectories))
+        {
+            string target = Path.Combine(copy, Path.GetRelativePath(output, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(target)!);
+            File.Copy(file, target);
+        }
+        string settings = Path.Combine(copy, "appsettings.json");
+        File.WriteAllText(settings, File.ReadAllText(settings).Replace("\"Information\"", "\"Debug\""));
+
+        // Its first bus message waits for the bus connection, which it logs at Debug.
+        var debugLogged = new ManualResetEventSlim();
+        using Process process = _bus.WithBusPorts(() =>
+        {
+            var start = new ProcessStartInfo("dotnet", $"\"{Path.Combine(copy, "GALNOTO.KnxAdapter.Service.dll")}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            var started = Process.Start(start)!;
+            started.OutputDataReceived += (_, e) => { if (e.Data?.Contains(" DBG]") == true) debugLogged.Set(); };
+            started.ErrorDataReceived += (_, _) => { };
+            started.BeginOutputReadLine();
+            started.BeginErrorReadLine();
+            debugLogged.Wait(Timeout);
+            return started;
+        });
+        try
+        {
+            Assert.True(debugLogged.IsSet, "no Debug line logged");
+        }
+        finally
+        {
+            process.Kill(entireProcessTree: true);
+            process.WaitForExit(5000);
+            Directory.Delete(copy, true);
+        }
     }
 }
