@@ -59,7 +59,7 @@ public class DatabaseServiceTests
             Assert.Equal(request.Id, answer.Id);
             Assert.Equal(timeStamp, answer.TelegramReceivedMessages[0].BelriniaTelegram.TimeStamp);
 
-            // Project requests: a project stored over the bus comes back in the list of all projects.
+            // Project requests: a project stored over the bus comes back, once, in the list of all projects.
             var replies = new BlockingCollection<BaseMessage>();
             client.MessageReceived += (_, message) => { if (message is StoreProjectDataResponse or GetAllProjectsFromDatabaseResponse) replies.Add(message); };
             client.SubscribeToMessage(StoreProjectDataResponse.MessageTopic);
@@ -72,7 +72,7 @@ public class DatabaseServiceTests
             Assert.True(replies.TryTake(out var loaded, Timeout), "no answer with the projects");
             var projects = Assert.IsType<GetAllProjectsFromDatabaseResponse>(loaded);
             Assert.Equal(load.RequestId, projects.RequestId);
-            Assert.Contains(projects.Projects.Values, p => p.Name == "P011 project" && p.Id == ((StoreProjectDataResponse)stored).ProjectModel.Id);
+            Assert.Equal(((StoreProjectDataResponse)stored).ProjectModel.Id, Assert.Single(projects.Projects.Values, p => p.Name == "P011 project").Id);
         }
         finally
         {

@@ -17,7 +17,9 @@ namespace GALNOTO.Database.DAL.Helpers
         public IDictionary<int, ProjectModel> MapProjectModels(ProjectEntitiesDataDTO dto, DeviceFactory deviceFactory)
         {
             var result = new Dictionary<int, ProjectModel>();
-            foreach (var project in dto.ProjectAreaLineData.Select(row => row.Project).GroupBy(p => p.Id).Select(g => g.First()))
+            // A project is its version row; the original row StoreProject keeps beside it (no OriginalGalnoToId) is
+            // the copy GetOriginalProject reads, not a project of its own.
+            foreach (var project in dto.ProjectAreaLineData.Select(row => row.Project).Where(p => p.OriginalGalnoToId != null).GroupBy(p => p.Id).Select(g => g.First()))
             {
                 int id = project.Id;
                 result.Add(id, MapProjectModel(
