@@ -2,6 +2,7 @@ using System.Net;
 using Backend.Tests.P018;
 using GALNOTO.MessageBus.Common;
 using GALNOTO.MessageBus.Common.Message;
+using GALNOTO.MessageBus.Common.Message.Database;
 using GALNOTO.MessageBus.Common.Message.IPFilteringRules;
 using GALNOTO.MessageBus.Common.Message.KnxConnection;
 using GALNOTO.MessageBus.Common.Message.Licensing;
@@ -9,6 +10,7 @@ using GALNOTO.MessageBus.Common.Message.Telegram;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.KnxConnection;
 using GALNOTO.MessageBus.Common.Models.Discovery;
+using GALNOTO.MessageBus.Common.Models.UserSettings;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.Common.Models;
@@ -181,6 +183,43 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
         // Not a multicast address: the stored one is answered.
         Assert.Equal("224.0.23.13", (string)(await client.Post<JToken>("api/v4/ip-router/multicast-address?address=127.0.0.1", new { })).Body["Response"]);
         Assert.Equal("224.0.23.13", (string)(await client.Get<JToken>("api/v4/ip-router/multicast-address")).Body["Response"]);
+    }
+
+    [Fact]
+    public async Task UserSettingsWithAnIpAddressReachTheDatabaseServiceAndTheKnxAdapter()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter bus = _services.Bus(LoadUserSettingsFromDatabaseResponse.MessageTopic, OpenKnxConnectionTPMessage.MessageTopic, OpenKnxConnectionUSBMessage.MessageTopic);
+        await Task.Delay(1000);
+        // The settings as the database service (011) answers them.
+        async Task<UserSettingsModel> Stored()
+        {
+            var loaded = Collect<LoadUserSettingsFromDatabaseResponse>(bus, _ => true, 1);
+            bus.SendMessage(new LoadUserSettingsFromDatabaseMessage { RequestId = Guid.NewGuid() });
+            return Assert.Single(await loaded).UserSettings;
+        }
+        // Saved through the REST service with another IP address (the page's fields, the mail password kept).
+        JObject before = JObject.FromObject(await Stored(), Newtonsoft.Json.JsonSerializer.Create());
+        before["EmailSettings"]["SecurePassword"] = "";
+        var changed = (JObject)before.DeepClone();
+        changed["IPAddress"] = "127.0.0.3";
+        Assert.True((await client.Put<JObject>("api/v4/settings", changed)).IsSuccess);
+        try
+        {
+            Assert.Equal(IPAddress.Parse("127.0.0.3"), (await Stored()).IPAddress);
+
+            // The KNX adapter (014) asks the REST service for them at start and opens its connection on that address.
+            var opened = Collect<BaseMessage>(bus, m => m is OpenKnxConnectionTPMessage or OpenKnxConnectionUSBMessage, 1, 30);
+            using var knxAdapter = new GALNOTO.KnxAdapter.Service.KNXAdapterWorker();
+            knxAdapter.Initialize(IPAddress.Loopback, _services.Ports);
+            var open = Assert.Single(await opened);
+            var router = (open as OpenKnxConnectionTPMessage)?.RouterConfiguration ?? ((OpenKnxConnectionUSBMessage)open).RouterConfiguration;
+            Assert.Equal(IPAddress.Parse("127.0.0.3"), router.IPAddress);
+        }
+        finally
+        {
+            await client.Put<JObject>("api/v4/settings", before);
+        }
     }
 
     [Fact]
