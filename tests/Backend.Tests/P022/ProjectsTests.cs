@@ -243,9 +243,9 @@ internal static class EtsFiles
     /// A .knxproj: P-0001/project.xml and P-0001/0.xml (three main groups, ten group addresses; an actuator whose
     /// objects switch the kitchen light with status, dim the hall light and drive a blind, a push button sending a
     /// temperature; a building with a room holding those four ETS functions); with a password the project part sits in
-    /// the encrypted inner zip P-0001.zip, as ETS writes it.
+    /// the encrypted inner zip P-0001.zip, as ETS writes it, or encryptedAtTopLevel in the archive's own encrypted entries.
     /// </summary>
-    public static string KnxProj(string folder, string name, string guid, string password)
+    public static string KnxProj(string folder, string name, string guid, string password, bool encryptedAtTopLevel = false)
     {
         string project = $"<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><ProjectInformation Name=\"{name}\" Guid=\"{guid}\" GroupAddressStyle=\"ThreeLevel\"/></Project></KNX>";
         string installation = "<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><Installations><Installation Name=\"\">"
@@ -280,11 +280,11 @@ internal static class EtsFiles
             + "</GroupRanges></GroupAddresses></Installation></Installations></Project></KNX>";
 
         string path = Path.Combine(folder, name.Replace(' ', '_') + ".knxproj");
-        using var file = new ZipOutputStream(File.Create(path));
-        if (password == null)
+        using var file = new ZipOutputStream(File.Create(path)) { Password = encryptedAtTopLevel ? password : null };
+        if (password == null || encryptedAtTopLevel)
         {
-            Entry(file, "P-0001/project.xml", project);
-            Entry(file, "P-0001/0.xml", installation);
+            Entry(file, "P-0001/project.xml", project, encryptedAtTopLevel ? 256 : 0);
+            Entry(file, "P-0001/0.xml", installation, encryptedAtTopLevel ? 256 : 0);
         }
         else
         {

@@ -164,6 +164,20 @@ public sealed class SettingsUsersTests : IClassFixture<P022ServiceFixture>
         }
     }
 
+    /// <summary>
+    /// The discovery listener runs from the start: another process finds the service by MessageBusAdapter's multicast
+    /// search, with the address and id its discovery-info names; the installer's (013) discovery searches the same way.
+    /// </summary>
+    [Fact]
+    public async Task RunningServiceIsFoundByDiscovery()
+    {
+        using var client = await _service.Login();
+        var info = (await client.Get<JObject>("api/v4/youvi-data/discovery-info")).Body!;
+        bool AsAnswered(GALNOTO.MessageBus.Common.Models.Discovery.YouviOsInformation os) => os.IpAddress == info["IpAddress"]!.ToString() && os.Id == (Guid)info["Id"]!;
+        Assert.Contains(await GALNOTO.MessageBus.Common.MessageBusAdapter.FindAvailableYouviOses(3000), AsAnswered);
+        Assert.Contains(await new GALNOTO.InstallerWrapper.App.Services.Discovery.DiscoveryService().FindAllOses(), AsAnswered);
+    }
+
     [Fact]
     public async Task UsersAreManagedAndTheirRightsHold()
     {

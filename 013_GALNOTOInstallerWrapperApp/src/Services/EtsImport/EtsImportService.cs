@@ -77,7 +77,7 @@ public class EtsImportService : IEtsImportService
         try {
             IonicZip::ZipEntry executable = inner.FirstOrDefault(fn => fn.FileName == protectedFileName)!;
             if (executable == null)
-                return IonicZip::ZipFile.CheckZipPassword(protectedFileName, password);
+                return IonicZip::ZipFile.CheckZipPassword(filePath, password);
 
             // The nested archive is extracted to a temp file so its password can be checked as a
             // file of its own.
