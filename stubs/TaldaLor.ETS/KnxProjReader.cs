@@ -80,7 +80,7 @@ namespace TaldaLor.ETS.Project.Import
             string projectFile = _files.Keys.FirstOrDefault(k => k.EndsWith("/project.xml", StringComparison.OrdinalIgnoreCase) && k.StartsWith("P-", StringComparison.OrdinalIgnoreCase));
             string installationFile = _files.Keys.FirstOrDefault(k => k.EndsWith("/0.xml", StringComparison.OrdinalIgnoreCase) && k.StartsWith("P-", StringComparison.OrdinalIgnoreCase));
             if (projectFile == null || installationFile == null)
-                throw new UnsupportedVersionException("No ETS4/5/6 project part (P-xxxx/project.xml, 0.xml) found.");
+                throw new UnsupportedVersionException(Importer.NotValid("no ETS4/5/6 project part (P-xxxx/project.xml, 0.xml) found"));
 
             var data = new EtsProjectData();
             XElement projectElement = Elements(_files[projectFile].Root, "Project").FirstOrDefault();
@@ -108,8 +108,9 @@ namespace TaldaLor.ETS.Project.Import
                 data.Topology.Areas = Elements(topology, "Area").Select(ReadArea).ToList();
 
             XElement locations = Elements(installation, "Locations").FirstOrDefault() ?? Elements(installation, "Buildings").FirstOrDefault();
+            // The project itself is the building its users see: the parts of each ETS building (its floors) come first.
             if (locations != null)
-                data.Buildings = locations.Elements().Where(e => e.Name.LocalName is "Space" or "BuildingPart").Select(ReadBuildingPart).ToList();
+                data.Buildings = Spaces(locations).SelectMany(e => Attr(e, "Type") == Typen.Building ? Spaces(e) : new[] { e }).Select(ReadBuildingPart).ToList();
             return data;
         }
 
@@ -241,12 +242,13 @@ namespace TaldaLor.ETS.Project.Import
             {
                 Id = Attr(e, "Id"),
                 Name = Attr(e, "Name"),
-                Type = Attr(e, "Type"),
+                // Named as its Typen member ("Typen.Floor", "Typen.Room"), the text the parts' readers take.
+                Type = nameof(Typen) + "." + Attr(e, "Type"),
                 Comment = Attr(e, "Comment"),
                 Description = Attr(e, "Description"),
                 DeviceInstances = Elements(e, "DeviceInstanceRef").Select(d => new EtsDeviceInstanceRef { Id = Attr(d, "RefId") }).ToList(),
                 Functions = Elements(e, "Function").Select(ReadFunction).ToList(),
-                BuildingParts = e.Elements().Where(c => c.Name.LocalName is "Space" or "BuildingPart").Select(ReadBuildingPart).ToList()
+                BuildingParts = Spaces(e).Select(ReadBuildingPart).ToList()
             };
         }
 
@@ -341,6 +343,8 @@ namespace TaldaLor.ETS.Project.Import
 
         private static IEnumerable<XElement> Elements(XElement e, string localName) =>
             e == null ? Enumerable.Empty<XElement>() : e.Elements().Where(c => c.Name.LocalName == localName);
+
+        private static IEnumerable<XElement> Spaces(XElement e) => e.Elements().Where(c => c.Name.LocalName is "Space" or "BuildingPart");
 
         private static IEnumerable<XElement> Descendants(XElement e, string localName) =>
             e == null ? Enumerable.Empty<XElement>() : e.Descendants().Where(c => c.Name.LocalName == localName);

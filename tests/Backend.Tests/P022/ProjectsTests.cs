@@ -117,21 +117,21 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         var individual = await client.Get<List<JObject>>("api/v4/individual-addresses");
         Assert.Equal(new[] { "1.1.1", "1.1.2" }, individual.Body.Select(a => (string)a["Address"]).OrderBy(a => a));
         var parts = await client.Get<List<JObject>>("api/v4/building-parts");
-        Assert.Equal("House", (string)parts.Body.Single()["Name"]);
+        Assert.Equal("Ground floor", (string)parts.Body.Single()["Name"]);
     }
 
     /// <summary>
     /// Uploads a .knxproj as a client does: naming its own crypto session in the "Partner" header and answering the
-    /// import's questions over the hub (ETS functions not parsed, an update of a known project confirmed).
+    /// import's questions over the hub (ETS functions parsed as asked, an update of a known project confirmed).
     /// </summary>
-    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file)
+    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file, bool parse = false)
     {
         await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
         hub.On<string>("ReceiveMessageFromYouvi", async m =>
         {
             var question = JObject.Parse(m)["Message"] as JObject;
             if ((string)question?["Event"] is "etsparsing/request" or "update/project/request")
-                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "answer", ["ObjectId"] = question["ObjectId"], ["Payload"] = (string)question["Event"] == "update/project/request" } }.ToString());
+                await hub.InvokeAsync("SendMessageToYouvi", new JObject { ["NameSpace"] = "ETS Export", ["Message"] = new JObject { ["Event"] = "answer", ["ObjectId"] = question["ObjectId"], ["Payload"] = (string)question["Event"] == "update/project/request" || parse } }.ToString());
         });
         await hub.StartAsync();
         var headers = client.HttpClient.DefaultRequestHeaders;
@@ -150,6 +150,26 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.True(devices.IsSuccess, devices.ErrorMessage);
         Assert.Equal(new[] { "Blind: KnxBlind", "Hall: Dimmer", "Kitchen: Switch", "Living room temperature: TemperatureSensor" },
             devices.Body.Select(d => $"{d["Name"]}: {d["DeviceType"]}").OrderBy(d => d));
+    }
+
+    [Fact]
+    public async Task ImportShowsTheFloorAndItsRoomsWithTheirDevices()
+    {
+        // The project is the building: its floor holds the rooms Office and Bedroom, each with the devices parsed from
+        // the ETS device placed in it.
+        using RestClientCrypto client = Client(_service.Host);
+        Assert.Equal(new[] { "Bedroom: Living room temperature", "Office: Kitchen" }, await RoomsOfTheFloor(client));
+    }
+
+    /// <summary>"room: device" for the devices in the rooms of the current project's floor (type FLOOR).</summary>
+    private static async Task<IEnumerable<string>> RoomsOfTheFloor(RestClientCrypto client)
+    {
+        var devices = (await client.Get<JArray>("api/v4/smart-home/devices")).Body.ToDictionary(d => (string)d["Id"], d => (string)d["Name"]);
+        var building = await client.Get<JObject>("api/v4/smart-home/building-parts");
+        Assert.True(building.IsSuccess, building.ErrorMessage);
+        var floor = building.Body["BuildingParts"].Single(p => (string)p["Name"] == "Ground floor");
+        Assert.Equal("FLOOR", (string)floor["BuildingPartType"]);
+        return floor["BuildingParts"].SelectMany(room => room["DeviceIds"].Select(id => $"{room["Name"]}: {devices[(string)id]}")).OrderBy(r => r).ToList();
     }
 
     [Fact]
@@ -187,6 +207,49 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Equal("Again, renamed", (string)(await client.Get<JObject>($"api/v4/projects/{id}")).Body["Name"]);
         Assert.Equal(10, (await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
         Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public async Task ReuploadedProjectWithEtsParsingIsMergedAndKeepsNamesAndRooms()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        string folder = Directory.CreateTempSubdirectory("p022-reparse-").FullName;
+        string guid = Guid.NewGuid().ToString();
+        int current = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        Assert.True((await Upload(client, EtsFiles.KnxProj(folder, "Parsed", guid, null), parse: true)).IsSuccess);
+        var kitchen = (await client.Get<JArray>("api/v4/smart-home/devices")).Body.Single(d => (string)d["Name"] == "Kitchen");
+        var expert = (await client.Get<JObject>($"api/v4/smart-home/devices/{kitchen["Id"]}/expert")).Body;
+        expert["type"] = "switch";
+        expert["Name"] = "Kitchen ceiling";
+        Assert.True((await client.Put<JObject>("api/v4/smart-home/devices", expert)).IsSuccess);
+
+        // The same project with one more group address, its ETS functions parsed again: merged with the user's devices.
+        var update = await Upload(client, EtsFiles.KnxProj(folder, "Parsed", guid, null, extraAddress: true), parse: true);
+        Assert.True(update.IsSuccess, update.StatusCode + " " + update.ErrorMessage);
+        Assert.True((bool)update.Body["IsUpdate"]);
+        Assert.Contains((await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body, a => (string)a["Address"] == "2/0/2");
+        Assert.Equal(new[] { "Bedroom: Living room temperature", "Office: Kitchen ceiling" }, await RoomsOfTheFloor(client));
+        Assert.Equal("Kitchen ceiling", (string)(await client.Get<JObject>($"api/v4/smart-home/devices/{kitchen["Id"]}")).Body["Name"]);
+        Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public async Task ZipWithoutAProjectIsRefused()
+    {
+        using RestClientCrypto client = Client(_service.Host);
+        string folder = Directory.CreateTempSubdirectory("p022-noproj-").FullName;
+        string file = Path.Combine(folder, "empty.knxproj");
+        using (var zip = System.IO.Compression.ZipFile.Open(file, ZipArchiveMode.Create)) zip.CreateEntry("readme.txt");
+        int current = (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"];
+        int count = (await client.Get<List<JObject>>("api/v4/projects")).Body.Count;
+
+        var upload = await Upload(client, file);
+        Assert.Equal(System.Net.HttpStatusCode.BadRequest, upload.StatusCode);
+        Assert.Contains("\"ImportResult\":\"Unsupported\"", upload.ErrorMessage);
+        Assert.Equal(count, (await client.Get<List<JObject>>("api/v4/projects")).Body.Count);
+        Assert.Equal(current, (int)(await client.Get<JObject>("api/v4/projects/current")).Body["Id"]);
         Directory.Delete(folder, true);
     }
 }
@@ -242,10 +305,12 @@ internal static class EtsFiles
     /// <summary>
     /// A .knxproj: P-0001/project.xml and P-0001/0.xml (three main groups, ten group addresses; an actuator whose
     /// objects switch the kitchen light with status, dim the hall light and drive a blind, a push button sending a
-    /// temperature; a building with a room holding those four ETS functions); with a password the project part sits in
-    /// the encrypted inner zip P-0001.zip, as ETS writes it, or encryptedAtTopLevel in the archive's own encrypted entries.
+    /// temperature; a building with a floor and its rooms Office (the actuator and its three ETS functions) and Bedroom
+    /// (the push button and the temperature); extraAddress adds an eleventh group address, 2/0/2); with a password the
+    /// project part sits in the encrypted inner zip P-0001.zip, as ETS writes it, or encryptedAtTopLevel in the
+    /// archive's own encrypted entries.
     /// </summary>
-    public static string KnxProj(string folder, string name, string guid, string password, bool encryptedAtTopLevel = false)
+    public static string KnxProj(string folder, string name, string guid, string password, bool extraAddress = false, bool encryptedAtTopLevel = false)
     {
         string project = $"<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><ProjectInformation Name=\"{name}\" Guid=\"{guid}\" GroupAddressStyle=\"ThreeLevel\"/></Project></KNX>";
         string installation = "<KNX xmlns=\"http://knx.org/xml/project/20\"><Project Id=\"P-0001\"><Installations><Installation Name=\"\">"
@@ -260,8 +325,9 @@ internal static class EtsFiles
             + Object(1, "Temperature", "Actual temperature", "DPST-9-1", "Read Transmit", "GA-10") + "</ComObjectInstanceRefs></DeviceInstance>"
             + "</Line></Area></Topology>"
             + "<Locations><Space Id=\"P-0001-0_BP-1\" Type=\"Building\" Name=\"House\"><Space Id=\"P-0001-0_BP-2\" Type=\"Floor\" Name=\"Ground floor\">"
-            + "<Space Id=\"P-0001-0_BP-3\" Type=\"Room\" Name=\"Living room\">"
-            + Function(1, "Kitchen light", "FT-1", 1, 4) + Function(2, "Hall light", "FT-6", 2, 5, 6, 7) + Function(3, "Blind", "FT-7", 3, 8, 9) + Function(4, "Temperature", "FT-0", 10)
+            + "<Space Id=\"P-0001-0_BP-3\" Type=\"Room\" Name=\"Office\"><DeviceInstanceRef RefId=\"P-0001-0_DI-1\"/>"
+            + Function(1, "Kitchen light", "FT-1", 1, 4) + Function(2, "Hall light", "FT-6", 2, 5, 6, 7) + Function(3, "Blind", "FT-7", 3, 8, 9) + "</Space>"
+            + "<Space Id=\"P-0001-0_BP-4\" Type=\"Room\" Name=\"Bedroom\"><DeviceInstanceRef RefId=\"P-0001-0_DI-2\"/>" + Function(4, "Temperature", "FT-0", 10)
             + "</Space></Space></Space></Locations>"
             + "<GroupAddresses><GroupRanges>"
             + "<GroupRange Id=\"P-0001-0_GR-1\" RangeStart=\"0\" RangeEnd=\"2047\" Name=\"Light\"><GroupRange Id=\"P-0001-0_GR-2\" RangeStart=\"0\" RangeEnd=\"255\" Name=\"Ground floor\">"
@@ -276,7 +342,8 @@ internal static class EtsFiles
             + "<GroupAddress Id=\"P-0001-0_GA-8\" Address=\"2051\" Name=\"Blind stop\" DatapointType=\"DPST-1-7\"/>"
             + "<GroupAddress Id=\"P-0001-0_GA-9\" Address=\"2052\" Name=\"Blind position\" DatapointType=\"DPST-5-1\"/></GroupRange></GroupRange>"
             + "<GroupRange Id=\"P-0001-0_GR-5\" RangeStart=\"4096\" RangeEnd=\"6143\" Name=\"Heating\"><GroupRange Id=\"P-0001-0_GR-6\" RangeStart=\"4096\" RangeEnd=\"4351\" Name=\"Ground floor\">"
-            + "<GroupAddress Id=\"P-0001-0_GA-10\" Address=\"4097\" Name=\"Living room temperature\" DatapointType=\"DPST-9-1\"/></GroupRange></GroupRange>"
+            + "<GroupAddress Id=\"P-0001-0_GA-10\" Address=\"4097\" Name=\"Living room temperature\" DatapointType=\"DPST-9-1\"/>"
+            + (extraAddress ? "<GroupAddress Id=\"P-0001-0_GA-11\" Address=\"4098\" Name=\"Bedroom window\" DatapointType=\"DPST-1-19\"/>" : "") + "</GroupRange></GroupRange>"
             + "</GroupRanges></GroupAddresses></Installation></Installations></Project></KNX>";
 
         string path = Path.Combine(folder, name.Replace(' ', '_') + ".knxproj");

@@ -18,6 +18,6 @@ namespace GALNOTO.MessageBus.Common.Models.Project
         public IList<DeviceDTO> DeviceInstances { get; set; } = new List<DeviceDTO>();
 
         /// <summary>An ETS distribution board: it holds devices but is no room of the building.</summary>
-        public bool IsHardwareDevice => Type == "DistributionBoard";
+        public bool IsHardwareDevice => Type == "Typen.DistributionBoard";
     }
 }

@@ -49,6 +49,16 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         public abstract void HandleTelegram(BelriniaTelegram telegram);
 
         /// <summary>
+        /// The same device whatever its id (a project imported again, ProjectUpdater): the same type on the same
+        /// datapoints (group addresses, in order). Device types with their own equality override this.
+        /// </summary>
+        public override bool Equals(object obj) => obj is KnxDevice other && other.GetType() == GetType() && PresentDatapoints.SequenceEqual(other.PresentDatapoints);
+
+        public override int GetHashCode() => PresentDatapoints.Aggregate(GetType().GetHashCode(), (hash, d) => hash * 31 + (d.GroupAddress?.GetHashCode() ?? 0));
+
+        private IEnumerable<DeviceDatapoint> PresentDatapoints => Datapoints?.Where(d => d != null) ?? Enumerable.Empty<DeviceDatapoint>();
+
+        /// <summary>
         /// Sends one read request per datapoint flagged both as feedback and readable; null entries
         /// are skipped. Replies arrive later through HandleTelegram, so the returned task completes
         /// without waiting for them.
