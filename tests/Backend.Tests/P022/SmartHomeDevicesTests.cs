@@ -29,12 +29,12 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
 
         public Service()
         {
-            // A migrated copy of the database with an administrator; creating a device needs its type enabled as a
-            // widget (EDeviceType.LightSwitch = 1). The devices go into a project imported at start (ProjectsTests'
-            // ETS file: group addresses 0/0/1, 0/0/2, 1/0/1 in three levels), so they are stored with it.
+            // A new database as the database service migrates it, with an administrator; creating a device needs its
+            // type enabled as a widget, which 010's seed does for the light switch. The devices go into a project
+            // imported at start (ProjectsTests' ETS file: group addresses 0/0/1, 0/0/2, 1/0/1 in three levels), so
+            // they are stored with it.
             P022Database.Clone(Database);
             P022Database.AddAdministrator(Database);
-            P022Database.Execute(Database, "INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (1, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
             string knxproj = EtsFiles.KnxProj(_folder, "Devices house", Guid.NewGuid().ToString(), null);
 
             // The service reads the bus ports from the shared file at start; it gets free ports for this test only.

@@ -102,13 +102,7 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
 {
     private readonly AdminSession _session;
 
-    public SmartHomeRoutesTests(AdminSession session)
-    {
-        _session = session;
-        // Devices are created only for device types enabled as widgets (shl$widget_device); the switch is enabled
-        // here as on an installation where it is (010's seed holds only the two licensed widget types).
-        AdminSession.Sql("INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (0, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
-    }
+    public SmartHomeRoutesTests(AdminSession session) => _session = session;
 
     private static JObject Switch(string name, string write, string feedback) =>
         new() { ["type"] = "switch", ["Name"] = name, ["WriteAddress"] = write, ["FeedbackAddress"] = feedback };
@@ -243,9 +237,8 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
         var docs = await _session.Client.Get<JObject>("api/v4/smart-home/docs/devices");
         Assert.True(docs.IsSuccess, docs.StatusCode + " " + docs.ErrorMessage);
 
-        // A door intercom (EDeviceType.DoorIntercomDevice = 30, enabled as widget), then two panels register: each gets
-        // its own entry in the door intercom's client setup, which its route reads.
-        AdminSession.Sql("INSERT INTO `shl$widget_device` (ShlDeviceTypeId, Enabled) VALUES (30, 1) ON DUPLICATE KEY UPDATE Enabled = 1");
+        // A door intercom, then two panels register: each gets its own entry in the door intercom's client setup, which
+        // its route reads.
         string tag = Guid.NewGuid().ToString("N")[..6];
         var door = new JObject { ["type"] = "dooropener", ["Name"] = "Front door " + tag, ["Domain"] = "127.0.0.1", ["DoorWriteAddress"] = "1/3/1", ["ClientsSetup"] = new JArray() };
         var created = await _session.Client.Post<JObject>("api/v4/smart-home/device", door);
