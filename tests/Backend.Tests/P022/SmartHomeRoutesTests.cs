@@ -271,16 +271,31 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
                 Assert.Equal(panel, (string)settings.Body.Single()["ClientSetup"]["ClientDevice"]["Id"]);
             }
         }
+        Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{(string)created.Body["Id"]}")).IsSuccess);
+    }
 
-        // A door intercom may be put into a room and moved; not from a room that does not hold it, and a switch not at all.
+    [Fact]
+    public async Task DoorIntercomIsPutIntoACreatedRoomAndMoved()
+    {
+        // A room created through building-parts, a door intercom created right after it and put into the room at once
+        // (the device is stored when its creation answers); then moved to room W1 and listed there. Not from a room
+        // that does not hold it, and a switch not at all.
+        string tag = Guid.NewGuid().ToString("N")[..6], room = "room-" + tag;
+        var part = new JObject { ["ParentBuildingPartId"] = "f1", ["BuildingPart"] = new JObject { ["Id"] = room, ["Name"] = "Porch " + tag, ["BuildingPartType"] = 1 } };
+        Assert.True((await _session.Client.Post<JObject>("api/v4/smart-home/building-parts", part)).IsSuccess);
+        var door = new JObject { ["type"] = "dooropener", ["Name"] = "Back door " + tag, ["Domain"] = "127.0.0.1", ["DoorWriteAddress"] = "1/4/1", ["ClientsSetup"] = new JArray() };
+        var created = await _session.Client.Post<JObject>("api/v4/smart-home/device", door);
+        Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
         string id = (string)created.Body["Id"];
-        Assert.True((await _session.Client.Post<JObject>($"api/v4/smart-home/rooms/W1/devices/{id}", new JObject())).IsSuccess);
-        var moved = await _session.Client.Put<JObject>($"api/v4/smart-home/from-room/W1/move-device/{id}/to-room/f2", new JObject());
+        var added = await _session.Client.Post<JObject>($"api/v4/smart-home/rooms/{room}/devices/{id}", new JObject());
+        Assert.True(added.IsSuccess, added.StatusCode + " " + added.ErrorMessage);
+        Assert.Contains(id, (await _session.Client.Get<JArray>($"api/v4/smart-home/rooms/{room}/devices")).Body.Select(d => (string)d));
+        var moved = await _session.Client.Put<JObject>($"api/v4/smart-home/from-room/{room}/move-device/{id}/to-room/W1", new JObject());
         Assert.True(moved.IsSuccess, moved.StatusCode + " " + moved.ErrorMessage);
-        Assert.Contains(id, (await _session.Client.Get<JArray>("api/v4/smart-home/rooms/f2/devices")).Body.Select(d => (string)d));
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/W1/move-device/{id}/to-room/f2", new JObject())).StatusCode);
-        Guid lamp = await Create("Lamp D " + tag, "1/3/2", "1/3/3");
-        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>($"api/v4/smart-home/rooms/W1/devices/{lamp}", new JObject())).StatusCode);
+        Assert.Contains(id, (await _session.Client.Get<JArray>("api/v4/smart-home/rooms/W1/devices")).Body.Select(d => (string)d));
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Put<object>($"api/v4/smart-home/from-room/{room}/move-device/{id}/to-room/W1", new JObject())).StatusCode);
+        Guid lamp = await Create("Lamp D " + tag, "1/4/2", "1/4/3");
+        Assert.Equal(HttpStatusCode.NotFound, (await _session.Client.Post<object>($"api/v4/smart-home/rooms/{room}/devices/{lamp}", new JObject())).StatusCode);
         foreach (string device in new[] { id, lamp.ToString() })
             Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{device}")).IsSuccess);
     }

@@ -99,9 +99,9 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // Dictionary.Add throws on an existing id; by then the device is already a telegram
             // listener and has its handler attached, and nothing here undoes that.
             _projectsService.Current.SmartHomeDevices.Add(device.Id, device);
-            // The save is not awaited, so a failed save neither stops adding nor reaches the
-            // caller.
-            _ = Task.Run(() => _shlProvider.SaveDevice(device, _projectsService.Current.Id));
+            // The device is stored before AddDevice returns (010's SaveDevice is synchronous), so
+            // the next request can put it into a room; a failed save reaches the caller.
+            _shlProvider.SaveDevice(device, _projectsService.Current.Id);
 
             // Parameters are read before the value, and both run after the device is in the
             // project.
