@@ -48,6 +48,15 @@ public sealed class IconRoutesTests : IClassFixture<AdminSession>
             Assert.Contains("#575757", recoloured);
             Assert.DoesNotContain("#ffffff", recoloured);
             Assert.Same(pushed.Task, await Task.WhenAny(pushed.Task, Task.Delay(10000)));
+            // Read back (anonymous route, through the handshake) as svg and as thumbnail: the recoloured icon.
+            foreach (string variant in new[] { "svg", "thumbnail" })
+            {
+                string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".svg");
+                var read = await _session.Client.PerformGetRequestAndSaveToFile($"api/v4/icons/YouviIcon/Custom/{name}/{variant}", saved, new Dictionary<string, string>());
+                Assert.Equal(HttpStatusCode.OK, read.StatusCode);
+                Assert.Equal(recoloured, File.ReadAllText(saved));
+                File.Delete(saved);
+            }
 
             var icons = await _session.Client.Get<JArray>("api/v4/icons");
             Assert.Contains(icons.Body, i => (string)i["ResourceId"] == name);

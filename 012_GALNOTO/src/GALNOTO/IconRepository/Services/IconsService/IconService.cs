@@ -402,7 +402,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
                 }
                 else
                 {
-                    basePath = Path.Combine(basePath, StorageDirectories.CustomIconName, iconGroupSubPath, variant.Replace(VariantContants.predefinedThumbnail, VariantContants.ThumbnailDash) + StorageDirectories.CustomIconName);
+                    basePath = Path.Combine(basePath, StorageDirectories.CustomIconName, iconGroupSubPath, StorageDirectories.CustomIconName);
                 }
             }
             else
