@@ -343,21 +343,14 @@ public sealed class PluginImportRestTests
     [Fact]
     public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
     {
-        YouviTestDatabase.EnsureMigrated();
-        string user = "p022plugins" + Guid.NewGuid().ToString("N")[..8];
-        const string password = "p022-plugins-secret";
-        var (hash, salt) = StoredPassword.Of(password);
-        using (var connection = new MySqlConnector.MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name)))
-        {
-            connection.Open();
-            using var command = new MySqlConnector.MySqlCommand("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)", connection);
-            command.Parameters.AddWithValue("@u", user);
-            command.Parameters.AddWithValue("@p", hash);
-            command.Parameters.AddWithValue("@s", salt);
-            command.ExecuteNonQuery();
-        }
+        // Its own database with an administrator and a project imported at start (devices are stored with the
+        // current project).
+        string database = "youvi_p022_plugins_" + YouviTestDatabase.CheckoutName;
+        string folder = Directory.CreateTempSubdirectory("p022-plugins-").FullName;
+        P022Database.Clone(database);
+        P022Database.AddAdministrator(database);
         string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        using var host = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = YouviTestDatabase.Name, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        var host = _bus.WithBusPorts(() => EtsFiles.StartWithInstallerFile(EtsFiles.KnxProj(folder, "Plugin house", Guid.NewGuid().ToString(), null), "", database, "Plugin house"));
         string original = File.ReadAllText(path);
         string zip = Path.Combine(Path.GetTempPath(), "BradeTra-" + Guid.NewGuid().ToString("N") + ".zip");
         System.Diagnostics.Process pluginService = null;
@@ -374,7 +367,7 @@ public sealed class PluginImportRestTests
             pluginService = System.Diagnostics.Process.Start(start)!;
 
             using var client = new RestClientCrypto(host.BaseAddress)
-                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", user, password, "api/v4/users/refresh-token");
+                .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", P022Database.User, P022Database.Password, "api/v4/users/refresh-token");
             Assert.True((await client.InitializeLogin(true)).IsSuccess);
             await Task.Delay(8000);
 
@@ -417,6 +410,9 @@ public sealed class PluginImportRestTests
             File.WriteAllText(path, original);
             if (pluginService is { HasExited: false }) pluginService.Kill(true);
             File.Delete(zip);
+            host.Dispose();
+            Directory.Delete(folder, true);
+            P022Database.Drop(database);
         }
     }
 }
