@@ -75,12 +75,20 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                             // must already carry an original id.
                             int projectIdToBeDeleted = projectEntity.OriginalGalnoToId.Value;
                             projectEntity.OriginalGalnoToId = projectIdToBeDeleted;
-                            // The transaction is committed here. The mapping, SaveChanges and raw
-                            // deletes below therefore run after the commit, and the Rollback in
-                            // the catch block does not cover them.
-                            transaction.Commit();
+                            // The versions of the original (this one before the merge and the import StoreProject
+                            // stored for it) give way to the merged project under this version's id, linked to the
+                            // same original; building parts first, as DeleteProject does.
+                            var versions = db.GalnoTos.Where(x => x.OriginalGalnoToId == projectIdToBeDeleted).Select(x => x.Id).ToList();
+                            db.KnxBuildingParts.RemoveRange(db.KnxBuildingParts.Where(b => versions.Contains(b.GalnoToId)));
+                            db.ShlBuildingParts.RemoveRange(db.ShlBuildingParts.Where(b => versions.Contains(b.GalnoToId)));
+                            db.GalnoTos.RemoveRange(db.GalnoTos.Where(x => versions.Contains(x.Id)));
+                            db.SaveChanges();
+                            projectEntity = db.GalnoTos.Add(new GalnoTo { Id = projectEntity.Id, IsCurrent = projectEntity.IsCurrent, OriginalGalnoToId = projectIdToBeDeleted }).Entity;
                             new ProjectEntityDataHelper().MapProjectEntity(projectModel, projectEntity, youviClientDevices);
                             db.SaveChanges();
+                            // Committed once the merged project is stored, so the Rollback in the catch
+                            // block covers the deletes above.
+                            transaction.Commit();
 #if OTHER_VERSION // tables of another schema: this build's migrations have no KnxGroupAddressMembershipStates, YouviClientDevices or DeviceValueChanges keyed by project
                             // The {0} placeholders are sent as a database parameter, not pasted
                             // into the SQL text. These deletes run after the mapped data is saved
