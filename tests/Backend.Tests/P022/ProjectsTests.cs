@@ -124,9 +124,9 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
     /// Uploads a .knxproj as a client does: naming its own crypto session in the "Partner" header and answering the
     /// import's questions over the hub (ETS functions parsed as asked, an update of a known project confirmed).
     /// </summary>
-    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file, bool parse = false)
+    private async Task<RestClientResponse<JObject>> Upload(RestClientCrypto client, string file, bool parse = false, RestServiceHost host = null)
     {
-        await using var hub = new HubConnectionBuilder().WithUrl(_service.Host.BaseAddress + "youviWebSocket").Build();
+        await using var hub = new HubConnectionBuilder().WithUrl((host ?? _service.Host).BaseAddress + "youviWebSocket").Build();
         hub.On<string>("ReceiveMessageFromYouvi", async m =>
         {
             var question = JObject.Parse(m)["Message"] as JObject;
@@ -231,6 +231,21 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         Assert.Contains((await client.Get<List<JObject>>("api/v4/group-addresses-flat")).Body, a => (string)a["Address"] == "2/0/2");
         Assert.Equal(new[] { "Bedroom: Living room temperature", "Office: Kitchen ceiling" }, await RoomsOfTheFloor(client));
         Assert.Equal("Kitchen ceiling", (string)(await client.Get<JObject>($"api/v4/smart-home/devices/{kitchen["Id"]}")).Body["Name"]);
+
+        // Started again on the database, the service lists the project once, with the merged data; imported once more
+        // there, it is merged again with the user's names and stays one project.
+        using (var restarted = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = _service.Database, ["YOUVI_DB_HOST"] = "127.0.0.1" }))
+        using (RestClientCrypto again = Client(restarted))
+        {
+            Assert.Single((await again.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Parsed");
+            Assert.Equal(11, (await again.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+            Assert.Equal(new[] { "Bedroom: Living room temperature", "Office: Kitchen ceiling" }, await RoomsOfTheFloor(again));
+            var third = await Upload(again, EtsFiles.KnxProj(folder, "Parsed", guid, null, extraAddress: true), parse: true, restarted);
+            Assert.True(third.IsSuccess, third.StatusCode + " " + third.ErrorMessage);
+            Assert.Single((await again.Get<List<JObject>>("api/v4/projects")).Body, p => (string)p["Name"] == "Parsed");
+            Assert.Equal(11, (await again.Get<List<JObject>>("api/v4/group-addresses-flat")).Body.Count);
+            Assert.Equal(new[] { "Bedroom: Living room temperature", "Office: Kitchen ceiling" }, await RoomsOfTheFloor(again));
+        }
         Assert.True((await client.Put<JObject>("api/v4/projects/current", null, uriParameters: new Dictionary<string, string> { ["id"] = current.ToString() })).IsSuccess);
         Directory.Delete(folder, true);
     }

@@ -67,6 +67,7 @@ namespace GALNOTO.REST.Service.Services.Project
 						added.Id = added_db.Id;
 
 						mProjects[project.Id] = added; // assume that the updated data is correct
+						added.Id = project.Id; // it stands under the id of the project it updates (the merged result keeps that id), so Current below is the import
 
 						// when calling ProjectsUpdater, Current is supposed to be the added project
 						Current = added;
