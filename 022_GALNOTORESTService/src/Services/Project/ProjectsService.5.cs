@@ -63,11 +63,10 @@ namespace GALNOTO.REST.Service.Services.Project
 						// update the project data in our database
 						var original = mDataProvider.GetOriginalProject(project); // must be stored before adding new project
 
-						ProjectModel added_db = mDataProvider.StoreProject(added);
-						added.Id = added_db.Id;
+						mDataProvider.StoreProject(added);
+						added.Id = project.Id; // it stands under the id of the project it updates (the merged result keeps that id), so Current below is the import
 
 						mProjects[project.Id] = added; // assume that the updated data is correct
-						added.Id = project.Id; // it stands under the id of the project it updates (the merged result keeps that id), so Current below is the import
 
 						// when calling ProjectsUpdater, Current is supposed to be the added project
 						Current = added;
