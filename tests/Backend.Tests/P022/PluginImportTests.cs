@@ -330,8 +330,8 @@ public sealed class PluginDeviceCreationTests : PluginChain
 /// <summary>
 /// The same import through the running REST service (README start) with the plugin service process (024's host)
 /// started next to it ("--debug": no plugin licence asked): POST api/v4/plugins (the zip, multipart through
-/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and the smart-home
-/// routes (the panel service 020 runs for them).
+/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and a switch
+/// through the smart-home routes (the panel service 020 runs for them), all on 022's default project (none imported).
 /// </summary>
 [Collection("MessageBus")]
 public sealed class PluginImportRestTests
@@ -343,14 +343,12 @@ public sealed class PluginImportRestTests
     [Fact]
     public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
     {
-        // Its own database with an administrator and a project imported at start (devices are stored with the
-        // current project).
+        // Its own database with an administrator and no project imported: 022 runs on its default project.
         string database = "youvi_p022_plugins_" + YouviTestDatabase.CheckoutName;
-        string folder = Directory.CreateTempSubdirectory("p022-plugins-").FullName;
         P022Database.Clone(database);
         P022Database.AddAdministrator(database);
         string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
-        var host = _bus.WithBusPorts(() => EtsFiles.StartWithInstallerFile(EtsFiles.KnxProj(folder, "Plugin house", Guid.NewGuid().ToString(), null), "", database, "Plugin house"));
+        var host = _bus.WithBusPorts(() => new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = database }));
         string original = File.ReadAllText(path);
         string zip = Path.Combine(Path.GetTempPath(), "BradeTra-" + Guid.NewGuid().ToString("N") + ".zip");
         System.Diagnostics.Process pluginService = null;
@@ -394,6 +392,11 @@ public sealed class PluginImportRestTests
                 Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
                 ids.Add(created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>());
             }
+            // A smart-home switch on the same default project.
+            var lamp = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/smart-home/device",
+                new Newtonsoft.Json.Linq.JObject { ["type"] = "switch", ["Name"] = "Lamp " + tag, ["WriteAddress"] = "1/1/1", ["FeedbackAddress"] = "1/1/2" });
+            Assert.True(lamp.IsSuccess, lamp.StatusCode + " " + lamp.ErrorMessage);
+            ids.Add(lamp.Body["Id"]!.ToObject<Guid>());
             var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
             Assert.True(devices.IsSuccess, devices.ErrorMessage);
             Assert.All(ids, id => Assert.Contains(devices.Body, d => d["Id"]!.ToObject<Guid>() == id));
@@ -411,7 +414,6 @@ public sealed class PluginImportRestTests
             if (pluginService is { HasExited: false }) pluginService.Kill(true);
             File.Delete(zip);
             host.Dispose();
-            Directory.Delete(folder, true);
             P022Database.Drop(database);
         }
     }

@@ -100,8 +100,10 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             // listener and has its handler attached, and nothing here undoes that.
             _projectsService.Current.SmartHomeDevices.Add(device.Id, device);
             // The device is stored before AddDevice returns (010's SaveDevice is synchronous), so
-            // the next request can put it into a room; a failed save reaches the caller.
-            _shlProvider.SaveDevice(device, _projectsService.Current.Id);
+            // the next request can put it into a room; a failed save reaches the caller. The default
+            // project is kept in memory only, so its devices are not stored.
+            if (!_projectsService.Current.IsDefaultProject)
+                _shlProvider.SaveDevice(device, _projectsService.Current.Id);
 
             // Parameters are read before the value, and both run after the device is in the
             // project.
