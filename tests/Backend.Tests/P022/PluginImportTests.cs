@@ -331,7 +331,8 @@ public sealed class PluginDeviceCreationTests : PluginChain
 /// The same import through the running REST service (README start) with the plugin service process (024's host)
 /// started next to it ("--debug": no plugin licence asked): POST api/v4/plugins (the zip, multipart through
 /// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and a switch
-/// through the smart-home routes (the panel service 020 runs for them), all on 022's default project (none imported).
+/// through the smart-home routes (the panel service 020 runs for them and lists them), all on 022's default project
+/// (none imported).
 /// </summary>
 [Collection("MessageBus")]
 public sealed class PluginImportRestTests
@@ -400,6 +401,21 @@ public sealed class PluginImportRestTests
             var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
             Assert.True(devices.IsSuccess, devices.ErrorMessage);
             Assert.All(ids, id => Assert.Contains(devices.Body, d => d["Id"]!.ToObject<Guid>() == id));
+            // The panel, connected to 022 as its user, lists the switchable ones (the LED and the switch, not the sensor)
+            // for its device buttons.
+            var panelUser = await client.Post<object>("api/v4/users/register",
+                new Newtonsoft.Json.Linq.JObject { ["Username"] = "PanelService", ["Password"] = "PanelService", ["YouviUserType"] = "Administrator" });
+            Assert.True(panelUser.IsSuccess, panelUser.ErrorMessage);
+            string adapter = (await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/settings/network-adapters")).Body!.First().ToString();
+            Assert.True((await client.Put<Newtonsoft.Json.Linq.JToken>("api/v4/settings/network-adapters/current", adapter)).IsSuccess);
+            var connect = await panel.Http.PostAsync("api/v1/youvi-connection/connect", new StringContent(
+                $"{{\"IPAddress\":\"127.0.0.1\",\"RestServicePort\":{new Uri(host.BaseAddress).Port}}}", System.Text.Encoding.UTF8, "application/json"));
+            Assert.Equal(System.Net.HttpStatusCode.OK, connect.StatusCode);
+            var panelDevices = await panel.Http.GetAsync("api/v1/configuration/button-config/shldevices");
+            Assert.Equal(System.Net.HttpStatusCode.OK, panelDevices.StatusCode);
+            string panelList = await panelDevices.Content.ReadAsStringAsync();
+            Assert.Contains(ids[0].ToString(), panelList);
+            Assert.Contains(ids[2].ToString(), panelList);
             foreach (Guid id in ids)
             {
                 var read = await client.Get<Newtonsoft.Json.Linq.JObject>($"api/v4/smart-home/devices/{id}");

@@ -12,6 +12,7 @@ namespace GALNOTO.PanelService.Models.SmartHome
         DoorIntercoms,
         Gateways,
         Scenes,
+        [GALNOTO.PanelService.Converters.EnumDefaultValue]
         Others,
     }
 

@@ -14,6 +14,11 @@ public class SmartHomeDevice
     /// </summary>
     [JsonConverter(typeof(SafeEnumConverter<EDeviceType>))]
     public EDeviceType DeviceType { get; set; }
+    /// <summary>
+    /// A group name the panel does not know (a plugin device's group, or another name the server gives a group) is
+    /// read as Others, so one such device does not fail the whole device list.
+    /// </summary>
+    [JsonConverter(typeof(SafeEnumConverter<EDeviceGroupType>))]
     public EDeviceGroupType DeviceGroupType { get; set; }
     public string IconId { get; set; }
     public string SecurePIN { get; set; }
