@@ -450,6 +450,7 @@ internal static class P022Database
     /// <summary>Starts the database service (011) on the database and waits until it has migrated it and joined the bus.</summary>
     public static System.Diagnostics.Process StartDatabaseService(string database)
     {
+        P025.ServiceManagerTestEnv.EnsureServicesConfiguration();
         var testBin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd('/'));
         string root = testBin.Parent!.Parent!.Parent!.Parent!.Parent!.FullName;
         var start = new System.Diagnostics.ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
