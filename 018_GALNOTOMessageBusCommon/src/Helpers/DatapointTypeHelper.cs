@@ -215,8 +215,8 @@ namespace GALNOTO.MessageBus.Common.Helpers
         /// </summary>
         private static readonly Dictionary<string, EEnergyUnit> EnergyDPTIds = new Dictionary<string, EEnergyUnit>()
         {
-            { "29.010", EEnergyUnit.ActivePowerW},
-            { "13.010", EEnergyUnit.ActiveEnergyWh},
+            { "29.010", EEnergyUnit.W},
+            { "13.010", EEnergyUnit.Wh},
             { "13.013", EEnergyUnit.ReactiveEnergyVarh},
             { "14.033", EEnergyUnit.PowerFactorPhi},
             { "29.011", EEnergyUnit.ApparentEnergyVAh},

@@ -20,7 +20,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
         /// </summary>
         public static List<EDeviceType> SupportedDeviceType = new List<EDeviceType>()
         {
-            EDeviceType.BinarySwitchSensor,
+            EDeviceType.BinarySensor,
             EDeviceType.BrightnessSensor,
             EDeviceType.CO2Sensor,
             EDeviceType.HumiditySensor,
@@ -151,7 +151,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
                     return new KnxTemperatureSensor("Temperatursensor", device.Datapoints.Single(), null);
                 case EDeviceType.BrightnessSensor:
                     return new KnxBrightnessSensor("Helligkeitssensor", device.Datapoints.Single(), null);
-                case EDeviceType.BinarySwitchSensor:
+                case EDeviceType.BinarySensor:
                     return new KnxBinarySensor("Binärsensor", device.Datapoints.Single(), null);
                 case EDeviceType.PercentageSensor:
                     return new KnxPercentageSensor("Prozentsensor", device.Datapoints.Single(), null);
@@ -198,7 +198,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
                     return ((WindSensorValue)value).WindSpeed;
                 case EDeviceType.PressureSensor:
                     return ((PressureSensorValue)value).Pressure;
-                case EDeviceType.BinarySwitchSensor:
+                case EDeviceType.BinarySensor:
                     // Casts the binary value to double, so a value of true or false is reported as
                     // a number.
                     return (double)((BinarySensorValue)value).BinaryValue;

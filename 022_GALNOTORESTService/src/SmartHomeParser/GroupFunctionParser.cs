@@ -33,9 +33,9 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
         public static readonly Dictionary<EDeviceType, IEnumerable<EDeviceType>> GroupFunctionTypes = new()
     {
-        { EDeviceType.GroupFunctionLight, LightDeviceTypes },
-        { EDeviceType.GroupFunctionThermostat, ThermostatDeviceTypes },
-        { EDeviceType.GroupFunctionShading, ShadingDeviceTypes },
+        { EDeviceType.GroupLights, LightDeviceTypes },
+        { EDeviceType.GroupTemperature, ThermostatDeviceTypes },
+        { EDeviceType.GroupShades, ShadingDeviceTypes },
         { EDeviceType.GroupFunctionZone, ZoneDeviceTypes },
         { EDeviceType.GroupFunctionFan, FanDeviceTypes },
         { EDeviceType.GroupFunctionScene, SceneDeviceTypes }
@@ -99,8 +99,8 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // Groups are created only when at least two eligible devices exist.
                 if (devices.Count() > 1)
                 { // note: single device group functions are not supported yet
-                    // For the root this gives only the type name, e.g. "GroupFunctionLight";
-                    // nested parts get "Root-Part-GroupFunctionLight".
+                    // For the root this gives only the type name, e.g. "GroupLights";
+                    // nested parts get "Root-Part-GroupLights".
                     var gfName = buildingPart == parant
                         ? function.Key.ToString()
                         : $"{parant.Name}-{buildingPart.Name}-{function.Key}";

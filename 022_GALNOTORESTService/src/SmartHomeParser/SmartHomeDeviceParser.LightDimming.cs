@@ -42,7 +42,7 @@ public partial class SmartHomeDeviceParser
         var statusKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => ShlDefinition.LightDimmingShlDefinition.StatusKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
 
         var mainAddress = GetMainAddress(mainEpdDatapoint, datapointDict);
-        var switchDatapoint = new DeviceDatapoint(mainAddress, TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), mainEpdDatapoint.ReadFlag, false, EDatapointRole.Switch);
+        var switchDatapoint = new DeviceDatapoint(mainAddress, TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), mainEpdDatapoint.ReadFlag, false, EDatapointRole.SwitchWrite);
 
         // Without a status switch datapoint, the feedback listens on the main switch address and
         // reuses its read flag.

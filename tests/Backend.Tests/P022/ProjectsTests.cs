@@ -148,7 +148,7 @@ public sealed class ProjectsTests : IClassFixture<ProjectsTests.Service>
         using RestClientCrypto client = Client(_service.Host);
         var devices = await client.Get<JArray>("api/v4/smart-home/devices");
         Assert.True(devices.IsSuccess, devices.ErrorMessage);
-        Assert.Equal(new[] { "Blind: KnxBlind", "Hall: Dimmer", "Kitchen: Switch", "Living room temperature: TemperatureSensor" },
+        Assert.Equal(new[] { "Blind: Blind", "Hall: LightDimming", "Kitchen: Switch", "Living room temperature: TemperatureSensor" },
             devices.Body.Select(d => $"{d["Name"]}: {d["DeviceType"]}").OrderBy(d => d));
     }
 

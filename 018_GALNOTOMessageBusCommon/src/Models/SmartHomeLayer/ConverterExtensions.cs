@@ -90,19 +90,19 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
                             // selects exactly one direction.
                             if (angle >= 27 && angle < 28)
                             {
-                                direction = EWindDirection.NO;
+                                direction = EWindDirection.NE;
                                 return direction.ToString();
                             }
 
                             if (angle >= 28 && angle < 29)
                             {
-                                direction = EWindDirection.ONO;
+                                direction = EWindDirection.ENE;
                                 return direction.ToString();
                             }
 
                             if (angle >= 29 && angle < 30)
                             {
-                                direction = EWindDirection.ONNO;
+                                direction = EWindDirection.ENE;
                                 return direction.ToString();
                             }
 
@@ -114,13 +114,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
 
                             if (angle >= 31 && angle < 32)
                             {
-                                direction = EWindDirection.WNNW;
+                                direction = EWindDirection.NNW;
                                 return direction.ToString();
                             }
 
                             if (angle >= 32 && angle < 33)
                             {
-                                direction = EWindDirection.WWNW;
+                                direction = EWindDirection.WNW;
                                 return direction.ToString();
                             }
 
@@ -132,7 +132,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
 
                             if (angle >= 34 && angle < 35)
                             {
-                                direction = EWindDirection.WWSW;
+                                direction = EWindDirection.WSW;
                                 return direction.ToString();
                             }
 
@@ -156,7 +156,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
 
                             if (angle >= 38 && angle < 39)
                             {
-                                direction = EWindDirection.SSSW;
+                                direction = EWindDirection.SSW;
                                 return direction.ToString();
                             }
 

@@ -117,7 +117,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
         {
             // The device type is passed explicitly as KnxBlind, while the other bus devices take
             // no type argument here.
-            return new KnxBlind(name, EDeviceType.KnxBlind, upDownWriteDatapoint, stepWriteDatapoint, positionWriteDatapoint, positionFeedbackDatapoint, motiondFeedbackDatapoint, telegramsSender);
+            return new KnxBlind(name, EDeviceType.Blind, upDownWriteDatapoint, stepWriteDatapoint, positionWriteDatapoint, positionFeedbackDatapoint, motiondFeedbackDatapoint, telegramsSender);
         }
         public PluginBlind CreatePluginBlind(Guid deviceId, string name, int? iconId, string upDownWriteAddress, string stepWriteAddress, string positionWriteAddress, string positionFeedbackAddress)
         {

@@ -61,7 +61,7 @@ namespace GALNOTO.REST.Service.Services.DoorIntercom
             _logger.Info("New Client Registration: " + e.Id);
             // Only devices of type DoorintercomIntern get the new client; other intercom devices
             // are left untouched.
-            var devices = _projectsService.Current.SmartHomeDevices.Values.Where(x => x.DeviceType == EDeviceType.DoorintercomIntern).ToList();
+            var devices = _projectsService.Current.SmartHomeDevices.Values.Where(x => x.DeviceType == EDeviceType.DoorIntercomDevice).ToList();
             _webSocketService.SendMessage("Doorintercom", new WebSocketModel(WebSocketEvents.Update)); //So schnell wie möglich Events im Frontend vorbereiten
 
             devices.ForEach(device =>

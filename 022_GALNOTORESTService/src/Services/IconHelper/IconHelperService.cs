@@ -35,10 +35,10 @@ namespace GALNOTO.REST.Service.Services.IconHelper
                 case EDeviceType.Switch:
                     result = this.GetIconIdByResourceName("Switch_16x16");
                     break;
-                case EDeviceType.Heating:
+                case EDeviceType.TemperatureControl:
                     result = this.GetIconIdByResourceName("Heating_16x16");
                     break;
-                case EDeviceType.Shutter:
+                case EDeviceType.RollerShutter:
                     result = this.GetIconIdByResourceName("Shutter_16x16");
                     break;
                 case EDeviceType.SceneControl:

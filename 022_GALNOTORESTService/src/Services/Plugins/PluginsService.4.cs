@@ -162,7 +162,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                     device = _deviceFactory.CreatePluginBrightnessSensor(_deviceDto.Id, _deviceDto.Name, (int)_deviceDto.IconId, _plugin.DeviceProperties["gaValue"]?.ToString()
                     );
                     break;
-                case EDeviceType.SoundSystem:
+                case EDeviceType.SoundZone:
                     // The sound system is the only type handed the whole property object together
                     // with the plugin id, so its keys are read by the factory and not checked
                     // here.

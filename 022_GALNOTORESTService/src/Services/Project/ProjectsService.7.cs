@@ -22,7 +22,7 @@ namespace GALNOTO.REST.Service.Services.Project
             switch (deviceType)
             {
                 case EDeviceType.Light:
-                    dictionary.Add(DatapointRoleToString(EDatapointRole.Switch, deviceType), true);
+                    dictionary.Add(DatapointRoleToString(EDatapointRole.SwitchWrite, deviceType), true);
                     dictionary.Add(DatapointRoleToString(EDatapointRole.Status, deviceType), true);
                     // For a plain light, only switch and status may be shared. Reference, dimming
                     // step and dim value stay exclusive to the device.
@@ -31,7 +31,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     dictionary.Add(DatapointRoleToString(EDatapointRole.DimValue, deviceType), false);
                     break;
                 case EDeviceType.RGB:
-                    dictionary.Add(DatapointRoleToString(EDatapointRole.Switch, deviceType), true);
+                    dictionary.Add(DatapointRoleToString(EDatapointRole.SwitchWrite, deviceType), true);
                     dictionary.Add(DatapointRoleToString(EDatapointRole.Status, deviceType), true);
                     // RGB differs from Light here: reference and dimming step may be shared, and
                     // only the dim value stays exclusive.
@@ -53,7 +53,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 // Punctual and Switch devices expose the same two shared roles.
                 case EDeviceType.Punctual:
                 case EDeviceType.Switch:
-                    dictionary.Add(DatapointRoleToString(EDatapointRole.Switch, deviceType), true);
+                    dictionary.Add(DatapointRoleToString(EDatapointRole.SwitchWrite, deviceType), true);
                     dictionary.Add(DatapointRoleToString(EDatapointRole.Status, deviceType), true);
                     break;
                 case EDeviceType.RGBW:

@@ -110,14 +110,14 @@ public partial class SmartHomeDevicesService : ISmartHomeDevicesService, IDispos
         // Exactly one follow-up is sent per update: camera settings check, door intercom SIP
         // settings, or otherwise a voice-assistant update. Cameras and door intercoms never reach
         // the voice-assistant branch.
-        if (device.DeviceType == EDeviceType.Camera)
+        if (device.DeviceType == EDeviceType.CameraDevice)
         {
             // Relies on the as-cast; a device whose type says Camera but is not a CameraDevice
             // passes null here.
             _cameraService.CheckCameraSettings(
                 await _cameraService.GetCameraSettings(device as CameraDevice));
         }
-        else if (device.DeviceType == EDeviceType.DOOR_INTERCOM)
+        else if (device.DeviceType == EDeviceType.DoorIntercomDevice)
         {
             // A device typed DoorIntercom that is not a DoorIntercomDevice gives null here and
             // fails on ClientsSetup.

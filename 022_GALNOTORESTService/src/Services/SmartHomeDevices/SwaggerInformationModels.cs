@@ -128,14 +128,14 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
                 // property throw.
                 var devices = new Dictionary<EDeviceType, object>();
                 devices.Add(EDeviceType.Switch, switchDevice);
-                devices.Add(EDeviceType.Dimmer, dimmerDevice);
+                devices.Add(EDeviceType.LightDimming, dimmerDevice);
                 devices.Add(EDeviceType.Blind, blindDevice);
-                devices.Add(EDeviceType.Heating, heatingDevice);
-                devices.Add(EDeviceType.Hvac, hvacDevice);
+                devices.Add(EDeviceType.TemperatureControl, heatingDevice);
+                devices.Add(EDeviceType.AirCondition, hvacDevice);
                 devices.Add(EDeviceType.Socket, socketDevice);
-                devices.Add(EDeviceType.Camera, cameraDevice);
-                devices.Add(EDeviceType.Rgb, rgbDevice);
-                devices.Add(EDeviceType.Shutter, shutterDevice);
+                devices.Add(EDeviceType.CameraDevice, cameraDevice);
+                devices.Add(EDeviceType.RGBLight, rgbDevice);
+                devices.Add(EDeviceType.RollerShutter, shutterDevice);
 
                 // The result is typed as object, so callers see only the dictionary of samples
                 // keyed by device type and must cast it to reach its entries.

@@ -14,14 +14,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         EnergyJ,
         Power,
         PowerFactorPhi,
-        ReactiveEnergyVarh,
-        ActiveEnergy = KWh,
-        ActiveEnergyWh = Wh,
-        ActivePowerW = W,
-        KWATT = KW,
-        KWH = KWh,
-        KiloWatt = KW,
-        MilliAmpere = mA7x,
-        WATT = W
+        ReactiveEnergyVarh
     }
 }

@@ -18,13 +18,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         WNW,
         NW,
         NNW,
-        None,
-        NO = NE,
-        ONNO = ENE,
-        ONO = ENE,
-        SSSW = SSW,
-        WNNW = NNW,
-        WWNW = WNW,
-        WWSW = WSW
+        None
     }
 }

@@ -65,10 +65,10 @@ namespace GALNOTO.Database.DAL.Helpers
                         break;
                     // Dimmers and blinds as the ETS import parses them: their datapoints keep the roles of their ETS function.
                     case EDeviceType.LightDimming:
-                        device = factory.CreateLightDimming(name, (ELightDimmingType)(entity.ShlDeviceLightDimmingSetup?.ShlLightDimmingTypeId ?? 0), Role(EDatapointRole.Switch), Role(EDatapointRole.SwitchFeedback),
+                        device = factory.CreateLightDimming(name, (ELightDimmingType)(entity.ShlDeviceLightDimmingSetup?.ShlLightDimmingTypeId ?? 0), Role(EDatapointRole.SwitchWrite), Role(EDatapointRole.SwitchFeedback),
                             Role(EDatapointRole.DimmingControl), Role(EDatapointRole.Brightness), Role(EDatapointRole.BrightnessFeedback), Role(EDatapointRole.ColourTemperature), Role(EDatapointRole.ColourTemperatureFeedback));
                         break;
-                    case EDeviceType.KnxBlind:
+                    case EDeviceType.Blind:
                         device = factory.CreateBlind(name, Role(EDatapointRole.MovementActivate), Role(EDatapointRole.MovementStep), Role(EDatapointRole.MovementScaling), Role(EDatapointRole.Dimming), Role(EDatapointRole.UpDownWindowOccupancy));
                         break;
                     case EDeviceType.TemperatureSensor:

@@ -12,7 +12,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
     {
         private static readonly LogManagerFactory log = LogManager.GetLogger<CameraDevice>();
 
-        public CameraDevice(string name) : base(EDeviceType.Camera, name)
+        public CameraDevice(string name) : base(EDeviceType.CameraDevice, name)
         {
             CameraStreams = new List<CameraStream>();
         }
@@ -36,6 +36,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Camera
             return false;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Camera;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Cameras;
     }
 }

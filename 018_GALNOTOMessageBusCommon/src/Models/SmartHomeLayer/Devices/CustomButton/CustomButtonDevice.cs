@@ -103,7 +103,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton
                     // HandleLogicStateChange and never raises an IsOn change.
                     return (ActionButtons.First() as ActionGroupAddressButton).ExecuteKnxSceneOverwrite();
 
-                case EAction.ExecuteSceneNumber:
+                case EAction.Scene:
                 case EAction.SetSceneNumber:
                 case EAction.ExecuteSceneConfig:
                 default:

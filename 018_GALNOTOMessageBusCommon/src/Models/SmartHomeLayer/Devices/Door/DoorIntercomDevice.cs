@@ -69,7 +69,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
 
         public DoorIntercomDevice(ITelegramsSender telegramsSender, IWebSocketSender webSocketSender) : base(telegramsSender)
         {
-            DeviceType = EDeviceType.DOOR_INTERCOM;
+            DeviceType = EDeviceType.DoorIntercomDevice;
             this.webSocketSender = webSocketSender;
 
             this.value = new DoorIntercomValue();
@@ -102,7 +102,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
             UnlockDtmfKeyDuration = door.UnlockDtmfKeyDuration;
             RefreshRate = door.RefreshRate;
 
-            DeviceType = EDeviceType.DOOR_INTERCOM;
+            DeviceType = EDeviceType.DoorIntercomDevice;
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
 
             switch (command.Action)
             {
-                case EAction.SWITCH_ON:
+                case EAction.On:
                     telegramsSender.SendCommand(WriteDatapoint.GroupAddress, "1", WriteDatapoint.DatapointType.ID, KnxCommandType.WRITE);
                     // LockInterval is in seconds, so 5 waits 5000 ms and then writes "0". The
                     // delayed write is not awaited, so the command returns true before the relock
@@ -138,7 +138,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
                     if (LockInterval != null && LockInterval > 0)
                         Task.Run(async () => { await Task.Delay(((int)LockInterval * 1000)); telegramsSender.SendCommand(WriteDatapoint.GroupAddress, "0", WriteDatapoint.DatapointType.ID, KnxCommandType.WRITE); });
                     return true;
-                case EAction.SWITCH_OFF:
+                case EAction.Off:
                     telegramsSender.SendCommand(WriteDatapoint.GroupAddress, "0", WriteDatapoint.DatapointType.ID, KnxCommandType.WRITE);
                     return true;
                 case EAction.MUTE_CALL:

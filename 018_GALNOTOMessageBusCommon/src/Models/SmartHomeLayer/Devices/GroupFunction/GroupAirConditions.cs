@@ -114,7 +114,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
 
         public GroupAirConditionValue Value => _value;
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.GroupAirCondition;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
 
         #endregion
     }

@@ -41,19 +41,19 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
                 case EDeviceType.GroupLights:
                     return new GroupLights(name, type, devices, buildingPartId);
 
-                case EDeviceType.GroupSwitches:
+                case EDeviceType.GroupSwitch:
                     return new GroupSwitches(name, type, devices, buildingPartId);
 
                 case EDeviceType.GroupShades:
                     return new GroupShades(name, type, devices, buildingPartId);
 
-                case EDeviceType.GroupTemperatureControls:
+                case EDeviceType.GroupTemperature:
                     return new GroupTemperatureControls(name, type, devices, buildingPartId);
 
                 case EDeviceType.GroupWindowSensors:
                     return new GroupWindowSensors(name, type, devices, buildingPartId);
 
-                case EDeviceType.GroupAirConditions:
+                case EDeviceType.GroupAirCondition:
                     return new GroupAirConditions(name, type, devices, buildingPartId);
             }
             return null;

@@ -29,7 +29,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
 
         public GroupLightsValue Value { get; }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.GroupLightsFunction;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
 
         protected override void OnSubDeviceValueChanged(object sender, string propertyName)
         {

@@ -41,6 +41,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction 
         }
 
         public GroupShadesValue Value => value;
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.GroupShade;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Shades;
     }
 }

@@ -31,6 +31,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction 
         }
 
         public GroupSwitchesValue Value => value;
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.GroupSwitch;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Switches;
     }
 }

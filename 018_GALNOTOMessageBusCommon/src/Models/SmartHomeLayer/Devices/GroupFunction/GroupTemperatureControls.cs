@@ -126,6 +126,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
 
         public GroupTemperatureValue Value => this.value;
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.TEMPERATURE;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
     }
 }

@@ -62,6 +62,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.GroupFunction
         }
 
         public GroupWindowSensorsValue Value { get; }
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.WINDOW;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Windows;
     }
 }

@@ -83,7 +83,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             DeviceDatapoint operationHoursFeedbackDatapoint,
             DeviceDatapoint heatingCoolingWriteDatapoint,
             DeviceDatapoint heatingCoolingFeedbackDatapoint,
-            ITelegramsSender telegramSender) : base(EDeviceType.KnxAirConditioning, name, telegramSender)
+            ITelegramsSender telegramSender) : base(EDeviceType.AirCondition, name, telegramSender)
         {
             // Created before the datapoints so the error branch below can set IsErrorActive on it.
             value = new AirConditioningValue();
@@ -131,33 +131,33 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             MinimalTemperature = airConditioningDTO.MinimalTemperature;
             // The four mandatory roles are added even if their address is empty. Single in the
             // role properties depends on exactly one datapoint per role.
-            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SwitchWriteAddress, new DPTSwitch(), false, false, EDatapointRole.SwitchWriteAddress));
-            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SwitchFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.SwitchFeedbackAddress));
-            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SetpointTemperatureWriteAddress, new DPTValueTemp(), false, false, EDatapointRole.SetpointTemperatureWriteAddress));
-            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SetpointTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.SetpointTemperatureFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.ActualTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ActualTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.ActualTemperatureFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.HvacControlModeWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HvacControlModeWriteAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HvacControlModeWriteAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.HvacControlModeFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HvacControlModeFeedbackAddress, new DPTHVACContrMode(), true, true, EDatapointRole.HvacControlModeFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.VanesPositionWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.VanesPositionWriteAddress, new DPTScaling(), false, false, EDatapointRole.VanesPositionWriteAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.VanesPositionFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.VanesPositionFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.VanesPositionFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.FanSpeedWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.FanSpeedWriteAddress, new DPTScaling(), false, false, EDatapointRole.FanSpeedWriteAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.FanSpeedFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.FanSpeedFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.FanSpeedFeedbackAddress));
+            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SwitchWriteAddress, new DPTSwitch(), false, false, EDatapointRole.SwitchWrite));
+            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SwitchFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.SwitchFeedback));
+            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SetpointTemperatureWriteAddress, new DPTValueTemp(), false, false, EDatapointRole.SetpointTemperatureWrite));
+            Datapoints.Add(new DeviceDatapoint(airConditioningDTO.SetpointTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.SetpointTemperatureFeedback));
+            if (!string.IsNullOrEmpty(airConditioningDTO.ActualTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ActualTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.TemperatureFeedback));
+            if (!string.IsNullOrEmpty(airConditioningDTO.HvacControlModeWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HvacControlModeWriteAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HvacControlModeWrite));
+            if (!string.IsNullOrEmpty(airConditioningDTO.HvacControlModeFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HvacControlModeFeedbackAddress, new DPTHVACContrMode(), true, true, EDatapointRole.HvacControlModeFeedback));
+            if (!string.IsNullOrEmpty(airConditioningDTO.VanesPositionWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.VanesPositionWriteAddress, new DPTScaling(), false, false, EDatapointRole.VanesPositionWrite));
+            if (!string.IsNullOrEmpty(airConditioningDTO.VanesPositionFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.VanesPositionFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.VanesPositionFeedback));
+            if (!string.IsNullOrEmpty(airConditioningDTO.FanSpeedWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.FanSpeedWriteAddress, new DPTScaling(), false, false, EDatapointRole.FanSpeedWrite));
+            if (!string.IsNullOrEmpty(airConditioningDTO.FanSpeedFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.FanSpeedFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.FanSpeedFeedback));
             // Same rule as in the other constructor: a configured error feedback starts the value
             // in the error state.
             if (!string.IsNullOrEmpty(airConditioningDTO.ErrorFeedbackAddress))
             {
-                Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ErrorFeedbackAddress, new DPTAlarm(), true, true, EDatapointRole.ErrorFeedbackAddress));
+                Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ErrorFeedbackAddress, new DPTAlarm(), true, true, EDatapointRole.AirConErrorFeedback));
                 value.IsErrorActive = true;
             }
-            if (!string.IsNullOrEmpty(airConditioningDTO.HeatingCoolingWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HeatingCoolingWriteAddress, new DPTHeatCool(), false, false, EDatapointRole.HeatingCoolingWriteAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.HeatingCoolingFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HeatingCoolingFeedbackAddress, new DPTHeatCool(), true, true, EDatapointRole.HeatingCoolingFeedbackAddress));
+            if (!string.IsNullOrEmpty(airConditioningDTO.HeatingCoolingWriteAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HeatingCoolingWriteAddress, new DPTHeatCool(), false, false, EDatapointRole.HeatingCoolingWrite));
+            if (!string.IsNullOrEmpty(airConditioningDTO.HeatingCoolingFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.HeatingCoolingFeedbackAddress, new DPTHeatCool(), true, true, EDatapointRole.HeatingCoolingFeedback));
             // Error text arrives as an ISO 8859 string datapoint.
-            if (!string.IsNullOrEmpty(airConditioningDTO.ErrorMessageFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ErrorMessageFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ErrorMessageFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.InternalProbeTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.InternalProbeTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.InternalProbeTemperatureFeedbackAddress));
-            if (!string.IsNullOrEmpty(airConditioningDTO.ExternalProbeTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ExternalProbeTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.ExternalProbeTemperatureFeedbackAddress));
+            if (!string.IsNullOrEmpty(airConditioningDTO.ErrorMessageFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ErrorMessageFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ErrorFeedback));
+            if (!string.IsNullOrEmpty(airConditioningDTO.InternalProbeTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.InternalProbeTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.InternalProbeFeedbackTemperature));
+            if (!string.IsNullOrEmpty(airConditioningDTO.ExternalProbeTemperatureFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.ExternalProbeTemperatureFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.ExternalProbeFeedbackTemperature));
             // Operation hours arrive as a long delta time in seconds, and the raw value is stored
             // unconverted.
-            if (!string.IsNullOrEmpty(airConditioningDTO.OperationHoursFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.OperationHoursFeedbackAddress, new DPTLongDeltaTimeSec(), true, true, EDatapointRole.OperationHoursFeedbackAddress));
+            if (!string.IsNullOrEmpty(airConditioningDTO.OperationHoursFeedbackAddress)) Datapoints.Add(new DeviceDatapoint(airConditioningDTO.OperationHoursFeedbackAddress, new DPTLongDeltaTimeSec(), true, true, EDatapointRole.OperationHoursFeedback));
         }
 
         /// <summary>
@@ -180,41 +180,41 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// rebuilt from it by matching DatapointRole.
         /// </summary>
         [JsonIgnore]
-        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchWriteAddress);
+        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchWrite);
         [JsonIgnore]
-        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchFeedbackAddress);
+        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchFeedback);
         [JsonIgnore]
-        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeWriteAddress);
+        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeWrite);
         [JsonIgnore]
-        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeFeedbackAddress);
+        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeFeedback);
         [JsonIgnore]
-        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedWriteAddress);
+        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedWrite);
         [JsonIgnore]
-        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedFeedbackAddress);
+        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedFeedback);
         [JsonIgnore]
-        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionWriteAddress);
+        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionWrite);
         [JsonIgnore]
-        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionFeedbackAddress);
+        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionFeedback);
         [JsonIgnore]
-        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureWriteAddress);
+        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureWrite);
         [JsonIgnore]
-        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedbackAddress);
+        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ErrorFeedbackAddress);
+        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.AirConErrorFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ActualTemperatureFeedbackAddress);
+        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.TemperatureFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ErrorMessageFeedbackAddress);
+        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ErrorFeedback);
         [JsonIgnore]
-        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.InternalProbeTemperatureFeedbackAddress);
+        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.InternalProbeFeedbackTemperature);
         [JsonIgnore]
-        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ExternalProbeTemperatureFeedbackAddress);
+        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ExternalProbeFeedbackTemperature);
         [JsonIgnore]
-        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.OperationHoursFeedbackAddress);
+        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.OperationHoursFeedback);
         [JsonIgnore]
-        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingWriteAddress);
+        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingWrite);
         [JsonIgnore]
-        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingFeedbackAddress);
+        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingFeedback);
         /// <summary>
         /// Exposes the same instance that HandleTelegram mutates, so any reader sees later updates.
         /// </summary>
@@ -236,12 +236,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             switch (command.Action)
             {
                 // Both actions send the action name itself as the value. The sender is expected to
-                // map "Switch" and "SwitchOff" to the switch value.
+                // map "Switch" and "Off" to the switch value.
                 case EAction.Switch:
-                case EAction.SwitchOff:
+                case EAction.Off:
                     telegramsSender.SendCommand(SwitchWriteDatapoint.GroupAddress, command.Action.ToString(), SwitchWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
-                case EAction.SelectHVACContrMode:
+                case EAction.HvacContrMode:
                     if (string.IsNullOrEmpty(command.Parameter))
                     {
                         log.Warn("'Parameter' required for 'action': 'SelectHVACContrMode'");
@@ -254,7 +254,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                     var hvacContrMode = (int)Enum.Parse(typeof(DPTHVACContrModeValues), command.Parameter);
                     telegramsSender.SendCommand(HvacControlModeWriteDatapoint.GroupAddress, hvacContrMode.ToString(), HvacControlModeWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
-                case EAction.SelectFanSpeed:
+                case EAction.FanSpeed:
                     // Parameter is passed through unchecked as the scaling value. A null or empty
                     // parameter is not rejected here.
                     telegramsSender.SendCommand(FanSpeedWriteDatapoint.GroupAddress, command.Parameter, FanSpeedWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
@@ -267,12 +267,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                     }
                     telegramsSender.SendCommand(VanesPositionWriteDatapoint.GroupAddress, command.Parameter, VanesPositionWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
-                case EAction.SetTemperature:
+                case EAction.Temperature:
                     // Parameter is passed through unchecked as the temperature value. It is not
                     // clamped to MinimalTemperature or MaximalTemperature here.
                     telegramsSender.SendCommand(SetpointTemperatureWriteDatapoint.GroupAddress, command.Parameter, SetpointTemperatureWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
-                case EAction.SelectHeatingCooling:
+                case EAction.HeatingCooling:
                     if (string.IsNullOrEmpty(command.Parameter))
                     {
                         log.Warn("'Parameter' required for 'action': 'SelectHeatingCooling'");

@@ -29,7 +29,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         private KnxBinarySensor() { }
 
         public KnxBinarySensor(string name, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender)
-            : base(EDeviceType.BINARY_SENSOR, name, feedbackDatapoint, telegramsSender)
+            : base(EDeviceType.BinarySensor, name, feedbackDatapoint, telegramsSender)
         {
             value = new BinarySensorValue();
         }
@@ -90,6 +90,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             }
         }
 
-        public override EDeviceGroupType DeviceGroupType { get => EDeviceGroupType.Sensor; }
+        public override EDeviceGroupType DeviceGroupType { get => EDeviceGroupType.Sensors; }
     }
 }

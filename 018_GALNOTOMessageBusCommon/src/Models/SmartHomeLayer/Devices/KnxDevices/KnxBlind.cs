@@ -229,16 +229,16 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             switch (command.Action)
             {
                 // Up and down share one channel; the action name is sent as the value.
-                case EAction.UP:
-                case EAction.DOWN:
+                case EAction.Up:
+                case EAction.Down:
                     telegramsSender.SendCommand(UpDownWriteDatapoint.GroupAddress, command.Action.ToString(), UpDownWriteDatapoint.DatapointType.ID, KnxCommandType.GROUP_VALUE_WRITE);
                     break;
-                case EAction.STEP_DOWN:
-                case EAction.STEP_UP:
+                case EAction.StepDown:
+                case EAction.StepUp:
 
                     // Compares action names as strings; every step action other than STEP_DOWN
                     // sends Up.
-                    var buttonStatus = command.Action.ToString() == EAction.STEP_DOWN.ToString() ? SmartHomeConstants.StepControlCommand.Down : SmartHomeConstants.StepControlCommand.Up;
+                    var buttonStatus = command.Action.ToString() == EAction.StepDown.ToString() ? SmartHomeConstants.StepControlCommand.Down : SmartHomeConstants.StepControlCommand.Up;
                     telegramsSender.SendCommand(StepWriteDatapoint.GroupAddress, buttonStatus, StepWriteDatapoint.DatapointType.ID, KnxCommandType.GROUP_VALUE_WRITE);
                     break;
                 case EAction.VALUE:
@@ -283,7 +283,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             return hashCode;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.SHUTTER;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Shades;
     }
 
 

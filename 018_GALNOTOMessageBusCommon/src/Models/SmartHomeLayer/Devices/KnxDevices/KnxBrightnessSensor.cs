@@ -44,7 +44,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         public BrightnessSensorValue Value { get { return value; } }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensor;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
 
         public override void HandleTelegram(BelriniaTelegram telegram)
         {

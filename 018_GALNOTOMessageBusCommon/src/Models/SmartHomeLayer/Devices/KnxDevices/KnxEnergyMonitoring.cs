@@ -57,7 +57,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             DeviceDatapoint selfSufficiencyFeedback,
             DeviceDatapoint consumptionFeedback,
             ITelegramsSender telegramsSender)
-            : base(EDeviceType.TALDALOR_ENERGYMONITORING, name, telegramsSender)
+            : base(EDeviceType.EnergyMonitoring, name, telegramsSender)
         {
             this.value = new EnergyMonitoringValue();
             this.Unit = energyUnit;
@@ -107,17 +107,17 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // with no type, so decoding its telegram later fails.
             switch (Unit)
             {
-                case EEnergyUnit.WATT:
+                case EEnergyUnit.W:
                     {
                         energyDatapointType = new DPTPower();
                         break;
                     }
-                case EEnergyUnit.KWATT:
+                case EEnergyUnit.KW:
                     {
                         energyDatapointType = new DPTValuePower();
                         break;
                     }
-                case EEnergyUnit.KWH:
+                case EEnergyUnit.KWh:
                     {
                         energyDatapointType = new DPTActiveEnergykWh();
                         break;
@@ -128,39 +128,39 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // share energyDatapointType.
             if (!string.IsNullOrEmpty(energyMonitoringDTO.PowerGridFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerGridFeedbackAddress, energyDatapointType, true, true, EDatapointRole.POWER_GRID));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerGridFeedbackAddress, energyDatapointType, true, true, EDatapointRole.PowerGridFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.PowerProductionFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerProductionFeedbackAddress, energyDatapointType, true, true, EDatapointRole.POWER_PRODUCTION));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerProductionFeedbackAddress, energyDatapointType, true, true, EDatapointRole.PowerProductionFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.PowerChargingStationFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerChargingStationFeedbackAddress, energyDatapointType, true, true, EDatapointRole.POWER_CHARGING_STATION));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerChargingStationFeedbackAddress, energyDatapointType, true, true, EDatapointRole.PowerChargingStationFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.StateOfChargeFeedbackAddress))
             {
                 // State of charge and self-sufficiency always use DPTScaling whatever Unit says,
                 // and HandleTelegram reads them as percentages without any unit conversion.
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.StateOfChargeFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.STATE_OF_CHARGE));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.StateOfChargeFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.StateOfChargeFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.PowerStorageFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerStorageFeedbackAddress, energyDatapointType, true, true, EDatapointRole.POWER_STORAGE));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.PowerStorageFeedbackAddress, energyDatapointType, true, true, EDatapointRole.PowerStorageFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.SelfSufficiencyFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.SelfSufficiencyFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.SELF_SUFFICIENCY));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.SelfSufficiencyFeedbackAddress, new DPTScaling(), true, true, EDatapointRole.SelfSufficiencyFeedback));
             }
 
             if (!string.IsNullOrEmpty(energyMonitoringDTO.ConsumptionFeedbackAddress))
             {
-                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.ConsumptionFeedbackAddress, energyDatapointType, true, true, EDatapointRole.CONSUMPTION));
+                this.Datapoints.Add(new DeviceDatapoint(energyMonitoringDTO.ConsumptionFeedbackAddress, energyDatapointType, true, true, EDatapointRole.ConsumptionFeedback));
             }
 
             // The value holder is created after the datapoints. Nothing in this constructor reads
@@ -183,7 +183,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 // SingleOrDefault throws InvalidOperationException if two datapoints share this
                 // role, and returns null if none has it. The role-based constructor adds whatever
                 // it is given without checking for duplicates.
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.POWER_GRID);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.PowerGridFeedback);
             }
         }
 
@@ -192,7 +192,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.POWER_PRODUCTION);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.PowerProductionFeedback);
             }
         }
 
@@ -201,7 +201,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.POWER_CHARGING_STATION);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.PowerChargingStationFeedback);
             }
         }
 
@@ -210,7 +210,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.STATE_OF_CHARGE);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.StateOfChargeFeedback);
             }
         }
 
@@ -219,7 +219,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.POWER_STORAGE);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.PowerStorageFeedback);
             }
         }
 
@@ -228,7 +228,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SELF_SUFFICIENCY);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SelfSufficiencyFeedback);
             }
         }
 
@@ -237,7 +237,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             get
             {
-                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.CONSUMPTION);
+                return this.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ConsumptionFeedback);
             }
         }
 
@@ -286,7 +286,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                     // The datapoint type must match Unit. If it does not, the as-cast yields null
                     // and .Value throws InvalidOperationException. If Unit is none of the three
                     // values, the reading stays 0.0 and is still compared below.
-                    if (this.Unit == EEnergyUnit.WATT)
+                    if (this.Unit == EEnergyUnit.W)
                     {
                         // In WATT mode the decoded value is multiplied by 1000 before it is
                         // stored, so a reading of 2.5 is kept as 2500. The KWATT and KWH branches
@@ -294,11 +294,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                         // production, charging station, storage and consumption.
                         powerGridKwh = ((this.PowerGridFeedback.DatapointType as DPTPower)?.GetValue()).Value * 1000;
                     }
-                    else if (this.Unit == EEnergyUnit.KWATT)
+                    else if (this.Unit == EEnergyUnit.KW)
                     {
                         powerGridKwh = ((this.PowerGridFeedback.DatapointType as DPTValuePower)?.GetValue()).Value;
                     }
-                    else if (this.Unit == EEnergyUnit.KWH)
+                    else if (this.Unit == EEnergyUnit.KWh)
                     {
                         powerGridKwh = ((this.PowerGridFeedback.DatapointType as DPTActiveEnergykWh)?.GetValue()).Value;
                     }
@@ -319,15 +319,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 {
                     var powerProductionKwh = 0.0;
                     this.PowerProductionFeedback.DatapointType.HandleTelegram(telegram.Payload);
-                    if (this.Unit == EEnergyUnit.WATT)
+                    if (this.Unit == EEnergyUnit.W)
                     {
                         powerProductionKwh = ((this.PowerProductionFeedback.DatapointType as DPTPower)?.GetValue()).Value * 1000;
                     }
-                    else if (this.Unit == EEnergyUnit.KWATT)
+                    else if (this.Unit == EEnergyUnit.KW)
                     {
                         powerProductionKwh = ((this.PowerProductionFeedback.DatapointType as DPTValuePower)?.GetValue()).Value;
                     }
-                    else if (this.Unit == EEnergyUnit.KWH)
+                    else if (this.Unit == EEnergyUnit.KWh)
                     {
                         powerProductionKwh = ((this.PowerProductionFeedback.DatapointType as DPTActiveEnergykWh)?.GetValue()).Value;
                     }
@@ -345,15 +345,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 {
                     var powerChargingStationKw = 0.0;
                     this.PowerChargingStationFeedback.DatapointType.HandleTelegram(telegram.Payload);
-                    if (this.Unit == EEnergyUnit.WATT)
+                    if (this.Unit == EEnergyUnit.W)
                     {
                         powerChargingStationKw = ((this.PowerChargingStationFeedback.DatapointType as DPTPower)?.GetValue()).Value * 1000;
                     }
-                    else if (this.Unit == EEnergyUnit.KWATT)
+                    else if (this.Unit == EEnergyUnit.KW)
                     {
                         powerChargingStationKw = ((this.PowerChargingStationFeedback.DatapointType as DPTValuePower)?.GetValue()).Value;
                     }
-                    else if (this.Unit == EEnergyUnit.KWH)
+                    else if (this.Unit == EEnergyUnit.KWh)
                     {
                         powerChargingStationKw = ((this.PowerChargingStationFeedback.DatapointType as DPTActiveEnergykWh)?.GetValue()).Value;
                     }
@@ -387,15 +387,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 {
                     var powerStorageKwh = 0.0;
                     this.PowerStorageFeedback.DatapointType.HandleTelegram(telegram.Payload);
-                    if (this.Unit == EEnergyUnit.WATT)
+                    if (this.Unit == EEnergyUnit.W)
                     {
                         powerStorageKwh = ((this.PowerStorageFeedback.DatapointType as DPTPower)?.GetValue()).Value * 1000;
                     }
-                    else if (this.Unit == EEnergyUnit.KWATT)
+                    else if (this.Unit == EEnergyUnit.KW)
                     {
                         powerStorageKwh = ((this.PowerStorageFeedback.DatapointType as DPTValuePower)?.GetValue()).Value;
                     }
-                    else if (this.Unit == EEnergyUnit.KWH)
+                    else if (this.Unit == EEnergyUnit.KWh)
                     {
                         powerStorageKwh = ((this.PowerStorageFeedback.DatapointType as DPTActiveEnergykWh)?.GetValue()).Value;
                     }
@@ -427,15 +427,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 {
                     var consumptionKwh = 0.0;
                     this.ConsumptionFeedback.DatapointType.HandleTelegram(telegram.Payload);
-                    if (this.Unit == EEnergyUnit.WATT)
+                    if (this.Unit == EEnergyUnit.W)
                     {
                         consumptionKwh = ((this.ConsumptionFeedback.DatapointType as DPTPower)?.GetValue()).Value * 1000;
                     }
-                    else if (this.Unit == EEnergyUnit.KWATT)
+                    else if (this.Unit == EEnergyUnit.KW)
                     {
                         consumptionKwh = ((this.ConsumptionFeedback.DatapointType as DPTValuePower)?.GetValue()).Value;
                     }
-                    else if (this.Unit == EEnergyUnit.KWH)
+                    else if (this.Unit == EEnergyUnit.KWh)
                     {
                         consumptionKwh = ((this.ConsumptionFeedback.DatapointType as DPTActiveEnergykWh)?.GetValue()).Value;
                     }
@@ -489,6 +489,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// <summary>
         /// The group type is fixed and does not depend on which roles are configured.
         /// </summary>
-        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.V_ENERGYMEASUREMENT; } }
+        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.Sensors; } }
     }
 }

@@ -54,7 +54,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // feedback datapoint.
             switch (viewSingleDTO.Unit)
             {
-                case EEnergyUnit.MilliAmpere:
+                case EEnergyUnit.mA7x:
                     Datapoints.Add(new DeviceDatapoint(viewSingleDTO.FeedbackAddress, new DPTUElCurrentmA(), true, true, EDatapointRole.Feedback));
                     break;
                 case EEnergyUnit.Ampere:
@@ -63,10 +63,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 case EEnergyUnit.Power:
                     Datapoints.Add(new DeviceDatapoint(viewSingleDTO.FeedbackAddress, new DPTPower(), true, true, EDatapointRole.Feedback));
                     break;
-                case EEnergyUnit.KiloWatt:
+                case EEnergyUnit.KW:
                     Datapoints.Add(new DeviceDatapoint(viewSingleDTO.FeedbackAddress, new DPTValuePower(), true, true, EDatapointRole.Feedback));
                     break;
-                case EEnergyUnit.ActiveEnergy:
+                case EEnergyUnit.KWh:
                     Datapoints.Add(new DeviceDatapoint(viewSingleDTO.FeedbackAddress, new DPTActiveEnergykWh(), true, true, EDatapointRole.Feedback));
                     break;
                 case EEnergyUnit.Energy:
@@ -122,7 +122,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             if (dataPointType is null)
                 return double.NaN;
-            if (Unit == EEnergyUnit.MilliAmpere)
+            if (Unit == EEnergyUnit.mA7x)
             {
                 if (dataPointType is DPTUElCurrentmA mA)
                     return mA.GetValue();
@@ -137,12 +137,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 if (dataPointType is DPTPower power)
                     return power.GetValue();
             }
-            if (Unit == EEnergyUnit.KiloWatt)
+            if (Unit == EEnergyUnit.KW)
             {
                 if (dataPointType is DPTValuePower kPower)
                     return kPower.GetValue();
             }
-            if (Unit == EEnergyUnit.ActiveEnergy)
+            if (Unit == EEnergyUnit.KWh)
             {
                 if (dataPointType is DPTActiveEnergykWh kwh)
                     return kwh.GetValue();
@@ -158,7 +158,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         #endregion
 
         #region Public Override Properties
-        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.Meter; } }
+        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.Sensors; } }
         #endregion
     }
 }

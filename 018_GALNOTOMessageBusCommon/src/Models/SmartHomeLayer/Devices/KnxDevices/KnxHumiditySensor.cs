@@ -85,7 +85,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         #endregion
 
         #region Public  Override Properties
-        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.Meter; } }
+        public override EDeviceGroupType DeviceGroupType { get { return EDeviceGroupType.Sensors; } }
         #endregion
     }
 }

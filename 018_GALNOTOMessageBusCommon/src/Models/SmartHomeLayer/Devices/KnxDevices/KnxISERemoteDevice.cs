@@ -50,9 +50,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
             //Write addresses
             Datapoints.Add(new DeviceDatapoint(iseDTO.ISEPortalWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEPortalWrite));
-            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEInstallersWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEInstallerWrite));
+            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEInstallersWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEInstallersWrite));
             Datapoints.Add(new DeviceDatapoint(iseDTO.ISEQuickConnectWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEQuickConnectWrite));
-            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEResidentalWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEResidentialWrite));
+            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEResidentalWriteAddress, new DPTEnable(), false, false, EDatapointRole.ISEResidentalWrite));
 
             //Feedback addresses
             Datapoints.Add(new DeviceDatapoint(iseDTO.ISEPortalFeedbackAddress, new DPTState(), true, true, EDatapointRole.ISEPortalFeedback));
@@ -60,8 +60,8 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // The quick-connect feedback uses the ISEConnectionFeedback role, which the
             // QuickConnectFeedbackDatapoint lookup relies on.
             Datapoints.Add(new DeviceDatapoint(iseDTO.ISEQuickConnectFeedbackAddress, new DPTState(), true, true, EDatapointRole.ISEConnectionFeedback));
-            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEResidentalFeedbackAddress, new DPTState(), true, true, EDatapointRole.ISEResidentialFeedback));
-            Datapoints.Add(new DeviceDatapoint(iseDTO.RemoteAccessFeedbackAddress, new DPTState(), true, true, EDatapointRole.ISERemoteAccessFeedback));
+            Datapoints.Add(new DeviceDatapoint(iseDTO.ISEResidentalFeedbackAddress, new DPTState(), true, true, EDatapointRole.ISEResidentalFeedback));
+            Datapoints.Add(new DeviceDatapoint(iseDTO.RemoteAccessFeedbackAddress, new DPTState(), true, true, EDatapointRole.RemoteAccessFeedback));
 
             //Optional Feedback adresses
             if (!string.IsNullOrEmpty(iseDTO.ErrorFeedbackAddress))
@@ -75,10 +75,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // The two error message datapoints are independent of the alarm datapoint and of each
             // other; any of them may be configured alone.
             if (!string.IsNullOrEmpty(iseDTO.ISEErrorOneFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(iseDTO.ISEErrorOneFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ISEErrorOneInformation));
+                Datapoints.Add(new DeviceDatapoint(iseDTO.ISEErrorOneFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ISEErrorOneFeedback));
 
             if (!string.IsNullOrEmpty(iseDTO.ISEErrorTwoFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(iseDTO.ISEErrorTwoFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ISEErrorTwoInformation));
+                Datapoints.Add(new DeviceDatapoint(iseDTO.ISEErrorTwoFeedbackAddress, new DPTString8859(), true, true, EDatapointRole.ISEErrorTwoFeedback));
         }
 
         public KnxISERemoteDevice(
@@ -97,7 +97,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             DeviceDatapoint errorOneMessageDatapoint,
             DeviceDatapoint errorTwoMessageDatapoint,
             ITelegramsSender telegramsSender
-            ) : base(EDeviceType.ISERemote, name, telegramsSender)
+            ) : base(EDeviceType.ISEDevice, name, telegramsSender)
         {
             value = new ISEValue();
 
@@ -161,7 +161,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         [JsonIgnore]
         public DeviceDatapoint InstallersWriteDatapoint
-            => installersWriteDatapoint ?? (installersWriteDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEInstallerWrite));
+            => installersWriteDatapoint ?? (installersWriteDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEInstallersWrite));
 
         [JsonIgnore]
         public DeviceDatapoint QuickConnectWriteDatapoint
@@ -169,7 +169,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         [JsonIgnore]
         public DeviceDatapoint ResidentalWriteDatapoint
-            => residentalWriteDatapoint ?? (residentalWriteDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEResidentialWrite));
+            => residentalWriteDatapoint ?? (residentalWriteDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEResidentalWrite));
 
         [JsonIgnore]
         public DeviceDatapoint PortalFeedbackDatapoint
@@ -185,11 +185,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         [JsonIgnore]
         public DeviceDatapoint ResidentalFeedbackDatapoint
-            => residentalFeedbackDatapoint ?? (residentalFeedbackDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEResidentialFeedback));
+            => residentalFeedbackDatapoint ?? (residentalFeedbackDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISEResidentalFeedback));
 
         [JsonIgnore]
         public DeviceDatapoint RemoteAccessConnectionFeedbackDatapoint
-            => remoteAccessConnectionFeedbackDatapoint ?? (remoteAccessConnectionFeedbackDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.ISERemoteAccessFeedback));
+            => remoteAccessConnectionFeedbackDatapoint ?? (remoteAccessConnectionFeedbackDatapoint = Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.RemoteAccessFeedback));
 
         [JsonIgnore]
         public DeviceDatapoint ErrorDatapoint
@@ -197,11 +197,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         [JsonIgnore]
         public DeviceDatapoint ErrorOneMessageDatapoint
-            => errorOneMessageDatapoint ?? (errorOneMessageDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ISEErrorOneInformation));
+            => errorOneMessageDatapoint ?? (errorOneMessageDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ISEErrorOneFeedback));
 
         [JsonIgnore]
         public DeviceDatapoint ErrorTwoMessageDatapoint
-            => errorTwoMessageDatapoint ?? (errorTwoMessageDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ISEErrorTwoInformation));
+            => errorTwoMessageDatapoint ?? (errorTwoMessageDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ISEErrorTwoFeedback));
         #endregion
 
         public ISEValue Value => value;
@@ -247,7 +247,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             // Any action other than TurnOn is sent as "Off", so every non-TurnOn value switches
             // the access off.
-            var value = action == EAction.TurnOn ? "On" : "Off";
+            var value = action == EAction.On ? "On" : "Off";
 
             // The write goes to the datapoint's own group address using its datapoint type ID, so
             // the payload encoding follows the DPTEnable given to the write datapoints.

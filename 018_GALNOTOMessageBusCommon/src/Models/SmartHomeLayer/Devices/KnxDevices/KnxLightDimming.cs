@@ -543,6 +543,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// <summary>
         /// This device always belongs to the light group.
         /// </summary>
-        public override EDeviceGroupType DeviceGroupType { get => EDeviceGroupType.Light; }
+        public override EDeviceGroupType DeviceGroupType { get => EDeviceGroupType.Lights; }
     }
 }

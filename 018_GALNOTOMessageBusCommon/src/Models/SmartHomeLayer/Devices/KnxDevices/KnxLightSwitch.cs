@@ -23,7 +23,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         public KnxLightSwitch(ITelegramsSender telegramsSender) : base(telegramsSender) {
         }
 
-        public KnxLightSwitch(string name, DeviceDatapoint writeDatapoint, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.SWITCH, name, writeDatapoint, feedbackDatapoint, telegramsSender) {
+        public KnxLightSwitch(string name, DeviceDatapoint writeDatapoint, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.Switch, name, writeDatapoint, feedbackDatapoint, telegramsSender) {
         }
 
         public KnxLightSwitch(SwitchDTO lightSwitchDTO, ITelegramsSender telegramsSender) : base(lightSwitchDTO, telegramsSender) {
@@ -32,7 +32,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         /// <summary>
         /// Places every instance in the light group, whatever the DTO or datapoints say.
         /// </summary>
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.DGT_LIGHT;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
 
         /// <summary>The switching datapoint (the parser's light-dimming action, else the write datapoint).</summary>
         [Newtonsoft.Json.JsonIgnore]

@@ -20,7 +20,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         private KnxNoiseSensor() {
         }
 
-        public KnxNoiseSensor(string name, ENoiseSensorUnit noiseSensorUnit, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NOISE_SENSOR, name, feedbackDatapoint, telegramsSender) {
+        public KnxNoiseSensor(string name, ENoiseSensorUnit noiseSensorUnit, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NoiseSensor, name, feedbackDatapoint, telegramsSender) {
             value = new NoiseSensorValue();
             NoiseSensorUnit = noiseSensorUnit;
         }
@@ -77,6 +77,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
             }
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.DGT_NONE;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Others;
     }
 }

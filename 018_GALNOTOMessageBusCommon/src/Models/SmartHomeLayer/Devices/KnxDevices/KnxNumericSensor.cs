@@ -26,7 +26,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
             value = new NumericSensorValue();
         }
 
-        public KnxNumericSensor(string name, string unit, ENumericSensorType groupRange, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NUMERIC_SENSOR, name, feedbackDatapoint, telegramsSender) {
+        public KnxNumericSensor(string name, string unit, ENumericSensorType groupRange, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NumericSensor, name, feedbackDatapoint, telegramsSender) {
             value = new NumericSensorValue();
             Unit = unit;
             NumericType = groupRange;
@@ -35,7 +35,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
         /// <summary>
         /// NumericType keeps its default here, so conversion follows whatever that default maps to.
         /// </summary>
-        public KnxNumericSensor(string name, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NUMERIC_SENSOR, name, feedbackDatapoint, telegramsSender) {
+        public KnxNumericSensor(string name, DeviceDatapoint feedbackDatapoint, ITelegramsSender telegramsSender) : base(EDeviceType.NumericSensor, name, feedbackDatapoint, telegramsSender) {
             value = new NumericSensorValue();
         }
 
@@ -117,6 +117,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices {
             return -333;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.DGT_NONE;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Others;
     }
 }

@@ -272,7 +272,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                                                    new TaldaLor.API.Model.DatapointTypes.DPTValueAirQuality(),
                                                    true,
                                                    true,
-                                                   EDatapointRole.Co2Sensor));
+                                                   EDatapointRole.Co2SensorFeedback));
             }
         }
 
@@ -460,7 +460,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             get
             {
                 co2SensorFeedbackDatapoint ??= Datapoints
-                        .SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.Co2Sensor);
+                        .SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.Co2SensorFeedback);
 
                 return co2SensorFeedbackDatapoint;
             }
@@ -659,19 +659,19 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             // the datapoint type ID is passed along so the sender can encode the value.
             switch (action)
             {
-                case EAction.SET_AUTO_MODE:
+                case EAction.AutoMode:
                     // The optional write datapoints are dereferenced without a null check. If the
                     // role is absent, this throws instead of returning false.
                     telegramsSender.SendCommand(AutoModeWriteDatapoint.GroupAddress, command.Parameter, AutoModeWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     return true;
-                case EAction.SET_BOOST:
+                case EAction.Boost:
                     telegramsSender.SendCommand(BoostWriteDatapoint.GroupAddress, command.Parameter, BoostWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     return true;
                 // SET_VALUE addresses the ventilation temperature write datapoint.
                 case EAction.SET_VALUE:
                     telegramsSender.SendCommand(TemperatureWriteDatapoint.GroupAddress, command.Parameter, TemperatureWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     return true;
-                case EAction.SET_VENTILATION:
+                case EAction.VentilationPreset:
                     telegramsSender.SendCommand(VentilationPresetWriteDatapoint.GroupAddress, command.Parameter, VentilationPresetWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     return true;
                 // Any unsupported action is logged as a warning and reported as not executed.

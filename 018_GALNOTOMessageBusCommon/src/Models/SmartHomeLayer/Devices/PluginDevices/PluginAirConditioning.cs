@@ -109,46 +109,46 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             // This always overwrites the 30 default set on the property declaration.
             MaximalTemperature = maximalTemperature;
             IconId = iconId;
-            DeviceType = EDeviceType.AIRCONDITIONING;
+            DeviceType = EDeviceType.AirCondition;
             // Write datapoints carry commands from the bus to the device. Feedback datapoints
             // below only carry device state back to the bus.
             if (!string.IsNullOrEmpty(switchWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(switchWriteAddress, new DPTSwitch(), false, false, EDatapointRole.SWITCH));
+                Datapoints.Add(new DeviceDatapoint(switchWriteAddress, new DPTSwitch(), false, false, EDatapointRole.SwitchWrite));
             if (!string.IsNullOrEmpty(hvacControlModeWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(hvacControlModeWriteAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HVAC_CONTROL_MODE));
+                Datapoints.Add(new DeviceDatapoint(hvacControlModeWriteAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HvacControlModeWrite));
             if (!string.IsNullOrEmpty(fanSpeedWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(fanSpeedWriteAddress, new DPTScaling(), false, false, EDatapointRole.FAN_SPEED));
+                Datapoints.Add(new DeviceDatapoint(fanSpeedWriteAddress, new DPTScaling(), false, false, EDatapointRole.FanSpeedWrite));
             if (!string.IsNullOrEmpty(vanesPositionWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(vanesPositionWriteAddress, new DPTScaling(), false, false, EDatapointRole.VANES_POSITION));
+                Datapoints.Add(new DeviceDatapoint(vanesPositionWriteAddress, new DPTScaling(), false, false, EDatapointRole.VanesPositionWrite));
             if (!string.IsNullOrEmpty(setpointTemperatureWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(setpointTemperatureWriteAddress, new DPTValueTemp(), false, false, EDatapointRole.SETPOINT_TEMPERATURE));
+                Datapoints.Add(new DeviceDatapoint(setpointTemperatureWriteAddress, new DPTValueTemp(), false, false, EDatapointRole.SetpointTemperatureWrite));
             if (!string.IsNullOrEmpty(heatingCoolingWriteAddress))
-                Datapoints.Add(new DeviceDatapoint(heatingCoolingWriteAddress, new DPTHeatCool(), false, false, EDatapointRole.HEATING_COOLING));
+                Datapoints.Add(new DeviceDatapoint(heatingCoolingWriteAddress, new DPTHeatCool(), false, false, EDatapointRole.HeatingCoolingWrite));
 
             if (!string.IsNullOrEmpty(switchFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(switchFeedbackAddress, new DPTSwitch(), false, false, EDatapointRole.SWITCH_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(switchFeedbackAddress, new DPTSwitch(), false, false, EDatapointRole.SwitchFeedback));
             if (!string.IsNullOrEmpty(hvacControlModeFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(hvacControlModeFeedbackAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HVAC_CONTROL_MODE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(hvacControlModeFeedbackAddress, new DPTHVACContrMode(), false, false, EDatapointRole.HvacControlModeFeedback));
             if (!string.IsNullOrEmpty(fanSpeedFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(fanSpeedFeedbackAddress, new DPTScaling(), false, false, EDatapointRole.FAN_SPEED_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(fanSpeedFeedbackAddress, new DPTScaling(), false, false, EDatapointRole.FanSpeedFeedback));
             if (!string.IsNullOrEmpty(vanesPositionFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(vanesPositionFeedbackAddress, new DPTScaling(), false, false, EDatapointRole.VANES_POSITION_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(vanesPositionFeedbackAddress, new DPTScaling(), false, false, EDatapointRole.VanesPositionFeedback));
             if (!string.IsNullOrEmpty(setpointTemperatureFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(setpointTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.SETPOINT_TEMPERATURE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(setpointTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.SetpointTemperatureFeedback));
             if (!string.IsNullOrEmpty(errorFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(errorFeedbackAddress, new DPTAlarm(), false, false, EDatapointRole.ERROR_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(errorFeedbackAddress, new DPTAlarm(), false, false, EDatapointRole.AirConErrorFeedback));
             if (!string.IsNullOrEmpty(actualTemperatureFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(actualTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.ACTUAL_TEMPERATURE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(actualTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.TemperatureFeedback));
             if (!string.IsNullOrEmpty(errorMessageFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(errorMessageFeedbackAddress, new DPTString8859(), false, false, EDatapointRole.ERROR_MESSAGE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(errorMessageFeedbackAddress, new DPTString8859(), false, false, EDatapointRole.ErrorFeedback));
             if (!string.IsNullOrEmpty(internalProbeTemperatureFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(internalProbeTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.INTERNAL_PROBE_TEMPERATURE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(internalProbeTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.InternalProbeFeedbackTemperature));
             if (!string.IsNullOrEmpty(externalProbeTemperatureFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(externalProbeTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.EXTERNAL_PROBE_TEMPERATURE_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(externalProbeTemperatureFeedbackAddress, new DPTValueTemp(), false, false, EDatapointRole.ExternalProbeFeedbackTemperature));
             if (!string.IsNullOrEmpty(operationHoursFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(operationHoursFeedbackAddress, new DPTLongDeltaTimeSec(), false, false, EDatapointRole.OPERATION_HOURS_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(operationHoursFeedbackAddress, new DPTLongDeltaTimeSec(), false, false, EDatapointRole.OperationHoursFeedback));
             if (!string.IsNullOrEmpty(heatingCoolingFeedbackAddress))
-                Datapoints.Add(new DeviceDatapoint(heatingCoolingFeedbackAddress, new DPTHeatCool(), false, false, EDatapointRole.HEATING_COOLING_FEEDBACK));
+                Datapoints.Add(new DeviceDatapoint(heatingCoolingFeedbackAddress, new DPTHeatCool(), false, false, EDatapointRole.HeatingCoolingFeedback));
             this.telegramsSender = telegramsSender;
         }
         #region switch
@@ -163,78 +163,78 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// once in Datapoints. A null result is not cached, so a missing role is searched for again
         /// on every access.
         /// </summary>
-        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ?? (switchWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SWITCH));
+        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ?? (switchWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchWrite));
 
-        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ?? (hvacControlModeWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HVAC_CONTROL_MODE));
+        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ?? (hvacControlModeWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HvacControlModeWrite));
 
-        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ?? (fanSpeedWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FAN_SPEED));
+        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ?? (fanSpeedWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FanSpeedWrite));
 
-        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ?? (vanesPositionWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VANES_POSITION));
+        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ?? (vanesPositionWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VanesPositionWrite));
 
-        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ?? (setpointTemperatureWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SETPOINT_TEMPERATURE));
+        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ?? (setpointTemperatureWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureWrite));
 
-        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ?? (heatingCoolingWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HEATING_COOLING));
+        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ?? (heatingCoolingWriteDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HeatingCoolingWrite));
 
-
-        /// <summary>
-        /// feedback datapoint -> only to send the changes
-        /// </summary>
-        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ?? (switchFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SWITCH_FEEDBACK));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ?? (hvacControlModeFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HVAC_CONTROL_MODE_FEEDBACK));
+        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ?? (switchFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ?? (fanSpeedFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FAN_SPEED_FEEDBACK));
+        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ?? (hvacControlModeFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HvacControlModeFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ?? (vanesPositionFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VANES_POSITION_FEEDBACK));
+        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ?? (fanSpeedFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FanSpeedFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ?? (setpointTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SETPOINT_TEMPERATURE_FEEDBACK));
+        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ?? (vanesPositionFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VanesPositionFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ?? (errorFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ERROR_FEEDBACK));
+        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ?? (setpointTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ?? (actualTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ACTUAL_TEMPERATURE_FEEDBACK));
+        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ?? (errorFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.AirConErrorFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ?? (errorMessageFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ERROR_MESSAGE_FEEDBACK));
+        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ?? (actualTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.TemperatureFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ?? (internalProbeTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.INTERNAL_PROBE_TEMPERATURE_FEEDBACK));
+        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ?? (errorMessageFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ErrorFeedback));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ?? (externalProbeTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.EXTERNAL_PROBE_TEMPERATURE_FEEDBACK));
+        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ?? (internalProbeTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.InternalProbeFeedbackTemperature));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ?? (operationHoursFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.OPERATION_HOURS_FEEDBACK));
+        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ?? (externalProbeTemperatureFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ExternalProbeFeedbackTemperature));
 
         /// <summary>
         /// feedback datapoint -> only to send the changes
         /// </summary>
-        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ?? (heatingCoolingFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HEATING_COOLING_FEEDBACK));
+        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ?? (operationHoursFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.OperationHoursFeedback));
+
+        /// <summary>
+        /// feedback datapoint -> only to send the changes
+        /// </summary>
+        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ?? (heatingCoolingFeedbackDatapoint = Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HeatingCoolingFeedback));
 
         #region datapoints
 
@@ -269,7 +269,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
-                        Action = isOn ? EAction.ON : EAction.OFF
+                        Action = isOn ? EAction.On : EAction.Off
                     });
                     return;
                 }
@@ -286,7 +286,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
-                        Action = EAction.HVAC_CONTROL_MODE,
+                        Action = EAction.HvacContrMode,
                         Parameter = value.ToString()
                     });
                     return;
@@ -302,7 +302,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
-                        Action = EAction.FAN_SPEED,
+                        Action = EAction.FanSpeed,
                         Parameter = value.ToString()
                     });
                     return;
@@ -334,7 +334,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
-                        Action = EAction.SETPOINT_TEMPERATURE,
+                        Action = EAction.Temperature,
                         Parameter = value.ToString()
                     });
                     return;
@@ -350,7 +350,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
-                        Action = EAction.HEATING_COOLING,
+                        Action = EAction.HeatingCooling,
                         Parameter = value.ToString()
                     });
                     return;

@@ -38,7 +38,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
 			this.Name = name;
 			this.Value = new BinarySensorValue();
-			this.DeviceType = EDeviceType.BINARY_SENSOR;
+			this.DeviceType = EDeviceType.BinarySensor;
 		}
 
 		public DeviceDatapoint FeedbackDatapoint
@@ -79,6 +79,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 			}
 		}
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.BINARY_SENSOR;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
 	}
 }

@@ -56,7 +56,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
 			this.Name = name;
 			this.Value = new BlindValue();
-			this.DeviceType = EDeviceType.BLIND;
+			this.DeviceType = EDeviceType.Blind;
 		}
 
 		public DeviceDatapoint UpDownWriteDatapoint
@@ -113,7 +113,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 				{
 					DeviceId = this.Id,
 					CommandType = ECommandType.KNX_AUTHORIZED_DEVICE,
-					Action = upDown == DPTUpDownValues.Down ? EAction.DOWN : EAction.UP
+					Action = upDown == DPTUpDownValues.Down ? EAction.Down : EAction.Up
 				});
             }
 			else if (this.StepWriteDatapoint != null && telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(this.StepWriteDatapoint.GroupAddress)))
@@ -141,7 +141,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = this.Id,
 					CommandType = ECommandType.KNX_AUTHORIZED_DEVICE,
-					Action = EAction.POSITION,
+					Action = EAction.Position,
                     Parameter = percentage.ToString()
                 });
             }
@@ -173,6 +173,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 			}
 		}
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.BLIND;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Shades;
 	}
 }

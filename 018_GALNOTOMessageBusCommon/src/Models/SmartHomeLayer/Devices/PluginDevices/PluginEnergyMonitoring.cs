@@ -208,6 +208,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 			}
 		}
 
-		public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Measuring;
+		public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
 	}
 }

@@ -25,7 +25,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             Id = deviceId;
             Name = name;
             Unit = unit;
-            DeviceType = EDeviceType.PluginEnergySensor;
+            DeviceType = EDeviceType.EnergySensor;
             this.telegramsSender = telegramsSender;
 
             IconId = iconId;
@@ -84,6 +84,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         }
 
         public override EDeviceGroupType DeviceGroupType =>
-            EDeviceGroupType.Sensor;
+            EDeviceGroupType.Sensors;
     }
 }

@@ -23,7 +23,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         {
             Id = deviceId;
             Name = name;
-            DeviceType = EDeviceType.PluginHumiditySensor;
+            DeviceType = EDeviceType.HumiditySensor;
             this.telegramsSender = telegramsSender;
 
             IconId = iconId;
@@ -82,6 +82,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         }
 
         public override EDeviceGroupType DeviceGroupType =>
-            EDeviceGroupType.Sensor;
+            EDeviceGroupType.Sensors;
     }
 }

@@ -118,7 +118,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.ButtonPressed,
-                    Action = value ? EAction.TurnOn : EAction.TurnOff
+                    Action = value ? EAction.On : EAction.Off
                 });
             }
             else if (BrightnessWriteDatapoint != null && telegram.DestinationAddress.SequenceEqual(
@@ -131,7 +131,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.ButtonPressed,
-                    Action = EAction.ChangeBrightness,
+                    Action = EAction.Brightness,
                     Parameter = brightness.ToString()
                 });
             }
@@ -146,7 +146,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.ButtonPressed,
-                    Action = EAction.ChangeColourTemperature,
+                    Action = EAction.ColourTemperature,
                     Parameter = colourTemperature.ToString()
                 });
             }
@@ -199,6 +199,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             }
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Light;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
     }
 }

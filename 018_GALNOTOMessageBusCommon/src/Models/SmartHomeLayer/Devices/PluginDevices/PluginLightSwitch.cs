@@ -112,7 +112,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.ValueChanged,
-                        Action = isOn ? EAction.SwitchOn : EAction.SwitchOff
+                        Action = isOn ? EAction.On : EAction.Off
                     });
                 }
             }

@@ -120,6 +120,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// <summary>
         /// Plugin GroupType
         /// </summary>
-        public override EDeviceGroupType DeviceGroupType { get; } = EDeviceGroupType.UnknownType;
+        public override EDeviceGroupType DeviceGroupType { get; } = EDeviceGroupType.Others;
     }
 }

@@ -72,6 +72,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (FeedbackDatapoint != null) telegramsSender.SendCommand(FeedbackDatapoint.GroupAddress, newValue.Percentage.ToString(CultureInfo.InvariantCulture), FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensor;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
     }
 }

@@ -81,6 +81,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             if (FeedbackDatapoint != null) telegramsSender.SendCommand(FeedbackDatapoint.GroupAddress, newValue.Pressure.ToString(CultureInfo.InvariantCulture), FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensor;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Sensors;
     }
 }

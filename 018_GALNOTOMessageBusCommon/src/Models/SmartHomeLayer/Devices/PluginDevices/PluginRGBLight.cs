@@ -140,7 +140,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.Execute,
-                    Action = EAction.SetBrightness,
+                    Action = EAction.Color,
                     Parameter = brightness.ToString()
                 });
                 return;
@@ -154,7 +154,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.Execute,
-                    Action = EAction.SetColour,
+                    Action = EAction.Color,
                     Parameter = Color.FromArgb(color.R, color.G, color.B).ToString()
                 });
                 return;
@@ -170,7 +170,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.Execute,
-                    Action = EAction.SetColourTemperature,
+                    Action = EAction.ColourTemperature,
                     Parameter = colourTemperature.ToString()
                 });
             }
@@ -238,6 +238,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             }
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Light;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
     }
 }

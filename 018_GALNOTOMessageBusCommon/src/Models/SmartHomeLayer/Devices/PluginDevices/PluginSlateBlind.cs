@@ -164,7 +164,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.PluginDevice,
-                    Action = EAction.BlindPositionSet,
+                    Action = EAction.Position,
                     Parameter = position.ToString()
                 });
             }
@@ -179,7 +179,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.PluginDevice,
-                    Action = EAction.BlindAngleSet,
+                    Action = EAction.Angle,
                     Parameter = angle.ToString()
                 });
             }
@@ -219,6 +219,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 OnValueChanged(nameof(Value.IsMoving));
             }
         }
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Blind;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Shades;
     }
 }

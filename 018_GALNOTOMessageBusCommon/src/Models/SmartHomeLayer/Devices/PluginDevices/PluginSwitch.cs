@@ -132,6 +132,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
         #endregion
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Switch;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Switches;
     }
 }

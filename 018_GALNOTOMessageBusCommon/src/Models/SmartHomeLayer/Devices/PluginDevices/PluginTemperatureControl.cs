@@ -41,7 +41,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
         // property below stays null and that path is skipped.
         if (!string.IsNullOrEmpty(setPointWriteAddress))
         {
-            Datapoints.Add(new DeviceDatapoint(setPointWriteAddress, new DPTValueTemp(), true, true, EDatapointRole.TemperatureControlSetPointWrite));
+            Datapoints.Add(new DeviceDatapoint(setPointWriteAddress, new DPTValueTemp(), true, true, EDatapointRole.SetpointTemperatureWrite));
         }
         if (!string.IsNullOrEmpty(hvacWriteAddress))
         {
@@ -49,7 +49,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
         }
         if (!string.IsNullOrEmpty(setPointFeedbackAddress))
         {
-            Datapoints.Add(new DeviceDatapoint(setPointFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.TemperatureControlSetPointFeedback));
+            Datapoints.Add(new DeviceDatapoint(setPointFeedbackAddress, new DPTValueTemp(), true, true, EDatapointRole.SetpointTemperatureFeedback));
         }
         if (!string.IsNullOrEmpty(hvacFeedbackAddress))
         {
@@ -67,7 +67,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
         {
             // Cached on first non-null lookup; SingleOrDefault throws if two datapoints share the
             // role, and a null result is looked up again on every call.
-            return temperatureSetPointWrite ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.TemperatureControlSetPointWrite)
+            return temperatureSetPointWrite ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureWrite)
             ;
         }
     }
@@ -84,7 +84,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
     {
         get
         {
-            return temperatureSetPointFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.TemperatureControlSetPointFeedback);
+            return temperatureSetPointFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedback);
         }
     }
 
@@ -120,7 +120,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.Device,
-                    Action = EAction.TemperatureSetpointWrite,
+                    Action = EAction.Temperature,
                     Parameter = temp.ToString()
                 });
             }
@@ -141,7 +141,7 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.Device,
-                        Action = EAction.HvacModeWrite,
+                        Action = EAction.HvacMode,
                         Parameter = hvacModeState
                     });
                 }
@@ -193,5 +193,5 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
     /// </summary>
     public double MaximalTemperature { get; set; } = 28;
 
-    public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Temperature;
+    public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
 }

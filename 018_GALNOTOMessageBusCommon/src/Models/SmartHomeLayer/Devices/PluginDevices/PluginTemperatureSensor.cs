@@ -26,7 +26,7 @@ public class PluginTemperatureSensor : PluginDevice, ITemperatureSensor, IKNXTel
         MinimalTemperature = minimalTemperature;
         IconId = iconId;
         Name = name;
-        DeviceType = EDeviceType.Temperature;
+        DeviceType = EDeviceType.TemperatureControl;
         Datapoints = new List<DeviceDatapoint>();
         // Without a feedback address there is no datapoint, and value changes are only stored
         // locally.
@@ -81,7 +81,7 @@ public class PluginTemperatureSensor : PluginDevice, ITemperatureSensor, IKNXTel
         }
     }
 
-    public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Temperature;
+    public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
 
     public double MinimalTemperature { get; set; }
 

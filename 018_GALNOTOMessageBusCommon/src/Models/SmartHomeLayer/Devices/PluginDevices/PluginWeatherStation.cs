@@ -40,7 +40,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             this.Name = name;
             this.City = city;
             this.WindSpeedUnit = unit;
-            this.DeviceType = EDeviceType.PluginWeatherStation;
+            this.DeviceType = EDeviceType.WeatherStation;
             this.Value = new WeatherStationValue();
             this.IconId = iconId;
 

@@ -29,7 +29,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         {
             this.Id = deviceId;
             this.Name = name;
-            this.DeviceType = EDeviceType.PluginWindDirectionSensor;
+            this.DeviceType = EDeviceType.WindDirectionSensor;
             this.IconId = iconId;
             this.Value = new WindDirectionSensorValue();
 

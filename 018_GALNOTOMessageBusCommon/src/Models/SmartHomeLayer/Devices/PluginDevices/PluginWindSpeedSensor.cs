@@ -39,7 +39,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the feedback datapoint.
         /// </summary>
         /// <value>The feedback datapoint.</value>
-        public DeviceDatapoint FeedbackDatapoint => feedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindSpeedSensorRole_WindSpeed));
+        public DeviceDatapoint FeedbackDatapoint => feedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindFeedback));
 
         /// <summary>
         /// Gets or sets the datapoints.
@@ -80,7 +80,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             // Both flags passed as true, with the wind speed DPT fixed regardless of the
             // configured unit.
             if (!string.IsNullOrEmpty(feedbackGroupAddress))
-                this.Datapoints.Add(new DeviceDatapoint(feedbackGroupAddress, new DPTValueWsp(), true, true, EDatapointRole.WindSpeedSensorRole_WindSpeed));
+                this.Datapoints.Add(new DeviceDatapoint(feedbackGroupAddress, new DPTValueWsp(), true, true, EDatapointRole.WindFeedback));
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the open/closed feedback datapoint.
         /// </summary>
         /// <value>The open/closed feedback datapoint.</value>
-        public DeviceDatapoint OpenClosedFeedbackDatapoint => openClosedFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowSensorRole_OpenClosedFeedback));
+        public DeviceDatapoint OpenClosedFeedbackDatapoint => openClosedFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowOpenClosedFeedback));
 
         private DeviceDatapoint tiltedFeedbackDatapoint;
 
@@ -47,7 +47,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the tilted feedback datapoint.
         /// </summary>
         /// <value>The tilted feedback datapoint.</value>
-        public DeviceDatapoint TiltedFeedbackDatapoint => tiltedFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowSensorRole_TiltedFeedback));
+        public DeviceDatapoint TiltedFeedbackDatapoint => tiltedFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowTiltedFeedback));
 
         private DeviceDatapoint lockingWriteDatapoint;
 
@@ -55,7 +55,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the locking write datapoint.
         /// </summary>
         /// <value>The locking write datapoint.</value>
-        public DeviceDatapoint LockingWriteDatapoint => lockingWriteDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowSensorRole_LockingWrite));
+        public DeviceDatapoint LockingWriteDatapoint => lockingWriteDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowLockingWrite));
 
         private DeviceDatapoint lockingFeedbackDatapoint;
 
@@ -63,7 +63,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the locking feedback datapoint.
         /// </summary>
         /// <value>The locking feedback datapoint.</value>
-        public DeviceDatapoint LockingFeedbackDatapoint => lockingFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowSensorRole_LockingFeedback));
+        public DeviceDatapoint LockingFeedbackDatapoint => lockingFeedbackDatapoint ??= (Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WindowLockingFeedback));
 
         /// <summary>
         /// Gets or sets the datapoints.
@@ -102,23 +102,23 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
             this.Datapoints = new List<DeviceDatapoint>();
 
             if (!string.IsNullOrEmpty(openClosedFeedbackAddress))
-                this.Datapoints.Add(new DeviceDatapoint(openClosedFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowSensorRole_OpenClosedFeedback));
+                this.Datapoints.Add(new DeviceDatapoint(openClosedFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowOpenClosedFeedback));
 
             if (!string.IsNullOrEmpty(tiltedFeedbackAddress))
-                this.Datapoints.Add(new DeviceDatapoint(tiltedFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowSensorRole_TiltedFeedback));
+                this.Datapoints.Add(new DeviceDatapoint(tiltedFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowTiltedFeedback));
 
             // Locking counts as active when either a write or a feedback address is given, so a
             // write-only or feedback-only setup still enables it.
             if (!string.IsNullOrEmpty(lockingWriteAddress))
             {
                 this.IsLockingActive = true;
-                this.Datapoints.Add(new DeviceDatapoint(lockingWriteAddress, new DPTSwitch(), true, true, EDatapointRole.WindowSensorRole_LockingWrite));
+                this.Datapoints.Add(new DeviceDatapoint(lockingWriteAddress, new DPTSwitch(), true, true, EDatapointRole.WindowLockingWrite));
             }
 
             if (!string.IsNullOrEmpty(lockingFeedbackAddress))
             {
                 this.IsLockingActive = true;
-                this.Datapoints.Add(new DeviceDatapoint(lockingFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowSensorRole_LockingFeedback));
+                this.Datapoints.Add(new DeviceDatapoint(lockingFeedbackAddress, new DPTSwitch(), true, true, EDatapointRole.WindowLockingFeedback));
             }
         }
 
@@ -149,7 +149,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.Action,
-                        Action = isOn ? EAction.Lock : EAction.Unlock
+                        Action = isOn ? EAction.WindowLockingOn : EAction.WindowLockingOff
                     });
                 }
             }
@@ -230,6 +230,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         /// Gets the group of the device.
         /// </summary>
         /// <value>The device group.</value>
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Window;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Windows;
     }
 }

@@ -40,86 +40,86 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.RGBLight
             // red, green and blue switch and brightness datapoint must exist exactly once or
             // construction fails.
             RedSwitchWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchRedRgbLightWrite).GroupAddress;
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.RedSwitchWrite).GroupAddress;
             RedSwitchFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchRedRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.RedSwitchFeedback)
                     .GroupAddress;
 
             // Dimming addresses are optional: SingleOrDefault yields null when the role is absent,
             // and the property stays null. It still throws if the role appears twice.
             DeviceDatapoint redDimmingWriteAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.DimmRedRgbLightWrite);
+                    dp => dp.DatapointRole == EDatapointRole.RedDimmingWrite);
             RedDimmingWriteAddress = redDimmingWriteAddress?.GroupAddress;
 
             RedBrightnessWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessRedRgbLightWrite)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.RedBrightnessWrite)
                     .GroupAddress;
             RedBrightnessFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessRedRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.RedBrightnessFeedback)
                     .GroupAddress;
 
             GreenSwitchWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchGreenRgbLightWrite)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.GreenSwitchWrite)
                     .GroupAddress;
             GreenSwitchFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchGreenRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.GreenSwitchFeedback)
                     .GroupAddress;
 
             DeviceDatapoint greenDimmingWriteAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.DimmGreenRgbLightWrite);
+                    dp => dp.DatapointRole == EDatapointRole.GreenDimmingWrite);
             GreenDimmingWriteAddress = greenDimmingWriteAddress?.GroupAddress;
 
             GreenBrightnessWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessGreenRgbLightWrite)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.GreenBrightnessWrite)
                     .GroupAddress;
             GreenBrightnessFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessGreenRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.GreenBrightnessFeedback)
                     .GroupAddress;
 
             BlueSwitchWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchBlueRgbLightWrite)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BlueSwitchWrite)
                     .GroupAddress;
             BlueSwitchFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchBlueRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BlueSwitchFeedback)
                     .GroupAddress;
 
             DeviceDatapoint blueDimmingWriteAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.DimmBlueRgbLightWrite);
+                    dp => dp.DatapointRole == EDatapointRole.BlueDimmingWrite);
             BlueDimmingWriteAddress = blueDimmingWriteAddress?.GroupAddress;
 
             BlueBrightnessWriteAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessBlueRgbLightWrite)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BlueBrightnessWrite)
                     .GroupAddress;
             BlueBrightnessFeedbackAddress =
-                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BrightnessBlueRgbLightFeedback)
+                rgbLight.Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.BlueBrightnessFeedback)
                     .GroupAddress;
 
             // Every white-channel datapoint is optional; a plain RGB light without white leaves
             // all five white addresses null.
             DeviceDatapoint whiteSwitchWriteAddress =
-                rgbLight.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchWhiteRgbLightWrite);
+                rgbLight.Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.WhiteSwitchWrite);
             WhiteSwitchWriteAddress = whiteSwitchWriteAddress?.GroupAddress;
             DeviceDatapoint whiteSwitchFeedbackAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.SwitchWhiteRgbLightFeedback);
+                    dp => dp.DatapointRole == EDatapointRole.WhiteSwitchFeedback);
             WhiteSwitchFeedbackAddress = whiteSwitchFeedbackAddress?.GroupAddress;
 
             DeviceDatapoint whiteDimmingWriteAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.DimmWhiteRgbLightWrite);
+                    dp => dp.DatapointRole == EDatapointRole.WhiteDimmingWrite);
             WhiteDimmingWriteAddress = whiteDimmingWriteAddress?.GroupAddress;
 
             DeviceDatapoint whiteBrightnessWriteAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.BrightnessWhiteRgbLightWrite);
+                    dp => dp.DatapointRole == EDatapointRole.WhiteBrightnessWrite);
             WhiteBrightnessWriteAddress = whiteBrightnessWriteAddress?.GroupAddress;
 
             DeviceDatapoint whiteBrightnessFeedbackAddress =
                 rgbLight.Datapoints.SingleOrDefault(
-                    dp => dp.DatapointRole == EDatapointRole.BrightnessWhiteRgbLightFeedback);
+                    dp => dp.DatapointRole == EDatapointRole.WhiteBrightnessFeedback);
             WhiteBrightnessFeedbackAddress = whiteBrightnessFeedbackAddress?.GroupAddress;
 
             // Value is taken from the source light as is, so this DTO and the light share the same

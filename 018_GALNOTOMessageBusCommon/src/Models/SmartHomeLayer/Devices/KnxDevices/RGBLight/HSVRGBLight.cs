@@ -177,7 +177,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // datapoint type must parse those strings.
                     telegramsSender.SendCommand(SwitchWriteDatapoint.GroupAddress, command.Action.ToString(), SwitchWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
-                case EAction.SetBrightness:
+                case EAction.Color:
                     if (string.IsNullOrEmpty(command.Parameter))
                     {
                         log.Warn("Brightness to set was not provided, aborting");
@@ -201,7 +201,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     value.Color = new RGBColor() { R = color.R, G = color.G, B = color.B };
 
                     return true;
-                case EAction.SetBrightnessLevel:
+                case EAction.Brightness:
                     if (string.IsNullOrEmpty(command.Parameter))
                     {
                         log.Warn("Brightness to set was not provided, aborting");
@@ -236,7 +236,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     }
 
                     break;
-                case EAction.SetWhiteBrightnessLevel:
+                case EAction.WhiteBrightness:
                     if (string.IsNullOrEmpty(command.Parameter))
                     {
                         log.Warn("Brightness to set was not provided, aborting");
@@ -392,7 +392,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
             return hashCode;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.KnxDevicesRGBLightHSV;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
 
         private static readonly LogManagerFactory log = LogManager.GetLogger<HSVRGBLight>();
     }

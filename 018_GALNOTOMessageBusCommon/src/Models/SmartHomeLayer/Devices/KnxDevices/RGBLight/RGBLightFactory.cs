@@ -35,7 +35,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // role is absent; optional roles use FirstOrDefault and pass null on. If a
                     // role occurs more than once, only the first in enumeration order is used.
                     return new SingleChannelRGBLight("rgb_switch",
-                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchWrite),
                                                      datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
                                                      datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
                                                      datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorState),
@@ -52,7 +52,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // duplicate ends the whole call rather than falling through to the later
                     // kinds.
                     return new MultiChannelFeedbackRGBLight("rgb_switch",
-                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchWrite),
                                                             datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
                                                             datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
                                                             datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorFeedback),
@@ -103,7 +103,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // Only feedback-flagged "xyy" datapoints qualify; an "xyy" datapoint without
                     // the flag falls through to the later checks.
                     return new XyYRGBLight("rgb_switch",
-                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchWrite),
                                             datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
                                             datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.AbsoluteDimming),
                                             datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.DimmingState),
@@ -116,7 +116,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                 if (datapoints.FirstOrDefault(dp => HasId("rgbw", dp) && dp.FeedbackFlag) != null)
                 {
                     return new SingleChannelRGBWLight("rgb_switch", 
-                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                                        datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchWrite),
                                                         datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
                                                         datapoints.First(dp => dp.DatapointRole == EDatapointRole.Color),
                                                         datapoints.First(dp => dp.DatapointRole == EDatapointRole.ColorState),
@@ -130,7 +130,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
                     // AbsoluteDimming, DimmingState and the other First lookups must also be
                     // present, or the call throws instead of reaching the final exception.
                     return new HSVRGBLight("rgb_switch",
-                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.Switch),
+                                           datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchWrite),
                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback),
                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Hue),
                                            datapoints.First(dp => dp.DatapointRole == EDatapointRole.Saturation),

@@ -408,6 +408,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
             return hash;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Temperature;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
     }
 }

@@ -241,7 +241,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
 
         public override bool Execute(SmartHomeCommandModel command)
         {
-            if (command.Action == EAction.SetTemperature)
+            if (command.Action == EAction.Temperature)
             {
                 // An empty parameter is logged and rejected without sending anything.
                 if (string.IsNullOrEmpty(command.Parameter))
@@ -294,7 +294,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
             return base.GetHashCode() * 13 + SetpointTemperatureWrite.GroupAddress.GetHashCode();
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Temperature;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.HVAC;
 
         #endregion
     }

@@ -226,14 +226,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
         {
             switch (command.Action)
             {
-                case EAction.MoveSetFanSpeed:
+                case EAction.FanSpeed:
                     telegramsSender.SendCommand(FanSpeedWriteDatapoint.GroupAddress,
                         command.Parameter, FanSpeedWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
                 // TemperatureWriteDatapoint is optional, so this action throws
                 // NullReferenceException on a device configured without a temperature write
                 // address.
-                case EAction.SetSetTemperature:
+                case EAction.Temperature:
                     telegramsSender.SendCommand(TemperatureWriteDatapoint.GroupAddress,
                         command.Parameter, TemperatureWriteDatapoint.DatapointType.ID, KnxCommandType.GroupValueWrite);
                     return true;
@@ -292,6 +292,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
             return hash;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lighting;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Lights;
     }
 }

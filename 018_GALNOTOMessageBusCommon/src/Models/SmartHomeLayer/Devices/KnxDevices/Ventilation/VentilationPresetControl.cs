@@ -307,13 +307,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
         {
             switch (command.Action)
             {
-                case EAction.VentilationPresetWrite:
+                case EAction.VentilationPreset:
                     telegramsSender.SendCommand(VentilationPresetWriteDatapoint.GroupAddress, command.Parameter, VentilationPresetWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     break;
-                case EAction.AutoModeWrite:
+                case EAction.AutoMode:
                     telegramsSender.SendCommand(AutoModeWriteDatapoint.GroupAddress, command.Parameter, AutoModeWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     break;
-                case EAction.BoostWrite:
+                case EAction.Boost:
                     telegramsSender.SendCommand(BoostWriteDatapoint.GroupAddress, command.Parameter, BoostWriteDatapoint.DatapointType.ID, KnxCommandType.Write);
                     break;
                 case EAction.VentilationTemperatureWrite:
@@ -395,7 +395,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
         /// <summary>
         /// This device is grouped under Other.
         /// </summary>
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Other;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Others;
     }
 
 }

@@ -16,7 +16,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.
             Id = deviceId;
             Name = name;
             IconId = iconId;
-            DeviceType = EDeviceType.SoundSystem;
+            DeviceType = EDeviceType.SoundZone;
             // Value starts as an empty SoundZoneValue so the first HandleValueChanged can compare
             // against it instead of null.
             Value = new SoundZoneValue();
@@ -82,6 +82,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices.
             Value.IsRepeatActive = state.IsRepeatActive;
         }
 
-        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.SoundSystem;
+        public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.SoundZones;
     }
 }
