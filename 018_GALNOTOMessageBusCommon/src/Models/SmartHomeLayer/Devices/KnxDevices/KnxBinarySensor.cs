@@ -43,6 +43,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             OneColor = dto.OneColor;
             ZeroShlIconId = dto.ZeroShlIconId;
             OneShlIconId = dto.OneShlIconId;
+            Datapoints.Add(new DeviceDatapoint(dto.FeedbackAddress, new TaldaLor.API.Model.DatapointTypes.DPTSwitch(), true, true, EDatapointRole.BinaryFeedback));
         }
         #endregion
         #region static method
