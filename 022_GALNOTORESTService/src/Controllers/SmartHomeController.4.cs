@@ -75,9 +75,9 @@ namespace GALNOTO.REST.Service.Controllers
                     result = new KnxLightSwitch(receivedDTO.ToObject<SwitchDTO>()!, _telegramsService);
                     break;
                 case "lightdimming":
-                    // Dimming lights built from JSON are always created in step mode; the DTO does
-                    // not choose the dimming type on this path.
-                    result = new KnxLightDimming(receivedDTO.ToObject<LightDimmingDTO>()!, ELightDimmingType.Step, _telegramsService);
+                    // Dimming lights built from JSON are always created with the Default type, as the
+                    // ETS import creates them; the DTO does not choose the dimming type on this path.
+                    result = new KnxLightDimming(receivedDTO.ToObject<LightDimmingDTO>()!, ELightDimmingType.Default, _telegramsService);
                     break;
                 case "blind":
                     result = new KnxBlind(receivedDTO.ToObject<BlindDTO>()!, _telegramsService);

@@ -63,10 +63,12 @@ namespace GALNOTO.Database.DAL.Helpers
                     case EDeviceType.UpDownBlind:
                         device = factory.CreateUpDownBlind(name, Role(EDatapointRole.UpDownWrite), Role(EDatapointRole.UpDownFeedback));
                         break;
-                    // Dimmers and blinds as the ETS import parses them: their datapoints keep the roles of their ETS function.
+                    // Dimmers and blinds as the ETS import parses them: their datapoints keep the roles of their ETS function;
+                    // a dimmer created from its DTO (Default type) has the roles KnxLightDimming gives that type.
                     case EDeviceType.LightDimming:
-                        device = factory.CreateLightDimming(name, (ELightDimmingType)(entity.ShlDeviceLightDimmingSetup?.ShlLightDimmingTypeId ?? 0), Role(EDatapointRole.Switch), Role(EDatapointRole.SwitchFeedback),
-                            Role(EDatapointRole.DimmingControl), Role(EDatapointRole.Brightness), Role(EDatapointRole.BrightnessFeedback), Role(EDatapointRole.ColourTemperature), Role(EDatapointRole.ColourTemperatureFeedback));
+                        device = factory.CreateLightDimming(name, (ELightDimmingType)(entity.ShlDeviceLightDimmingSetup?.ShlLightDimmingTypeId ?? 0), Role(EDatapointRole.Switch, EDatapointRole.Undefined), Role(EDatapointRole.SwitchFeedback, EDatapointRole.SwitchFeedbackDatapoint),
+                            Role(EDatapointRole.DimmingControl, EDatapointRole.DimmingWriteDatapoint), Role(EDatapointRole.Brightness, EDatapointRole.BrightnessWriteDatapoint), Role(EDatapointRole.BrightnessFeedback, EDatapointRole.BrightnessFeedbackDatapoint),
+                            Role(EDatapointRole.ColourTemperature, EDatapointRole.ColourTemperaturePercentWriteDatapoint), Role(EDatapointRole.ColourTemperatureFeedback, EDatapointRole.ColourTemperaturePercentFeedbackDatapoint));
                         break;
                     case EDeviceType.KnxBlind:
                         device = factory.CreateBlind(name, Role(EDatapointRole.MovementActivate), Role(EDatapointRole.MovementStep), Role(EDatapointRole.MovementScaling), Role(EDatapointRole.Dimming), Role(EDatapointRole.UpDownWindowOccupancy));

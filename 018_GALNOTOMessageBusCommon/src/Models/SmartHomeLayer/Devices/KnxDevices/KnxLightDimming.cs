@@ -92,15 +92,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         }
 
         /// <summary>
-        /// Only SwitchDimming and Switch build datapoints here. Any other type leaves Datapoints
-        /// empty and LightDimmingType at its default value, so the Single-based getters throw
-        /// later.
+        /// Builds the datapoints of a Default light (the type the REST service creates dimmers
+        /// with), a SwitchDimming or a Switch light; any other type gets none.
         /// </summary>
         public KnxLightDimming(LightDimmingDTO lightDimmingDTO, ELightDimmingType lightDimmingType, ITelegramsSender telegramsSender) : base(lightDimmingDTO, telegramsSender)
         {
             value = new DimmingValue();
             switch (lightDimmingType)
             {
+                case ELightDimmingType.Default:
                 case ELightDimmingType.SwitchDimming:
                     // The dimming address is optional and is skipped when empty. The switch and
                     // brightness addresses are always added, even when they are empty.
