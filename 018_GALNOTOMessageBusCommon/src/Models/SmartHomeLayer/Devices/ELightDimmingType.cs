@@ -11,8 +11,5 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices
         Scene,
         Switch,
         SwitchDimming
-        ,
-        /// <summary>Dimmed in relative steps (light created from device JSON).</summary>
-        Step
     }
 }
