@@ -154,6 +154,59 @@ public sealed class SmartHomeDevicesTests : IClassFixture<SmartHomeDevicesTests.
     }
 
     [Fact]
+    public async Task DimmerAndBinarySensorAreCreatedKeptAndTheDimmerSwitched()
+    {
+        // A dimmer and a binary sensor from their DTOs, every address set: created with their type, listed, kept.
+        using var client = await LoggedIn();
+        async Task<Guid> Created(JObject device)
+        {
+            var created = await client.Post<JObject>("api/v4/smart-home/device", device);
+            Assert.True(created.IsSuccess, created.StatusCode + " " + created.ErrorMessage);
+            Assert.Equal((string)device["DeviceType"], (string)created.Body["DeviceType"]);
+            return created.Body["Id"]!.ToObject<Guid>();
+        }
+        Guid dimmer = await Created(new JObject { ["type"] = "lightdimming", ["DeviceType"] = "LightDimming", ["Name"] = "Stair dimmer", ["SwitchWriteAddress"] = "1/2/1",
+            ["SwitchFeedbackAddress"] = "1/2/2", ["DimmingWriteAddress"] = "1/2/3", ["BrightnessWriteAddress"] = "1/2/4", ["BrightnessFeedbackAddress"] = "1/2/5" });
+        Guid sensor = await Created(new JObject { ["type"] = "binarysensor", ["DeviceType"] = "BinarySensor", ["Name"] = "Window contact", ["FeedbackAddress"] = "3/14/1" });
+        async Task Listed(RestClientCrypto rest)
+        {
+            // Listed (the simple list) with their types, and with their addresses (the expert list).
+            var list = (await rest.Get<JArray>("api/v4/smart-home/devices")).Body;
+            Assert.Contains(list, d => d["Id"]!.ToObject<Guid>() == dimmer && (string)d["DeviceType"] == "LightDimming");
+            Assert.Contains(list, d => d["Id"]!.ToObject<Guid>() == sensor && (string)d["DeviceType"] == "BinarySensor");
+            var expert = (await rest.Get<JArray>("api/v4/smart-home/devices/expert")).Body;
+            Assert.Contains(expert, d => d["Id"]!.ToObject<Guid>() == dimmer && (string)d["SwitchWriteAddress"] == "1/2/1" && (string)d["SwitchFeedbackAddress"] == "1/2/2"
+                && (string)d["DimmingWriteAddress"] == "1/2/3" && (string)d["BrightnessWriteAddress"] == "1/2/4" && (string)d["BrightnessFeedbackAddress"] == "1/2/5");
+            Assert.Contains(expert, d => d["Id"]!.ToObject<Guid>() == sensor && (string)d["FeedbackAddress"] == "3/14/1");
+        }
+        await Listed(client);
+
+        // On and Brightness 40 put their telegrams on the bus, to the switch and the brightness address.
+        using var bus = new MessageBusAdapter(IPAddress.Loopback, _service.Ports.ZeroMQSubPort, _service.Ports.ZeroMQPubPort, false);
+        var seen = new System.Collections.Concurrent.ConcurrentDictionary<string, bool>();
+        bus.MessageReceived += (_, message) =>
+        {
+            if (message is BelriniaTelegramMessage sent) seen[TaldaLor.Interface.Util.GroupAddressUtil.GroupAddressToString(sent.BelriniaTelegram.DestinationAddress)] = true;
+        };
+        bus.SubscribeToMessage(BelriniaTelegramMessage.MessageTopic);
+        for (int i = 0; i < 10 && !(seen.ContainsKey("1/2/1") && seen.ContainsKey("1/2/4")); i++)
+        {
+            foreach (var (action, parameter) in new[] { ("On", ""), ("Brightness", "40") })
+            {
+                var answer = await client.Post<JObject>("api/v4/smart-home/action", new JObject { ["DeviceId"] = dimmer, ["Action"] = action, ["Parameter"] = parameter });
+                Assert.True(answer.IsSuccess, action + ": " + answer.StatusCode + " " + answer.ErrorMessage);
+            }
+            await Task.Delay(1000);
+        }
+        Assert.True(seen.ContainsKey("1/2/1") && seen.ContainsKey("1/2/4"), "telegrams seen: " + string.Join(", ", seen.Keys));
+
+        // Started again on the database, the service lists both as stored.
+        using var restarted = new RestServiceHost(new Dictionary<string, string> { ["YOUVI_DB_NAME"] = _service.Database, ["YOUVI_DB_HOST"] = "127.0.0.1" });
+        using RestClientCrypto again = ProjectsTests.Client(restarted);
+        await Listed(again);
+    }
+
+    [Fact]
     public async Task DevicesAreListedAndSwitchedOverTheBus()
     {
         using var client = await LoggedIn();
