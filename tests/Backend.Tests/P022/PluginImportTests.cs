@@ -330,7 +330,7 @@ public sealed class PluginDeviceCreationTests : PluginChain
 /// <summary>
 /// The same import through the running REST service (README start) with the plugin service process (024's host)
 /// started next to it ("--debug": no plugin licence asked): POST api/v4/plugins (the zip, multipart through
-/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and a switch
+/// RestClientCrypto), then GET api/v4/plugins; then 007 devices through POST api/v4/plugins/device and a switch and a dimmer
 /// through the smart-home routes (the panel service 020 runs for them and lists them), all on 022's default project
 /// (none imported).
 /// </summary>
@@ -398,10 +398,14 @@ public sealed class PluginImportRestTests
                 new Newtonsoft.Json.Linq.JObject { ["type"] = "switch", ["Name"] = "Lamp " + tag, ["WriteAddress"] = "1/1/1", ["FeedbackAddress"] = "1/1/2" });
             Assert.True(lamp.IsSuccess, lamp.StatusCode + " " + lamp.ErrorMessage);
             ids.Add(lamp.Body["Id"]!.ToObject<Guid>());
+            var dimmer = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/smart-home/device", new Newtonsoft.Json.Linq.JObject { ["type"] = "lightdimming", ["DeviceType"] = "LightDimming",
+                ["Name"] = "Dimmer " + tag, ["SwitchWriteAddress"] = "1/2/1", ["SwitchFeedbackAddress"] = "1/2/2", ["DimmingWriteAddress"] = "1/2/3", ["BrightnessWriteAddress"] = "1/2/4", ["BrightnessFeedbackAddress"] = "1/2/5" });
+            Assert.True(dimmer.IsSuccess, dimmer.StatusCode + " " + dimmer.ErrorMessage);
+            ids.Add(dimmer.Body["Id"]!.ToObject<Guid>());
             var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
             Assert.True(devices.IsSuccess, devices.ErrorMessage);
             Assert.All(ids, id => Assert.Contains(devices.Body, d => d["Id"]!.ToObject<Guid>() == id));
-            // The panel, connected to 022 as its user, lists the switchable ones (the LED and the switch, not the sensor)
+            // The panel, connected to 022 as its user, lists the switchable ones (the LED, the switch and the dimmer, not the sensor)
             // for its device buttons.
             var panelUser = await client.Post<object>("api/v4/users/register",
                 new Newtonsoft.Json.Linq.JObject { ["Username"] = "PanelService", ["Password"] = "PanelService", ["YouviUserType"] = "Administrator" });
@@ -416,6 +420,7 @@ public sealed class PluginImportRestTests
             string panelList = await panelDevices.Content.ReadAsStringAsync();
             Assert.Contains(ids[0].ToString(), panelList);
             Assert.Contains(ids[2].ToString(), panelList);
+            Assert.Contains(ids[3].ToString(), panelList);
             foreach (Guid id in ids)
             {
                 var read = await client.Get<Newtonsoft.Json.Linq.JObject>($"api/v4/smart-home/devices/{id}");
