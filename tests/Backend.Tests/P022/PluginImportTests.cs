@@ -438,6 +438,61 @@ public sealed class PluginImportRestTests
             P022Database.Drop(database);
         }
     }
+
+    /// <summary>
+    /// DELETE api/v4/plugins/device on an imported project (a device of the default project is kept in memory only):
+    /// 022 asks the plugin service, which removes the 007 device from its plugin and answers, then 022 removes it from
+    /// its smart home, so it is no longer listed.
+    /// </summary>
+    [Fact]
+    public async Task PluginDeviceDeletedThroughThePluginsRouteIsNoLongerListed()
+    {
+        string database = "youvi_p022_plugin_device_" + YouviTestDatabase.CheckoutName;
+        string folder = Directory.CreateTempSubdirectory("p022-plugin-device-").FullName;
+        P022Database.Clone(database);
+        P022Database.AddAdministrator(database);
+        string path = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.YouviServicesConfigurationFilePath;
+        var host = _bus.WithBusPorts(() => EtsFiles.StartWithInstallerFile(EtsFiles.KnxProj(folder, "Plugin house", Guid.NewGuid().ToString(), null), "", database, "Plugin house"));
+        string original = File.ReadAllText(path);
+        System.Diagnostics.Process pluginService = null;
+        try
+        {
+            var configuration = _bus.Configuration;
+            configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
+            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+            string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
+            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
+            start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+            start.ArgumentList.Add("--debug");
+            pluginService = System.Diagnostics.Process.Start(start)!;
+            using var client = ProjectsTests.Client(host);
+            await Task.Delay(8000);
+
+            string zip = Path.Combine(folder, "BradeTra.zip");
+            ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
+            var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
+            Assert.True(imported.IsSuccess, imported.ErrorMessage);
+            var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device", new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported.Body["Id"],
+                ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":9}") });
+            Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
+            Guid id = created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>();
+            Assert.Contains((await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices")).Body, d => d["Id"]!.ToObject<Guid>() == id);
+
+            var removed = await client.Delete<Newtonsoft.Json.Linq.JObject>($"api/v4/plugins/device?deviceId={id}");
+            Assert.True(removed.IsSuccess && (bool)removed.Body["IsSuccess"]!, removed.StatusCode + " " + removed.Body);
+            var devices = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/smart-home/devices");
+            Assert.True(devices.IsSuccess, devices.ErrorMessage);
+            Assert.DoesNotContain(devices.Body, d => d["Id"]!.ToObject<Guid>() == id);
+        }
+        finally
+        {
+            File.WriteAllText(path, original);
+            if (pluginService is { HasExited: false }) pluginService.Kill(true);
+            host.Dispose();
+            Directory.Delete(folder, true);
+            P022Database.Drop(database);
+        }
+    }
 }
 
 /// <summary>

@@ -50,8 +50,20 @@ namespace GALNOTO.REST.Service.Services.Plugins
         {
             logger.SetMethodName("RemovePluginDevice");
 
-            await Task.CompletedTask;
-            return new RemovePluginDeviceResponse();
+            var response = await Request<RemovePluginDeviceResponseMessage>(new RemovePluginDeviceRequestMessage(request),
+                h => pluginCommunication.RemoveDeviceResponseMessageReceived += h,
+                h => pluginCommunication.RemoveDeviceResponseMessageReceived -= h);
+            if (response is null)
+            {
+                return new RemovePluginDeviceResponse("No response from plugin");
+            }
+            // As RemoveDeviceInPlugin of another build (PluginsService.13): the device leaves the smart home only
+            // after the plugin reports success.
+            if (response.Payload.IsSuccess)
+            {
+                smartHomeDevicesService.RemoveDevice(request.DeviceId);
+            }
+            return response.Payload;
         }
 
         public IEnumerable<PluginDeviceConfiguration> DevicesConfigurations()
