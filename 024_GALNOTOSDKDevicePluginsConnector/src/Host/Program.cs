@@ -1,5 +1,7 @@
 // The plugin service process that 022 starts (StartPluginService) and waits for (pluginServiceStarted).
 // Missing from the first commit: the shortest start that creates the connector's classes and connects them.
+using Common.Logging;
+using Common.Logging.Simple;
 using GALNOTO.MessageBus.Common.Helpers;
 using GALNOTO.SDK.DevicePlugins.Connector.Mappers;
 using GALNOTO.SDK.DevicePlugins.Connector.Messages;
@@ -16,6 +18,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Host
         private static async Task Main(string[] args)
         {
             bool isDebug = args.Contains("--debug");
+            // The connector's services log through Common.Logging; its package has no console logger of its own.
+            global::Common.Logging.LogManager.Adapter = new ConsoleLoggerFactoryAdapter();
             var configuration = YouviServicesConfigurationManager.Read()
                 ?? throw new FileNotFoundException("Services configuration not found", YouviServicesConfigurationManager.YouviServicesConfigurationFilePath);
             int restPort = configuration.RESTServicePort;
@@ -37,6 +41,25 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Host
                     plugin.Dispose();
                 }
                 await webSocketService.CloseWSConnection();
+            }
+        }
+
+        private sealed class ConsoleLoggerFactoryAdapter : AbstractSimpleLoggerFactoryAdapter
+        {
+            public ConsoleLoggerFactoryAdapter() : base(LogLevel.Info, true, true, true, null) { }
+
+            protected override ILog CreateLogger(string name, LogLevel level, bool showLevel, bool showDateTime, bool showLogName, string dateTimeFormat)
+                => new ConsoleLogger(name, level, showLevel, showDateTime, showLogName, dateTimeFormat);
+        }
+
+        private sealed class ConsoleLogger(string name, LogLevel level, bool showLevel, bool showDateTime, bool showLogName, string dateTimeFormat)
+            : AbstractSimpleLogger(name, level, showLevel, showDateTime, showLogName, dateTimeFormat)
+        {
+            protected override void WriteInternal(LogLevel level, object message, Exception exception)
+            {
+                var text = new System.Text.StringBuilder();
+                FormatOutput(text, level, message, exception);
+                Console.WriteLine(text);
             }
         }
     }
