@@ -155,6 +155,7 @@ public class WebSocketService : IWebSocketService
             {
                 case nameof(SmartHomeWebSocketMessage):
                 case "shl_deviceValueChanged":
+                case "DEVICES_CHANGED":
                     HandleSmartHomeMessage(jsonMessage);
                     break;
                 case nameof(ProjectWebSocketMessage):

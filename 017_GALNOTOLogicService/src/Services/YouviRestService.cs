@@ -163,8 +163,8 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
 
     private void Ws_SmartHomeMessageReceived(object sender, SmartHomeWebSocketMessage e)
     {
-        // Only Value and Removed actions are forwarded. Any other device action is dropped
-        // silently.
+        // Only PropertyUpdated and DeviceRemoved actions are forwarded. Any other device action is
+        // dropped silently.
         if (e.Message.DeviceAction == EDeviceAction.PropertyUpdated)
         {
             // The handler is copied to a local first, so an unsubscribe between the null check and

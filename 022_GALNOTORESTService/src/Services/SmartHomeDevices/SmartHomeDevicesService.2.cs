@@ -101,7 +101,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             };
             _mbLowLayerService.Send(message);
 
-            var deviceModel = new WebSocketDeviceModel(WebSocketEvents.Remove, WebSocketDeviceAction.DevicesChanged, removedDevice.GetExpertDTO());
+            var deviceModel = new WebSocketDeviceModel(WebSocketEvents.Remove, WebSocketDeviceAction.DeviceRemoved, removedDevice.GetExpertDTO());
 
             _webSocketService.SendMessage("DEVICES_CHANGED", deviceModel);
 

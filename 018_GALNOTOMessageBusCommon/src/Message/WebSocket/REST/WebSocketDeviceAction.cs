@@ -9,9 +9,7 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST
         DeviceRemovedFromRoom,
         DeviceMovedToRoom,
         PropertyUpdated,
-        Value,
         // actions 022's SmartHomeDevicesService sends
-        DevicesChanged,
         ToRoomWithId,
         CreateNewOnDevice,
         ChangedEnabledStatus,

@@ -27,11 +27,11 @@ namespace GALNOTO.MessageBus.Common.Message.WebSocket.REST
         public string UpdatedProperty { get; set; }
 
         /// <summary>
-        /// Always marks the action as Value; device must not be null.
+        /// Always marks the action as PropertyUpdated; device must not be null.
         /// </summary>
         public WebSocketDeviceValueModel(string evnt, SmartHomeDeviceDTO device, string updatedProperty) : base(evnt, device.Id)
         {
-            DeviceAction = WebSocketDeviceAction.Value;
+            DeviceAction = WebSocketDeviceAction.PropertyUpdated;
             Device = device;
             UpdatedProperty = updatedProperty;
         }
