@@ -4,36 +4,46 @@ using System.Diagnostics;
 using System.Net;
 using System.Security.Cryptography;
 using Backend.Tests.P010;
+using Backend.Tests.P018;
 using Microsoft.Extensions.DependencyInjection;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Crypto.RestClient;
+using GALNOTO.Logic.DAL.Interfaces;
 using GALNOTO.Logic.Domain.Exceptions;
 using GALNOTO.Logic.Domain.Model;
 using GALNOTO.Logic.Domain.Model.Activities;
 using GALNOTO.Logic.Domain.Model.SmartHome;
 using GALNOTO.Logic.Domain.Model.Triggers;
+using GALNOTO.Logic.Domain.Model.Triggers.DeviceValueChanged;
 using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Model.Actions;
 using GALNOTO.Logic.Service.Model.Activities;
 using GALNOTO.Logic.Service.Model.Routines;
 using GALNOTO.Logic.Service.Model.States;
 using GALNOTO.Logic.Service.Model.Triggers;
+using GALNOTO.MessageBus.Common;
+using GALNOTO.MessageBus.Common.Message.Telegram;
 
 namespace Backend.Tests.P017;
 
 /// <summary>
 /// The logic engine with its real REST client against the running REST service (022), which listens on the
-/// REST_SERVICE_PORT of the services configuration, the port the logic service reads (the port must be free).
-/// An administrator (the first one, added to the migrated test database) creates the logic service's user through
-/// 022's users API, as the README start does.
+/// REST_SERVICE_PORT of the services configuration, the port the logic service reads (the port must be free), joined
+/// to a bus broker on free ports (where the KNX adapter, 014, puts the telegrams of the line).
+/// 022 runs on its own copy of the migrated test database with a stored current project (devices are deleted only
+/// from stored projects). An administrator (the first one, added to that database) creates the logic service's user
+/// through 022's users API, as the README start does.
 /// </summary>
 [Collection(LogicCollection.Name)]
 public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTests.RestService>
 {
     public sealed class RestService : IDisposable
     {
+        private static readonly string Database = "youvi_p017_rest_" + YouviTestDatabase.CheckoutName;
         private readonly Process _process;
+        public MessageBusTestHost Bus { get; }
+        public RestClientCrypto Admin { get; }
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "p017-rest-" + Guid.NewGuid().ToString("N"));
         private readonly string _admin = "p017admin" + Guid.NewGuid().ToString("N")[..8];
         public ConcurrentQueue<string> Output { get; } = new();
@@ -41,9 +51,12 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
         public RestService()
         {
             ServicesConfigurationFile.Ensure();
+            Bus = new MessageBusTestHost();
             int port = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort;
             string address = $"http://127.0.0.1:{port}";
-            YouviTestDatabase.EnsureMigrated();
+            P022.P022Database.Clone(Database);
+            Sql("INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'P017 house', 1, 0, 1); " +
+                "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()", ("@g", Guid.NewGuid().ToString()));
             var (hash, salt) = P022.StoredPassword.Of("p017-admin-secret");
             Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 1)",
                 ("@u", _admin), ("@p", hash), ("@s", salt));
@@ -55,9 +68,9 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
             var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             foreach (string argument in new[] { dll, "--urls=" + address, "--Crypto:CertificatePath=" + Path.Combine(_folder, "rest.pfx"), "--Crypto:CertificatePassword=test-only" })
                 start.ArgumentList.Add(argument);
-            start.Environment["YOUVI_DB_NAME"] = YouviTestDatabase.Name;
+            start.Environment["YOUVI_DB_NAME"] = Database;
             start.Environment["YOUVI_DB_HOST"] = "127.0.0.1";
-            _process = Process.Start(start)!;
+            _process = Bus.WithBusPorts(() => Process.Start(start)!, keep: true);
             _process.OutputDataReceived += (_, e) => { if (e.Data != null) Output.Enqueue(e.Data); };
             _process.ErrorDataReceived += (_, _) => { };
             _process.BeginOutputReadLine();
@@ -76,13 +89,13 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
                 }
             }
 
-            using RestClientCrypto admin = new RestClientCrypto(address).InitializeYouviSecurity("public_key", "handshake",
+            Admin = new RestClientCrypto(address).InitializeYouviSecurity("public_key", "handshake",
                 "api/v4/users/login", _admin, "p017-admin-secret", "api/v4/users/refresh-token");
-            var users = admin.Get<List<JObject>>("api/v4/users/").Result;
+            var users = Admin.Get<List<JObject>>("api/v4/users/").Result;
             Assert.True(users.IsSuccess, $"{users.StatusCode} {users.ErrorMessage}");
             if (!users.Body.Any(u => (string)u["Username"] == "YOUR_API_KEY"))
             {
-                var registered = admin.Post<object>("api/v4/users/register",
+                var registered = Admin.Post<object>("api/v4/users/register",
                     new JObject { ["Username"] = "YOUR_API_KEY", ["Password"] = "postman", ["YouviUserType"] = "Administrator" }).Result;
                 Assert.True(registered.IsSuccess, $"{registered.StatusCode} {registered.ErrorMessage}");
             }
@@ -94,13 +107,15 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
                 _process.Kill(true);
             _process.WaitForExit(10000);
             _process.Dispose();
-            Sql("DELETE FROM `youvi$user` WHERE Username IN (@u, 'YOUR_API_KEY')", ("@u", _admin));
+            Admin.Dispose();
+            Bus.Dispose();
+            P022.P022Database.Drop(Database);
             try { Directory.Delete(_folder, true); } catch (IOException) { }
         }
 
         private static void Sql(string sql, params (string Name, object Value)[] parameters)
         {
-            using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(YouviTestDatabase.Name));
+            using var connection = new MySqlConnection(YouviTestDatabase.ServerConnectionString(Database));
             connection.Open();
             using var command = new MySqlCommand(sql, connection);
             foreach (var (name, value) in parameters)
@@ -145,5 +160,75 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
         for (int i = 0; i < 50 && !_rest.Output.Any(l => l.Contains("POST") && l.Contains("/api/v4/smart-home/action")); i++)
             await Task.Delay(100);
         Assert.Contains(_rest.Output, l => l.Contains("POST") && l.Contains("/api/v4/smart-home/action"));
+    }
+
+    /// <summary>
+    /// A switch created in 022 by its administrator, the engine joined to 022, and a routine of the engine on a value
+    /// trigger of the switch, whose row is stored as it is (022's licence refuses its creation through the engine).
+    /// </summary>
+    private async Task<(Guid device, Routine routine)> SwitchRoutine(ServiceProvider engine, string write, string feedback)
+    {
+        var created = await _rest.Admin.Post<JObject>("api/v4/smart-home/device", new JObject
+        {
+            ["type"] = "switch", ["Name"] = "Lamp " + Guid.NewGuid().ToString("N")[..6], ["WriteAddress"] = write, ["FeedbackAddress"] = feedback
+        });
+        Assert.True(created.IsSuccess, $"{created.StatusCode} {created.ErrorMessage}");
+        Guid device = (Guid)created.Body["Id"];
+        await engine.GetRequiredService<IYouviRestService>().Initialize();
+        Trigger trigger = await engine.GetRequiredService<ITriggersProvider>().SaveTrigger(new DeviceAnyValueChangedTrigger(0, "Lamp changed", device));
+        RoutineAction action = await engine.GetRequiredService<IActionsService>().CreateAction(new CreateActionRequest
+        {
+            Name = "Other light", Activities = new List<ActivityDTO> { new DeviceActivityDTO { Type = EActivityType.SmartHome, Command = new SmartHomeCommand(Guid.NewGuid(), ESmartHomeDeviceAction.On) } }
+        });
+        Routine routine = await engine.GetRequiredService<IRoutinesService>().CreateRoutine(new CreateRoutineRequest { Name = "Lamp follows", TriggerId = trigger.Id, ActionId = action.Id });
+        return (device, routine);
+    }
+
+    [Fact]
+    public async Task DeviceRemovedIn022DisablesItsRoutine()
+    {
+        var services = new ServiceCollection();
+        Program.AddLogicServices(services);
+        using ServiceProvider engine = services.BuildServiceProvider();
+        var (device, routine) = await SwitchRoutine(engine, "3/4/1", "3/4/2");
+        var routines = engine.GetRequiredService<IRoutinesService>();
+        Trigger bell = await engine.GetRequiredService<ITriggersService>().CreateTrigger(new CreateTriggerRequest { TriggerInfo = new HttpTriggerDTO { Name = "Bell", Type = ETriggerType.Http } });
+        Routine other = await routines.CreateRoutine(new CreateRoutineRequest { Name = "Bell light", TriggerId = bell.Id, ActionId = routine.Action.Id });
+
+        var deleted = await _rest.Admin.Delete<object>($"api/v4/smart-home/devices/{device}");
+        Assert.True(deleted.IsSuccess, $"{deleted.StatusCode} {deleted.ErrorMessage}");
+
+        for (int i = 0; i < 50 && (await routines.GetById(routine.Id)).Enabled; i++)
+            await Task.Delay(100);
+        Assert.False((await routines.GetById(routine.Id)).Enabled);
+        Assert.True((await routines.GetById(other.Id)).Enabled);
+    }
+
+    [Fact]
+    public async Task ValueChangePushedBy022FiresTheDeviceValueTrigger()
+    {
+        var services = new ServiceCollection();
+        Program.AddLogicServices(services);
+        using ServiceProvider engine = services.BuildServiceProvider();
+        var (_, routine) = await SwitchRoutine(engine, "3/4/3", "3/4/4");
+        var routines = engine.GetRequiredService<IRoutinesService>();
+        // The switch's status address reports "on" on the bus, as 014 puts a telegram of the line there.
+        using var bus = new MessageBusAdapter(IPAddress.Loopback, _rest.Bus.Configuration.ZeroMQSubPort, _rest.Bus.Configuration.ZeroMQPubPort, false);
+        var telegram = new GALNOTO.MessageBus.Common.Models.BelriniaTelegram
+        {
+            DestinationAddress = TaldaLor.Interface.Util.GroupAddressUtil.GetGroupAddress("3/4/4"),
+            TelegramCommandType = GALNOTO.MessageBus.Common.Models.ETelegramCommandType.TelegramCommandType.GroupValueWrite,
+            Payload = new byte[] { 1 },
+            CEmiEncodedTelegram = Array.Empty<byte>(),
+        };
+
+        RoutineHistoryItem history = null;
+        for (int i = 0; i < 10 && history == null; i++)
+        {
+            bus.SendMessage(new BelriniaTelegramMessage(telegram, BelriniaTelegramSource.KnxAdapter));
+            for (int j = 0; j < 10 && history == null; j++, await Task.Delay(100))
+                history = (await routines.GetRoutineHistories(100, 0)).FirstOrDefault(h => h.RoutineId == routine.Id);
+        }
+        Assert.Equal(ERoutineExecutionResult.Success, history?.RoutineExecutionResult);
     }
 }
