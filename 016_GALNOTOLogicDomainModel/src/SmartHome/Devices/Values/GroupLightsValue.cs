@@ -22,6 +22,7 @@ namespace GALNOTO.Logic.Domain.Model.SmartHome.Devices.Values
 
         public IEnumerable<bool> IsOnValues { get; set; }
         public IEnumerable<double> BrightnessValues { get; set; }
+        [Newtonsoft.Json.JsonProperty(ItemConverterType = typeof(RGBColorConverter))]
         public IEnumerable<Color> RGBValues { get; set; }
         public IEnumerable<double> ColourTemperatureValues { get; set; }
         public IEnumerable<double> WhiteBrightnessValues { get; set; }

@@ -10,6 +10,7 @@ public class RGBLightValue : IDeviceValue
     /// <summary>
     /// System.Drawing.Color struct. It is Color.Empty when never set.
     /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(RGBColorConverter))]
     public Color Color { get; set; }
     public double WhiteBrightness { get; set; }
 
