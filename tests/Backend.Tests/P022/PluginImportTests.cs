@@ -341,6 +341,32 @@ public sealed class PluginImportRestTests
 
     public PluginImportRestTests(P018.MessageBusTestHost bus) => _bus = bus;
 
+    /// <summary>
+    /// 024's host started next to 022 ("--debug"); the plugin service joins the hub on the RESTServicePort of the
+    /// services configuration, which is pointed at this 022.
+    /// </summary>
+    private System.Diagnostics.Process StartPluginService(RestServiceHost host)
+    {
+        var configuration = _bus.Configuration;
+        configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
+        GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
+        string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
+        var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
+        start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
+        start.ArgumentList.Add("--debug");
+        return System.Diagnostics.Process.Start(start)!;
+    }
+
+    /// <summary>007's build output as a zip (at zip), posted to api/v4/plugins once the plugin service has joined.</summary>
+    private static async Task<Newtonsoft.Json.Linq.JObject> ImportPlugin(RestClientCrypto client, string zip)
+    {
+        await Task.Delay(8000);
+        ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
+        var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
+        Assert.True(imported.IsSuccess, imported.ErrorMessage);
+        return imported.Body;
+    }
+
     [Fact]
     public async Task ZipPostedToThePluginsRouteIsLoadedAndListed()
     {
@@ -355,25 +381,13 @@ public sealed class PluginImportRestTests
         System.Diagnostics.Process pluginService = null;
         try
         {
-            // The plugin service joins the hub on the RESTServicePort of the services configuration.
-            var configuration = _bus.Configuration;
-            configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
-            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
-            string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
-            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
-            start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
-            start.ArgumentList.Add("--debug");
-            pluginService = System.Diagnostics.Process.Start(start)!;
+            pluginService = StartPluginService(host);
 
             using var client = new RestClientCrypto(host.BaseAddress)
                 .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", P022Database.User, P022Database.Password, "api/v4/users/refresh-token");
             Assert.True((await client.InitializeLogin(true)).IsSuccess);
-            await Task.Delay(8000);
-
-            ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
-            var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
-            Assert.True(imported.IsSuccess, imported.ErrorMessage);
-            Assert.Equal("BradeTra", imported.Body["Name"]!.ToString());
+            var imported = await ImportPlugin(client, zip);
+            Assert.Equal("BradeTra", imported["Name"]!.ToString());
             var listed = await client.Get<Newtonsoft.Json.Linq.JArray>("api/v4/plugins");
             Assert.Contains(listed.Body, p => p["Name"]!.ToString() == "BradeTra");
 
@@ -389,7 +403,7 @@ public sealed class PluginImportRestTests
             })
             {
                 var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device",
-                    new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported.Body["Id"], ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse(properties) });
+                    new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported["Id"], ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse(properties) });
                 Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
                 ids.Add(created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>());
             }
@@ -457,22 +471,10 @@ public sealed class PluginImportRestTests
         System.Diagnostics.Process pluginService = null;
         try
         {
-            var configuration = _bus.Configuration;
-            configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
-            GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
-            string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
-            var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
-            start.ArgumentList.Add(Path.Combine(restFolder, "GALNOTO.SDK.DevicePlugins.Connector.dll"));
-            start.ArgumentList.Add("--debug");
-            pluginService = System.Diagnostics.Process.Start(start)!;
+            pluginService = StartPluginService(host);
             using var client = ProjectsTests.Client(host);
-            await Task.Delay(8000);
-
-            string zip = Path.Combine(folder, "BradeTra.zip");
-            ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
-            var imported = await client.Upload<Newtonsoft.Json.Linq.JObject>("api/v4/plugins", "zippedPlugin", "BradeTra.zip", zip);
-            Assert.True(imported.IsSuccess, imported.ErrorMessage);
-            var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device", new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported.Body["Id"],
+            var imported = await ImportPlugin(client, Path.Combine(folder, "BradeTra.zip"));
+            var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device", new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported["Id"],
                 ["DeviceProperties"] = Newtonsoft.Json.Linq.JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":9}") });
             Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
             Guid id = created.Body["CreatedDevice"]!["Id"]!.ToObject<Guid>();
