@@ -145,7 +145,7 @@ public partial class SmartHomeController : ControllerBase
     {
         // Es darf nur auf Geräte zugegriffen werden, die im Smarthome-Modell enthalten sind
         if (_projectsService.Current.SmartHomeDevices.ContainsKey(device))
-            // Door intercoms carry EDeviceType.DOOR_INTERCOM; group functions are GroupFunction devices of their group types.
+            // Door intercoms carry EDeviceType.DoorIntercomDevice; group functions are GroupFunction devices of their group types.
             return _projectsService.Current.SmartHomeDevices[device].DeviceType == EDeviceType.DoorIntercomDevice || _projectsService.Current.SmartHomeDevices[device] is GroupFunction;
         return false;
     }

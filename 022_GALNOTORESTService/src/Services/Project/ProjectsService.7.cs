@@ -148,7 +148,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     }
 
                     break;
-#if OTHER_VERSION // in 018 Temperature is the same value as TemperatureControl, which is handled above
+#if OTHER_VERSION // 018 has no Temperature; TemperatureControl is handled above
                 case EDeviceType.Temperature:
                     // The role names use EDeviceType.Temperature, the same value as deviceType in
                     // this case.
