@@ -1,3 +1,5 @@
+extern alias panel;
+
 using Xunit;
 using System.Collections.Concurrent;
 using System.Diagnostics;
@@ -44,6 +46,7 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
         private readonly Process _process;
         public MessageBusTestHost Bus { get; }
         public RestClientCrypto Admin { get; }
+        public string Address { get; }
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "p017-rest-" + Guid.NewGuid().ToString("N"));
         private readonly string _admin = "p017admin" + Guid.NewGuid().ToString("N")[..8];
         public ConcurrentQueue<string> Output { get; } = new();
@@ -53,7 +56,7 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
             ServicesConfigurationFile.Ensure();
             Bus = new MessageBusTestHost();
             int port = GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Read().RESTServicePort;
-            string address = $"http://127.0.0.1:{port}";
+            string address = Address = $"http://127.0.0.1:{port}";
             P022.P022Database.Clone(Database);
             Sql("INSERT INTO `youvi$project` (Guid, Name, IsCurrent, IsETSParsingEnabled, VersionNumber) VALUES (@g, 'P017 house', 1, 0, 1); " +
                 "UPDATE `youvi$project` SET OriginalGalnoToId = Id WHERE Id = LAST_INSERT_ID()", ("@g", Guid.NewGuid().ToString()));
@@ -176,12 +179,17 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
         Guid device = (Guid)created.Body["Id"];
         await engine.GetRequiredService<IYouviRestService>().Initialize();
         Trigger trigger = await engine.GetRequiredService<ITriggersProvider>().SaveTrigger(new DeviceAnyValueChangedTrigger(0, "Lamp changed", device));
+        return (device, await RoutineOn(engine, trigger));
+    }
+
+    /// <summary>A routine of the engine on trigger that switches another light On.</summary>
+    private static async Task<Routine> RoutineOn(ServiceProvider engine, Trigger trigger)
+    {
         RoutineAction action = await engine.GetRequiredService<IActionsService>().CreateAction(new CreateActionRequest
         {
             Name = "Other light", Activities = new List<ActivityDTO> { new DeviceActivityDTO { Type = EActivityType.SmartHome, Command = new SmartHomeCommand(Guid.NewGuid(), ESmartHomeDeviceAction.On) } }
         });
-        Routine routine = await engine.GetRequiredService<IRoutinesService>().CreateRoutine(new CreateRoutineRequest { Name = "Lamp follows", TriggerId = trigger.Id, ActionId = action.Id });
-        return (device, routine);
+        return await engine.GetRequiredService<IRoutinesService>().CreateRoutine(new CreateRoutineRequest { Name = "Lamp follows", TriggerId = trigger.Id, ActionId = action.Id });
     }
 
     [Fact]
@@ -230,5 +238,49 @@ public sealed class LogicToRestServiceTests : IClassFixture<LogicToRestServiceTe
                 history = (await routines.GetRoutineHistories(100, 0)).FirstOrDefault(h => h.RoutineId == routine.Id);
         }
         Assert.Equal(ERoutineExecutionResult.Success, history?.RoutineExecutionResult);
+    }
+
+    /// <summary>
+    /// A light of the panel plugin (007 in 024's host, "--debug": no plugin licence asked) on the panel service (020,
+    /// no board) whose stored LED is on: 022 reads the light's value as it adds it and pushes "IsOn" over its hub. The
+    /// engine reads the pushed device as an RGB light, and a property-value trigger "IsOn equal true" runs its routine.
+    /// </summary>
+    [Fact]
+    public async Task PluginLightSwitchedOnIn022FiresItsPropertyTrigger()
+    {
+        var services = new ServiceCollection();
+        Program.AddLogicServices(services);
+        using ServiceProvider engine = services.BuildServiceProvider();
+        await engine.GetRequiredService<IYouviRestService>().Initialize();
+        Guid light = Guid.NewGuid();
+        Routine routine = await RoutineOn(engine, await engine.GetRequiredService<ITriggersProvider>().SaveTrigger(
+            new DevicePropertyValueChangedToTrigger(0, "LED on", light, "IsOn", true, GALNOTO.Logic.Domain.Model.Checks.EComparisonOperator.EQUAL)));
+        var routines = engine.GetRequiredService<IRoutinesService>();
+
+        using var panel = new P020.PanelServiceHost();
+        string ledFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "YouviAppPanelService", "panelDevicesConfiguration.json");
+        string stored = File.Exists(ledFile) ? File.ReadAllText(ledFile) : null;
+        string zip = Path.Combine(Path.GetTempPath(), "BradeTra-" + Guid.NewGuid().ToString("N") + ".zip");
+        Process pluginService = null;
+        try
+        {
+            _ = new panel::GALNOTO.PanelService.PanelDevicesConfiguration.PanelDevicesRepository { IsLedOn = true };
+            pluginService = P022.PluginImportRestTests.StartPluginService(_rest.Bus, _rest.Address);
+            var imported = await P022.PluginImportRestTests.ImportPlugin(_rest.Admin, zip);
+            var created = await _rest.Admin.Post<JObject>("api/v4/plugins/device", new JObject { ["PluginId"] = imported["Id"], ["DeviceId"] = light,
+                ["DeviceProperties"] = JObject.Parse("{\"DeviceType\":\"RGBLight\",\"Name\":\"LED\",\"dimmingEnabled\":true,\"PanelIpAddress\":\"127.0.0.1\",\"PanelPort\":" + panel.Port + "}") });
+            Assert.True(created.IsSuccess && (bool)created.Body["IsSuccess"]!, created.StatusCode + " " + created.Body);
+
+            RoutineHistoryItem history = null;
+            for (int i = 0; i < 100 && history == null; i++, await Task.Delay(100))
+                history = (await routines.GetRoutineHistories(100, 0)).FirstOrDefault(h => h.RoutineId == routine.Id);
+            Assert.Equal(ERoutineExecutionResult.Success, history?.RoutineExecutionResult);
+        }
+        finally
+        {
+            if (pluginService is { HasExited: false }) pluginService.Kill(true);
+            if (stored != null) File.WriteAllText(ledFile, stored); else File.Delete(ledFile);
+            File.Delete(zip);
+        }
     }
 }

@@ -343,12 +343,12 @@ public sealed class PluginImportRestTests
 
     /// <summary>
     /// 024's host started next to 022 ("--debug"); the plugin service joins the hub on the RESTServicePort of the
-    /// services configuration, which is pointed at this 022.
+    /// services configuration, which is pointed at this 022 (at restAddress).
     /// </summary>
-    private System.Diagnostics.Process StartPluginService(RestServiceHost host)
+    internal static System.Diagnostics.Process StartPluginService(P018.MessageBusTestHost bus, string restAddress)
     {
-        var configuration = _bus.Configuration;
-        configuration.RESTServicePort = new Uri(host.BaseAddress).Port;
+        var configuration = bus.Configuration;
+        configuration.RESTServicePort = new Uri(restAddress).Port;
         GALNOTO.MessageBus.Common.Helpers.YouviServicesConfigurationManager.Write(configuration);
         string restFolder = Path.GetDirectoryName(typeof(RestServiceHost).Assembly.Location)!.Replace(Path.Combine("tests", "Backend.Tests"), "022_GALNOTORESTService");
         var start = new System.Diagnostics.ProcessStartInfo("dotnet") { WorkingDirectory = restFolder, UseShellExecute = false };
@@ -358,7 +358,7 @@ public sealed class PluginImportRestTests
     }
 
     /// <summary>007's build output as a zip (at zip), posted to api/v4/plugins once the plugin service has joined.</summary>
-    private static async Task<Newtonsoft.Json.Linq.JObject> ImportPlugin(RestClientCrypto client, string zip)
+    internal static async Task<Newtonsoft.Json.Linq.JObject> ImportPlugin(RestClientCrypto client, string zip)
     {
         await Task.Delay(8000);
         ZipFile.CreateFromDirectory(P024.PluginsServiceTests.PluginBuildOutput(), zip);
@@ -381,7 +381,7 @@ public sealed class PluginImportRestTests
         System.Diagnostics.Process pluginService = null;
         try
         {
-            pluginService = StartPluginService(host);
+            pluginService = StartPluginService(_bus, host.BaseAddress);
 
             using var client = new RestClientCrypto(host.BaseAddress)
                 .InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", P022Database.User, P022Database.Password, "api/v4/users/refresh-token");
@@ -471,7 +471,7 @@ public sealed class PluginImportRestTests
         System.Diagnostics.Process pluginService = null;
         try
         {
-            pluginService = StartPluginService(host);
+            pluginService = StartPluginService(_bus, host.BaseAddress);
             using var client = ProjectsTests.Client(host);
             var imported = await ImportPlugin(client, Path.Combine(folder, "BradeTra.zip"));
             var created = await client.Post<Newtonsoft.Json.Linq.JObject>("api/v4/plugins/device", new Newtonsoft.Json.Linq.JObject { ["PluginId"] = imported["Id"],

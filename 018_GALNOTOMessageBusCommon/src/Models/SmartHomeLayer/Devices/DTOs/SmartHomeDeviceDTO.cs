@@ -1,4 +1,6 @@
 using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 
 namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
 {
@@ -27,6 +29,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
 
     public string Name { get; set; }
 
+    /// <summary>
+    /// Written by name, as the REST list writes it, so a reader with its own numbering reads the same type.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
     public EDeviceType DeviceType { get; set; }
 
     public EDeviceGroupType DeviceGroupType { get; set; }
