@@ -53,7 +53,7 @@ public partial class App : Application, IDisposable
 	{
 		try
 		{
-			mutex = new Mutex(false, CreateMutexId(), out mutexCreated);
+			mutex = new Mutex(true, CreateMutexId(), out mutexCreated);
 
 			// Services are set up before the single-instance check so the "already running" dialog
 			// is localized as well. If no language argument is given, null is passed rather than
