@@ -48,7 +48,16 @@ public static class TaskExtension
 			// Subscribes before the action runs, so a response raised during the action is not
 			// missed.
 			subscribeToEvent(handler);
-			action();
+			try
+			{
+				action();
+			}
+			catch (Exception ex)
+			{
+				unsubscribeToEvent(handler);
+				tcs.TrySetException(ex);
+				return;
+			}
 
 			// The timeout starts only after the action returns, so the total wait is the action
 			// time plus the timeout.
@@ -179,7 +188,16 @@ public static class TaskExtension
 			};
 
 			subscribeToEvent(handler);
-			action();
+			try
+			{
+				action();
+			}
+			catch (Exception ex)
+			{
+				unsubscribeToEvent();
+				tcs.TrySetException(ex);
+				return;
+			}
 
 			ct = new CancellationTokenSource(timeout);
 			ct.Token.Register(() => {

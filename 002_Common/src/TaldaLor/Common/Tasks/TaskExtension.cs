@@ -118,8 +118,17 @@ namespace TaldaLor.Common.Tasks
 
             Task.Run(() =>
             {
-                subscribeToEvent(handler);
-                action();
+                try
+                {
+                    subscribeToEvent(handler);
+                    action();
+                }
+                catch (Exception ex)
+                {
+                    unsubscribeToEvent();
+                    tcs.TrySetException(ex);
+                    return;
+                }
 
                 timeoutCts = new CancellationTokenSource(timeout);
                 timeoutCts.Token.Register(() => handler(defaultValue));
