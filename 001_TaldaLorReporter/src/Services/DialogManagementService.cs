@@ -37,6 +37,7 @@ internal class DialogManagementService : IDialogManagementService, IDisposable
 		// The dialog is pushed even when it is not shown, so ShowActiveDialog can display it
 		// later.
 		activeDialogs.Push(dialog);
+		dialog.Closed += (_, _) => activeDialogs = new Stack<Window>(activeDialogs.Where(d => d != dialog).Reverse());
 
 		if (Application.Current.MainWindow.IsVisible || alwaysVisible)
 		{
@@ -51,17 +52,27 @@ internal class DialogManagementService : IDialogManagementService, IDisposable
 	{
 		// Walks from the newest to the oldest dialog, and each modal call blocks before the next
 		// one starts.
-		foreach (Window dialog in activeDialogs)
+		foreach (Window dialog in activeDialogs.ToArray())
 		{
-			dialog?.ShowDialog();
+			if (activeDialogs.Contains(dialog))
+			{
+				dialog?.ShowDialog();
+			}
 		}
 	}
 
 	public void HideDialog(bool destroy = true)
 	{
 		// Throws InvalidOperationException when no dialog is on the stack.
-		var dialog = activeDialogs.Pop();
-		dialog?.Close();
+		var dialog = destroy ? activeDialogs.Pop() : activeDialogs.Peek();
+		if (destroy)
+		{
+			dialog?.Close();
+		}
+		else
+		{
+			dialog?.Hide();
+		}
 	}
 
 	public void HideAllDialogs()
