@@ -156,6 +156,10 @@ public class FileSystemService : IFileSystemService
 		{
 			// Create the path to the new copy of the file.
 			string temppath = Path.Combine(destDir.FullName, file.Name);
+			for (int i = 1; File.Exists(temppath); i++)
+			{
+				temppath = Path.Combine(destDir.FullName, $"{Path.GetFileNameWithoutExtension(file.Name)}_{i}{file.Extension}");
+			}
 
 			// Copy the file.
 			file.CopyTo(temppath);
