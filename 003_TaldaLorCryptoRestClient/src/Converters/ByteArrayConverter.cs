@@ -46,6 +46,11 @@ namespace TaldaLor.Crypto.RestClient.Converters
                 throw new ArgumentNullException(nameof(reader));
             }
 
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return null;
+            }
+
             if (reader.TokenType == JsonToken.StartArray)
             {
                 return ReadArray(reader);

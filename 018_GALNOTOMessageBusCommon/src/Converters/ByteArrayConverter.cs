@@ -43,7 +43,12 @@ namespace GALNOTO.MessageBus.Common.Converters
                 throw new ArgumentNullException(nameof(reader));
             }
 
-            // A JSON null is rejected here too, because only StartArray is accepted.
+            // A JSON null, as WriteJson writes it for a null array, reads back as null.
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return null;
+            }
+
             if (reader.TokenType == JsonToken.StartArray)
             {
                 var byteArray = new List<byte>();
