@@ -167,6 +167,16 @@ namespace TaldaLor.Crypto.RestClient
                 // buffered into memory first.
                 var response = await HttpClient.SendAsync(request, HttpCompletionOption.ResponseHeadersRead);
 
+                if (response.StatusCode == HttpStatusCode.Unauthorized || response.StatusCode == HttpStatusCode.Forbidden)
+                {
+                    var statusCode = response.StatusCode;
+                    response.Dispose();
+                    return new RestClientResponse<T>
+                    {
+                        StatusCode = statusCode
+                    };
+                }
+
                 response.EnsureSuccessStatusCode();
 
                 // Only a Stream T gets the response stream; every other T is read as a byte array,

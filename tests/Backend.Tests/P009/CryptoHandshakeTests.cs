@@ -125,6 +125,20 @@ public sealed class CryptoHandshakeTests : IAsyncLifetime
     }
 
     [Fact]
+    public async Task StreamGetAfterTheServiceForgotTheSessionHandsShakeAgain()
+    {
+        using RestClientCrypto client = CreateClient("secret");
+        Assert.True((await client.InitializeLogin(true)).IsSuccess);
+
+        // The service forgets every session (restart/expiry); the stream GET is refused with 403 and retried.
+        sessions.Compact(1.0);
+        var get = await client.Get<Stream>("api/v4/values");
+        Assert.Equal(HttpStatusCode.OK, get.StatusCode);
+        Assert.NotNull(get.Body);
+        get.Body.Dispose();
+    }
+
+    [Fact]
     public async Task WrongPasswordFailsLoginAsUnauthorized()
     {
         using RestClientCrypto client = CreateClient("wrong");
