@@ -166,6 +166,7 @@ namespace TaldaLor.Crypto.RestClient
 
                 // Each pass opens the file again, because the stream from the previous attempt was
                 // consumed and disposed.
+                bool retried = false;
                 while (true)
                 {
                     using (var fileStream = File.OpenRead(filePath))
@@ -184,10 +185,13 @@ namespace TaldaLor.Crypto.RestClient
 
                                     var response = await SendRequest<T>(request, timeout, false);
 
-                                    // An Unauthorized response starts another upload attempt.
+                                    // An Unauthorized response starts one more upload attempt.
                                     // Every other status is returned as it is.
-                                    if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                                    if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized && !retried)
+                                    {
+                                        retried = true;
                                         continue;
+                                    }
 
                                     return response;
                                 }
