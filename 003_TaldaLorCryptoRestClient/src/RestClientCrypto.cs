@@ -272,7 +272,7 @@ namespace TaldaLor.Crypto.RestClient
 					{
 						await stream.CopyToAsync(fileStream);
 					}
-					return new RestClientResponse<object>(filePath, response.StatusCode, response.ReasonPhrase, (int)response.Content.Headers.ContentLength.Value);
+					return new RestClientResponse<object>(filePath, response.StatusCode, response.ReasonPhrase, (int)(response.Content.Headers.ContentLength ?? new FileInfo(filePath).Length));
 				}
 				RestLastError lastError = null;
 				if (response.Content.Headers.ContentType.MediaType == "application/json")

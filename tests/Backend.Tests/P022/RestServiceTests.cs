@@ -23,6 +23,27 @@ public sealed class RestServiceTests : IClassFixture<RestServiceHostFixture>
         HttpResponseMessage refused = await http.GetAsync("api/v4/knx-datetime");
         Assert.Equal(HttpStatusCode.Forbidden, refused.StatusCode);
     }
+
+    // The public key is written without a Content-Length (chunked); RestClientCrypto.DownloadUnsecure still reports the saved file as a success.
+    [Fact]
+    public async Task DownloadUnsecureSavesABodyServedWithoutContentLength()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "p022-public-key-" + Guid.NewGuid().ToString("N") + ".json");
+        try
+        {
+            using var client = new TaldaLor.Crypto.RestClient.RestClientCrypto(_host.BaseAddress);
+
+            var download = await client.DownloadUnsecure("public_key", file);
+
+            Assert.True(download.IsSuccess, download.ErrorMessage);
+            Assert.Equal(file, download.Body);
+            Assert.False(string.IsNullOrEmpty((string)JObject.Parse(File.ReadAllText(file))["Modulus"]));
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
 }
 
 public sealed class RestServiceHostFixture : IDisposable
