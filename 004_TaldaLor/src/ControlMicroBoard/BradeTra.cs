@@ -237,8 +237,15 @@ namespace TaldaLor.ControlMicroBoard
                         {
                             case EI2CSlave.AirSensor1st:
                             {
-                                // If the ping itself threw, _airSensor may still be null here.
-                                // That throws again and uses up the attempts.
+                                // If the ping itself threw, _airSensor is still null here, so the
+                                // slave is pinged again and the sensor is built when it answers.
+                                if (_airSensor == null)
+                                {
+                                    if (!await PingSlaveAsync(slave))
+                                        break;
+                                    IsAirSensorAvailable = true;
+                                    _airSensor = new AirSensor1st(_connection, OnValueChanged);
+                                }
                                 await _airSensor.InitAirSensor();
                                 Logger.Info($"{slave} initialized");
                                 _isAirSensorInit = true;
@@ -247,6 +254,13 @@ namespace TaldaLor.ControlMicroBoard
 
                             case EI2CSlave.DistanceSensor1st:
                             {
+                                if (_distanceSensor == null)
+                                {
+                                    if (!await PingSlaveAsync(slave))
+                                        break;
+                                    IsDistanceSensorAvailable = true;
+                                    _distanceSensor = new DistanceSensor1st(_connection, OnValueChanged);
+                                }
                                 await _distanceSensor.InitDistanceSensor();
                                 Logger.Info($"{slave} initialized");
                                 _isDistanceSensorInit = true;
@@ -262,6 +276,15 @@ namespace TaldaLor.ControlMicroBoard
                             case EI2CSlave.BrightnessSensor1st:
                             case EI2CSlave.BrightnessSensor2nd:
                             {
+                                if (_brightnessSensor == null)
+                                {
+                                    if (!await PingSlaveAsync(slave))
+                                        break;
+                                    IsBrightnessSensorAvailable = true;
+                                    _brightnessSensor = slave == EI2CSlave.BrightnessSensor1st
+                                        ? new BrightnessSensor1st(_connection, OnValueChanged)
+                                        : new BrightnessSensor2nd(_connection, OnValueChanged);
+                                }
                                 await _brightnessSensor.InitBrightnessSensor();
                                 Logger.Info($"{slave} initialized");
                                 _isBrightnessSensorInit = true;
@@ -284,6 +307,15 @@ namespace TaldaLor.ControlMicroBoard
                     }
                 }
             }
+        }
+
+        private async Task<bool> PingSlaveAsync(EI2CSlave slave)
+        {
+            var message = new I2CDiscoveryMessage(I2CSequenceFactory.GenerateSendSequence(slave));
+
+            var reply = await _connection.SendMessageAsync(message);
+
+            return ((List<I2CSequence>)message.convertToObject(reply))[1].Param == 0x00;
         }
 
         private void OnConnectionStateChanged(object sender, ConnectionStateEventArgs e)

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Reflection;
 using TaldaLor.ControlMicroBoard;
+using TaldaLor.ControlMicroBoard.Connection;
 using TaldaLor.ControlMicroBoard.Models;
 using TaldaLor.ControlMicroBoard.Models.Commands;
 using TaldaLor.ControlMicroBoard.Models.I2C;
@@ -75,6 +77,33 @@ public class ControlMicroBoardTests
 
         Assert.Equal(2, list.Count);
         Assert.Equal(0, list[1].Param);
+    }
+
+    // Job: a sensor whose ping failed during discovery is retried; once the board answers, the
+    // retry pings it again and builds the sensor instead of failing on a missing sensor object.
+    [Fact]
+    public async Task Retry_AfterFailedDiscoveryPing_PingsAndInitsAirSensor()
+    {
+        var panel = (BradeTra)Activator.CreateInstance(typeof(BradeTra), nonPublic: true)!;
+        typeof(BradeTra).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance)!
+            .SetValue(panel, new AnsweringBoard());
+        var retry = typeof(BradeTra).GetMethod("RetryFailedSlavesAsync", BindingFlags.NonPublic | BindingFlags.Instance)!;
+
+        await (Task)retry.Invoke(panel, new object[] { new List<EI2CSlave> { EI2CSlave.AirSensor1st } })!;
+
+        Assert.True(panel.IsAirSensorAvailable);
+        Assert.True((bool)typeof(BradeTra).GetField("_isAirSensorInit", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(panel)!);
+    }
+
+    // Board that answers every I2C ping with "present" and every read with 400 ppm.
+    private sealed class AnsweringBoard : IBradeTraConnection
+    {
+        public event EventHandler<ConnectionStateEventArgs>? ConnectionStateChanged { add { } remove { } }
+        public bool Connect() => true;
+        public bool IsConnected() => true;
+        public Task<byte[]> SendMessageAsync(BaseMessage message) => Task.FromResult(message is I2CDiscoveryMessage
+            ? new byte[] { 1, (byte)EI2CSequenceCommand.START, 0, (byte)EI2CSequenceCommand.WRITE, 0x00, 0, 7 }
+            : new byte[] { 0x01, 0x90 });
     }
 
     [Fact]
