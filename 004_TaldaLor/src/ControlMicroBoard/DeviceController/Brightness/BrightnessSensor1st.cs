@@ -91,9 +91,10 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
 
         private async Task MeasurementLoop()
         {
-            // Each pass reads the token source field, so a StartMeasurement call made before this
-            // loop exits replaces the source this loop checks.
-            while (!this.cancellationTokenSource.IsCancellationRequested)
+            // The token source is read once at the start, so a later StartMeasurement call does
+            // not replace the source this loop checks.
+            CancellationTokenSource loopTokenSource = this.cancellationTokenSource;
+            while (!loopTokenSource.IsCancellationRequested)
             {
                 double num = await GetMeasurement();
 
@@ -109,7 +110,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             }
             // The loop disposes its own token source once cancellation is seen, so StopMeasurement
             // only cancels and never disposes.
-            this.cancellationTokenSource.Dispose();
+            loopTokenSource.Dispose();
         }
 
         private async Task<double> GetMeasurement()
