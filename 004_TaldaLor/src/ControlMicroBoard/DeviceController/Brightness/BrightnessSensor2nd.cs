@@ -218,7 +218,8 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
         /// <returns><see cref="Task"/></returns>
         private async Task MeasureBrightnessValuePeriodically()
         {
-            while (!this.cancellationTokenSource.IsCancellationRequested)
+            CancellationTokenSource tokenSource = this.cancellationTokenSource;
+            while (!tokenSource.IsCancellationRequested)
             {
                 double distance = await this.MeasureBrightness();
 
@@ -238,8 +239,8 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             }
 
             // The loop owns and disposes its token source once cancellation is seen. The
-            // cancellationTokenSource field still refers to the disposed instance afterwards.
-            this.cancellationTokenSource.Dispose();
+            // cancellationTokenSource field may still refer to the disposed instance afterwards.
+            tokenSource.Dispose();
         }
     }
 }
