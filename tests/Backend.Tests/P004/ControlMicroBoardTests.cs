@@ -50,6 +50,11 @@ public class ControlMicroBoardTests
         Assert.Equal(2, frames.Count);
         Assert.Equal(0, frames[0][1]);
         Assert.Equal((byte)EControlStatus.ReportOkay, frames[1][1]);
+
+        // A body that exactly fills two frames ends with ReportOkay as well.
+        var exact = USBProtocolCommand.CommandsList(new byte[2 * 58]);
+        Assert.Equal(2, exact.Count);
+        Assert.Equal((byte)EControlStatus.ReportOkay, exact[1][1]);
     }
 
     [Fact]

@@ -94,9 +94,9 @@ namespace TaldaLor.ControlMicroBoard.Models.Commands
 
         private static byte SetContentFrameStatus(int contentOffset, int messageLength)
         {
-            // Strict less-than: a final chunk that exactly fills its frame gets
-            // LongMessageFollowing, not ReportOkay.
-            if (messageLength < (contentOffset + USBProtocolCommand.MaxConentSizeOfMessage))
+            // Less-or-equal: a final chunk that exactly fills its frame also gets
+            // ReportOkay, not LongMessageFollowing.
+            if (messageLength <= (contentOffset + USBProtocolCommand.MaxConentSizeOfMessage))
             {
                 return (int)EControlStatus.ReportOkay;
             }
