@@ -25,7 +25,7 @@ namespace TaldaLor.ControlMicroBoard.Models.I2C
         {
             // Param is left out when it is zero, so an explicit zero parameter prints the same as
             // none.
-            return Command.ToString("X2") + (Param != 0 ? "; " + Param.ToString("X2") : "");
+            return System.Convert.ToInt64(Command).ToString("X2") + (Param != 0 ? "; " + Param.ToString("X2") : "");
         }
     }
 }
