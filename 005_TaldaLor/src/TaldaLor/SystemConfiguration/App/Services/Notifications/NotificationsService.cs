@@ -12,7 +12,7 @@ namespace TaldaLor.SystemConfiguration.App.Services.Notifications
             var notificationViewModel = new NotificationsViewModel() { MessageKey = "Title"};
             // Fire-and-forget so the caller returns at once instead of waiting out the four-second
             // display.
-            _ = Task.Run(() => { return ShowNotification(notificationViewModel); });
+            _ = ShowNotification(notificationViewModel);
         }
 
         private async Task ShowNotification(NotificationsViewModel notificationViewModel)
