@@ -145,10 +145,10 @@ namespace TaldaLor.SystemConfiguration.App.Services.ServiceManager
         {
             log.Info($"Fetch service:" + serviceName);
             var cfgServiceModel = new ServiceModel(false, "YOUVI - Configuration Service");
-            var relativeUrl = "api/v2/service-manager/services/" + cfgServiceModel.ServiceName;
+            var relativeUrl = "api/v2/service-manager/services/" + serviceName;
             log.Info<string>("Checking if YOUVI Configuration Service is running with URL: {0}", relativeUrl);
-            // The request always targets the Configuration Service. serviceName is used only to
-            // name the fallback model.
+            // The request targets the requested service. serviceName also names the fallback
+            // model.
             var serviceResponse = await http.Get<ServiceModel>(relativeUrl);
 
             // On failure the result is a model built with IsRunning false for the requested name,
