@@ -87,13 +87,20 @@ public class WebSocketService : IWebSocketService
             Log.Info("websocket is disconnected, trying to reconnect.");
             var attempt = 0;
             // A successful StartAsync leaves the state as Connected and ends the loop. A failed
-            // StartAsync throws out of the loop into the catches below, so this retry runs only
-            // once per Closed event.
+            // StartAsync is logged and retried; only a disposed or removed connection leaves the
+            // loop into the catches below.
             while (_connection!.State == HubConnectionState.Disconnected)
             {
                 attempt++;
                 Log.Info("Attempted reconnecting to MessagebusWebSocket.", attempt);
-                await _connection.StartAsync();
+                try
+                {
+                    await _connection.StartAsync();
+                }
+                catch (Exception ex) when (ex is not ObjectDisposedException && ex is not NullReferenceException)
+                {
+                    Log.Warn("Reconnect attempt to Messagebus WebSocket failed.", ex);
+                }
                 // Waits 30 seconds between attempts.
                 await Task.Delay(30000);
             }

@@ -89,13 +89,20 @@ namespace GALNOTO.Configuration.Service.Services.WebSocket
                 Logger.Info("[WebSocket] Attempting to reopen WebSocket connection...");
                 int retryCount = 0;
 
-                // Any exception from StartAsync leaves the loop and lands in one of the catch
-                // blocks below, which only log it.
+                // A failed StartAsync is logged and retried. Only a disposed or removed connection
+                // leaves the loop and lands in one of the catch blocks below, which only log it.
                 while (_connection.State == HubConnectionState.Disconnected)
                 {
                     retryCount++;
                     Logger.Info("[WebSocket] Reconnect attempt {0}", retryCount);
-                    await _connection.StartAsync();
+                    try
+                    {
+                        await _connection.StartAsync();
+                    }
+                    catch (Exception ex) when (ex is not ObjectDisposedException && ex is not NullReferenceException)
+                    {
+                        Logger.Info("[WebSocket] Reconnect attempt failed: {0}", ex.Message);
+                    }
                     await Task.Delay(200);
                 }
                 Logger.Info("[WebSocket] WebSocket connection successfully reopened");
