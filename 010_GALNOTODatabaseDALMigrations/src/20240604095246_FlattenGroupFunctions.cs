@@ -84,9 +84,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 set @i = 1; update gfgroupassignment g set g.id = @i := @i + 1;
                 set @i = 1; update gfscene s set s.SceneId = @i := @i + 1;
                 set @i = 1; update gfscenesequence s set s.Id = @i := @i + 1;
+                set @i = 0; update groupfunctions f set f.Id = @i := @i + 1;
 
                 UPDATE `hagroupfunctions` SET `deviceId` = '0' WHERE `DeviceID` IS NULL;
-                UPDATE `hagrouptype` SET `DeviceId` = '0';
+                UPDATE `hagrouptype` SET `DeviceId` = '0' WHERE `DeviceId` IS NULL;
             ");
 
             // The key is added only after the SQL above has run.
