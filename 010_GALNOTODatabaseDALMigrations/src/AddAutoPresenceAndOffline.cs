@@ -7,10 +7,10 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // Nullable, so existing map rows pass the new foreign key without needing a floor.
-            migrationBuilder.AddColumn<int>(
+            migrationBuilder.AddColumn<short>(
                 name: "TetrisFloorId2",
                 table: "TetrisClientMap",
-                type: "int",
+                type: "smallint",
                 nullable: true);
 
             // Both flags start at 0, off, for every group.
@@ -33,7 +33,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "TetrisClientMap",
                 column: "TetrisFloorId2");
 
-            // TetrisClientMap.TetrisFloorId2 is an int while TetrisFloor.FloorId was created as a
+            // TetrisClientMap.TetrisFloorId2 is a short because TetrisFloor.FloorId was created as a
             // short. MySQL only accepts the key if the two column types match in the database.
             migrationBuilder.AddForeignKey(
                 name: "FK_TetrisClientMap_TetrisFloor_TetrisFloorId2",
