@@ -26,7 +26,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Restrict);
 
                 b.HasOne("YOUVI.Database.DAL.Models.Device", null)
-                        .WithMany("ValueChanges")
+                        .WithMany()
                         .HasForeignKey(new[] { "PK_ValueChanges" })
                         .OnDelete(DeleteBehavior.Restrict);
             }
