@@ -23,8 +23,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("ClientDeviceTypeNaON")
                         .HasColumnType("int(11)");
 
-                    b.Property<short>("CommandNaON")
-                        .HasColumnType("smallint(5)");
+                    b.Property<int>("CommandNaON")
+                        .HasColumnType("int(11)");
 
                     b.Property<int>("DeviceTypeNaON")
                         .HasColumnType("int(11)");
