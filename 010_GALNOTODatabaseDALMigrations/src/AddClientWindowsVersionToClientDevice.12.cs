@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20241025065352_AddClientWindowsVersionToClientDevice")]
-    public class AddClientWindowsVersionToClientDevice : Migration
+    public partial class AddClientWindowsVersionToClientDevice : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
