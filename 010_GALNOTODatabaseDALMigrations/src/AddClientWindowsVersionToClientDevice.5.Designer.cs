@@ -806,7 +806,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.DataPointGroup", null)
+                    b.HasOne("YOUVI.Database.DAL.Models.LogicGroup", null)
                         .WithMany()
                         .HasForeignKey("LogicGroupId")
                         .OnDelete(DeleteBehavior.Cascade)
@@ -1134,7 +1134,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation("DynamicDatapointGroup");
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceData", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.Device", b =>
                 {
                     b.Navigation("DeviceDataHistory");
                 });
