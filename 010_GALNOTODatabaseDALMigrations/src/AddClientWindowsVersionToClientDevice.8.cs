@@ -7,8 +7,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20241025065352_AddClientWindowsVersionToClientDevice")]
     public partial class AddClientWindowsVersionToClientDevice : Migration
     {
         /// <inheritdoc />
