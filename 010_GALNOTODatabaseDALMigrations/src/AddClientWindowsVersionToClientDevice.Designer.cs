@@ -3802,9 +3802,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int");
 
                     b.Property<int?>("xID_Building")
-                        .IsRequired()
-                        .HasMaxLength(100)
-                        .HasColumnType("varchar(100)");
+                        .HasColumnType("int");
 
                     b.Property<int?>("xID_CheckSession")
                         .HasColumnType("int");
@@ -6460,6 +6458,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("YOUVI.Database.DAL.Models.L2Mapping", "Restriction")
                         .WithMany()
                         .HasForeignKey("L1", "L2")
+                        .HasPrincipalKey("L1", "Code")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -6572,6 +6571,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("YOUVI.Database.DAL.Models.ClientDevice", "ClientInformation")
                         .WithMany()
                         .HasForeignKey("xID_Client")
+                        .HasPrincipalKey("ExecutableName")
                         .OnDelete(DeleteBehavior.Restrict);
 
                     b.HasOne("YOUVI.Database.DAL.Models.Doc", "Doc")
@@ -6957,8 +6957,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "ShlDevice")
                         .WithMany()
-                        .HasForeignKey("DeviceName", "Date")
-                        .HasPrincipalKey("DeviceName", "MeasurementDateTime");
+                        .HasForeignKey("DeviceName")
+                        .HasPrincipalKey("DeviceName");
 
                     b.Navigation("ShlDevice");
                 });
