@@ -204,7 +204,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasConstraintName("FK_NetProtocolOptions_NetProtocols_DeviceId")
                         .OnDelete(DeleteBehavior.Cascade);
 
-                    b.HasOne("TaldaLor.API.Model.Device", "NetProtocol")
+                    b.HasOne("TaldaLor.API.Model.NetProtocol", "NetProtocol")
                         .WithMany("Options")
                         .HasForeignKey("NetProtocolId")
                         .HasConstraintName("FK_NetProtocolOptions_NetProtocols_NetProtocolId")
