@@ -11,13 +11,14 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The column is nullable, so existing rows get null; the model snapshot maps
+            // The column is non-nullable, so existing rows get the default value; the model snapshot maps
             // DataRetention as a non-nullable int.
             migrationBuilder.AddColumn<int>(
                 name: "DataRetention",
                 table: "YOUUatModel",
                 type: "int",
-                nullable: true);
+                nullable: false,
+                defaultValue: 0);
         }
 
         /// <inheritdoc />
