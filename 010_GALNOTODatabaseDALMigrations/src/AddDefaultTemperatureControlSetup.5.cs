@@ -5,8 +5,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20200811085210_AddDefaultTemperatureControlSetup")]
     public partial class AddDefaultTemperatureControlSetup : Migration
     {
         /// <summary>
