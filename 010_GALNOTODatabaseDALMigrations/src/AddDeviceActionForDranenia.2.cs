@@ -470,6 +470,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "ob_dc_signaltype",
                 keyColumn: "SignalTypeId",
                 keyValue: 4);
+
+            migrationBuilder.DropTable(
+                name: "ob_dc_signaltype");
         }
     }
 }
