@@ -58,16 +58,16 @@ namespace GALNOTO.Database.DAL.Migrations
                     { "DPT-20102", 4 },
                     { "DPT-20104", 1 },
                     { "DPT-20107", 13 },
-                    { "DPT-20110", 16 },
-                    { "DPT-20112", 17 },
-                    { "DPT-20113", 18 },
-                    { "DPT-20116", 19 },
-                    { "DPT-20117", 20 },
-                    { "DPT-20119", 21 },
-                    { "DPT-20120", 22 },
-                    { "DPT-20121", 23 },
-                    { "DPT-20122", 24 },
-                    { "DPT-20123", 25 },
+                    { "DPT-20110", 11 },
+                    { "DPT-20112", 16 },
+                    { "DPT-20113", 17 },
+                    { "DPT-20116", 18 },
+                    { "DPT-20117", 19 },
+                    { "DPT-20119", 20 },
+                    { "DPT-20120", 21 },
+                    { "DPT-20121", 22 },
+                    { "DPT-20122", 23 },
+                    { "DPT-20123", 24 },
                     { "DPT-20129", 15 },
                     { "DPT-21001", 174 },
                     { "DPT-21001", 220 },
@@ -255,52 +255,52 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20110", 16 });
+                keyValues: new object[] { "DPT-20110", 11 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20112", 17 });
+                keyValues: new object[] { "DPT-20112", 16 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20113", 18 });
+                keyValues: new object[] { "DPT-20113", 17 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20116", 19 });
+                keyValues: new object[] { "DPT-20116", 18 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20117", 20 });
+                keyValues: new object[] { "DPT-20117", 19 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20119", 21 });
+                keyValues: new object[] { "DPT-20119", 20 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20120", 22 });
+                keyValues: new object[] { "DPT-20120", 21 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20121", 23 });
+                keyValues: new object[] { "DPT-20121", 22 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20122", 24 });
+                keyValues: new object[] { "DPT-20122", 23 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
                 keyColumns: new[] { "DatapointKey", "FunctionId" },
-                keyValues: new object[] { "DPT-20123", 25 });
+                keyValues: new object[] { "DPT-20123", 24 });
 
             migrationBuilder.DeleteData(
                 table: "datapointfunction",
