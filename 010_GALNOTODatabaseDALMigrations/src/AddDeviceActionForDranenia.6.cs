@@ -862,9 +862,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation(nameof(Device.BuildingLogicalDevice));
                 });
 
-            // This second block for DatapointReference only declares navigations, so it must come
+            // This second block for Component only declares navigations, so it must come
             // after all the entity blocks above.
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.DatapointReference", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.Component", b =>
                 {
                     b.Navigation(nameof(DatapointReference));
                 });
