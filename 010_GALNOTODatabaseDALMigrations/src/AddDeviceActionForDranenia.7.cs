@@ -48,10 +48,10 @@ namespace GALNOTO.Database.DAL.Migrations
         void ConfigureButtonActionLinkRelations(EntityTypeBuilder b)
         {
             b.HasOne("YOUVI.Database.DAL.Models.ButtonDevice", "ButtonDevice").WithMany("ActionLink").HasForeignKey("ButtonDeviceID").OnDelete(DeleteBehavior.Cascade);
-            // Both foreign keys target ButtonDevice and name the same ActionLink collection;
+            // Both foreign keys target ButtonDevice, but only the source key names the ActionLink collection;
             // deleting a button device cascades through either key, so removing the source or the
             // target removes the link.
-            b.HasOne("YOUVI.Database.DAL.Models.ButtonDevice", "TargetButtonDevice").WithMany("ActionLink").HasForeignKey("TargetButtonDeviceID").OnDelete(DeleteBehavior.Cascade);
+            b.HasOne("YOUVI.Database.DAL.Models.ButtonDevice", "TargetButtonDevice").WithMany().HasForeignKey("TargetButtonDeviceID").OnDelete(DeleteBehavior.Cascade);
         }
 
         void ConfigureDeviceActionActiveRelations(EntityTypeBuilder b) => b.HasOne("YOUVI.Database.DAL.Models.Device", "Device").WithMany("ActionActiveObject").HasForeignKey("DeviceID").OnDelete(DeleteBehavior.Cascade);
@@ -134,10 +134,10 @@ namespace GALNOTO.Database.DAL.Migrations
         void ConfigureVisuProjectStateRelations(EntityTypeBuilder b)
         {
             b.HasOne("YOUVI.Database.DAL.Models.VisuDesign", "ActualVisuDesign").WithMany("ActualVisuDesignProjectStates").HasForeignKey("ActualVisuDesignID").HasConstraintName("FK_VisuProjectState_ActualVisuDesign_ID").OnDelete(DeleteBehavior.Cascade);
-            // Both project-state relations name the same inverse collection,
-            // ActualVisuDesignProjectStates; a change to either one must keep the two consistent,
+            // Only the actual-design relation names the inverse collection,
+            // ActualVisuDesignProjectStates; the reference relation has no inverse collection,
             // since one navigation cannot serve two foreign keys.
-            b.HasOne("YOUVI.Database.DAL.Models.VisuDesign", "ReferenceVisuDesign").WithMany("ActualVisuDesignProjectStates").HasForeignKey("ReferenceVisuDesignID").OnDelete(DeleteBehavior.Cascade);
+            b.HasOne("YOUVI.Database.DAL.Models.VisuDesign", "ReferenceVisuDesign").WithMany().HasForeignKey("ReferenceVisuDesignID").OnDelete(DeleteBehavior.Cascade);
         }
 
         void ConfigureVisuProjectStateUserGroupRelations(EntityTypeBuilder b)
