@@ -27,12 +27,12 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Keyed on the device type alone, so reverting deletes every row for type 188,
-            // including links to actions other than 319 that other migrations or seed data added.
+            // Keyed on both the device type and the action, so reverting deletes only the
+            // single row pairing type 188 with action 319 that Up added.
             migrationBuilder.DeleteData(
                 table: "YDeviceType_DeviceAction",
-                keyColumn: "FK_YOUVIDeviceTypeID",
-                keyValue: 188);
+                keyColumns: new[] { "FK_YOUVIDeviceTypeID", "FK_YOUVIDeviceActionID" },
+                keyValues: new object[] { 188, 319 });
         }
     }
 }
