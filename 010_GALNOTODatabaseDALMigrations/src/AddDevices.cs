@@ -79,10 +79,6 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropColumn(
                 name: "DeviceStateInfo_Device_Index",
-                table: "TelegramLog");
-
-            migrationBuilder.DropColumn(
-                name: "DeviceStateInfo_Device_Index",
                 table: "DeviceTelegrams");
 
             migrationBuilder.DropColumn(
@@ -328,14 +324,16 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "utf8mb4");
 
             // The column comes back as a nullable smallint with default 0. The values Up had in
-            // DeviceIndex are carried back through the rename above, not through this column.
-            migrationBuilder.AddColumn<short>(
+            // DeviceIndex are carried back through the rename above.
+            migrationBuilder.AlterColumn<short>(
                 name: "DeviceStateInfo_Device_Index",
                 table: "TelegramLog",
                 type: "smallint",
                 nullable: true,
                 defaultValue: (short)0,
-                comment: "The Index of the device state (references to DeviceState->Index)");
+                comment: "The Index of the device state (references to DeviceState->Index)",
+                oldClrType: typeof(short),
+                oldType: "smallint");
 
             migrationBuilder.AddColumn<short>(
                 name: "DeviceStateInfo_Device_Index",
