@@ -859,7 +859,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "RtpSessionId",
                 table: "CmsCallHistory",
                 type: "int unsigned",
-                nullable: true,
+                nullable: false,
                 defaultValue: 0u,
                 oldClrType: typeof(uint),
                 oldType: "int unsigned",
