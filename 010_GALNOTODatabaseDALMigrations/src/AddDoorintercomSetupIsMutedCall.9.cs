@@ -104,14 +104,14 @@ namespace GALNOTO.Database.DAL.Migrations
             }
 
             /// <summary>
-            /// The Doorintercom link is one-to-one. EF Core puts a unique index on DoorintercomId,
-            /// so each Doorintercom can have at most one such telegram.
+            /// The Doorintercom link is one-to-many, so each Doorintercom can have many such
+            /// telegrams.
             /// </summary>
             internal void BuildZoneprocessScheduleTelegramNamedRelations(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
-                // The dependent is given by full type name because a one-to-one has no inferred
-                // dependent side.
-                b.HasOne("YOUVI.Database.DAL.Models.Doorintercom", "Doorintercom").WithOne("ZoneprocessSheduleTelegram").HasForeignKey("YOUVI.Database.DAL.Models.ZoneprocessSheduleTelegram", "DoorintercomId").HasConstraintName("FK_YOUVI_Zoneprocess_ScheduleTelegram_Doorintercom").OnDelete(DeleteBehavior.Cascade);
+                // The dependent side is inferred from the collection navigation, so no type name
+                // is needed.
+                b.HasOne("YOUVI.Database.DAL.Models.Doorintercom", "Doorintercom").WithMany("ZoneprocessSheduleTelegram").HasForeignKey("DoorintercomId").HasConstraintName("FK_YOUVI_Zoneprocess_ScheduleTelegram_Doorintercom").OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Group", "Group").WithMany("ZoneprocessSheduleTelegram").HasForeignKey("GroupId").HasConstraintName("FK_YOUVI_Zoneprocess_ScheduleTelegram_Group").OnDelete(DeleteBehavior.Cascade);
             }
 
