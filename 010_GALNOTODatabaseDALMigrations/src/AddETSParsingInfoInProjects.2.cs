@@ -213,6 +213,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Each role stores both a row id and a separate key value, for example id 0 with key
             // 255 and id 3 with key 15. Lookups by key must use the key column and not the id.
+            // The id column is auto-increment, so an explicit id 0 is only kept while
+            // NO_AUTO_VALUE_ON_ZERO is part of the session SQL mode.
+            migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode; SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "ets_security_roles",
                 columns: new[] { "id", "key", "name" },
@@ -224,6 +227,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 3, 15, "Bau- und Instandhaltung" },
                     { 4, 14, "Service- und Inbetriebnahme" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
             // The index is created after the tables and seed rows exist. Its name follows the EF
             // default pattern, unlike the hand-named indexes below.
