@@ -49,9 +49,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // Mapped as smallint explicitly so the short property keeps a two-byte column under
             // the MySQL provider.
             b.Property<short>("flag").HasColumnType("smallint");
-            // Length 10 is far shorter than the other text columns; longer file names fail on
-            // insert or are cut, depending on the MySQL strict mode.
-            b.Property<string>("filename_myethos").HasMaxLength(10);
+            // Same length as the other text columns, so ordinary file names fit without being cut.
+            b.Property<string>("filename_myethos").HasMaxLength(177);
             b.Property<int>("myproject_id");
             b.Property<int>("parse_step");
             b.Property<int>("valid");
