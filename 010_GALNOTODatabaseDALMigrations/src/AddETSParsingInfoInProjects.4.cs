@@ -191,7 +191,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // The AFTER clause requires ProUsQualityDistanceMeters to already exist in
             // tbl_projects. This migration does not create it, so an earlier migration must have
             // added it.
-            migrationBuilder.Sql(@"ALTER TABLE tbl_projects ADD COLUMN ProEncoding text NULL DEFAULT '' AFTER ProUsQualityDistanceMeters;");
+            migrationBuilder.Sql(@"ALTER TABLE tbl_projects ADD COLUMN ProEncoding text NULL AFTER ProUsQualityDistanceMeters;");
             // ProTimeZone is positioned AFTER ProEncoding, so it must be added after the statement
             // above. Existing rows receive the empty-string default.
             migrationBuilder.Sql(@"ALTER TABLE tbl_projects ADD COLUMN ProTimeZone varchar(45) NULL DEFAULT '' AFTER ProEncoding;");
