@@ -78,7 +78,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "Settings",
                 columns: table => new
                 {
-                    Key = table.Column<string>(type: "longtext", nullable: true),
+                    Key = table.Column<int>(type: "int", nullable: true),
                     Value = table.Column<string>(type: "longtext", nullable: true)
                 },
                 constraints: table =>
