@@ -900,7 +900,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.Project")
                         .WithMany("GrpDects")
-                        .HasForeignKey("GrpDectId")
+                        .HasForeignKey("ProjectId")
                         .OnDelete(DeleteBehavior.Cascade);
                 });
 
@@ -960,7 +960,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.LccParam", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.Source", "DescriptionTextSource")
+                    b.HasOne("YOUVI.Database.DAL.Models.TranslationText", "DescriptionTextSource")
                         .WithMany()
                         .HasForeignKey("DescriptionTextId")
                         .OnDelete(DeleteBehavior.Cascade);
@@ -978,7 +978,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .WithMany()
                         .HasForeignKey("LccParamValueTranslationGeneratedId");
 
-                    b.HasOne("YOUVI.Database.DAL.Models.Source", "ValueTranslationSource")
+                    b.HasOne("YOUVI.Database.DAL.Models.LccParamValueTranslation", "ValueTranslationSource")
                         .WithMany()
                         .HasForeignKey("LccParamValueTranslationId")
                         .OnDelete(DeleteBehavior.Cascade);
