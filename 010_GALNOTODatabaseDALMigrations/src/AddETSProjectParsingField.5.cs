@@ -15,12 +15,12 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             internal void uqs(EntityTypeBuilder b)
             {
-                // Both keys point at DeviceValueChange and share the inverse collection
-                // DeviceValueChangeStateEntryExit, so a row is removed when either the current or
+                // Both keys point at DeviceValueChange; only the current state uses the inverse collection
+                // DeviceValueChangeStateEntryExit. A row is removed when either the current or
                 // the next state record is deleted. Cascades from two paths into one table can be
                 // rejected by some databases; MySQL accepts them.
                 b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueChange", "ValueState").WithMany("DeviceValueChangeStateEntryExit").HasForeignKey("ValueState_PK").HasConstraintName("ValueState").OnDelete(DeleteBehavior.Cascade);
-                b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueChange", "ValueStateNext").WithMany("DeviceValueChangeStateEntryExit").HasForeignKey("ValueState_PK_Next").HasConstraintName("ValueStateNext").OnDelete(DeleteBehavior.Cascade);
+                b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueChange", "ValueStateNext").WithMany().HasForeignKey("ValueState_PK_Next").HasConstraintName("ValueStateNext").OnDelete(DeleteBehavior.Cascade);
             }
 
             internal void uqt(EntityTypeBuilder b)
