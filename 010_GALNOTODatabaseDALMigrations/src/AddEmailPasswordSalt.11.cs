@@ -142,10 +142,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     // derived type, and ShlDevice rows are stored with 4.
                     b.HasDiscriminator<int?>("Discriminator");
 
-                    // Table-per-type mapping: ShlDevice is mapped back onto the Brain table and
+                    // Table-per-hierarchy mapping: ShlDevice is mapped onto the Brain table and
                     // keeps a discriminator, so a derived row lives in the same table and is told
                     // apart by Discriminator.
-                    b.UseTptMappingStrategy();
+                    b.UseTphMappingStrategy();
                 });
 
             modelBuilder.Entity("YOUVI.Common.Models.BrainAccessedThings", b =>
@@ -426,6 +426,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("BrainId")
                         .HasColumnType("int");
 
+                    b.Property<int?>("Discriminator")
+                        .HasColumnType("int");
+
                     b.Property<string>("ParameterName")
                         .HasColumnType("longtext");
 
@@ -445,6 +448,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasIndex("SmartArchitecTemplateParameterSetParameterId");
 
                     b.ToTable("BrainParameter");
+
+                    b.HasDiscriminator<int?>("Discriminator");
                 });
 
             modelBuilder.Entity("YOUVI.Common.Models.BrainProductionStatus", b =>
@@ -755,7 +760,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // KnxTemplate and 2 is CompleteBackupTemplate.
                     b.HasDiscriminator<int?>("TemplateKind");
 
-                    b.UseTptMappingStrategy();
+                    b.UseTphMappingStrategy();
                 });
 
             modelBuilder.Entity("YOUVI.Common.Models.UserAccount", b =>
