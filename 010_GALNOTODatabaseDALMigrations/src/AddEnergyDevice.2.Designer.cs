@@ -450,7 +450,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .IsRequired()
                         .HasColumnType("datetime(6)");
 
-                    b.HasKey("BAMeasurementHistoryHistoryId");
+                    b.HasIndex("BAMeasurementHistoryHistoryId")
+                        .IsUnique();
 
                     b.ToTable("ba_measurement_history_history", (string)null);
                 });
