@@ -117,7 +117,9 @@ namespace GALNOTO.Database.DAL.Migrations
             // explicit zero when NO_AUTO_VALUE_ON_ZERO is set, otherwise that row gets a generated
             // id. The ids are not contiguous, so code that keys on unit ids must use these exact
             // values. This list must stay identical to the HasData block in the designer model, or
-            // the next migration will emit data changes.
+            // the next migration will emit data changes. NO_AUTO_VALUE_ON_ZERO is enabled for the
+            // session around the insert so the zero id is kept.
+            migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode; SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "ShlEnergyUnit",
                 columns: new[] { "ShlEnergyUnitId", "ErrorCode", "ErrorColor", "ErrorText", "ErrorTextEn", "Name" },
@@ -135,6 +137,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     { (short)21, 0, "#000000", "Grad Celsius", "Degrees Celcius", "°C" },
                     { (short)22, 0, "#000000", "Prozent", "Percent", "%" }
                 });
+
+            migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
             // Indexes the foreign key column so lookups of devices by unit, and the NoAction check
             // on unit deletion, avoid full scans.
