@@ -152,7 +152,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             internal void vbv(EntityTypeBuilder b)
             {
-                _ = b.HasOne(nameof(DeviceEnergyMobilosDmg), "Energy").WithOne("MobilosDmg").HasForeignKey("device_energy_id", "device_energy_id").HasConstraintName("FK_Device_Energy_Data_Mobilos_Dmg_Storage_Journal_Energy_Device_~").OnDelete(DeleteBehavior.Cascade);
+                _ = b.HasOne(nameof(DeviceEnergyMobilosDmg), "Energy").WithOne("MobilosDmg").HasForeignKey(nameof(DeviceEnergyMobilosDmg), "device_energy_id").HasConstraintName("FK_Device_Energy_Data_Mobilos_Dmg_Storage_Journal_Energy_Device_~").OnDelete(DeleteBehavior.Cascade);
                 _ = b.HasOne(nameof(StorageJournalEnergyDevice), "Device").WithMany("Energy_Storage").HasForeignKey("device_id").HasConstraintName("FK_Storage_Journal_Energy_Device_Device_Id").OnDelete(DeleteBehavior.Cascade);
             }
 
