@@ -37,7 +37,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .WithMany("EnergyDevices")
                     .HasForeignKey("AmSchiebeCounter");
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "HorizontLowDevice")
-                    .WithMany("EnergyDevices")
+                    .WithMany()
                     .HasForeignKey("HorizontLow")
                     .OnDelete(DeleteBehavior.Cascade);
             }
@@ -51,7 +51,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 // convention. Later migrations that drop or alter this key must use exactly this
                 // name.
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "DeviceR8Counter")
-                    .WithMany("R8")
+                    .WithMany()
                     .HasForeignKey("R8CounterId")
                     .HasConstraintName("FK_EnergyDevices_Devices_R8CounterId")
                     .OnDelete(DeleteBehavior.Cascade);
@@ -67,11 +67,11 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("RefShl")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "Shl2Device")
-                    .WithMany("EnergyDevices")
+                    .WithMany()
                     .HasForeignKey("RefShl2")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "Shl3Device")
-                    .WithMany("EnergyDevices")
+                    .WithMany()
                     .HasForeignKey("RefShl3")
                     .OnDelete(DeleteBehavior.Cascade);
             }
@@ -111,7 +111,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 // The explicit name keeps the "Fk_" spelling. Scripts or migrations that look the
                 // constraint up by name must match it exactly, including case.
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "MinuteDevice")
-                    .WithMany("EnergyPeriodicDateTimeTelegramHourDevice")
+                    .WithMany()
                     .HasForeignKey("MinuteId")
                     .HasConstraintName("Fk_EnergyPeriodicDateTimeTelegrams_Devices_MinuteId")
                     .OnDelete(DeleteBehavior.Cascade);
@@ -123,7 +123,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("DateId")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "DayDevice")
-                    .WithMany("PeriodicDateTimeTelegramDateDevice")
+                    .WithMany()
                     .HasForeignKey("DayId")
                     .OnDelete(DeleteBehavior.Cascade);
             }
@@ -138,7 +138,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("HohesTarif2Id")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "NiedrigesTarif2Device")
-                    .WithMany("PeriodicDateTimeTelegramHohesTarif2Device")
+                    .WithMany()
                     .HasForeignKey("NiedrigesTarif2Id")
                     .OnDelete(DeleteBehavior.Cascade);
 
@@ -219,7 +219,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasConstraintName("Fk_TimeTelegram_DayTimeT28_Devices_DayTimeT28Id")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "Increase_tDay")
-                    .WithMany("PeriodicTelegramVOnd1_16Times")
+                    .WithMany()
                     .HasForeignKey("Increase_tDay")
                     .HasConstraintName("Fk_TimeTelegram_Increase_tDay_Devices_Increase_tDayId")
                     .OnDelete(DeleteBehavior.Cascade);
@@ -245,7 +245,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void vct(EntityTypeBuilder b)
             {
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "DeviceToCheckNavigation")
-                    .WithMany("PlausibilitycheckDeviceToAdjustNavigation")
+                    .WithMany()
                     .HasForeignKey("DeviceToCheck")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "DeviceToAdjustNavigation")
@@ -253,7 +253,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("DeviceToAdjust")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "DeviceToWarnNavigation")
-                    .WithMany("PlausibilitycheckDeviceToAdjustNavigation")
+                    .WithMany()
                     .HasForeignKey("DeviceToWarn");
                 b.HasOne("YOUVI.Database.DAL.Models.Uiface", "UifaceNavigation")
                     .WithMany("PlausibilitycheckDeviceToAdjustNavigation")
