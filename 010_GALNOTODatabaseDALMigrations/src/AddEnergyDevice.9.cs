@@ -382,9 +382,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     // it is deleted when that battery is deleted.
                     table.ForeignKey(
                         name: "FK_driver_group_BatteryEntity_Index",
-                        column: x => x.battery_index,
+                        column: x => x.battery_guid,
                         principalTable: "battery",
-                        principalColumn: "index",
+                        principalColumn: "id",
                         onDelete: ReferentialAction.Cascade);
                     // This is the same shared-key rule for driver groups: the group's id is its
                     // energy_device id, and the row goes away when that row is deleted.
