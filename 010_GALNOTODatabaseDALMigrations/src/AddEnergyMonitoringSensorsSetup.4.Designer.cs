@@ -297,10 +297,15 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
 
+                    b.Property<int?>("OutputRegisterID")
+                        .HasColumnType("int");
+
                     b.Property<uint?>("Value")
                         .HasColumnType("int unsigned");
 
                     b.HasKey("ID");
+
+                    b.HasIndex("OutputRegisterID");
 
                     b.ToTable("SampleByteInt32");
                 });
@@ -456,9 +461,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.OutputRegister", "OutputRegister")
                         .WithMany()
-                        .HasForeignKey("ID")
-                        .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .HasForeignKey("OutputRegisterID");
 
                     b.Navigation("OutputRegister");
                 });
