@@ -838,7 +838,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<double>("Value")
                         .ValueGeneratedOnAdd()
-                        .HasDefaultValue(0.1)
+                        .HasDefaultValue(0.0)
                         .HasColumnType("double");
 
                     b.HasKey("DeviceValueHistoryTelegramId");
