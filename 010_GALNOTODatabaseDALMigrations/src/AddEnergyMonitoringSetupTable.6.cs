@@ -10,7 +10,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(YouviEntities))]
     [Migration("20250317141100_AddEnergyMonitoringSetupTable")]
-    public class AddEnergyMonitoringSetupTable : Migration
+    public partial class AddEnergyMonitoringSetupTable : Migration
     {
     }
 }
