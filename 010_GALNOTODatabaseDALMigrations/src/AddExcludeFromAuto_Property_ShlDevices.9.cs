@@ -161,6 +161,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb3");
 
+            migrationBuilder.CreateIndex(
+                name: "IX_tbldeviceinfo_vendor",
+                table: "tbldeviceinfo",
+                column: "vendor");
+
             migrationBuilder.InsertData(
                 table: "tbldeviceinfo",
                 columns: new[] { "id", "name", "vendor" },
