@@ -64,21 +64,21 @@ namespace GALNOTO.Database.DAL.Migrations
                    fir_variabletype = table.Column<int>(nullable: false),
                    fiu_editplacetype = table.Column<int>(nullable: false),                   
                    fiu_order = table.Column<int>(nullable: false),
-                   fivc_title = table.Column<string>(maxLength: 550, nullable: false),
-                   fivc_description = table.Column<string>(maxLength: 1000, nullable: false),
+                   fivc_title = table.Column<string>(maxLength: 550, nullable: false, defaultValue: ""),
+                   fivc_description = table.Column<string>(maxLength: 1000, nullable: false, defaultValue: ""),
                    fid_low = table.Column<double>(maxLength: 22, nullable: true),
                    fid_high = table.Column<double>(maxLength: 22, nullable: true),
                    fiu_resulttype = table.Column<int>(nullable: false),
                    fiu_resultoffset = table.Column<int>(maxLength: 11, nullable: false),
                    fib_mandatory = table.Column<bool>(nullable: false),
                    fib_multiple = table.Column<bool>(nullable: false),
-                   fib_ondisplay = table.Column<bool>(nullable: false),
+                   fib_ondisplay = table.Column<bool>(nullable: false, defaultValue: false),
                    fiu_onboard = table.Column<int>(nullable: true),
                    fiu_template = table.Column<int>(nullable: true),
                    fiu_device = table.Column<int>(nullable: true),
                    fir_language = table.Column<int>(nullable: true),
                    fib_deleted = table.Column<bool>(nullable: false),
-                   fib_state = table.Column<bool>(nullable: false)
+                   fib_state = table.Column<bool>(nullable: false, defaultValue: false)
                },
                constraints: table =>
                {
@@ -465,7 +465,7 @@ namespace GALNOTO.Database.DAL.Migrations
                    fir_paramsourcetype = table.Column<int>(nullable: false),
                    fir_paramvaluedatatype = table.Column<int>(nullable: false),
                    fir_paramvaluesource = table.Column<int>(nullable: false),
-                   fiu_paramvalue = table.Column<string>(maxLength: 184, nullable: false)
+                   fiu_paramvalue = table.Column<string>(maxLength: 184, nullable: true)
                },
                constraints: table =>
                {
@@ -475,7 +475,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // The "fiu_function N" notes only group the rows for reading, and the second column
             // holds the function id each parameter belongs to. Several rows put null into
-            // fiu_paramvalue, which the table declares as not null.
+            // fiu_paramvalue, which the table allows.
             migrationBuilder.InsertData("tblu_flattengroupfunctionparams",
                 new string[]{
                     "fiu_flattengroupfunctionparams",
