@@ -235,7 +235,7 @@ namespace GALNOTO.Database.DAL.Migrations
             
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DataPoint", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
+                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapointNavigation")
                         .WithMany()
                         .HasForeignKey("DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
                         .OnDelete(DeleteBehavior.Cascade)
@@ -256,7 +256,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasOne("YOUVI.Database.DAL.Models.Device", "hardware_iddeviceNavigation")
                         .WithMany("InverseHardware_iddeviceNavigation")
-                        .HasForeignKey("hardware_iddevice")
+                        .HasForeignKey("hardware_iddevice_hardware")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
