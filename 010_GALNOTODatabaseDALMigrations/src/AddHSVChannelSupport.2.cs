@@ -103,7 +103,7 @@ public partial class AddHSVChannelSupport : Migration
                     DynDeviceId = table.Column<int>(nullable: false),
                     Id = table.Column<int>(nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    GroupeOrder = table.Column<int>(nullable: true),
+                    GroupeOrder = table.Column<int>(nullable: false),
                     Name = table.Column<string>("varchar(177)", maxLength: 177, nullable: true),
                     SensorName = table.Column<string>("varchar(178)", maxLength: 178, nullable: true),
                     SettableName = table.Column<string>("varchar(163)", maxLength: 163, nullable: true)
@@ -111,8 +111,8 @@ public partial class AddHSVChannelSupport : Migration
                 constraints: table =>
                 {
                     // In the restored layout, each device can hold only one group per GroupeOrder
-                    // value. Since GroupeOrder is part of the key, it cannot hold null here, even
-                    // though the column itself is declared nullable.
+                    // value. Since GroupeOrder is part of the key, it cannot hold null here, so
+                    // the column itself is declared not nullable.
                     table.PrimaryKey(
                         "PK_tblValueGroup",
                         x => new { x.DynDeviceId, x.GroupeOrder });
