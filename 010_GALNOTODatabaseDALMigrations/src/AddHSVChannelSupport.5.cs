@@ -44,8 +44,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
-            // This table declares no primary key or index. Lookups by hsvGroupId therefore scan
-            // the table.
+            // This table declares a primary key on hsvId but no index on hsvGroupId. Lookups by
+            // hsvGroupId therefore scan the table.
             migrationBuilder.CreateTable(
                 name: "youvi_hsv",
                 columns: table => new
@@ -55,6 +55,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     name = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     hsvGroupId = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_youvi_hsv", x => x.hsvId);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
         }
