@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Location and State use custom column type names. The column type is taken exactly as
+            // Location and State store their enum names as varchar(100). The column type is taken exactly as
             // written, so the server must accept these names when the table is created.
             migrationBuilder.CreateTable(
                 name: "ShlDevices",
@@ -21,9 +21,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     Name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: true),
                     Description = table.Column<string>(type: "longtext", nullable: true),
                     LocationId = table.Column<int>(type: "int", nullable: false),
-                    Location = table.Column<string>(type: "LocationEnum", maxLength: 100, nullable: false),
+                    Location = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false),
                     DeviceStorageIndex = table.Column<int>(type: "int", nullable: false),
-                    State = table.Column<string>(type: "LoadStateEnum", maxLength: 100, nullable: false),
+                    State = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false),
                     HasError = table.Column<sbyte>(type: "tinyint", nullable: false)
                 },
                 constraints: table =>
