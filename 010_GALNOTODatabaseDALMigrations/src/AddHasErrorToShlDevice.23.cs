@@ -29,11 +29,16 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Down drops the column, so every stored has_error value is lost; log row 8 stays
-            // behind.
+            // Down drops the column, so every stored has_error value is lost; log row 8 is
+            // removed as well.
             migrationBuilder.DropColumn(
                 name: "has_error",
                 table: "shl_device");
+
+            migrationBuilder.DeleteData(
+                table: "_log_migration",
+                keyColumn: "id",
+                keyValue: 8);
         }
     }
 }
