@@ -12,7 +12,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20221014101611_AddDisplayMode")]
-    public class AddHasErrorToShlDevice : Migration
+    public partial class AddHasErrorToShlDevice : Migration
     {
     }
 }
