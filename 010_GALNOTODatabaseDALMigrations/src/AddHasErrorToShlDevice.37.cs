@@ -129,7 +129,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     Name = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false)
                         .Annotation("MySql:CharSet", "utf8"),
                     BelriniaIndex = table.Column<int>(name: "Belrinia_Index", type: "int(11)", nullable: false),
-                    Description = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: true)
+                    Description = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: true)
                         .Annotation("MySql:CharSet", "utf8"),
                     Type = table.Column<int>(type: "int(10) unsigned", nullable: false),
                     ValueType = table.Column<int>(name: "Value_Type", type: "int(10) unsigned", nullable: false),
