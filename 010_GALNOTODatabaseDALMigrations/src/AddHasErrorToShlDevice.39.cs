@@ -766,10 +766,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(170)
                         .HasColumnType("varchar(170)");
 
-                    // The snapshot maps this flag as ulong over bit, while Up creates it as
-                    // tinyint(1). The next migration is diffed against this mapping.
-                    b.Property<ulong>("hasError")
-                        .HasColumnType("bit");
+                    // The snapshot maps this flag as bool over tinyint(1), matching the column Up
+                    // creates. The next migration is diffed against this mapping.
+                    b.Property<bool>("hasError")
+                        .HasColumnType("tinyint(1)");
 
                     b.HasKey("LineNumber");
 
