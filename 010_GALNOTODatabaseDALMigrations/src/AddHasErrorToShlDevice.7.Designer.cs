@@ -1566,6 +1566,10 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("ShlDevice", b =>
                 {
+                    b.Property<int>("ShlDeviceID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int");
+
                     b.Property<int?>("DeviceID")
                         .HasColumnType("int");
 
@@ -1578,6 +1582,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<int?>("secureKeyId")
                         .HasColumnType("int");
+
+                    b.HasKey("ShlDeviceID");
 
                     b.HasIndex("DeviceID");
 
