@@ -41,7 +41,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     device_value_change_id = table.Column<int>(nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    datetime = table.Column<DateTime>(nullable: false, computedColumnSql: "CURRENT_TIMESTAMP"),
+                    datetime = table.Column<DateTime>(nullable: false, defaultValueSql: "CURRENT_TIMESTAMP"),
                     value = table.Column<string>(maxLength: 100, nullable: false),
                     number_of_hits = table.Column<int>(nullable: false),
                     device_id = table.Column<int>(nullable: false),
