@@ -3,9 +3,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations;
 
-[DbContext(typeof(GalnotoEntities))]
-[Migration("20230908130657_AddHvacContrModeDeviceAction")]
-public class AddHvacContrModeDeviceAction : Migration
+public partial class AddHvacContrModeDeviceAction : Migration
 {
 	protected override void Up(MigrationBuilder migrationBuilder)
 	{
