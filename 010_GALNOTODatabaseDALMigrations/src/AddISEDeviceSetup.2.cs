@@ -147,7 +147,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("GALNOTO.Database.DAL.Models.RegisteredDevice", "Device")
                         .WithOne("ISEDeviceSetup")
-                        .HasForeignKey("GALNOTO.Database.DAL.Models.RegisteredDevice", "Id")
+                        .HasForeignKey("GALNOTO.Database.DAL.Models.ISEDeviceSetup", "DeviceId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
