@@ -19,13 +19,13 @@ namespace GALNOTO.Database.DAL.Migrations
                     ID_tb_iseReaderConfigSetting = table.Column<int>(type: "int(11)", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     NumReader = table.Column<int>(type: "int(11)", nullable: false),
-                    IPAddress_NetworkMask = table.Column<ulong>(type: "bit(1)", nullable: true),
+                    IPAddress_NetworkMask = table.Column<ulong>(type: "bit(64)", nullable: true),
                     ID_tb_iseCommunicationInterface = table.Column<int>(type: "int(11)", nullable: false),
                     Enable = table.Column<bool>(type: "bit(1)", nullable: true),
                     ID_tb_extIoCluster = table.Column<int>(type: "int(11)", nullable: false),
                     LastEditTimestamp = table.Column<DateTime>(type: "datetime", nullable: true),
                     Description = table.Column<string>(type: "varchar(45)", maxLength: 45, nullable: false),
-                    IPAddress_Gateway = table.Column<ulong>(type: "bit(1)", nullable: true)
+                    IPAddress_Gateway = table.Column<ulong>(type: "bit(64)", nullable: true)
                 },
                 constraints: table =>
                 {
@@ -33,12 +33,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySQL:CharSet", "utf8");
 
-            // This inserts a default row with key 0. Only the three listed columns are given, so
+            // This inserts a default row with key 0. Only the five listed columns are given, so
             // the nullable columns stay NULL.
             migrationBuilder.InsertData(
                 table: "tb_iseReaderConfigSetting",
-                columns: new[] { "ID_tb_iseReaderConfigSetting", "NumReader", "Description" },
-                values: new object[] { 0, 0, "Ohne Daten" });
+                columns: new[] { "ID_tb_iseReaderConfigSetting", "NumReader", "ID_tb_iseCommunicationInterface", "ID_tb_extIoCluster", "Description" },
+                values: new object[] { 0, 0, 0, 0, "Ohne Daten" });
 
             // Each cluster belongs to one reader config setting through
             // ID_tb_iseReaderConfigSetting. ClusterNumber and ClusterType are required.
@@ -64,8 +64,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // 'Input' or 'Output'.
             migrationBuilder.InsertData(
                 table: "tb_extIoCluster",
-                columns: new[] { "ClusterType", "ID_tb_extIoCluster", "ClusterNumber", "Description" },
-                values: new object[] { "Input", 0, 0, "Input" });
+                columns: new[] { "ClusterType", "ID_tb_extIoCluster", "ID_tb_iseReaderConfigSetting", "ClusterNumber", "Description" },
+                values: new object[] { "Input", 0, 0, 0, "Input" });
 
             migrationBuilder.CreateTable(
                 name: "tb_extIoCommunicationInterface",
