@@ -39,7 +39,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     HasError = table.Column<DeviceHasError>(name: "Has-Error", type: "int", nullable: false, comment: "Potential last error message"),
-                    Identifier = table.Column<byte>(type: "tinyint", nullable: false, comment: "Identifier within the YouVie system")
+                    Identifier = table.Column<int>(type: "int", nullable: false, comment: "Identifier within the YouVie system")
                 },
                 constraints: table =>
                 {
