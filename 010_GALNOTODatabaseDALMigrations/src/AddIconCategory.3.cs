@@ -7,7 +7,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20200911080756_AddIconCategory")]
-    public class AddIconCategory : Migration
+    public partial class AddIconCategory : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
