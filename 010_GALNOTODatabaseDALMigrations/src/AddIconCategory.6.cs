@@ -110,6 +110,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_db_peak_profile_data_source_groups", x => x.group_name);
                     // This foreign key uses Cascade, so deleting a profile also deletes its
                     // data-source groups. Rows with a null fk_profile_number are not tied to any
                     // profile and survive.
