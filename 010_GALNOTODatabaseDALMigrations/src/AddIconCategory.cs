@@ -51,22 +51,22 @@ namespace GALNOTO.Database.DAL.Migrations
             // match.
             migrationBuilder.InsertData(
                 table: "icons_category",
-                columns: new[] { "id", "sort", "category" },
-                values: new object[] { 1, (short)1, "PLC/Laser" });
+                columns: new[] { "id", "category" },
+                values: new object[] { 1, "PLC/Laser" });
 
             // This is the second category, id 2. Element types 25 to 48 and several of the new
             // rows point to it.
             migrationBuilder.InsertData(
                 table: "icons_category",
-                columns: new[] { "id", "sort", "category" },
-                values: new object[] { 2, (short)1, "Drinks/Free" });
+                columns: new[] { "id", "category" },
+                values: new object[] { 2, "Drinks/Free" });
 
             // This is the third category, id 3. It also backs the default given to the sort
             // column, so existing rows left without an update still have a valid target.
             migrationBuilder.InsertData(
                 table: "icons_category",
-                columns: new[] { "id", "sort", "category" },
-                values: new object[] { 3, (short)1, "ROAR" });
+                columns: new[] { "id", "category" },
+                values: new object[] { 3, "ROAR" });
 
             // Element types 1 to 24 go to category 1. Each update sets a single row by its id. If
             // that id does not exist, nothing changes and no error is raised, so a gap only shows
