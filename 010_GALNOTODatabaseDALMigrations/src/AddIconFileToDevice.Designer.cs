@@ -235,7 +235,7 @@ namespace GALNOTO.Database.DAL.Migrations
             
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DataPoint", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
+                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapointNavigation")
                         .WithMany()
                         .HasForeignKey("DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
                         .OnDelete(DeleteBehavior.Cascade)
@@ -249,14 +249,14 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.Device", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.Device", "IcoFile")
+                    b.HasOne("YOUVI.Database.DAL.Models.IconInformation", "IcoFile")
                         .WithMany("Devices")
                         .HasForeignKey("icon_file_id")
                         .OnDelete(DeleteBehavior.SetNull);
 
                     b.HasOne("YOUVI.Database.DAL.Models.Device", "hardware_iddeviceNavigation")
                         .WithMany("InverseHardware_iddeviceNavigation")
-                        .HasForeignKey("hardware_iddevice")
+                        .HasForeignKey("hardware_iddevice_hardware")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
