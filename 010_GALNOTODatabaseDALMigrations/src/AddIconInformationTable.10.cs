@@ -123,7 +123,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "FGId",
                         onDelete: ReferentialAction.NoAction);
                     table.ForeignKey(
-                        name: "FK_Icon_FunctionGroup",
+                        name: "FK2_Icon_FunctionGroup2",
                         column: x => x.FunctionGroupId2,
                         principalTable: "FunctionGroup",
                         principalColumn: "FGId",
