@@ -244,7 +244,7 @@ namespace GALNOTO.Database.DAL.Migrations
             
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DataPoint", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
+                    b.HasOne("YOUVI.Database.DAL.Models.DeviceToDeviceToDataPointRelation", "DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapointNavigation")
                         .WithMany()
                         .HasForeignKey("DeviceToDeviceToDataPointRelationIddeviceToDeviceToDatapoint")
                         .OnDelete(DeleteBehavior.Cascade)
