@@ -24,7 +24,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8mb3")
                         .Annotation("MySql:Collation", "utf8mb3_general_ci")
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    description = table.Column<string>(type: "varchar(22)", maxLength: 22, nullable: false)
+                    description = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb3")
                         .Annotation("MySql:Collation", "utf8mb3_general_ci"),
                     position = table.Column<ulong>(type: "bigint(20) unsigned", nullable: false, defaultValue: 0ul),
