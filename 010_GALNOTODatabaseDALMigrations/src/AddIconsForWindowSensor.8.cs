@@ -1383,8 +1383,6 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasForeignKey("NotificationSettingsNotificationCategoryId")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
-
-                    b1.Navigation("Timeouts");
                 });
 
                 b.Navigation("Timeouts");
