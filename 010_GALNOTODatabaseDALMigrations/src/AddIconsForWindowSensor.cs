@@ -8,8 +8,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20250401075412_AddIconsForWindowSensor")]
     public partial class AddIconsForWindowSensor : Migration
     {
         /// <inheritdoc />
