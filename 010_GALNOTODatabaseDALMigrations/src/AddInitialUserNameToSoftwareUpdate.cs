@@ -42,6 +42,11 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DeleteData(
+                table: "_log_migration",
+                keyColumn: "id",
+                keyValue: 9);
+
             migrationBuilder.DropColumn(
                 name: "initial_user",
                 table: "software_update");
