@@ -96,6 +96,15 @@ namespace GALNOTO.Database.DAL.Migrations
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropForeignKey(name: "FK_shldevice_shldatablock1", table: "shldevice");
+            migrationBuilder.DropForeignKey(name: "FK_shldatablockentry_datasecbase1", table: "shldatablockentry");
+            migrationBuilder.DropForeignKey(name: "FK_patternmap_chn", table: "patternmap");
+            migrationBuilder.DropForeignKey(name: "FK_patternmap_shldatablock1", table: "patternmap");
+            migrationBuilder.DropForeignKey(name: "FK_patternmap_shldevice", table: "patternmap");
+            migrationBuilder.DropForeignKey(name: "FK_relziece_cmfflat1", table: "relziece");
+            migrationBuilder.DropForeignKey(name: "FK_relziece_shldevice1", table: "relziece");
+            migrationBuilder.DropForeignKey(name: "FK_relziece_shldevice2", table: "relziece");
+
             migrationBuilder.AddForeignKey(
                 name: "FK_relziece_cmfflat",
                 table: "relziece",
@@ -384,7 +393,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalColumn: "Ety_oid");
 
             migrationBuilder.AddForeignKey(
-                name: "FK_Tls_SrcEqu",
+                name: "FK_TlsF_SrcEqu",
                 table: "timeslotflat",
                 column: "TlsF_SrcEqu_oid_ref",
                 principalTable: "equation",
