@@ -25,7 +25,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 // possible target for foreign keys, so it must stay required and can't change once
                 // other rows point at it.
                 b.HasAlternateKey("IsActive").HasName("DeviceValueChangeHistory_Ids_and_IsActive_index");
-                b.Property<short?>("Timestamp").HasColumnType("timestamp");
+                b.Property<System.DateTime?>("Timestamp").HasColumnType("timestamp");
                 b.HasKey("DeviceId");
                 b.Property<string>("Value").HasMaxLength(36);
                 b.ToTable("DeviceValueChange");
@@ -145,7 +145,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         ReadingGroupID = ((string) null)
                     }
                 });
-                b.Property<string>("ReadingGroupID").IsRequired(true).HasMaxLength(36);
+                b.Property<string>("ReadingGroupID").IsRequired(false).HasMaxLength(36);
             }
 
             internal void wpg(EntityTypeBuilder b)
@@ -171,7 +171,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     }
                 });
                 b.ToTable("HousingEnvironmentType");
-                b.Property<string>("Name").IsRequired(true).HasMaxLength(50);
+                b.Property<string>("Name").IsRequired(false).HasMaxLength(50);
             }
 
             internal void wph(EntityTypeBuilder b)
