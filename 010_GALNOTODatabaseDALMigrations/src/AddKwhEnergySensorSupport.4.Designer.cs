@@ -44,7 +44,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceReferenceBuilder relation = b.HasOne("YOUVI.Database.DAL.Models.DeviceOperationalTelemetry", "DeviceOperationalTelemetry").WithOne("DeviceOperationalRunData");
                 string dependentType = "DeviceOperationalTelemetryId";
                 string[] foreignKey = new string[1];
-                foreignKey[0] = "DeviceOperationalTelemetry";
+                foreignKey[0] = "DeviceOperationalTelemetryId";
                 Microsoft.EntityFrameworkCore.RelationalForeignKeyBuilderExtensions.HasConstraintName(relation.HasForeignKey(dependentType, foreignKey), "FK_deviceoperationalrundata_deviceoperationaltelemetry_Devic~").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade);
                 Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceCollectionBuilder secondRelation = b.HasOne("YOUVI.Database.DAL.Models.DeviceOperationalTelemetry", "DeviceOperationalRunDataPresnceTelemetry").WithMany("DeviceOperationalRunsData");
                 string[] secondForeignKey = new string[1];
