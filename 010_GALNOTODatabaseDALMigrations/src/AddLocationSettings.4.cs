@@ -6,8 +6,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20200109100048_AddLocationSettings")]
     public partial class AddLocationSettings : Migration
     {
         /// <summary>
