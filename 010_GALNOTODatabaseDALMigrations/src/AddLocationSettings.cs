@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20200109100048_AddLocationSettings")]
-    public class AddLocationSettings : Migration
+    public partial class AddLocationSettings : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
