@@ -14,14 +14,13 @@ namespace GALNOTO.Database.DAL.Migrations
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing rows are filled with DateTime.MinValue. This year-1 value is outside the
-            // range MySQL TIMESTAMP accepts, so the server may reject it or store it as zero,
-            // depending on SQL mode.
-            migrationBuilder.AddColumn<DateTime>(name: "LastModifiedAt", table: "SettingsConfigurationSet", type: "TIMESTAMP(6)", nullable: false, defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
-            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "Scene", type: "TIMESTAMP(6)", nullable: false, defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
-            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "ScenePreset", type: "TIMESTAMP(6)", nullable: false, defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
-            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "PanelPluginDefinition", type: "TIMESTAMP(6)", nullable: false, defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
-            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "IconData", type: "TIMESTAMP(6)", nullable: false, defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+            // Existing rows are filled with the current server time when the column is added,
+            // which lies within the range MySQL TIMESTAMP accepts.
+            migrationBuilder.AddColumn<DateTime>(name: "LastModifiedAt", table: "SettingsConfigurationSet", type: "TIMESTAMP(6)", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP(6)");
+            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "Scene", type: "TIMESTAMP(6)", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP(6)");
+            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "ScenePreset", type: "TIMESTAMP(6)", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP(6)");
+            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "PanelPluginDefinition", type: "TIMESTAMP(6)", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP(6)");
+            migrationBuilder.AddColumn<DateTime>(name: "ModificationDate", table: "IconData", type: "TIMESTAMP(6)", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP(6)");
         }
 
         /// <summary>
