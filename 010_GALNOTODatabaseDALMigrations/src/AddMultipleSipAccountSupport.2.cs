@@ -76,6 +76,7 @@ namespace GALNOTO.Database.DAL.Migrations
 		        {
 		            b.Property<int>("DoorIntercomDeviceSetupId");
 		            b.Property<int>("PanelId");
+		            b.HasKey("DoorIntercomDeviceSetupId", "PanelId");
 		            // This entity maps onto the link table that Up creates, so its two columns
 		            // must keep matching that table.
 		            b.ToTable("DoorIntercomDeviceSetupBase");
@@ -117,7 +118,6 @@ namespace GALNOTO.Database.DAL.Migrations
 		        {
 		            b.HasOne("YOUVI.Database.DAL.Models.Base.BaseDevice", null).WithMany("ValuesTypes").HasForeignKey("Id").OnDelete(DeleteBehavior.Cascade)
 		                .IsRequired();
-		            b.Navigation("ValuesTypes");
 		        });
 		    modelBuilder.Entity("YOUVI.Database.DAL.Models.BlockingByDevice", delegate(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		        {
@@ -153,7 +153,7 @@ namespace GALNOTO.Database.DAL.Migrations
 		        {
 		            // This is a one-to-one relation whose dependent key is DeviceId. Deleting a
 		            // BaseDevice removes its ToP4Device row.
-		            b.HasOne("YOUVI.Database.DAL.Models.Base.BaseDevice", "Device").WithOne("ToP4").HasForeignKey("YOUVI.Database.DAL.Models.ToP4.ToP4Device", "DeviceId")
+		            b.HasOne("YOUVI.Database.DAL.Models.Base.BaseDevice", "Device").WithOne("ToP4").HasForeignKey("YOUVI.Database.DAL.Models.ToP4Device", "DeviceId")
 		                .OnDelete(DeleteBehavior.Cascade)
 		                .IsRequired();
 		            b.Navigation("Device");
@@ -161,6 +161,7 @@ namespace GALNOTO.Database.DAL.Migrations
 		    modelBuilder.Entity("YOUVI.Database.DAL.Models.Base.BaseDevice", delegate(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		        {
 		            b.Navigation("ToP4");
+		            b.Navigation("ValuesTypes");
 		        });
 		    modelBuilder.Entity("YOUVI.Database.DAL.Models.Telegram", delegate(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		        {
