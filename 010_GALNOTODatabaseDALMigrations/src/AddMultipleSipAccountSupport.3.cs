@@ -64,7 +64,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "secc_device_id",
                 table: "shl_device",
                 type: "int(11)",
-                nullable: false,
+                nullable: true,
                 comment: "Foreign Key referencing Message Broker ( Connect Assistent)")
                 .Annotation("MySql:CharSet", "latin1")
                 .Annotation("Relational:Collation", "latin1_swedish_ci");
