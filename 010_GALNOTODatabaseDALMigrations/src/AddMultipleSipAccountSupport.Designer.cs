@@ -530,9 +530,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 b.Property<int>("LogHeaderValueId");
 
-                b.Property<string>("LogMessageId")
-                    .IsRequired()
-                    .HasColumnType("nvarchar(200)");
+                b.Property<int>("LogMessageId");
 
                 b.HasKey("Id");
 
