@@ -26,6 +26,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int(11)");
 
+                    b.Property<int>("ClusterId")
+                        .HasColumnType("int(11)");
+
                     b.Property<string>("Description")
                         .HasMaxLength(500)
                         .HasColumnType("varchar(500) CHARACTER SET utf8mb4");
