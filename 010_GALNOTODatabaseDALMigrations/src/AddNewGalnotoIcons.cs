@@ -140,6 +140,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // Seed rows for Icon. Every IconCategoryId used here (1, 2 or 3) must exist in the
             // IconCategory seed, because the foreign key added at the end of Up checks existing
             // rows when it is created.
+            // NO_AUTO_VALUE_ON_ZERO keeps the explicit IconId 0 as 0 instead of a generated id.
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "Icon",
                 columns: new[] { "IconId", "IconCategoryId", "IconCode", "IconFontFamily", "IconFontStyle", "IconFontType", "IconFontVersion", "IconFontWeight", "IconMapping", "IconName", "IsPLCVisu" },
@@ -191,9 +193,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 168, 2, 58815uL, 0, 0, 1, 2, 0, "local_printshop", "local_printshop", 0 },
                     { 169, 2, 61802uL, 0, 0, 1, 2, 0, "sink", "sink", 0 },
                     { 170, 2, 61860uL, 0, 0, 1, 2, 0, "toilet", "toilet", 0 },
-                    { 175, 2, 61021uL, 0, 0, 1, 2, 0, "visibility_off", "visibility_off", 0 },
-                    { 143, 2, 57582uL, 0, 0, 1, 2, 0, "cast", "cast", 0 },
-                    { 144, 2, 61861uL, 0, 0, 1, 2, 0, "toys", "toys", 0 },
                     { 145, 3, 60229uL, 0, 0, 1, 2, 0, "clear_all", "clear_all", 0 },
                     { 164, 2, 61390uL, 0, 0, 1, 2, 0, "app_badging", "app_badging", 0 },
                     { 157, 2, 59140uL, 0, 0, 1, 2, 0, "interests", "interests", 0 },
@@ -337,10 +336,11 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 177, 2, 57501uL, 0, 0, 0, 2, 0, "cancel_presentation", "cancel_presentation", 0 },
                     { 178, 2, 59725uL, 0, 0, 0, 2, 0, "drag_handle", "drag_handle", 0 },
                     { 179, 2, 59229uL, 0, 0, 0, 3, 0, "notifications_active", "notifications_active", 0 },
-                    { 137, 2, 59554uL, 0, 0, 1, 2, 0, "music_cast", "music_cast", 0 },
                     { 138, 2, 59939uL, 0, 0, 0, 2, 0, "perm_scan_wifi", "perm_scan_wifi", 0 },
                     { 160, 2, 57891uL, 0, 0, 1, 2, 0, "dialer_sip", "dialer_sip", 0 }
                 });
+
+            migrationBuilder.Sql("SET SESSION sql_mode = TRIM(BOTH ',' FROM REPLACE(CONCAT(',', @@SESSION.sql_mode, ','), ',NO_AUTO_VALUE_ON_ZERO,', ','));");
 
             // The first of three inserts into IconCategoryAssignment. The three together form one
             // seed set and share the composite primary key, so a pair may occur only once across
@@ -730,7 +730,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 3, 189 },
                     { 1, 190 },
                     { 3, 190 },
-                    { 1, 182 },
                     { 3, 182 },
                     { 1, 181 },
                     { 3, 181 },
@@ -758,7 +757,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 2, 190 },
                     { 1, 191 },
                     { 2, 191 },
-                    { 1, 191 },
                     { 3, 191 },
                     { 1, 183 },
                     { 3, 183 },
@@ -877,8 +875,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: new[] { "IconCategoryId", "IconId" },
                 values: new object[,]
                 {
-                    { 1, 122 },
-                    { 3, 122 },
                     { 1, 121 },
                     { 3, 121 },
                     { 1, 120 },
@@ -1445,7 +1441,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 2, 190 },
                     { 1, 191 },
                     { 2, 191 },
-                    { 1, 191 },
                     { 3, 191 },
                     { 1, 190 },
                     { 3, 190 },
