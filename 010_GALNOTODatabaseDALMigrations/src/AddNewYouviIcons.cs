@@ -131,7 +131,7 @@ namespace GALNOTO.Database.DAL.Migrations
                                  
             migrationBuilder.Sql(@"INSERT INTO YOUVI.ImageType VALUES (159,'cfgImageNameStepMevious4','Step 3', 1,5, 5, (SELECT * FROM YOUVI.FileNames WHERE IdFileNames='option_one'), 0, null,0);", suppressTransaction: false);
 
-            migrationBuilder.Sql(@"INSERT INTO YOUVI.StateOutput VALUES ( 159,9,6, 30, 9,'YOUVI',current_timestamp,'YOUVI',current_timestamp);", suppressTransaction: false);
+            migrationBuilder.Sql(@"INSERT INTO YOUVI.StateOutput VALUES ( 159,9,9, 30, 9,'YOUVI',current_timestamp,'YOUVI',current_timestamp);", suppressTransaction: false);
             migrationBuilder.Sql(@"INSERT INTO YOUVI.StateOutput VALUES ( 159,33,9, 5, 5,'YOUVI',current_timestamp,'YOUVI',current_timestamp);", suppressTransaction: false);
                                  
             // 'Home' is the only icon in this migration whose fourth ImageType value is 2.
