@@ -20,7 +20,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// seed data must carry its own key values. Changing those ids later makes the migration
         /// rewrite the rows.
         /// </summary>
-        internal void qeb(EntityTypeBuilder b) { b.Property<Int32>("CviId").ValueGeneratedOnAdd();b.Property<short>("CavId").HasColumnType("varchar(32)");b.HasData(new { CviId = 1, CavId = (short)1, CvtIdent = "NUM_OFFBOARD"},new { CviId = 2, CavId = (short)1, CvtIdent = "LIMIT_MANTLE_POSITION"},new { CviId = 3, CavId = (short)1, CvtIdent = "LIMIT_POLISHED_ROD_FULLY_UP"});b.Property<string>("CvtIdent").IsRequired().HasMaxLength(64);b.HasKey("CviId");b.ToTable("ClbVarIdentificator");}
+        internal void qeb(EntityTypeBuilder b) { b.Property<Int32>("CviId").ValueGeneratedOnAdd();b.Property<short>("CavId").HasColumnType("varchar(32)").HasConversion<string>();b.HasData(new { CviId = 1, CavId = (short)1, CvtIdent = "NUM_OFFBOARD"},new { CviId = 2, CavId = (short)1, CvtIdent = "LIMIT_MANTLE_POSITION"},new { CviId = 3, CavId = (short)1, CvtIdent = "LIMIT_POLISHED_ROD_FULLY_UP"});b.Property<string>("CvtIdent").IsRequired().HasMaxLength(64);b.HasKey("CviId");b.ToTable("ClbVarIdentificator");}
 
         #pragma warning disable
         /// <summary>
@@ -84,7 +84,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <summary>
         /// MoreDecimals is the key here. Both seeded rows carry the same UnitOfMeasure value of 0.
         /// </summary>
-        internal void qem(EntityTypeBuilder b) { b.Property<Int32>("MoreDecimals");b.Property<short>("UnitOfMeasure").HasColumnType("char(10)");b.HasKey("MoreDecimals");b.HasData(new { MoreDecimals = 1, UnitOfMeasure = (short)0},new { MoreDecimals = 2, UnitOfMeasure = (short)0});b.ToTable("UnitsMeasure");}
+        internal void qem(EntityTypeBuilder b) { b.Property<Int32>("MoreDecimals");b.Property<short>("UnitOfMeasure").HasColumnType("char(10)").HasConversion<string>();b.HasKey("MoreDecimals");b.HasData(new { MoreDecimals = 1, UnitOfMeasure = (short)0},new { MoreDecimals = 2, UnitOfMeasure = (short)0});b.ToTable("UnitsMeasure");}
 
         #pragma warning restore
         }
