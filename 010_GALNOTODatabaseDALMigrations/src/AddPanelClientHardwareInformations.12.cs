@@ -21,6 +21,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 // record to the panel client: deleting a hardware information row also deletes the
                 // panel client that points at it.
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithOne("PanelClient").HasForeignKey("GALNOTO.Database.DAL.Models.PanelClients", "PanelClientHardwareInformationId").OnDelete(DeleteBehavior.Cascade).IsRequired();
+                b.Navigation("PanelClientHardwareInformation");
+            }
+
+            internal void ConfigureHardDiskRelations(EntityTypeBuilder b)
+            {
                 // The explicit constraint name keeps the identifier within MySQL's 64-character
                 // limit, which the generated name would exceed.
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithMany("PanelClientHardwareInformationHardDisks").HasForeignKey("PanelClientHardwareInformationId").HasConstraintName("FK_PanelClientHardwareInformationHardDisks_Informations_PanelCli").OnDelete(DeleteBehavior.Cascade).IsRequired(true);
@@ -32,6 +37,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 // As with the hard disks, the constraint name is set by hand to stay within
                 // MySQL's identifier length limit.
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithMany("PanelClientHardwareInformationPhysicalMemories").HasForeignKey("PanelClientHardwareInformationId").HasConstraintName("FK_PanelClientHardwareInformationPhysicalMemories_Informations_").OnDelete(DeleteBehavior.Cascade).IsRequired(true);
+                b.Navigation("PanelClientHardwareInformation");
+            }
+
+            internal void ConfigureMonitorRelations(EntityTypeBuilder b)
+            {
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithMany("PanelClientHardwareInformationMonitors").HasForeignKey("PanelClientHardwareInformationId").OnDelete(DeleteBehavior.Cascade).IsRequired(true).HasConstraintName("FK_PanelClientHardwareInformationMonitors_Informations_PanelClie");
                 b.Navigation("PanelClientHardwareInformation");
             }
@@ -79,6 +89,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 // The board is one-to-one with the hardware record, while the chassis entries are
                 // many per record. Both cascade from the same parent.
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithOne("PanelClientHardwareInformationBaseBoard").HasForeignKey("GALNOTO.Database.DAL.Models.PanelClientHardwareInformationBaseBoards", "PanelClientHardwareInformationId").OnDelete(DeleteBehavior.Cascade).IsRequired(true);
+                b.Navigation("PanelClientHardwareInformation");
+            }
+
+            internal void ConfigureBaseBoardChassisRelations(EntityTypeBuilder b)
+            {
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithMany("PanelClientHardwareInformationBaseBoardChassis").HasForeignKey("PanelClientHardwareInformationId").HasConstraintName("FK_PanelClientHardwareInformationChassis_Informations_PanelCl").OnDelete(DeleteBehavior.Cascade).IsRequired(true);
                 b.Navigation("PanelClientHardwareInformation");
             }
