@@ -74,7 +74,7 @@ namespace GALNOTO.Database.DAL.Migrations
             /// YouviConfigurationValidation, not on the entity this builder configures. So that
             /// table is the dependent side of the one-to-one with YouviEventSchematic.
             /// </summary>
-            internal void ConfigureEventSchematic(EntityTypeBuilder b) { b.HasOne("YOUVI.Database.DAL.Models.YouviDevice", "YouviDevice").WithMany("YouviEventSchematics").HasForeignKey(new string[] { "youvi_device_id" }).HasConstraintName("youvi_event_schematic_device_id_fkey").OnDelete(DeleteBehavior.Restrict); b.HasOne("YOUVI.Database.DAL.Models.YouviEventSchematic", "YouviEventSchematic").WithOne("EsConfigurationValidation").HasForeignKey("YOUVI.Database.DAL.Models.YouviConfigurationValidation", "youvi_event_schematic_id").OnDelete(DeleteBehavior.Restrict); }
+            internal void ConfigureEventSchematic(EntityTypeBuilder b) { b.HasOne("YOUVI.Database.DAL.Models.YouviDevice", "YouviDevice").WithMany("YouviEventSchematics").HasForeignKey(new string[] { "youvi_device_id" }).HasConstraintName("youvi_event_schematic_device_id_fkey").OnDelete(DeleteBehavior.Restrict); b.HasOne("YOUVI.Database.DAL.Models.YouviConfigurationValidation", "EsConfigurationValidation").WithOne("YouviEventSchematic").HasForeignKey("YOUVI.Database.DAL.Models.YouviConfigurationValidation", "youvi_event_schematic_id").OnDelete(DeleteBehavior.Restrict); }
             /// <summary>
             /// A configuration schematic has at most one validation, which holds
             /// youvi_configuration_schematic_id.
