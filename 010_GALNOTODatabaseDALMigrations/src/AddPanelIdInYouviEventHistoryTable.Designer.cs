@@ -1972,21 +1972,21 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasForeignKey("InterlockCounter")
                         .OnDelete(DeleteBehavior.Restrict);
 
-                    b.HasOne("YOUVI.Database.DAL.Models.SourceCounter", "SnrTrackingCounter")
+                    b.HasOne("YOUVI.Database.DAL.Models.SourceCounter", "TrackingCounter")
                         .WithMany("TrackingCounterData")
                         .HasForeignKey("SnrTrackingCounter")
                         .OnDelete(DeleteBehavior.Restrict);
 
-                    b.HasOne("YOUVI.Database.DAL.Models.SourceCounter", "SnrTriggerCounter")
+                    b.HasOne("YOUVI.Database.DAL.Models.SourceCounter", "TriggerCounter")
                         .WithMany("TriggerCounterData")
                         .HasForeignKey("SnrTriggerCounter")
                         .OnDelete(DeleteBehavior.Restrict);
 
                     b.Navigation("Interlock");
 
-                    b.Navigation("SnrTrackingCounter");
+                    b.Navigation("TrackingCounter");
 
-                    b.Navigation("SnrTriggerCounter");
+                    b.Navigation("TriggerCounter");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.SwitchAction", b =>
