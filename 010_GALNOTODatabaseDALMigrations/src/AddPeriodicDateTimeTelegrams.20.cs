@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
 	/// </summary>
 	[DbContext(typeof(YouviEntities))]
 	[Migration("20210522132445_AddPeriodicDateTimeTelegrams")]
-	public class AddPeriodicDateTimeTelegrams : Migration
+	public partial class AddPeriodicDateTimeTelegrams : Migration
 	{
 		protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.CreateTable(name: "SystemFeatureDefinition", columns: table => new
 		{
