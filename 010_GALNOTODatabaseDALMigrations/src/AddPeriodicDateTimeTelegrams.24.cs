@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220819074833_AddPeriodicDateTimeTelegrams")]
-    public class AddPeriodicDateTimeTelegrams : Migration
+    public partial class AddPeriodicDateTimeTelegrams : Migration
     {
     }
 }
