@@ -37,7 +37,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 comment: "Таблица периодов отправки телеграмм сообщений")
                 .Annotation("MySql:CharSet", "utf8mb4")
-                .Annotation("Relational:Collation", "latin1_swedish_ci");
+                .Annotation("Relational:Collation", "utf8mb4_general_ci");
 
             // At most one row per (time, telegram_type_id) pair; a second schedule with the same
             // pair fails with a duplicate-key error.
