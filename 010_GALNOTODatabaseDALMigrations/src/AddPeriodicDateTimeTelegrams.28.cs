@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20221115112509_AddCompareIdAndRoleIdsToPeriodicTelegram")]
-    public class AddPeriodicDateTimeTelegrams : Migration
+    public partial class AddPeriodicDateTimeTelegrams : Migration
     {
     }
 }
