@@ -63,6 +63,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 defaultValue: 0)
                 .Annotation("Relational:ColumnOrder", 3);
 
+            // Every existing row received Id 0 above, so rows are numbered by their old key
+            // before Id becomes the primary key.
+            migrationBuilder.Sql("UPDATE `telegrams` t JOIN (SELECT `TransmitterAddress`, ROW_NUMBER() OVER (ORDER BY `TransmitterAddress`) AS rn FROM `telegrams`) x ON t.`TransmitterAddress` = x.`TransmitterAddress` SET t.`Id` = x.rn;");
+            migrationBuilder.Sql("UPDATE `periodictelegrams` p JOIN (SELECT `DeviceId`, ROW_NUMBER() OVER (ORDER BY `DeviceId`) AS rn FROM `periodictelegrams`) x ON p.`DeviceId` = x.`DeviceId` SET p.`Id` = x.rn;");
+
             migrationBuilder.AddPrimaryKey(
                 name: "PK_telegrams",
                 table: "telegrams",
@@ -72,6 +77,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "PK_periodictelegrams",
                 table: "periodictelegrams",
                 column: "Id");
+
+            // New rows get their Id generated once Id is the key.
+            migrationBuilder.Sql("ALTER TABLE `telegrams` MODIFY `Id` int NOT NULL AUTO_INCREMENT;");
+            migrationBuilder.Sql("ALTER TABLE `periodictelegrams` MODIFY `Id` int NOT NULL AUTO_INCREMENT;");
 
             // TransmitterAddress is no longer the primary key, so this unique index keeps one
             // telegram per address.
@@ -92,6 +101,11 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            // Id loses AUTO_INCREMENT first, because MySQL refuses to drop the key of an
+            // auto-increment column.
+            migrationBuilder.Sql("ALTER TABLE `telegrams` MODIFY `Id` int NOT NULL;");
+            migrationBuilder.Sql("ALTER TABLE `periodictelegrams` MODIFY `Id` int NOT NULL;");
+
             // Down restores TransmitterAddress and DeviceId as keys, so the unique index and Id
             // columns are removed before that.
             migrationBuilder.DropPrimaryKey(
