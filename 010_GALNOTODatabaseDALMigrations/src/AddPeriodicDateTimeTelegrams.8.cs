@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
 	/// </summary>
 	[DbContext(typeof(YouviEntities))]
 	[Migration("20200618101856_AddPeriodicDateTimeTelegrams")]
-	public class AddPeriodicDateTimeTelegrams : Migration
+	public partial class AddPeriodicDateTimeTelegrams : Migration
 	{
 		protected override void Up(MigrationBuilder migrationBuilder)
 		{
