@@ -65,19 +65,21 @@ namespace GALNOTO.Database.DAL.Migrations
                 });
             migrationBuilder.InsertData(
                 table: "PluginDeviceSetup",
-                columns: new[] { "ID", "GUID" },
-                values: new object[] { 1, "16677cf8-5518-4ec2-8c1d-36abc2f742dc" });
+                columns: new[] { "ID", "GUID", "IsDeleted" },
+                values: new object[] { 1, "16677cf8-5518-4ec2-8c1d-36abc2f742dc", false });
 
             migrationBuilder.CreateIndex(
                 name: "IX_Device_PluginDeviceSetupID",
                 table: "Device",
                 column: "PluginDeviceSetupID");
             // This is the row with ID 0 that the Device column default points at. It must be
-            // inserted before the foreign key at line 80.
+            // inserted before the foreign key below.
+            migrationBuilder.Sql("SET @old_sql_mode = @@SESSION.sql_mode; SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "PluginDeviceSetup",
-                columns: new[] { "ID", "GUID" },
-                values: new object[] { 0, "9f53f834-a344-495c-9fbb-1f049255b465" });
+                columns: new[] { "ID", "GUID", "IsDeleted" },
+                values: new object[] { 0, "9f53f834-a344-495c-9fbb-1f049255b465", false });
+            migrationBuilder.Sql("SET SESSION sql_mode = @old_sql_mode;");
 
             // Existing Device rows were filled with 0 by the new column's default. This key is
             // added only after the setup row with ID 0 is inserted, so those rows already have a
@@ -91,8 +93,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 onDelete: ReferentialAction.Cascade);
             migrationBuilder.InsertData(
                 table: "PluginDeviceSetup",
-                columns: new[] { "ID", "GUID" },
-                values: new object[] { 2, "2a649528-8e18-4bce-ba79-7fff5a06cdb3" });
+                columns: new[] { "ID", "GUID", "IsDeleted" },
+                values: new object[] { 2, "2a649528-8e18-4bce-ba79-7fff5a06cdb3", false });
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
