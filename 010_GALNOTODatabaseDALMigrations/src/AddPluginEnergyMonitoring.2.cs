@@ -3183,7 +3183,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("GALNOTO.Database.DAL.Models.Plugin", "Plugin")
                         .WithMany("PluginDefaultPermission")
-                        .HasForeignKey("Id")
+                        .HasForeignKey("PluginId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
