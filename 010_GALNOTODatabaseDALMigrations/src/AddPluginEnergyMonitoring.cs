@@ -15,7 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20210901110415_AddPluginEnergyMonitoring")]
-    public class AddPluginEnergyMonitoring : Migration
+    public partial class AddPluginEnergyMonitoring : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
