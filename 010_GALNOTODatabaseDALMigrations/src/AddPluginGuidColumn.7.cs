@@ -176,7 +176,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void Relationships30(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
                 b.HasOne("YOUVI.Database.DAL.Models.DevInterfaceTemplate", "DevInterfaceTemplateRX").WithMany("DevInterfaceChannelsRX").HasForeignKey("DevInterfaceTemplateRXId").HasConstraintName("").OnDelete(DeleteBehavior.Cascade);
-                b.HasOne("YOUVI.Database.DAL.Models.DevInterfaceTemplate", "DevInterfaceTemplateTX").WithMany("DevInterfaceChannelsRX").HasForeignKey("DevInterfaceTemplateTXId").OnDelete(DeleteBehavior.Cascade);
+                b.HasOne("YOUVI.Database.DAL.Models.DevInterfaceTemplate", "DevInterfaceTemplateTX").WithMany("DevInterfaceChannelsTX").HasForeignKey("DevInterfaceTemplateTXId").OnDelete(DeleteBehavior.Cascade);
             }
         };
     }
