@@ -71,7 +71,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     name = table.Column<string>(maxLength: 180, nullable: false),
                     port_type = table.Column<short>(nullable: false, type: "smallint"),
                     sender_or_receiver = table.Column<string>(maxLength: 159, nullable: false),
-                    plugin_information_uid = table.Column<string>(nullable: false)
+                    plugin_information_uid = table.Column<string>(maxLength: 179, nullable: false)
                 },
                 constraints: table =>
                 {
