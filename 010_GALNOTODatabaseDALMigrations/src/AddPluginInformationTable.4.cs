@@ -61,7 +61,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     DefaultCustomerName = table.Column<string>(unicode: false, maxLength: 116, nullable: true),
                     DefaultCustomerVersion = table.Column<short>(type: "smallint(5) unsigned", nullable: true),
                     ImportPluginFileName = table.Column<string>(unicode: false, maxLength: 108, nullable: true),
-                    ImportPlugInUnitInformation = table.Column<byte[]>(type: "blob", nullable: false, defaultValueSql: "NULL")
+                    ImportPlugInUnitInformation = table.Column<byte[]>(type: "blob", nullable: true, defaultValueSql: "NULL")
                 },
                 constraints: table =>
                 {
