@@ -2171,7 +2171,7 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("YOUVI.Database.DAL.Models.AdminRightProfile", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.AdminRight", "Profile")
-                        .WithMany("Admins")
+                        .WithMany()
                         .HasForeignKey("ProfileId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
@@ -2219,7 +2219,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "ShlDevice")
                         .WithMany("ExternalAnalogInputPluginDevices")
-                        .HasForeignKey("PluginName", "ValueInputNumber", "YshlDeviceId")
+                        .HasForeignKey("YshlDeviceId")
                         .OnDelete(DeleteBehavior.ClientSetNull)
                         .IsRequired()
                         .HasConstraintName("fk_external_analog_input_plugin_device_lnk_shlDevice");
@@ -2229,7 +2229,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "ShlDevice")
                         .WithMany("ExternalDigitalInputPluginDevices")
-                        .HasForeignKey("PluginName", "PluginPin", "YshlDeviceId")
+                        .HasForeignKey("YshlDeviceId")
                         .OnDelete(DeleteBehavior.ClientSetNull)
                         .IsRequired()
                         .HasConstraintName("fk_external_digital_input_plugin_device_lnk_shlDevice");
