@@ -8,7 +8,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
 	[DbContext(typeof(YouviEntities))]
 	[Migration("20211018090314_AddPressureSensorSetup")]
-	public class AddPressureSensorSetup : Migration
+	public partial class AddPressureSensorSetup : Migration
 	{
 		protected override void Up(MigrationBuilder migrationBuilder)
 		{
