@@ -209,14 +209,14 @@ namespace GALNOTO.Database.DAL.Migrations
                     // A given State byte sequence may appear only once per ShlDevice. Inserting
                     // the same (State, ShlDeviceId) pair twice fails.
                     table.UniqueConstraint("AK_ShlDeviceState_State_ShlDeviceId", x => new { x.State, x.ShlDeviceId });
-                    // ShlDeviceId is declared not null, yet the referential action is SetNull. The
+                    // ShlDeviceId is declared not null, so the referential action is Restrict. The
                     // model maps this relationship as ClientSetNull.
                     table.ForeignKey(
                         name: "FK_ShlDeviceState_ShlDevice",
                         column: x => x.ShlDeviceId,
                         principalTable: "ShlDevice",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.SetNull);
+                        onDelete: ReferentialAction.Restrict);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
