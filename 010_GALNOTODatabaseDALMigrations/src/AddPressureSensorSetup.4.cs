@@ -12,6 +12,20 @@ namespace GALNOTO.Database.DAL.Migrations
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.CreateTable(
+                name: "ShlPressureSensorType",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int(11)", nullable: false),
+                    Type = table.Column<string>(type: "varchar(45) CHARACTER SET utf8mb3", nullable: false),
+                    SubType = table.Column<string>(type: "varchar(45) CHARACTER SET utf8mb3", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PRIMARY", x => x.Id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
             // Direction holds a single character, described by its column comment as +, - or x. It
             // may be null.
             migrationBuilder.CreateTable(
