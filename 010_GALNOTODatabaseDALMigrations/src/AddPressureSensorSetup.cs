@@ -112,15 +112,15 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("YOUVI:AdblDickerId", "P001050")
                         .Annotation("YOUVI:AdblId", "C001600"),
                     DeviceFingerprint = table.Column<string>(type: "varchar(64)", unicode: false, maxLength: 64, nullable: true, comment: "Verbindungsfingerabdruck (reverse DNS)", collation: "latin1_bin")
-                        .Annotation("MySql:CharSet", "utf8mb4")
+                        .Annotation("MySql:CharSet", "latin1")
                         .Annotation("YOUVI:AdblDickerId", "P000782")
                         .Annotation("YOUVI:AdblId", "C001600"),
                     DeviceManagementCommunicationAddress = table.Column<string>(type: "varchar(64)", unicode: false, maxLength: 64, nullable: true, comment: "Kommunikationsadresse („Dienstadresse“)", collation: "latin1_bin")
-                        .Annotation("MySql:CharSet", "utf8mb4")
+                        .Annotation("MySql:CharSet", "latin1")
                         .Annotation("YOUVI:AdblDickerId", "P001723")
                         .Annotation("YOUVI:AdblId", "C001600"),
                     DeviceName = table.Column<string>(type: "varchar(225)", unicode: false, maxLength: 225, nullable: true, comment: "Anzeigename des Gerätes", collation: "latin1_bin")
-                        .Annotation("MySql:CharSet", "utf8mb4")
+                        .Annotation("MySql:CharSet", "latin1")
                         .Annotation("YOUVI:AdblDickerId", "P001016")
                         .Annotation("YOUVI:AdblId", "C001600")
                 },
