@@ -30,7 +30,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: new[] { "Id", "Decimals", "MaximumMeasuringLimit", "Name", "Unit" },
                 values: new object[,]
                 {
-                    { 25, 3, -50.0m, "Manostat -50-50Pa", "Pa" },
+                    { 25, 3, 50.0m, "Manostat -50-50Pa", "Pa" },
                     { 62, 4, 1.0m, "SI7500-A20", "kpa" }
                 });
 
