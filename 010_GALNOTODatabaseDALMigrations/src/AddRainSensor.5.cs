@@ -6,8 +6,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20210728125129_AddRainSensor")]
     public partial class AddRainSensor : Migration
     {
         /// <summary>
