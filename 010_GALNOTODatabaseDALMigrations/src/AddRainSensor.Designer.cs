@@ -1479,7 +1479,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.ThirdParty.Edyn.EdynApiLogsType", null)
                         .WithMany()
-                        .HasForeignKey("EdynApiLogsEntryId")
+                        .HasForeignKey("EdynApiLogsTypeId")
                         .OnDelete(DeleteBehavior.Cascade);
                     
             });
