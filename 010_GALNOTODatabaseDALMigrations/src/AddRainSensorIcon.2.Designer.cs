@@ -274,7 +274,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.Apartment", null)
                         .WithMany()
-                        .HasForeignKey("ApartmentID")
+                        .HasForeignKey("ApartmentID", "ThingsceneID")
                         .HasPrincipalKey("ID", "ThingscenesID")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
