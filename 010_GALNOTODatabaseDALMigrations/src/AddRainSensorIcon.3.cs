@@ -148,7 +148,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     id = table.Column<int>(type: "int(11)", nullable: false),
                     name = table.Column<string>(type: "varchar(35)", maxLength: 35, nullable: true),
-                    fileBase64 = table.Column<string>(type: "varchar(35)", maxLength: 35, nullable: true),
+                    fileBase64 = table.Column<string>(type: "longtext", nullable: true),
                     relativeUri = table.Column<string>(type: "varchar(300)", maxLength: 300, nullable: true),
                     hasState = table.Column<bool>(type: "tinyint(1)", nullable: false),
                     hasPreview = table.Column<bool>(type: "tinyint(1)", nullable: false)
