@@ -217,7 +217,7 @@ namespace GALNOTO.Database.DAL.Migrations
                ;
 
                Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceCollectionBuilder g = b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "DeviceGroup")
-                 .WithMany("RainSensorRawValue")
+                 .WithMany()
                      ;
                       string[] i = new string[1
                          ];
@@ -246,7 +246,7 @@ namespace GALNOTO.Database.DAL.Migrations
                  ;
 
                  Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceCollectionBuilder g = b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "DeviceGroup")
-               .WithMany("RainSensorValue")
+               .WithMany()
                    ;
                    string[] i = new string[1
                    ];
@@ -367,7 +367,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void adoh(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
               Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceCollectionBuilder c = b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "DeviceGroup")
-                .WithMany("WindSensorValues")
+                .WithMany()
                  ;
                      string[] d = new string[1
                         ];
@@ -405,7 +405,7 @@ namespace GALNOTO.Database.DAL.Migrations
                      ;
 
               Microsoft.EntityFrameworkCore.Metadata.Builders.ReferenceCollectionBuilder e = b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "DeviceGroup")
-                 .WithMany("WindSensorValues")
+                 .WithMany()
                   ;
                          string[] g = new string[1
                     ];
