@@ -113,7 +113,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         column: x => x.Id,
                         principalTable: "tb_device",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.SetNull);
+                        onDelete: ReferentialAction.Cascade);
                 },
                 comment: "List of nodes connected to the device")
                 .Annotation("MySql:CharSet", "utf8");
@@ -135,7 +135,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         column: x => x.Id,
                         principalTable: "tb_device",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.SetNull);
+                        onDelete: ReferentialAction.Cascade);
                 },
                 comment: "In this table we have to save the warehouse configuration related to position data for RPC request")
                 .Annotation("MySql:CharSet", "utf8");
@@ -812,15 +812,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     table.PrimaryKey("PK__tb_SMS_a__3214EC07D74BAAF7", x => x.Id);
                     // The key is on the primary key column, tying each tb_SMS_at row to one
-                    // command row. The principal table is named "tb_SMS" while the table created
-                    // above is "tb_sms". Whether these resolve to the same table depends on the
-                    // server's lower_case_table_names setting.
+                    // command row. The principal table is named exactly as the "tb_sms" table
+                    // created above, so it resolves regardless of lower_case_table_names.
                     table.ForeignKey(
                         name: "config_at_sms",
                         column: x => x.Id,
-                        principalTable: "tb_SMS",
+                        principalTable: "tb_sms",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.SetNull);
+                        onDelete: ReferentialAction.Cascade);
                 },
                 comment: "Here we save the definition of the PPS/AT PUSH SMS that have to be sended to the device")
                 .Annotation("MySql:CharSet", "utf8");
@@ -840,15 +839,14 @@ namespace GALNOTO.Database.DAL.Migrations
                     // repeat, and because the key leads with Id, lookups by Id_at or Id_RPC use
                     // the indexes added below.
                     table.PrimaryKey("PK_tb_config", x => new { x.Id, x.Id_SMS, x.Id_RPC, x.Id_at });
-                    // Id_at is part of the primary key and NOT NULL, so a SetNull action can never
-                    // actually leave it NULL. The declared action should not be relied on to clear
-                    // this column.
+                    // Id_at is part of the primary key and NOT NULL, so deleting a tb_SMS_at row
+                    // cascades and removes the configurations that reference it.
                     table.ForeignKey(
                         name: "Id_at",
                         column: x => x.Id_at,
                         principalTable: "tb_SMS_at",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.SetNull);
+                        onDelete: ReferentialAction.Cascade);
                     // Cascade: deleting a tb_warehouse row removes every configuration that uses
                     // it as Id_RPC.
                     table.ForeignKey(
@@ -863,7 +861,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.ForeignKey(
                         name: "Id_SMS",
                         column: x => x.Id_SMS,
-                        principalTable: "tb_SMS",
+                        principalTable: "tb_sms",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
                 },
