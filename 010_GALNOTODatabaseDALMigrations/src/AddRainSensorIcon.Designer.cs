@@ -391,6 +391,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
 
+                    b.Property<int>("Deviceconfigurationid")
+                        .HasColumnType("int");
+
                     b.Property<int>("Messagenr")
                         .HasColumnType("int");
 
