@@ -157,21 +157,21 @@ namespace GALNOTO.Database.DAL.Migrations
                 column: "Id2DComponent",
                 value: null);
 
-            // These columns are still not null on youvidipogroup, so setting them to null fails on
-            // rows holding empty strings.
+            // These columns are still not null on youvidipogroup, so rows holding empty strings
+            // keep them.
             migrationBuilder.UpdateData(
                 table: "youvidipogroup",
                 keyColumn: "Adress",
                 keyValue: "",
                 column: "Adress",
-                value: null);
+                value: "");
 
             migrationBuilder.UpdateData(
                 table: "youvidipogroup",
                 keyColumn: "DipoGroupNumber",
                 keyValue: "",
                 column: "DipoGroupNumber",
-                value: null);
+                value: "");
         }
     }
 }
