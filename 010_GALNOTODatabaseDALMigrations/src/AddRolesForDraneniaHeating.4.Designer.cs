@@ -39,7 +39,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 .OnDelete(DeleteBehavior.Cascade);
 
             b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueChange", null)
-                .WithMany("DeviceValueChangeEntries")
+                .WithMany()
                 .HasForeignKey("REF_RemovedIds")
                 .HasConstraintName("REF_RemovedIds")
                 .OnDelete(DeleteBehavior.Cascade);
@@ -53,7 +53,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 .OnDelete(DeleteBehavior.Cascade);
 
             b.HasOne("GALNOTO.Database.DAL.Models.DeviceAssociation", null)
-                .WithMany("DeviceAssociationDevices")
+                .WithMany()
                 .HasForeignKey("REF_RemovedIds")
                 .OnDelete(DeleteBehavior.Cascade);
         }
