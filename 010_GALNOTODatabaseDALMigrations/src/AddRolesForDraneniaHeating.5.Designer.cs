@@ -325,7 +325,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.NoAction);
 
                 b.HasOne("TaldaLor.DAL.Models.Project", "GroupProject")
-                        .WithMany("Groups")
+                        .WithMany()
                         .HasForeignKey("ProjectId")
                         .OnDelete(DeleteBehavior.NoAction);
             }
@@ -341,8 +341,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.NoAction);
 
                 b.HasOne("TaldaLor.DAL.Models.Project", "DesignProject")
-                    .WithMany("DesignBasedProjects")
-                    .HasForeignKey("ProjectId");
+                    .WithMany()
+                    .HasForeignKey("ProjectId")
+                    .OnDelete(DeleteBehavior.NoAction);
             }
         }
     }
