@@ -31,6 +31,7 @@ public partial class AddShlDeviceDatapointRoles : Migration
 
         // ID 0 is seeded explicitly, so the identity column must accept a zero key on insert for
         // this row to keep its ID.
+        migrationBuilder.Sql("SET @OLD_SQL_MODE=@@SQL_MODE, SQL_MODE='NO_AUTO_VALUE_ON_ZERO';");
         migrationBuilder.InsertData(
             table: "shldevicedatapointrole",
             columns: new[] { "ID", "Capabilities", "Extension", "Name" },
@@ -48,6 +49,7 @@ public partial class AddShlDeviceDatapointRoles : Migration
                 { 21, @"{""read"":{""dp1"":""percentage/uint8""},""write"":{""dp1"":""percentage/uint8""}}", "dev-ApBackLight", "Ap button input back light dimming speed" },
                 { 22, @"{""read"":{""dp1"":""string""},""write"":{""dp1"":""string""}}", null, "Button name" }
             });
+        migrationBuilder.Sql("SET SQL_MODE=@OLD_SQL_MODE;");
 
         // Name and Extension together must be unique, so a new role may reuse a name only under a
         // different Extension.
