@@ -453,7 +453,8 @@ namespace GALNOTO.Database.DAL.Migrations
             {
                 b.HasOne("YOUVI.Database.DAL.Models.AppRegistration", "AppRegistration")
                     .WithMany("ShlDevices")
-                    .HasForeignKey("AppName");
+                    .HasForeignKey("AppName")
+                    .HasPrincipalKey("AppName");
 
                 // The self reference cascades, so deleting a parent device removes its whole
                 // subtree of child devices, and their dependents with them.
