@@ -318,7 +318,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // through different navigations. Each is a separate constraint, and each restricts
             // deletion of the referenced function.
             b.HasOne("YOUVI.Database.DAL.Models.ShlSyncFunctions", "ShlSyncFunctions1")
-                    .WithMany("ShlSyncConfigShlSyncFunctions")
+                    .WithMany()
                     .HasForeignKey("FkSyncFunctions")
                     .OnDelete(DeleteBehavior.Restrict);
         }
@@ -333,7 +333,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // No OnDelete is set here, so EF's default delete behaviour for this relationship
             // applies. That default depends on whether FkEntityHandler is required.
             b.HasOne("YOUVI.Database.DAL.Models.ShlSyncConfigEntity", "ShlSyncConfigEntity")
-                    .WithMany("SyncEntityTShlSyncEntityHandler")
+                    .WithMany()
                     .HasForeignKey("FkEntityHandler");
         }
     }
