@@ -18,7 +18,7 @@ public partial class AddShlDeviceState : Migration
             name: "HasError",
             table: "shldevice");
 
-        // Height becomes nullable; Down makes it required again with a default of -1.
+        // Height becomes nullable; Down makes it required again with a default of ulong.MaxValue (the unsigned form of -1).
         migrationBuilder.AlterColumn<ulong>(
             name: "Height",
             table: "shldevice",
@@ -75,7 +75,7 @@ public partial class AddShlDeviceState : Migration
             table: "shldevice",
             type: "bigint unsigned",
             nullable: false,
-            defaultValueSql: "((-1))",
+            defaultValue: ulong.MaxValue,
             oldClrType: typeof(ulong),
             oldNullable: true);
 
