@@ -13,7 +13,10 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220831085010_AddShlSystemCommands")]
-    public class AddShlSystemCommands : Migration
+    public partial class AddShlSystemCommands : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }
