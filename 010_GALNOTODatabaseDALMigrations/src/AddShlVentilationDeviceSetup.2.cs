@@ -674,10 +674,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 7,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 1ul,
@@ -696,10 +696,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 4,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 0ul,
@@ -718,10 +718,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 13,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 2ul,
@@ -740,10 +740,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 16,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 18ul,
@@ -762,10 +762,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 17,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 19ul,
@@ -784,10 +784,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 18,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 19ul,
@@ -806,10 +806,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 15,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 0ul,
@@ -828,10 +828,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 14,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 0ul,
@@ -850,10 +850,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 8,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 4ul,
@@ -872,10 +872,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 5,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 5ul,
@@ -894,10 +894,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 3,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 0ul,
@@ -916,10 +916,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 9,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 5ul,
@@ -938,10 +938,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 10,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 2ul,
@@ -960,10 +960,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 6,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 3ul,
@@ -982,10 +982,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 11,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 3ul,
@@ -1004,10 +1004,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 1,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 2ul,
@@ -1026,10 +1026,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         new
                         {
                             DeviceValueChangeId = 12,
-                            BuildingSystemGroupId = 0,
-                            BuildingSystemId = 0,
-                            DeviceGroupId = 0,
-                            DeviceGroupValueId = 0,
+                            BuildingSystemGroupId = (int?)null,
+                            BuildingSystemId = (int?)null,
+                            DeviceGroupId = (int?)null,
+                            DeviceGroupValueId = (int?)null,
                             InitialReceived = false,
                             KnxReason = "",
                             KnxValue = 3ul,
