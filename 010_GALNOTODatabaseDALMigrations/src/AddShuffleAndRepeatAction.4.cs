@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20211014092548_AddShuffleAndRepeatAction")]
-    public class AddShuffleAndRepeatAction : Migration
+    public partial class AddShuffleAndRepeatAction : Migration
     {
         /// <summary>
         /// Shuffles and Repeats are created before the link tables because those tables declare
