@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations;
 /// <inheritdoc />
 [DbContext(typeof(GalnotoEntities))]
 [Migration("20221124124625_AddSipAccountSetup")]
-public class AddSipAccountSetup : Migration
+public partial class AddSipAccountSetup : Migration
 {
     /// <inheritdoc />
     protected override void Up(MigrationBuilder migrationBuilder)
