@@ -31,7 +31,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Must run before the new composite key is added, or rows holding 0 would have no
             // matching parent.
-            migrationBuilder.Sql("UPDATE tblUiConfiguration SET ClientId = DoorIntercomDeviceSetupID");
+            migrationBuilder.Sql("UPDATE tblUiConfiguration u JOIN tbldoorintercomdevicesetup d ON d.Id = u.DoorIntercomDeviceSetupId SET u.ClientId = d.ClientId");
 
             // The old single-column key is dropped so it can be added again under the same name as
             // a two-column key.
@@ -65,6 +65,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // The key is the setup ID alone, but the account foreign key below points at
                     // the setup ID and client pair.
                     table.PrimaryKey("PK_tblSip", x => x.DoorIntercomDeviceSetupId);
+                    table.UniqueConstraint("AK_tblSip_DoorIntercomDeviceSetupId_ClientId", x => new { x.DoorIntercomDeviceSetupId, x.ClientId });
                 });
 
             migrationBuilder.CreateTable(
