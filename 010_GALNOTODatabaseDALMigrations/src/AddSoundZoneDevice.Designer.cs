@@ -1316,6 +1316,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("YouviCoreZendalin.Database.DAL.Models.AzureIoTHubDevice", "AzureIoTHubDevice")
                         .WithMany("AzureIoTHubTelemetrySendLogs")
                         .HasForeignKey("AzureIoTHubDeviceId")
+                        .HasPrincipalKey("IotHubDeviceId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired()
                         .HasConstraintName("FK__azure_iot_hub_telemetry_send_log__azure_iot_hub_device");
