@@ -13,15 +13,15 @@ public partial class AddSoundZoneIcon : Migration
 {
     internal void BuildSoundZoneGroupRelationships(EntityTypeBuilder b)
     {
-        b.HasOne(nameof(YouviSoundZone.DimmerGroup), "DimmerGroup")
+        b.HasOne("YouviDimmerGroup", "DimmerGroup")
             .WithMany("SoundZones")
             .HasForeignKey("DimmerGroupEntityId")
             .OnDelete(DeleteBehavior.SetNull);
-        b.HasOne(nameof(YouviSoundZone.NeoGroup), "NeoGroup")
+        b.HasOne("YouviNeoGroup", "NeoGroup")
             .WithMany("SoundZones")
             .HasForeignKey("NeoGroupEntityId")
             .OnDelete(DeleteBehavior.SetNull);
-        b.HasOne(nameof(YouviSoundZone.ShlGroup), "ShlGroup")
+        b.HasOne("YouviShlGroup", "ShlGroup")
             .WithMany("SoundZones")
             .HasForeignKey("ShlGroupEntityId")
             .OnDelete(DeleteBehavior.SetNull);
@@ -51,7 +51,7 @@ public partial class AddSoundZoneIcon : Migration
 
     internal void BuildDimmerGroupRelationships(EntityTypeBuilder b)
     {
-        b.HasOne(nameof(YouviDimmerGroup.SoundZone), "SoundZone")
+        b.HasOne("YouviSoundZone", "SoundZone")
             .WithMany("DimmerGroups")
             .HasForeignKey("SoundZoneEntityId")
             .OnDelete(DeleteBehavior.SetNull);
@@ -102,6 +102,11 @@ public partial class AddSoundZoneIcon : Migration
             .WithMany("FrgDevices")
             .HasForeignKey("FrgGroupEntityId")
             .OnDelete(DeleteBehavior.SetNull);
+        b.HasOne("YouviSoundZone", "SoundZone")
+            .WithMany("FrgDevices")
+            .HasForeignKey("SoundZoneEntityId")
+            .HasConstraintName("FK_YouviFrgDevices_YouviSoundZones_SoundZoneEntityId")
+            .OnDelete(DeleteBehavior.SetNull);
     }
 
     internal void BuildFrgSpeakerRelationships(EntityTypeBuilder b)
@@ -111,18 +116,13 @@ public partial class AddSoundZoneIcon : Migration
             .HasForeignKey("SoundZoneEntityId");
         b.HasOne("YouviBaseSpeaker", "Speaker").WithOne("FrgSpeaker").HasForeignKey("YouviFrgSpeaker", "SpeakerId")
             .OnDelete(DeleteBehavior.SetNull);
-        b.HasOne(nameof(YouviFrgDevice.SoundZone), "SoundZone")
-            .WithMany("FrgDevices")
-            .HasForeignKey("SoundZoneEntityId")
-            .HasConstraintName("FK_YouviFrgDevices_YouviSoundZones_SoundZoneEntityId")
-            .OnDelete(DeleteBehavior.SetNull);
     }
 
     internal void BuildNeoGroupRelationships(EntityTypeBuilder b)
     {
         b.HasOne("IconEntity", "Icon").WithOne("NeoGroup").HasForeignKey("IconEntity", "NeoGroup")
             .OnDelete(DeleteBehavior.SetNull);
-        b.HasOne(nameof(YouviNeoGroup.SoundZone), "SoundZone")
+        b.HasOne("YouviSoundZone", "SoundZone")
             .WithMany("NeoGroups")
             .HasForeignKey("SoundZoneEntityId")
             .HasConstraintName("FK_YouviNeoGroups_YouviSoundZones_SoundZoneEntityId")
@@ -137,7 +137,7 @@ public partial class AddSoundZoneIcon : Migration
 
     internal void BuildNeoDeviceSoundZoneRelationship(EntityTypeBuilder b)
     {
-        b.HasOne(nameof(YouviNeoDevice.SoundZone), "SoundZone")
+        b.HasOne("YouviSoundZone", "SoundZone")
             .WithMany("NeoDevices")
             .HasForeignKey("SoundZoneEntityId")
             .OnDelete(DeleteBehavior.SetNull);
@@ -164,7 +164,7 @@ public partial class AddSoundZoneIcon : Migration
     {
         b.HasOne("IconEntity", "Icon").WithOne("ShlDevice").HasForeignKey("IconEntity", "ShlDevice")
             .OnDelete(DeleteBehavior.SetNull);
-        b.HasOne(nameof(YouviShlDevice.SoundZone), "SoundZone")
+        b.HasOne("YouviSoundZone", "SoundZone")
             .WithMany("ShlDevices")
             .HasForeignKey("SoundZoneEntityId")
             .HasConstraintName("FK_YouviShlDevices_YouviSoundZones_SoundZoneEntityId")
@@ -179,7 +179,7 @@ public partial class AddSoundZoneIcon : Migration
 
     internal void BuildShlGroupSoundZoneRelationship(EntityTypeBuilder b)
     {
-        b.HasOne(nameof(YouviShlGroup.SoundZone), "SoundZone")
+        b.HasOne("YouviSoundZone", "SoundZone")
             .WithMany("ShlGroups")
             .HasForeignKey("SoundZoneEntityId")
             .HasConstraintName("FK_YouviShlGroups_YouviSoundZones_SoundZoneEntityId")
