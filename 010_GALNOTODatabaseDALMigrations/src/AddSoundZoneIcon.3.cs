@@ -107,7 +107,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     tjf = table.Column<DateTime>(type: "datetime", nullable: false),
                     qbd = table.Column<int>(type: "int(11)", nullable: false),
                     rhc = table.Column<DateTime>(type: "datetime", nullable: false),
-                    title = table.Column<string>(type: "varchar(65000)", nullable: true)
+                    title = table.Column<string>(type: "mediumtext", nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4")
                 },
                 constraints: table =>
@@ -129,9 +129,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key is the pair (tvs, svw), so the same svw may appear under different
+                    // The key is the pair (svw, tvs), so the same svw may appear under different
                     // tvs values.
-                    table.PrimaryKey("PK_sorl_operating_mode_sound_zone", x => new { x.tvs, x.svw });
+                    table.PrimaryKey("PK_sorl_operating_mode_sound_zone", x => new { x.svw, x.tvs });
+                    table.UniqueConstraint("AK_sorl_operating_mode_sound_zone_stf", x => x.stf);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
@@ -459,8 +460,8 @@ CREATE VIEW galnoto.users_rights_av AS
 SELECT distinct(`y`.`galnoto_right`) AS `galnoto_right` FROM (galnoto.shh_user_group_description x join galnoto.shh_user_group_description_right y) WHERE ((`y`.`user_group_description_id` = `x`.`id_user_group_description`) AND `x`.`id_user_group_description` IN (/* select#1 */ select `shh_user_group_description`.`id_user_group_description` from `shh_user_group_description` where `shh_user_group_description`.`id_user_group_description` IN (/* select#2 */ select distinct `shh_user_group_description_right`.`user_group_description_id` from `shh_user_group_description_right`) having (count(`galnoto`.`shh_user_group_description`.`id_user_group_description`) > 0)) OR ((`y`.`user_group_description_id` = `x`.`parent_user_group_description_id`) AND `x`.`id_user_group_description` IN (/* select#5 */ select `shh_user_group_description`.`id_user_group_description` from `shh_user_group_description` where (`shh_user_group_description`.`id_user_group_description` in (/* select#6 */ select t2.id_user_group_description from galnoto.shh_user_group_description_right t2) and galnoto.shh_user_group_description.id_user_group_description not in (/* select#7 */ select id_user_group_description from galnoto.shh_user_group_description_right))))) order by `y`.`galnoto_right`;
 
 CREATE TRIGGER `galnoto`.`shl_device_au` AFTER UPDATE ON `shl_device` FOR EACH ROW BEGIN
-INSERT INTO shl_value_change (row, qij, qdb,  qyu, qsp, qkk, qgz, qhv, qer,  qtr, qzx)
-    VALUES (new.row, new.qij, new.qdb, new.qyu, new.qsp, new.qkk, new.qgz, new.qhv, new.qer,  new.qtr, now());
+INSERT INTO shl_value_change (qyu, qgf, qzx)
+    VALUES (new.qyu, new.need, now());
 END;
 
 CREATE TRIGGER `galnoto`.`sntf_device_collection_ai` AFTER INSERT ON `sntf_device_collection` FOR EACH ROW BEGIN
@@ -470,7 +471,7 @@ END;
 CREATE TRIGGER `galnoto`.`sntf_device_collection_ad` AFTER DELETE ON `sntf_device_collection` FOR EACH ROW BEGIN
     UPDATE ssj_device_class 
     SET 
-    	plp = concat(replace(plp, concat(OLD.plj, ';'), ''), ';') 
+    	plp = replace(plp, concat(OLD.plj, ';'), '') 
     WHERE 
     	plc = OLD.pla;
 END;
@@ -481,7 +482,8 @@ CREATE TRIGGER `galnoto`.`sntf_device_state_au` AFTER UPDATE ON `sntf_device_sta
        vth = OLD.pwn,
        vtk = OLD.pwp,
        vtn = OLD.qij,
-       vtt = NOW();
+       vtt = NOW(),
+       vtw = OLD.pvs;
 END;
 
 CREATE TRIGGER `galnoto`.`sntf_device_state_bu` BEFORE UPDATE ON `sntf_device_state` FOR EACH ROW BEGIN
