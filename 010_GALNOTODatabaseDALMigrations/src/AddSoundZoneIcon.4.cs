@@ -194,13 +194,14 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.CreateIndex(
                 name: "FkIdxMejY",
-                table: "JtmPa",
+                table: "Group",
                 column: "ZoneId");
 
             migrationBuilder.CreateIndex(
                 name: "IXjWSs",
                 table: "OLXUJ",
-                column: "Value");
+                column: "Value")
+                .Annotation("MySql:IndexPrefixLength", new[] { 768 });
 
             migrationBuilder.CreateIndex(
                 name: "IX_Zone_TemplateId",
