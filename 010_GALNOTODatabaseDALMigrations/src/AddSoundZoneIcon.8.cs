@@ -13,8 +13,8 @@ public partial class AddSoundZoneIcon : Migration
     /// <summary>
     /// Adds a nullable VARCHAR(128) Icon column to each table, so existing rows keep working with a
     /// null icon and no default is needed. Table names come from nameof on the model classes, so
-    /// renaming a model class changes the table this targets. The Shl and Frg device columns are
-    /// each requested twice, and there is no Down, so rolling back needs a separate migration.
+    /// renaming a model class changes the table this targets. There is no Down, so rolling back
+    /// needs a separate migration.
     /// </summary>
     protected override void Up(MigrationBuilder migrationBuilder)
     {
@@ -77,16 +77,16 @@ public partial class AddSoundZoneIcon : Migration
         );
         // Shl Group.
         migrationBuilder.AddColumn<string>(
-            name: nameof(YouviShlDevice.Icon),
-            table: nameof(YouviShlDevice),
+            name: nameof(YouviShlGroup.Icon),
+            table: nameof(YouviShlGroup),
             type: MySqlDbType.VarChar.ToString(),
             maxLength: 128,
             nullable: true
         );
         // Frg Group.
         migrationBuilder.AddColumn<string>(
-            name: nameof(YouviFrgDevice.Icon),
-            table: nameof(YouviFrgDevice),
+            name: nameof(YouviFrgGroup.Icon),
+            table: nameof(YouviFrgGroup),
             type: MySqlDbType.VarChar.ToString(),
             maxLength: 128,
             nullable: true
