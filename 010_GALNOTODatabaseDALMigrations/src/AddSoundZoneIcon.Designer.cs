@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
             modelBuilder
-                .HasAnnotation("Relational:MaxIdentifierLength", "64");
+                .HasAnnotation("Relational:MaxIdentifierLength", 64);
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.AssemblyRules", b =>
                 {
