@@ -196,6 +196,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Ids are supplied explicitly from 0 to 9, so rows referring to a device type by
             // number depend on these exact values and not on insert order.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = 'NO_AUTO_VALUE_ON_ZERO';");
             migrationBuilder.InsertData(
                 table: "devicetype",
                 columns: new[] { "YouviDeviceTypeId", "Description", "Name" },
@@ -212,6 +214,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 6, "EEC", "EEC" },
                     { 9, "ReturnSaleDisplay", "ReturnSaleDisplay" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
 
             // The devices table is created only after the status and type tables exist and are
             // seeded, because both of its foreign keys point into them. Moving this block above
@@ -229,17 +232,17 @@ namespace GALNOTO.Database.DAL.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_devices", x => x.YouviDeviceId);
-                    // Both foreign keys sit on YouviDeviceId, not on YouviDeviceStatusId. A
-                    // devices row can only be inserted when its YouviDeviceId matches an existing
-                    // deviceStatus key and also an existing devicetype key.
+                    // The status foreign key sits on YouviDeviceStatusId. A devices row can only
+                    // be inserted when its YouviDeviceStatusId matches an existing deviceStatus
+                    // key and its YouviDeviceId matches an existing devicetype key.
                     table.ForeignKey(
                         name: "FK_devices_deviceStatus_YouviDeviceId",
-                        column: x => x.YouviDeviceId,
+                        column: x => x.YouviDeviceStatusId,
                         principalTable: "deviceStatus",
                         principalColumn: "YouviDeviceStatusId",
                         onDelete: ReferentialAction.Restrict);
                     // Restrict means a devicetype row cannot be deleted while a device id still
-                    // matches its key, and the same holds for deviceStatus above.
+                    // matches its key, nor a deviceStatus row while a device's status id points at it.
                     table.ForeignKey(
                         name: "FK_devices_devicetype_YouviDeviceId",
                         column: x => x.YouviDeviceId,

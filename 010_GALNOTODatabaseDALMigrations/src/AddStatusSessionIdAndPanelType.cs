@@ -100,6 +100,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Seed rows use fixed ids so the new foreign keys have known targets; the row with id
             // 0 and type "none" is inactive and sits beside two panels and one QR device.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE=@@SQL_MODE, SQL_MODE=CONCAT(@@SQL_MODE, ',NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "shl_device2",
                 columns: new[] { "device_id", "connect_port", "created_date", "desc", "device_type", "elevator_number", "floor", "floor_number", "ip_address", "is_active", "locate_latitude", "locate_longitude", "mac_address", "name", "network_id", "signal_address", "signal_value", "status" },
@@ -110,6 +111,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 4, null, new DateTime(2021, 10, 14, 12, 11, 57, 358, DateTimeKind.Local).AddTicks(9887), "PANEL2", "panel", null, null, null, "localhost", false, 0.0, 0.0, "aa:bb:cc:dd:ee:14", "Panel02", null, null, null, 0 },
                     { 13, null, new DateTime(2021, 10, 14, 12, 11, 57, 359, DateTimeKind.Local).AddTicks(1287), null, "qrcode", null, null, null, "localhost", false, 0.0, 0.0, "aa:bb:cc:dd:ee:16", "QR01", null, null, null, 0 }
                 });
+            migrationBuilder.Sql("SET SQL_MODE=@OLD_SQL_MODE;");
 
             migrationBuilder.CreateIndex(
                 name: "IX_shl_device2_signal_address",
