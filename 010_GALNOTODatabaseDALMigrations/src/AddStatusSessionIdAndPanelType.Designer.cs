@@ -134,7 +134,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasIndex("DeviceGroupId");
 
-                    b.HasIndex("UnqiueDeviceId");
+                    b.HasIndex("DeviceId");
 
                     b.ToTable("device_group_assignment");
                 });
@@ -923,7 +923,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasOne("YOUVI.Database.Model.YouviEntities.Device", "UniqueDevice")
                         .WithMany()
-                        .HasForeignKey("UnqiueDeviceId")
+                        .HasForeignKey("DeviceId")
                         .HasConstraintName("FK_DeviceGroupAssignment_Unique");
                 });
 
