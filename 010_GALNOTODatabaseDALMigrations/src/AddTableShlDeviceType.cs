@@ -33,6 +33,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Type ids 0 to 14 are fixed. Inserting id 0 into an identity column only keeps 0 when
             // the server's SQL mode allows an explicit zero; otherwise a new number is generated.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE=@@SQL_MODE, SQL_MODE=CONCAT(@@SQL_MODE, ',NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "ShlDeviceType",
                 columns: new[] { "ShlDevicetypeID", "IsMultiDevicetype", "Name" },
@@ -54,7 +55,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 13, false, "Kombiwert"},
                     { 14, false, "Istzustand"},
                 });
+            migrationBuilder.Sql("SET SQL_MODE=@OLD_SQL_MODE;");
 
+            migrationBuilder.Sql("ALTER TABLE `ShlDevice` DROP INDEX IF EXISTS `IX_ShlDevice_ShlDeviceTypeID`;");
             migrationBuilder.CreateIndex(
                 name: "IX_ShlDevice_ShlDeviceTypeID",
                 table: "ShlDevice",
