@@ -121,17 +121,8 @@ namespace TaldaLor.ControlMicroBoard
             {
                 try
                 {
-                    var sequence =
-                        I2CSequenceFactory.GenerateSendSequence(slave);
-
-                    var message = new I2CDiscoveryMessage(sequence);
-
-                    var reply = await _connection.SendMessageAsync(message);
-
-                    // Index 1 of the decoded sequences is read as the ping reply, and a parameter
-                    // of 0x00 counts as the slave answering. Any other value skips the slave
-                    // without counting it as failed.
-                    var result = ((List<I2CSequence>)message.convertToObject(reply))[1].Param == 0x00;
+                    // A slave that does not answer is skipped without counting it as failed.
+                    var result = await PingSlaveAsync(slave);
 
                     if (result)
                     {
@@ -311,6 +302,8 @@ namespace TaldaLor.ControlMicroBoard
 
         private async Task<bool> PingSlaveAsync(EI2CSlave slave)
         {
+            // Index 1 of the decoded sequences is read as the ping reply, and a parameter of 0x00
+            // counts as the slave answering.
             var message = new I2CDiscoveryMessage(I2CSequenceFactory.GenerateSendSequence(slave));
 
             var reply = await _connection.SendMessageAsync(message);

@@ -144,9 +144,8 @@ namespace TaldaLor.SystemConfiguration.App.Services.ServiceManager
         public async Task<ServiceModel> FetchService(string serviceName)
         {
             log.Info($"Fetch service:" + serviceName);
-            var cfgServiceModel = new ServiceModel(false, "YOUVI - Configuration Service");
             var relativeUrl = "api/v2/service-manager/services/" + serviceName;
-            log.Info<string>("Checking if YOUVI Configuration Service is running with URL: {0}", relativeUrl);
+            log.Info<string>("Checking if the service is running with URL: {0}", relativeUrl);
             // The request targets the requested service. serviceName also names the fallback
             // model.
             var serviceResponse = await http.Get<ServiceModel>(relativeUrl);
