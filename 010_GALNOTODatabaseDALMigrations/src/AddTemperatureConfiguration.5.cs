@@ -74,7 +74,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // This key and the one above both point at DeviceError, each through its own column. A
             // row may reference two different errors, or the same error twice.
             b.HasOne("YOUVI.Database.DAL.Models.DeviceError", "DeviceErrorAsWritenProtect")
-                .WithMany("ShelfRowError")
+                .WithMany()
                 .HasForeignKey("DeviceErrorAsWritenProtectId")
                 .HasConstraintName("ShelfRowError_$ShelfRowError_Device_error_1")
                 .OnDelete(DeleteBehavior.ClientSetNull);
@@ -86,10 +86,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 .HasForeignKey("ChannelMeasurementError")
                 .OnDelete(DeleteBehavior.ClientSetNull);
 
-            // Both error links use the foreign key column itself as the name, so the column names
+            // Both error links name their foreign key column explicitly, so the column names
             // in the table stay exactly as written here.
-            b.HasOne("YOUVI.Database.DAL.Models.ChannelError", "ChannelWrittenProtectError")
-                .WithMany("ChannelMeasurement")
+            b.HasOne("YOUVI.Database.DAL.Models.ChannelError")
+                .WithMany()
                 .HasForeignKey("ChannelWrittenProtectError")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -103,7 +103,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // The second link to DeviceValue has its own column, DeviceValueIdNoProt, so both
             // links can be set or null on their own.
             b.HasOne("YOUVI.Database.DAL.Models.DeviceValue", "DeviceValueNoProt")
-                .WithMany("DeviceChannelSetup")
+                .WithMany()
                 .HasForeignKey("DeviceValueIdNoProt")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -173,7 +173,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Two separate columns reference DevicePort, so one state row can name a port and a
             // second port under the Diff link.
             b.HasOne("YOUVI.Database.DAL.Models.DevicePort", "DevicePortDiff")
-                .WithMany("ChannelState")
+                .WithMany()
                 .HasForeignKey("DevicePortIdDiff")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -184,10 +184,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 .HasForeignKey("DeviceId")
                 .OnDelete(DeleteBehavior.ClientSetNull);
 
-            // The navigation is named DeviceType, but its target is Device and its key column is
-            // DeviceTypeId. Both keys here resolve to Device rows.
-            b.HasOne("YOUVI.Database.DAL.Models.Device", "DeviceType")
-                .WithMany("ChannelTypeDefinition")
+            // The navigation DeviceType targets DeviceType through its key column
+            // DeviceTypeId.
+            b.HasOne("YOUVI.Database.DAL.Models.DeviceType", "DeviceType")
+                .WithMany()
                 .HasForeignKey("DeviceTypeId")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -196,8 +196,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // Here Channel is the dependent and carries ChannelStateId. This is a separate
             // one-to-one link from the ChannelState.ChannelId link above, so each link keeps its
             // own column.
-            b.HasOne("YOUVI.Database.DAL.Models.ChannelState", "ChannelState")
-                .WithOne("Channel")
+            b.HasOne("YOUVI.Database.DAL.Models.ChannelState")
+                .WithOne()
                 .HasForeignKey("YOUVI.Database.DAL.Models.Channel", "ChannelStateId")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -272,8 +272,8 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             // In this link DeviceState is the dependent and holds DeviceId, so the
             // Device–DeviceState pair has a foreign key column on each side.
-            b.HasOne("YOUVI.Database.DAL.Models.Device", "Device")
-                .WithOne("DeviceState")
+            b.HasOne("YOUVI.Database.DAL.Models.Device")
+                .WithOne()
                 .HasForeignKey("YOUVI.Database.DAL.Models.DeviceState", "DeviceId")
                 .OnDelete(DeleteBehavior.ClientSetNull);
         }
@@ -315,7 +315,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 .OnDelete(DeleteBehavior.ClientSetNull);
 
             b.HasOne("YOUVI.Database.DAL.Models.Device", "Device")
-                .WithMany("DeviceState")
+                .WithMany()
                 .HasForeignKey("DeviceStateDeviceID")
                 .HasConstraintName("UnresolvedConstraint")
                 .OnDelete(DeleteBehavior.ClientSetNull);
@@ -332,7 +332,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // The explicit constraint name must stay equal to the database foreign key name, or
             // the schema and the model drift apart.
             b.HasOne("YOUVI.Database.DAL.Models.Device", "Device")
-                .WithMany("DeviceState")
+                .WithMany()
                 .HasForeignKey("DeviceId")
                 .HasConstraintName("DeviceState$FK_DeviceState_Device")
                 .OnDelete(DeleteBehavior.ClientSetNull);
@@ -355,7 +355,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Self-reference: a configuration row can point at another row of the same table.
             // Since nothing cascades, a referenced row must have its referrers cleared before it
             // is deleted.
-            b.HasOne("SpChannelConfiguration", "SpChannelConfiguration1")
+            b.HasOne(b.Metadata.Name, "SpChannelConfiguration1")
                 .WithMany("SpChannelConfiguration")
                 .HasForeignKey("SpChannelConfigurationId")
                 .OnDelete(DeleteBehavior.ClientSetNull);
