@@ -12,7 +12,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20251110145557_AddTemperatureSensorSetupTable")]
-    public class AddTemperatureSensorSetupTable : Migration
+    public partial class AddTemperatureSensorSetupTable : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
