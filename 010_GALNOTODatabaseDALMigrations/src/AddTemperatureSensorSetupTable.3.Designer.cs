@@ -481,8 +481,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("varchar(128)")
                         .HasMaxLength(128);
 
-                    b.Property<int>("PortalGroup")
-                        .HasColumnType("int");
+                    b.Property<string>("PortalGroup")
+                        .HasColumnType("varchar(128)")
+                        .HasMaxLength(128);
 
                     b.PrimitiveCollection<byte>("AverageHumidity")
                         .IsRequired()
@@ -648,8 +649,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(10)
                         .HasColumnType("varchar(10)");
 
-                    b.Property<int>("PortalGroup")
-                        .HasColumnType("int");
+                    b.Property<string>("PortalGroup")
+                        .IsRequired()
+                        .HasMaxLength(128)
+                        .HasColumnType("varchar(128)");
 
                     b.Property<string>("PortalUser")
                         .IsRequired()
