@@ -65,6 +65,17 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "ascii")
                 .Annotation("Relational:Collation", "ascii_general_ci");
 
+            migrationBuilder.InsertData(
+                table: "general",
+                columns: new[] { "GeneralId", "GeneralName" },
+                values: new object[,]
+                {
+                    { 0, "CNTRLog" },
+                    { 1, "TSDM" },
+                    { 4, "SHLINLog" },
+                    { 13, "TSSetup" }
+                });
+
             // Id is auto-increment, but its Timestamp is a row version, unlike the datetime
             // Timestamp on temperaturesensorsetup. The two columns with the same name behave
             // differently.
@@ -666,7 +677,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int");
 
                     b.Property<ulong?>("NodeStateServiceBuffAddress")
-                        .HasColumnType("bigint unsigned");
+                        .HasColumnType("bigint unsigned")
+                        .HasColumnName("NodeStateBuffAddress");
 
                     b.Property<int>("NodeStateServiceLog")
                         .HasColumnType("int");
