@@ -182,11 +182,14 @@ namespace GALNOTO.Database.DAL.Migrations
                         .IsRequired()
                         .HasMaxLength(201);
 
-                    b.Property<string>("Name")
-                        .IsRequired()
-                        .HasMaxLength(177);
+                    b.Property<bool>("CronSubMinute");
+
+                    b.Property<bool>("TriggerNowOnce");
 
                     b.Property<int>("TunableTableId");
+
+                    b.Property<short>("WithinScope")
+                        .HasColumnType("SMALLINT");
 
                     b.HasKey("Id");
 
@@ -449,13 +452,19 @@ namespace GALNOTO.Database.DAL.Migrations
                         });
                 });
 
-            // Only Id is mapped here while the seed row also sets Description and Name; the seed
+            // Id, Description and Name are mapped here; the seed
             // values must stay the same as the InsertData call in Up so the two agree.
             modelBuilder.Entity("Metapsi.Database.Models.TunablePartial", b =>
                 {
                     b.Property<int>("Id")
                         .ValueGeneratedOnAdd()
                         .HasAnnotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<string>("Description");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasMaxLength(177);
 
                     b.HasKey("Id");
 
