@@ -2,6 +2,7 @@
 
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using GALNOTO.Database.DAL.Models;
 
@@ -12,12 +13,38 @@ namespace GALNOTO.Database.DAL.Migrations
     public partial class AddUnitForNoiseSensor : Migration
     {
         /// <summary>
-        /// Creates the value table before the unit table, yet the value table's foreign key points
+        /// Creates the unit table before the value table, because the value table's foreign key points
         /// at shl_noise_sensor_unit.id, so the unit table must exist when this runs. Each device
         /// has at most one value row, because ShlDeviceId is the primary key.
         /// </summary>
         protected override void Up(MigrationBuilder mb)
         {
+            // This table is keyed by its own id, so the same device id can appear in several
+            // rows. Deleting a device removes its unit rows, while any change to the device id is
+            // refused.
+            mb.CreateTable(
+                name: "shl_noise_sensor_unit",
+                columns: table => new
+                {
+                    Id = table.Column<int>(name: "id", type: "int(11)", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    ShlDeviceId = table.Column<int>(type: "int(11)", nullable: false),
+                    Count = table.Column<int>(type: "int(11)", nullable: false),
+                    Function = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PRIMARY", x => x.Id);
+                    table.ForeignKey(
+                        name: "fk_shl_noise_sensor_unit_shl_device1",
+                        column: x => x.ShlDeviceId,
+                        principalTable: "shl_device",
+                        principalColumn: "id",
+                        onDelete: ReferentialAction.Cascade,
+                        onUpdate: ReferentialAction.Restrict);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
             mb.CreateTable(
                 name: "shl_noise_sensor_value",
                 columns: table => new
@@ -43,29 +70,6 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalTable: "shl_noise_sensor_unit",
                         principalColumn: "id",
                         onDelete: ReferentialAction.Cascade);
-                })
-                .Annotation("MySql:CharSet", "utf8mb4");
-
-            // This table declares no primary key, so the same device id can appear in several
-            // rows. Deleting a device removes its unit rows, while any change to the device id is
-            // refused.
-            mb.CreateTable(
-                name: "shl_noise_sensor_unit",
-                columns: table => new
-                {
-                    ShlDeviceId = table.Column<int>(type: "int(11)", nullable: false),
-                    Count = table.Column<int>(type: "int(11)", nullable: false),
-                    Function = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: true)
-                },
-                constraints: table =>
-                {
-                    table.ForeignKey(
-                        name: "fk_shl_noise_sensor_unit_shl_device1",
-                        column: x => x.ShlDeviceId,
-                        principalTable: "shl_device",
-                        principalColumn: "id",
-                        onDelete: ReferentialAction.Cascade,
-                        onUpdate: ReferentialAction.Restrict);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
         }
