@@ -29,6 +29,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // These four rows must match the HasData entries in the Designer model; otherwise the
             // next generated migration will emit insert, update or delete steps to reconcile them.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.SQL_MODE; SET SESSION SQL_MODE = CONCAT(@@SESSION.SQL_MODE, ',NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "csvstatus",
                 columns: new[] { "id", "condition" },
@@ -39,6 +40,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 2, "done" },
                     { 3, "error" }
                 });
+            migrationBuilder.Sql("SET SESSION SQL_MODE = @OLD_SQL_MODE;");
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
