@@ -815,8 +815,8 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceAlertLevelColumn", b =>
             {
                 b.HasOne("YOUVI.Database.DAL.Models.DeviceAlertLevel", "DeviceAlertLevel")
-                    .WithMany()
-                    .HasForeignKey("DeviceAlertLevelId")
+                    .WithOne("DeviceAlertLevelColumn")
+                    .HasForeignKey("YOUVI.Database.DAL.Models.DeviceAlertLevelColumn", "DeviceAlertLevelId")
                     .OnDelete(DeleteBehavior.Cascade)
                     .IsRequired();
 
