@@ -80,7 +80,7 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable("portainer_containers");
-            migrationBuilder.DropTable("portainer_images");
+            migrationBuilder.DropTable("LOOKUP_TYPE");
         }
 
         #endregion
