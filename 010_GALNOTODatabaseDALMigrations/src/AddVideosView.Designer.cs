@@ -256,7 +256,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasOne("YOUVI.Database.DAL.Models.Device", "hardware_iddeviceNavigation")
                         .WithMany("InverseHardware_iddeviceNavigation")
-                        .HasForeignKey("hardware_iddevice")
+                        .HasForeignKey("hardware_iddevice_hardware")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
