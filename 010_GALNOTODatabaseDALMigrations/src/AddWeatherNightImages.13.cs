@@ -12,8 +12,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20251219134530_AddWeatherNightImages")]
     public partial class AddWeatherNightImages : Migration
     {
     }
