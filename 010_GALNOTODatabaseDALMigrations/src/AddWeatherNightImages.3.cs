@@ -199,8 +199,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "wfdgroup",
                 columns: table => new
                 {
-                    nId = table.Column<int>(type: "int(11)", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    nId = table.Column<int>(type: "int(11)", nullable: false),
                     nPId = table.Column<int>(type: "int(11)", nullable: false),
                     sResourceName = table.Column<string>(type: "varchar(178)", maxLength: 178, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb3"),
@@ -219,6 +218,22 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.PrimaryKey("PRIMARY", x => new { x.nPId, x.nId });
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
+
+            // nId is not the leading key column, so it gets its own index before it becomes
+            // an identity column.
+            migrationBuilder.CreateIndex(
+                name: "IX_wfdgroup_nId",
+                table: "wfdgroup",
+                column: "nId");
+
+            migrationBuilder.AlterColumn<int>(
+                name: "nId",
+                table: "wfdgroup",
+                type: "int(11)",
+                nullable: false,
+                oldClrType: typeof(int),
+                oldType: "int(11)")
+                .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
 
             // There is one row per nGsId and nImageId pair. A lookup by nImageId alone relies on
             // the separate index created below, because it is not the leading key column.
