@@ -16,7 +16,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     azureConnectionId = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    azureConnectionJson = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: false),
+                    azureConnectionJson = table.Column<string>(type: "longtext", nullable: false),
                     description = table.Column<string>(type: "varchar(177)", maxLength: 177, nullable: false)
                 },
                 constraints: table =>
@@ -220,14 +220,14 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.ForeignKey(
                         name: "FK_DeviceValuePath",
                         column: x => x.FK_DeviceValue_FID_Id_AzureParent,
-                        principalTable: "FK_DeviceValue_FID_Id_AzureParent",
+                        principalTable: "devicevalues",
                         principalColumn: "deviceValueId");
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
             // Ids are written explicitly so that other rows and code can rely on fixed values. Row
-            // 0 ("NONE") is the "no connection" entry, and its JSON is empty. Connection JSON must
-            // fit in varchar(255), so any longer configuration will not fit in this column.
+            // 0 ("NONE") is the "no connection" entry, and its JSON is empty. Connection JSON is
+            // stored as longtext, so longer configurations fit in this column.
             migrationBuilder.InsertData(
                 table: "azureconnections",
                 columns: new[] { "azureConnectionId", "azureConnectionJson", "description" },
