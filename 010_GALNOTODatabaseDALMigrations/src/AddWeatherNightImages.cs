@@ -23,7 +23,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // rows, which take the database server's clock through CURRENT_TIMESTAMP. Down is
             // empty, so rolling back keeps all of these values.
             migrationBuilder.UpdateData(
-                table: "youvi_system_ Role",
+                table: "youvi_system_Role",
                 keyColumn: "Id",
                 keyValue: 1,
                 column: "ModifyTimestamp",
