@@ -65,7 +65,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 // The navigation names on both sides must stay in step with the WhEnergySensor
                 // model. Otherwise EF maps this as a separate relationship with its own key.
                 b.HasOne("YOUVI.Database.DAL.Models.WhEnergySensor", "WhEnergySensor")
-                    .WithMany("GetEnergyForWhSensorTriggerConfig")
+                    .WithMany("GetEnergyForWhSensorTriggerConfigs")
                     .HasForeignKey("WhEnergySensorId")
                     .HasConstraintName("FK_GetEnergyForWhSensorTriggerConfig_WhEnergySensor_WhEnergySensorId")
                     .OnDelete(DeleteBehavior.Cascade);
@@ -316,7 +316,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void ConfigureLocationCategoryOwners(EntityTypeBuilder b)
             {
                 b.HasOne("YOUVI.Database.DAL.Models.Project", "Project")
-                    .WithMany("LocationCategory")
+                    .WithMany("LocationCategories")
                     .HasForeignKey("ProjectId")
                     .OnDelete(DeleteBehavior.Cascade);
 
