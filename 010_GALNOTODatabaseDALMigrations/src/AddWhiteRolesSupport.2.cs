@@ -70,11 +70,6 @@ namespace GALNOTO.Database.DAL.Migrations
                         column: x => x.Control_Id,
                         principalTable: "app_control_type",
                         principalColumn: "Id");
-                    table.ForeignKey(
-                        name: "FK_app_template_control_app_template_Template_Id",
-                        column: x => x.Template_Id,
-                        principalTable: "app_template",
-                        principalColumn: "Id");
                 });
 
             migrationBuilder.CreateIndex(
@@ -202,8 +197,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             if (!TableExistence.CheckIfTableExists("app_controls"))
             {
-                // No primary key is declared for this table. Its identity Id and the two lookup
-                // columns are backed only by the indexes below.
+                // The identity Id is the primary key. The two lookup columns are backed by the
+                // indexes below.
                 migrationBuilder.CreateTable(
                 name: "app_controls",
                 columns: table => new
@@ -212,6 +207,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     template_Id = table.Column<int>(type: "int", nullable: true),
                     type_Id = table.Column<int>(type: "int", nullable: true),
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_app_controls", x => x.Id);
                 });
 
                 migrationBuilder.CreateIndex(
@@ -273,6 +272,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     Application_Mode = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
                     Desc = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
                     Short_Desc = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_app_dynamic_text", x => x.Id);
                 });
 
                 migrationBuilder.CreateIndex(
@@ -308,6 +311,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     Value = table.Column<string>(type: "varchar(190)", maxLength: 190, nullable: true),
                     address = table.Column<string>(type: "varchar(190)", maxLength: 190, nullable: true),
                     DynText_Id = table.Column<int>(type: "int", nullable: false),
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_app_textvalue", x => x.Id);
                 });
 
                 migrationBuilder.CreateIndex(
@@ -343,6 +350,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     Ui_dim_Input_Id = table.Column<int>(type: "int", nullable: true),
                     Ui_dim_Current_Id = table.Column<int>(type: "int", nullable: true),
                     Ui_dim_Onoff_Id = table.Column<int>(type: "int", nullable: true),
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_app_element", x => x.Id);
                 });
 
                 migrationBuilder.CreateIndex(
@@ -384,6 +395,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     Application_Mode = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
                     Desc = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
                     ShortDesc = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: false),
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_app_template", x => x.Id);
                 });
 
                 migrationBuilder.CreateIndex(
@@ -403,6 +418,13 @@ namespace GALNOTO.Database.DAL.Migrations
                     oldType: "varchar(128)",
                     oldMaxLength: 128);
             }
+
+            migrationBuilder.AddForeignKey(
+                name: "FK_app_template_control_app_template_Template_Id",
+                table: "app_template_control",
+                column: "Template_Id",
+                principalTable: "app_template",
+                principalColumn: "Id");
         }
 
         /// <summary>
