@@ -129,9 +129,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     principalColumn: "ID",
                     onDelete: ReferentialAction.Cascade);
             }, comment: "Devices state changes telegrams log");
-            // NumValue here is a plain int, while SensorDeviceValue stores NumValue as
-            // decimal(20,8); a logged value such as 12.5 fits the current-value table but not this
-            // log column.
+            // NumValue here uses decimal(20,8) like SensorDeviceValue, so a logged value such as
+            // 12.5 fits both the current-value table and this log column.
             migrationBuilder.CreateTable("SensorDeviceValueChange", table => new
             {
                 ID = table.Column<int>(type: "int", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
@@ -140,7 +139,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 BusTelegram = table.Column<string>(type: "text", nullable: false),
                 VarIndex = table.Column<int>(type: "int", nullable: false),
                 CharValue = table.Column<string>(type: "text", nullable: true),
-                NumValue = table.Column<int>(type: "int", nullable: true)
+                NumValue = table.Column<decimal>(type: "decimal(20,8)", nullable: true)
             }, constraints: table =>
             {
                 table.PrimaryKey("PK_SensorDeviceValueChange", x => x.ID);
