@@ -20,7 +20,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     Id = table.Column<int>(nullable: false)
-                        .Annotation("MySQL:ValueGeneratedOnAdd", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Username = table.Column<string>(maxLength: 255, nullable: false),
                     Name = table.Column<string>(maxLength: 255, nullable: false),
                     Hash = table.Column<byte[]>(maxLength: 20, nullable: false)
