@@ -9,6 +9,6 @@ namespace GALNOTO.Database.DAL.Migrations;
 /// </summary>
 [DbContext(typeof(GalnotoEntities))]
 [Migration("20230718082329_AddedAirConditionDevice")]
-public class AddedAirConditionDevice : Migration
+public partial class AddedAirConditionDevice : Migration
 {
 }
