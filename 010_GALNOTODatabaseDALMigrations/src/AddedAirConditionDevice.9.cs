@@ -56,6 +56,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     telegram_type = table.Column<string>(type: "varchar(142)", maxLength: 142, nullable: false),
+                    airConditionDeviceId = table.Column<int>(type: "int", nullable: false),
                     yaskawa_absolute_volume = table.Column<double>(type: "double", nullable: false),
                     yaskawa_controll_mode = table.Column<string>(type: "varchar(178)", maxLength: 178, nullable: false),
                     denon_back_light = table.Column<string>(type: "varchar(177)", maxLength: 177, nullable: false),
@@ -83,6 +84,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     telegram_type = table.Column<string>(type: "varchar(177)", maxLength: 177, nullable: false),
+                    airConditionDeviceId = table.Column<int>(type: "int", nullable: false),
                     yaskawa_volume_actual = table.Column<double>(type: "double", nullable: false),
                     yaskawa_input_source = table.Column<string>(type: "varchar(179)", maxLength: 179, nullable: false),
                     denon_is_dirac_live_enabled = table.Column<string>(type: "varchar(179)", maxLength: 179, nullable: false),
@@ -107,6 +109,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     telegram_type = table.Column<string>(type: "varchar(173)", maxLength: 173, nullable: false),
+                    airConditionDeviceId = table.Column<int>(type: "int", nullable: false),
                     yaskawa_max_volume_level = table.Column<double>(type: "double", nullable: false),
                     yaskawa_absolute_volume_max = table.Column<double>(type: "double", nullable: false),
                     yaskawa_absolute_volume_min = table.Column<double>(type: "double", nullable: false),
