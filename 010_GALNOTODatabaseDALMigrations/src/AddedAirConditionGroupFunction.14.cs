@@ -31,6 +31,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_AgfAirCondGroupFunction", x => x.AgfAirCondGroupFunID);
                     // Deleting a row in IfiCfuFunctionInstance also deletes every group-function
                     // row that points to it. The column is nullable, so a row with no owner is
                     // never removed by that cascade.
