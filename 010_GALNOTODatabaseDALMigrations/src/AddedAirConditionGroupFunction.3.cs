@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations;
 
 [DbContext(typeof(YouviEntities))]
 [Migration("20230731124358_AddedAirConditionGroupFunction")]
-public class AddedAirConditionGroupFunction : Migration
+public partial class AddedAirConditionGroupFunction : Migration
 {
     /// <inheritdoc />
     protected override void Up(MigrationBuilder migrationBuilder)
