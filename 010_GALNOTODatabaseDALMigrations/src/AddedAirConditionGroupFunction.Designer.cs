@@ -995,7 +995,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.PluginDeviceTemplate", "FunctionItemTemplate")
+                    b.HasOne("YOUVI.Database.DAL.Models.PluginDeviceTemplate", "PluginDevice")
                         .WithMany()
                         .HasForeignKey("PluginDeviceId")
                         .OnDelete(DeleteBehavior.Cascade)
