@@ -24,12 +24,11 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Deletes every starters row whose LoadTypeId is 141, so any other starter of that
-            // load type is removed along with the one added in Up.
+            // Deletes only the starters row added in Up, matched on its inserted values.
             migrationBuilder.DeleteData(
                 table: "starters",
-                keyColumn: "LoadTypeId",
-                keyValue: 141);
+                keyColumns: new[] { "LoadTypeId", "FunctionName", "Index", "LoadTypeStarterId" },
+                keyValues: new object[] { 141, "Air_Gruppe", 1, 0 });
         }
     }
 }
