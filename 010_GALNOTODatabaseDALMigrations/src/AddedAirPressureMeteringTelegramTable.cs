@@ -33,7 +33,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySQL:CharSet", "utf8mb3");
 
-            // Log id 7 continues the explicit sequence; Down does not remove this row.
+            // Log id 7 continues the explicit sequence; Down removes this row.
             migrationBuilder.InsertData(
                 table: "_log_migration",
                 columns: new[] { "id", "created", "data", "type", "updated" },
@@ -43,6 +43,11 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DeleteData(
+                table: "_log_migration",
+                keyColumn: "id",
+                keyValue: 7);
+
             migrationBuilder.DropTable(
                 name: "air_pressure_metering_telegrams");
         }
