@@ -10,7 +10,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20240219102906_AddedColorsAndIconIdToShlDeviceBinarySensorSetupTable")]
-    public class AddedColorsAndIconIdToShlDeviceBinarySensorSetupTable : Migration
+    public partial class AddedColorsAndIconIdToShlDeviceBinarySensorSetupTable : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
