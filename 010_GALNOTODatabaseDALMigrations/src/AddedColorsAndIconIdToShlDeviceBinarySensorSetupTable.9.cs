@@ -735,6 +735,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "ClimateConfiguration");
 
             migrationBuilder.DropColumn(
+                name: "AdditionalIconsData",
+                table: "ClimateDeviceConfiguration");
+
+            migrationBuilder.DropColumn(
                 name: "DeviceConfigurationId",
                 table: "ClimateDevice");
 
