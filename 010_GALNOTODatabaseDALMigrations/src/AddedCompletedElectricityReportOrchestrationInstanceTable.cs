@@ -44,7 +44,12 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Down leaves log row 6 behind, so running Up again fails on its primary key.
+            // Down removes log row 6 as well, so Up can insert it again.
+            migrationBuilder.DeleteData(
+                table: "_log_migration",
+                keyColumn: "id",
+                keyValue: 6);
+
             migrationBuilder.DropTable(
                 name: "completed_electricity_report_execution");
         }
