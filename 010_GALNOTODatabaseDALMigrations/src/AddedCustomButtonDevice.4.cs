@@ -15,7 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20220713125017_AddedCustomButtonDevice")]
-    public class AddedCustomButtonDevice : Migration
+    public partial class AddedCustomButtonDevice : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
