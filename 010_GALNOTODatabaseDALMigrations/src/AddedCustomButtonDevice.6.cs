@@ -8,7 +8,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20220713125017_AddedCustomButtonDevice")]
-    public class AddedCustomButtonDevice : Migration
+    public partial class AddedCustomButtonDevice : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
