@@ -156,6 +156,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Ids are given explicitly so later seed rows can refer to them. In an AUTO_INCREMENT
             // column, MySQL keeps an inserted 0 only when the NO_AUTO_VALUE_ON_ZERO sql_mode is
             // set; otherwise it assigns the next value.
+            migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode; SET SESSION sql_mode = TRIM(BOTH ',' FROM CONCAT(@@SESSION.sql_mode, ',NO_AUTO_VALUE_ON_ZERO'));");
             migrationBuilder.InsertData(
                 table: "jaloxywatchdevice",
                 columns: new[] { "id", "name", "name_DA" },
@@ -213,6 +214,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "page",
                 columns: new[] { "id", "title", "title_DA" },
                 values: new object[] { 0, "Default", "Standard" });
+
+            migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
             // There is one page per watch configuration: page 2 uses theme 6 and page 3 uses theme
             // 7, both on platform 1.
