@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Created in the MedicalAlerts schema, but the indexes below name the table without a
+            // Created in the MedicalAlerts schema, and the indexes below name the table in that
             // schema.
             migrationBuilder.CreateTable(
                 name: "DiscardedDevice",
@@ -38,12 +38,14 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.CreateIndex(
                 name: "YOUD_DiscardedDevice_IX1",
                 table: "DiscardedDevice",
-                column: "MedicalAlertId");
+                column: "MedicalAlertId",
+                schema: "MedicalAlerts");
 
             migrationBuilder.CreateIndex(
                 name: "YOUD_DiscardedDevice_IX2",
                 table: "DiscardedDevice",
-                column: "DeviceUuid");
+                column: "DeviceUuid",
+                schema: "MedicalAlerts");
         }
 
         /// <inheritdoc />
