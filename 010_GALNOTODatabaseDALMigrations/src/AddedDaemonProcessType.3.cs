@@ -7,8 +7,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20210212150146_AddedDaemonProcessType")]
     public partial class AddedDaemonProcessType : Migration
     {
         [Serializable]
