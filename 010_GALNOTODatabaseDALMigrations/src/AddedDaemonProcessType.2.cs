@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations;
 /// </summary>
 [DbContext(typeof(YouviEntities))]
 [Migration("20210212150146_AddedDaemonProcessType")]
-public class AddedDaemonProcessType : Migration
+public partial class AddedDaemonProcessType : Migration
 {
     /// <summary>
     /// Only describes the target model; the schema changes themselves live in the paired Up/Down

@@ -7,7 +7,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20210212150146_AddedDaemonProcessType")]
-    public class AddedDaemonProcessType : Migration
+    public partial class AddedDaemonProcessType : Migration
     {
         /// <summary>
         /// Adds lookup row id 4 "Daemon"; fails on a duplicate key if a row with id 4 already
