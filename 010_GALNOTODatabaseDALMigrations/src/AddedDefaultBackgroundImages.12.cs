@@ -155,6 +155,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.PrimaryKey("PK_UuidVersion", x => x.UuidVersionId);
                 });
 
+            migrationBuilder.CreateIndex(
+                name: "IX_UuidVersion_Version",
+                table: "UuidVersion",
+                column: "Version",
+                unique: true);
+
             // GalnotoController has to exist before Device, which references it with a cascading
             // delete.
             migrationBuilder.CreateTable(
@@ -495,6 +501,12 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "DevicePropertyId",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_MessageBusReference_Reference_GroupId",
+                table: "MessageBusReference",
+                columns: new[] { "Reference", "GroupId" },
+                unique: true);
 
             // Seeds the device types with fixed ids rather than letting the identity column choose
             // them. Seeded functions point at these ids through DefaultDeviceTypeId, so an id here
