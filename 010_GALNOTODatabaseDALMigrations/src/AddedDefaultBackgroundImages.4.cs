@@ -60,274 +60,274 @@ namespace GALNOTO.Database.DAL.Migrations
             // statement per key. A key with no matching row deletes nothing.
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 76);
 
             // Same deletion of one preset row by its ID.
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 77);
 
             // The list jumps from 77 to 79, so a row with ID 78 is left in place by Down.
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 79);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 80);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 81);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 82);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 83);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 84);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 85);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 86);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 87);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 88);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 89);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 90);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 91);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 92);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 93);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 94);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 95);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 96);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 97);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 98);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 99);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 100);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 101);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 102);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 103);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 104);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 105);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 106);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 107);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 108);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 109);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 110);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 111);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 112);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 113);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 114);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 115);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 116);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 117);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 118);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 119);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 120);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 121);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 122);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 123);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 124);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 125);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 126);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 127);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 128);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 129);
 
             migrationBuilder.DeleteData(
                 table: "youvi_customimages",
-                keyColumn: "ID",
+                keyColumn: "ImageID",
                 keyValue: 130);
 
             // The renames are undone before the type change, because the AlterColumn below refers
@@ -426,7 +426,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("INT");
 
-                    // The key property here is ImageID, while Down deletes by a column named ID.
+                    // The key property here is ImageID, and Down deletes by that column.
                     b.HasKey("ImageID");
 
                     // Indexed, so looking up images by Theme does not scan the table.
