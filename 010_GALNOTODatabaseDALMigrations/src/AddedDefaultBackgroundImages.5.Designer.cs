@@ -500,7 +500,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.Installation", b =>
                 {
-                    b.Property<string>("Inswx")
+                    b.Property<string>("InswxUid")
                         .HasMaxLength(20)
                         .HasColumnType("varchar(20)");
 
@@ -2506,7 +2506,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.WidgetSlaveimage", "ValueSlaveimageU")
                         .WithMany("CViewwidgetImagesValues")
-                        .HasForeignKey("ValueUid")
+                        .HasForeignKey("ValueSlaveimageUid")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
