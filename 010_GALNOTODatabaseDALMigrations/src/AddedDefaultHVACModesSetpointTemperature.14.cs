@@ -15,7 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20241126140840_AddedDefaultHVACModesSetpointTemperature")]
-    public class AddedDefaultHVACModesSetpointTemperature : Migration
+    public partial class AddedDefaultHVACModesSetpointTemperature : Migration
     {
         /// <summary>
         /// Steps run in order: the rows are seeded before the foreign keys exist, and each index is
