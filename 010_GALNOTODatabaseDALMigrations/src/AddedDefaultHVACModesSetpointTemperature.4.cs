@@ -52,12 +52,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 17, 3, 0, 220, "shlTypeGenericTHermostatRealHVAC" }
                 });
 
-            // Unique on strDate alone, so creating it fails if any two existing exception rows
-            // share a date, whatever their day schedule.
+            // Unique on strDate together with intScheduleDayId, so different day schedules may
+            // each have an exception on the same date.
             migrationBuilder.CreateIndex(
                 name: "UniqueIndex_ExceptionDate_DaySchedule",
                 table: "tbScheduleDayExceptions",
-                column: "strDate",
+                columns: new[] { "strDate", "intScheduleDayId" },
                 unique: true);
 
             // Non-unique index on intScheduleDayId, so several exceptions may share one day
