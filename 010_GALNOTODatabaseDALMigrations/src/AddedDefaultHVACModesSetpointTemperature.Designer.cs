@@ -398,9 +398,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
 
-                    b.Property<string>("building_id")
-                        .HasMaxLength(50)
-                        .HasColumnType("varchar(50)");
+                    b.Property<int?>("building_id")
+                        .HasColumnType("int");
 
                     b.Property<string>("category_code")
                         .IsRequired()
@@ -2395,7 +2394,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.HVACModesDefinition", "HVACModeAgeGroup")
+                    b.HasOne("YOUVI.Common.Database.DAL.Models.HVACModesDefinition", "HVACModeAgeGroup")
                         .WithMany()
                         .HasForeignKey("hvac_mode_age_group_id");
 
@@ -2446,7 +2445,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.HVncacModesDefinition", "HVncacModeAgeGroup")
+                    b.HasOne("YOUVI.Common.Database.DAL.Models.HVACModesDefinition", "HVACModeAgeGroup")
                         .WithMany()
                         .HasForeignKey("hvac_mode_age_group_id");
 
@@ -2458,7 +2457,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .WithMany()
                         .HasForeignKey("windowcontrollertype");
 
-                    b.Navigation("HVncacModeAgeGroup");
+                    b.Navigation("HVACModeAgeGroup");
 
                     b.Navigation("LightingControllerType");
 
@@ -2570,7 +2569,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation("DisplaySettings");
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.electricity_tariffs", b =>
+            modelBuilder.Entity("YOUVI.Common.Database.DAL.Models.electricity_tariffs", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.buildings", "building")
                         .WithMany()
