@@ -25,7 +25,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.CreateIndex(
                 name: "deviceId_UNIQUE",
                 table: "youvi_client_device",
-                column: "deviceId",
+                column: "device_id",
                 unique: true);
         }
 
