@@ -191,7 +191,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         new { Id = 3, PfType = "LED_STRIP" }
                     });
 
-                b.ToTable("youvi_gateway_functions");
+                b.ToTable("youvi_gateway_function_type");
             }
 
             internal void BuildDeviceValueChangeEntity(EntityTypeBuilder b)
