@@ -37,6 +37,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // The seed rows set their ids explicitly, starting at 0 for online, 1 for offline and
             // 2 for disconnected, so code that maps states by id relies on these exact numbers.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "device_state_type",
                 columns: new[] { "id", "description", "name" },
@@ -46,6 +48,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 1, "Device state offline", "offline" },
                     { 2, "Device state disconnected", "disconnected" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
         }
 
         /// <inheritdoc />
