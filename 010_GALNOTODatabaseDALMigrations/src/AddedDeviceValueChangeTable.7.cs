@@ -29,7 +29,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     new { DeviceId = 2, NameOfEvent = "OnAlarmToTruce" },
                     new { DeviceId = 3, NameOfEvent = "OnWarningAttachDetach" }
                 });
-                b.ToTable("DeviceValueChange");
+                b.ToTable("DeviceValueChangeEvent");
                 b.Property<string>("NameOfEvent").IsRequired(true).HasMaxLength(512).HasColumnType("varchar(512)");
             }
 
@@ -38,7 +38,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.Property<int>("DeviceValueChangeId").HasColumnType("int");
                 b.Property<string>("NameOfVariable").HasColumnType("varchar(512)");
                 b.HasIndex("NameOfVariable");
-                b.Property<int>("NameOfVariable").HasColumnType("int");
+                b.Property<string>("NameOfVariable").HasColumnType("varchar(512)");
                 b.ToTable("DeviceValueChange");
                 b.HasKey("DeviceValueChangeId");
             }
@@ -46,7 +46,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void ConfigureTriple(EntityTypeBuilder b)
             {
                 b.Property<int>("TripleId").HasColumnType("int");
-                b.ToTable("DeviceValueChange");
+                b.ToTable("DeviceValueChangeTriple");
                 b.HasKey("TripleId");
                 b.Property<string>("NameOfTriple").IsRequired(true).HasMaxLength(512).HasColumnType("varchar(512)");
                 // Only one triple row is seeded, with id 0.
