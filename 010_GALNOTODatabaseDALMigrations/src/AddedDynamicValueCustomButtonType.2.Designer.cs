@@ -76,8 +76,10 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceConfigTelegram", b =>
                 {
-                    b.Property<ulong?>("TelegramId")
+                    b.Property<ulong>("TelegramId")
                         .HasColumnType("bigint unsigned");
+
+                    b.HasKey("TelegramId");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceInfo", b =>
