@@ -1,3 +1,4 @@
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -20,12 +21,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.HasKey("ChangeHistoryId");
                 b.ToTable("PropertyChangeHistory");
                 b.Property<string>("ChangeAuthor").IsRequired().HasMaxLength(50).HasColumnType("varchar(50)");
-                b.Property<string>("ChangeTimeStamp").HasColumnType("datetime(6)");
+                b.Property<DateTime>("ChangeTimeStamp").HasColumnType("datetime(6)");
                 // The index and the property can be declared in either order, because the builder
                 // resolves names when the model is finalized.
                 b.HasIndex("PropertyID");
                 b.Property<int>("PropertyID").HasColumnType("int");
-                b.HasAlternateKey("ChangeAuthor").HasName("AK_PropertyChangeHistory_ChangeAuthor");
+                b.HasIndex("ChangeAuthor");
             }
 
             internal void BuildDataSources(EntityTypeBuilder b)
