@@ -191,6 +191,8 @@ SET {SchemaBuilder._DATABASE_TABLE_PREFIX}EnergyMonitoring.ProductionDataPoint =
 
 
 
+            migrationBuilder.Sql("SET FOREIGN_KEY_CHECKS = 0;");
+
             // Fill the ConsumptionDisplayDataPoint-fields
             migrationBuilder.Sql($@"
 UPDATE {SchemaBuilder._DATABASE_TABLE_PREFIX}EnergyMonitoring
@@ -256,6 +258,8 @@ INNER JOIN
 SET {SchemaBuilder._DATABASE_TABLE_PREFIX}EnergyMonitoring.ProductionDisplayDataPoint = {SchemaBuilder._DATABASE_TABLE_PREFIX}knxdatapoint.JsonId
 ");
 
+
+            migrationBuilder.Sql("SET FOREIGN_KEY_CHECKS = 1;");
 
             // The primary key is restored on JsonId. No rows were added or removed, so the
             // identity values are unchanged.
