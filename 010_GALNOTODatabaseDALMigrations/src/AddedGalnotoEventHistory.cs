@@ -452,8 +452,8 @@ public partial class AddedGalnotoEventHistory : Migration
 
     modelBuilder.Entity("GALNOTO.Database.DAL.Models.SncTvoc", b =>
     {
-      // This key is the single column UtcStampAt. Two devices reporting at the same moment cannot
-      // both be stored here.
+      // This key is UtcStampAt together with DeviceId, so two devices reporting at the same moment
+      // are stored as separate rows.
       b.Property<DateTime>("UtcStampAt")
       .ValueGeneratedOnAdd()
       .HasAnnotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
@@ -491,7 +491,7 @@ public partial class AddedGalnotoEventHistory : Migration
 
       b.Property<double?>("SnLightLux");
 
-      b.HasKey("UtcStampAt");
+      b.HasKey("UtcStampAt", "DeviceId");
 
       b.ToTable("snc_tvoc", (string)null);
     });
@@ -651,7 +651,7 @@ public partial class AddedGalnotoEventHistory : Migration
     {
       b.HasOne("GALNOTO.Database.DAL.Models.BoschPeopleCounterData", "DeviceBoschPeopleCounterData")
       .WithMany("PeopleCounters")
-      .HasForeignKey("DeviceId", "EsNumber")
+      .HasForeignKey("CalcDate", "DeviceId")
       .OnDelete(DeleteBehavior.NoAction)
       .IsRequired()
       .HasConstraintName("fk_boschpeoplecounterdata_peoplecounter");
@@ -671,7 +671,7 @@ public partial class AddedGalnotoEventHistory : Migration
     {
       b.HasOne("GALNOTO.Database.DAL.Models.SncTvoc2", "DeviceSncTvoc")
       .WithOne("UtcStampAtNavigationSncTvoc")
-      .HasForeignKey("GALNOTO.Database.DAL.Models.SncTvoc", "UtcStampAt")
+      .HasForeignKey("GALNOTO.Database.DAL.Models.SncTvoc", "UtcStampAt", "DeviceId")
       .OnDelete(DeleteBehavior.NoAction)
       .IsRequired()
       .HasConstraintName("fk_snc_tvoc_2_snc_tvoc");
