@@ -30,9 +30,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             internal void bpih(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
-                b.HasOne("GALNOTO.Database.DAL.Models.UserGroup", "ParentUserGroupNavigation").WithOne("InverseParentUserGroupNavigation").HasForeignKey("GALNOTO.Database.DAL.Models.UserGroup", "parent_user_group_id")
+                b.HasOne("GALNOTO.Database.DAL.Models.UserGroup", "ParentUserGroupNavigation").WithMany("InverseParentUserGroupNavigation").HasForeignKey("parent_user_group_id")
                     .OnDelete(DeleteBehavior.Cascade)
-                    .IsRequired();
+                    .IsRequired(false);
 
                 b.Navigation("ParentUserGroupNavigation");
             }
