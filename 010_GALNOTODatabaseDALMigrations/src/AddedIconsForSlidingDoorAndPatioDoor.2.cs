@@ -558,7 +558,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("CommandId")
                         .HasColumnType("int");
 
-                    b.Property<int>("ProjectId")
+                    b.Property<int?>("ProjectId")
                         .HasColumnType("int");
 
                     b.Property<int>("ProjectId1")
@@ -797,7 +797,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int");
 
                     // Key for the optional VacationModes relationship.
-                    b.Property<int>("ProjectId1")
+                    b.Property<int?>("ProjectId1")
                         .HasColumnType("int");
 
                     b.HasKey("VacationModeId");
