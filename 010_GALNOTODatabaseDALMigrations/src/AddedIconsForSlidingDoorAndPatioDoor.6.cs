@@ -15,7 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20251103091825_AddedIconsForSlidingDoorAndPatioDoor")]
-    public class AddedIconsForSlidingDoorAndPatioDoor : Migration
+    public partial class AddedIconsForSlidingDoorAndPatioDoor : Migration
     {
         /// <summary>
         /// Up is empty, so applying this migration changes nothing in the database. Only the model

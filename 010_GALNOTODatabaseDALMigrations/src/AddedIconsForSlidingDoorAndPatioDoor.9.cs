@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20251103091825_AddedIconsForSlidingDoorAndPatioDoor")]
-    public class AddedIconsForSlidingDoorAndPatioDoor : Migration
+    public partial class AddedIconsForSlidingDoorAndPatioDoor : Migration
     {
     }
 }
