@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20250707140706_AddedIconsForWebWidgetDevice")]
-    public class AddedIconsForWebWidgetDevice : Migration
+    public partial class AddedIconsForWebWidgetDevice : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

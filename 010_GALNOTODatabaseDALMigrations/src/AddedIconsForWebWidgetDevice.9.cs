@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(YouviEntities))]
     [Migration("20250707140706_AddedIconsForWebWidgetDevice")]
-    public class AddedIconsForWebWidgetDevice : Migration
+    public partial class AddedIconsForWebWidgetDevice : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
