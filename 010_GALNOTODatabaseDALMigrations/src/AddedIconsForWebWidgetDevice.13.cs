@@ -8,7 +8,7 @@ namespace GALNOTO.Database.DAL.Migrations
 	{
 		private void ConfigureDeviceValueConfigProfile(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		{
-			b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueConfig", "DeviceProfile").WithMany("Values").HasForeignKey("DeviceProfileId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired();
+			b.HasOne("GALNOTO.Database.DAL.Models.DeviceProfile", "DeviceProfile").WithMany("Values").HasForeignKey("DeviceProfileId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired();
 			// The explicit constraint name is what the database will carry for this key, so keep
 			// it in step with the stored schema.
 			b.HasOne("GALNOTO.Database.DAL.Models.DeviceProfile", "DeviceProfile").WithMany("Values").HasForeignKey("DeviceProfileId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired().HasConstraintName("FK_DeviceValueConfig_DeviceProfile_new");
@@ -64,8 +64,8 @@ namespace GALNOTO.Database.DAL.Migrations
 		private void ConfigureDeviceValueEnumOptions(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		{
 			// With Cascade, deleting the principal row removes its enum options as well.
-			b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueEnumOption", "DeviceValueConfig").WithMany("EnumOptions").HasForeignKey("DeviceValueConfigId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade);
-			b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueEnumOption", "DeviceValueConfig").WithMany("EnumOptions").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired();
+			b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueConfig", "DeviceValueConfig").WithMany("EnumOptions").HasForeignKey("DeviceValueConfigId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade);
+			b.HasOne("GALNOTO.Database.DAL.Models.DeviceValueConfig", "DeviceValueConfig").WithMany("EnumOptions").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired();
 			b.Navigation("DeviceValueConfig");
 			b.Navigation("DeviceValueConfig");
 		}
