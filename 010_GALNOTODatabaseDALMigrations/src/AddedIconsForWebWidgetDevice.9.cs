@@ -801,11 +801,6 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DeleteData(
                 table: "IconCategory",
                 keyColumn: "Id",
-                keyValue: 29);
-
-            migrationBuilder.DeleteData(
-                table: "IconCategory",
-                keyColumn: "Id",
                 keyValue: 136);
 
             migrationBuilder.DeleteData(
