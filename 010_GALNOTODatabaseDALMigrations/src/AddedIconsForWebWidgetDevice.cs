@@ -8,8 +8,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20250707140706_AddedIconsForWebWidgetDevice")]
     /// <inheritdoc />
     public partial class AddedIconsForWebWidgetDevice : Migration
     {
