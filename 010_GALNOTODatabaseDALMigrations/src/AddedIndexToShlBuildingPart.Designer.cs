@@ -1430,8 +1430,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasKey("shl_state_id");
 
-                    b.HasIndex("type")
-                        .IsUnique();
+                    b.HasIndex("type");
 
                     b.HasIndex("value")
                         .IsUnique();
