@@ -8,9 +8,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20220415083019_AddedKnxEnergyMonitoringDatapointRoles")]
-    public class AddedKnxEnergyMonitoringDatapointRoles : Migration
+    public partial class AddedKnxEnergyMonitoringDatapointRoles : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
@@ -73,6 +71,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "IX_" + SchemaBuilder._DATABASE_TABLE_PREFIX + "EnergyMonitoring_ProductionDataPoint",
                 table: SchemaBuilder._DATABASE_TABLE_PREFIX + "EnergyMonitoring",
                 column: "ProductionDataPoint");
+
+            // Create one row per function that has energy consumption or production data
+            migrationBuilder.Sql($@"
+INSERT INTO {SchemaBuilder._DATABASE_TABLE_PREFIX}EnergyMonitoring (FunctionId)
+SELECT KnxFunctionId FROM {SchemaBuilder._DATABASE_TABLE_PREFIX}knxEnergyConsumption
+UNION
+SELECT KnxFunctionId FROM {SchemaBuilder._DATABASE_TABLE_PREFIX}knxEnergyProduction
+");
 
             // Fill the ConsumptionDataPoint-fields
             migrationBuilder.Sql($@"
