@@ -40,7 +40,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "latin1");
 
             // Ids are written explicitly, not generated, so other data can refer to a role by a
-            // fixed number. Id 0 with "N/A" stands for "no role".
+            // fixed number. Id 0 with "N/A" stands for "no role". NO_AUTO_VALUE_ON_ZERO keeps the
+            // auto-increment column from replacing that 0 with a generated id.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "KnxEnergyMonitoringDatapointRole",
                 columns: new[] { "Id", "Name" },
@@ -53,6 +56,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 4, "NetworkInput" },
                     { 5, "NetworkOutput" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
         }
 
         /// <summary>
