@@ -60,6 +60,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // "Acceleration", 6 and 22 both "Capacitance"), so the Id, not the Name, identifies a
             // role. Every row here must match the HasData list in the Designer file. Otherwise the
             // next generated migration will update or delete seed rows.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "shl_plugin_instance_knx_energy_monitoring_datapoint1_role",
                 columns: new[] { "Id", "Name" },
@@ -148,6 +150,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 80, "Signed Short (1 datapoints)" },
                     { 81, "Signed Integer (1 datapoints)" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
         }
     }
 }
