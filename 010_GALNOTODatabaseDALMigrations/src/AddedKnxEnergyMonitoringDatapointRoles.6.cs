@@ -20,7 +20,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     Id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    Type = table.Column<string>(type: "varchar(10) CHARACTER SET utf8mb4", maxLength: 10, nullable: false)
+                    Type = table.Column<string>(type: "varchar(11) CHARACTER SET utf8mb4", maxLength: 11, nullable: false)
                 },
                 constraints: table =>
                 {
@@ -73,9 +73,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // unique index, and some strings appear under two ids (DPT_7.012 as 20 and 22,
             // DPT_10.001 as 186 and 210, DPT_17.005 as 216 and 217, DPT_17.006 as 218 and 219). A
             // lookup by Type can therefore match more than one row. The ids are not contiguous
-            // either, for example 13 to 26, then 136 onward. Each Type must fit varchar(10):
-            // "DPT_13.1200" is 11 characters, so whether this insert succeeds or truncates depends
-            // on the server's SQL mode.
+            // either, for example 13 to 26, then 136 onward. Each Type must fit varchar(11):
+            // "DPT_13.1200" is the longest at 11 characters.
             migrationBuilder.InsertData(
                 table: "KNXDatapointTypes",
                 columns: new[] { "Id", "Type" },
