@@ -114,15 +114,15 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "knxenergymonitoringdatapointrole",
                 column: "EnergyMonitoringSettingId");
 
-            // Added last because it needs both the new column and the new table; cascade means
-            // deleting a role row deletes the settings rows that point at it.
+            // Added last because it needs both the new column and the new table; set null means
+            // deleting a role row clears the column in the settings rows that point at it.
             migrationBuilder.AddForeignKey(
                 name: "FK_knxenergymonitoringsettings_knxenergymonitoringdatapointrole~1",
                 table: "knxenergymonitoringsettings",
                 column: "BaseLineManualDetectionModePluginId",
                 principalTable: "knxenergymonitoringdatapointrole",
                 principalColumn: "Id",
-                onDelete: ReferentialAction.Cascade);
+                onDelete: ReferentialAction.SetNull);
         }
 
         /// <inheritdoc />
