@@ -85,55 +85,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 });
 
             migrationBuilder.CreateTable(
-                name: "GaInterface",
-                schema: "youviknxdb",
-                columns: table => new
-                {
-                    GruppenadresseId = table.Column<int>(type: "int(10) unsigned", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    Adresse = table.Column<string>(type: "varchar(10)", maxLength: 10, nullable: false)
-                        .Annotation("MySql:CharSet", "utf8"),
-                    Ga_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
-                    Dptsubid = table.Column<string>(type: "varchar(12)", maxLength: 12, nullable: false)
-                        .Annotation("MySql:CharSet", "utf8"),
-                    Peripheral_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
-                    Interface_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
-                    PeriodicFrequesncy = table.Column<string>(type: "varchar(250)", maxLength: 250, nullable: false),
-                    PeriodicTelegram_Index = table.Column<int>(type: "int(10) unsigned", nullable: true)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_GaInterface", x => x.GruppenadresseId);
-                    // None of these foreign keys sets onDelete. The referencing columns are
-                    // nullable, so a row here may also have no Ga, interface, peripheral or
-                    // periodic telegram.
-                    table.ForeignKey(
-                        name: "FK_GaInterface_Ga_Ga_Index",
-                        column: x => x.Ga_Index,
-                        principalSchema: "youviknxdb",
-                        principalTable: "Ga",
-                        principalColumn: "Ga_Index");
-                    table.ForeignKey(
-                        name: "FK_GaInterface_KnxInterface_Interface_Index",
-                        column: x => x.Interface_Index,
-                        principalSchema: "youviknxdb",
-                        principalTable: "KnxInterface",
-                        principalColumn: "Interface_Index");
-                    table.ForeignKey(
-                        name: "FK_GaInterface_Peripheral_Peripheral_Index",
-                        column: x => x.Peripheral_Index,
-                        principalSchema: "youviknxdb",
-                        principalTable: "Peripheral",
-                        principalColumn: "Index");
-                    table.ForeignKey(
-                        name: "FK_GaInterface_PeriodicTelegram_PeriodicTelegram_Index",
-                        column: x => x.PeriodicTelegram_Index,
-                        principalSchema: "youviknxdb",
-                        principalTable: "PeriodicTelegram",
-                        principalColumn: "PeriodicTelegram_Index");
-                });
-
-            migrationBuilder.CreateTable(
                 name: "Ga",
                 schema: "youviknxdb",
                 columns: table => new
@@ -189,6 +140,55 @@ namespace GALNOTO.Database.DAL.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_PeriodicTelegram", x => x.PeriodicTelegram_Index);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "GaInterface",
+                schema: "youviknxdb",
+                columns: table => new
+                {
+                    GruppenadresseId = table.Column<int>(type: "int(10) unsigned", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    Adresse = table.Column<string>(type: "varchar(10)", maxLength: 10, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8"),
+                    Ga_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
+                    Dptsubid = table.Column<string>(type: "varchar(12)", maxLength: 12, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8"),
+                    Peripheral_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
+                    Interface_Index = table.Column<int>(type: "int(10) unsigned", nullable: true),
+                    PeriodicFrequesncy = table.Column<string>(type: "varchar(250)", maxLength: 250, nullable: false),
+                    PeriodicTelegram_Index = table.Column<int>(type: "int(10) unsigned", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_GaInterface", x => x.GruppenadresseId);
+                    // None of these foreign keys sets onDelete. The referencing columns are
+                    // nullable, so a row here may also have no Ga, interface, peripheral or
+                    // periodic telegram.
+                    table.ForeignKey(
+                        name: "FK_GaInterface_Ga_Ga_Index",
+                        column: x => x.Ga_Index,
+                        principalSchema: "youviknxdb",
+                        principalTable: "Ga",
+                        principalColumn: "Ga_Index");
+                    table.ForeignKey(
+                        name: "FK_GaInterface_KnxInterface_Interface_Index",
+                        column: x => x.Interface_Index,
+                        principalSchema: "youviknxdb",
+                        principalTable: "KnxInterface",
+                        principalColumn: "Interface_Index");
+                    table.ForeignKey(
+                        name: "FK_GaInterface_Peripheral_Peripheral_Index",
+                        column: x => x.Peripheral_Index,
+                        principalSchema: "youviknxdb",
+                        principalTable: "Peripheral",
+                        principalColumn: "Index");
+                    table.ForeignKey(
+                        name: "FK_GaInterface_PeriodicTelegram_PeriodicTelegram_Index",
+                        column: x => x.PeriodicTelegram_Index,
+                        principalSchema: "youviknxdb",
+                        principalTable: "PeriodicTelegram",
+                        principalColumn: "PeriodicTelegram_Index");
                 });
 
             // Text columns use a mix of utf8 and utf8mb4. Values that need 4-byte characters only
@@ -315,8 +315,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     Index = table.Column<int>(type: "int(10) unsigned", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    Device_Index = table.Column<int>(type: "int(10) unsigned", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    Device_Index = table.Column<int>(type: "int(10) unsigned", nullable: false),
                     Group_Address = table.Column<string>(type: "varchar(10)", maxLength: 10, nullable: false)
                         .Annotation("MySql:CharSet", "utf8"),
                     Datetime = table.Column<DateTime>(type: "timestamp", nullable: true),
@@ -466,6 +465,22 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalColumn: "Index",
                 onDelete: ReferentialAction.Cascade);
 
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_KnxInterfaceConnections",
+                schema: "youviknxdb",
+                table: "KnxInterfaceConnections");
+
+            migrationBuilder.RenameTable(
+                name: "KnxInterfaceConnections",
+                schema: "youviknxdb",
+                newName: "knxinterfaceconnection");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_knxinterfaceconnection",
+                schema: "youviknxdb",
+                table: "knxinterfaceconnection",
+                column: "KnxInterfaceConnectionId");
+
             // Both knxinterfaceconnection foreign keys point at KnxInterface.Interface_Index and
             // cascade. Deleting an interface therefore removes every connection row that refers to
             // it through either column.
@@ -563,18 +578,6 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropTable(
                 name: "BackupInfo",
-                schema: "youviknxdb");
-
-            migrationBuilder.DropTable(
-                name: "KnxInterface",
-                schema: "youviknxdb");
-
-            migrationBuilder.DropTable(
-                name: "DeviceCo",
-                schema: "youviknxdb");
-
-            migrationBuilder.DropTable(
-                name: "DeviceGa",
                 schema: "youviknxdb");
 
             // The primary key is dropped under its current name before the rename and added back
