@@ -19,7 +19,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     Id = table.Column<int>(type: "INT", nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    Name = table.Column<string>(type: "VARCHAR(024)", maxLength: 90, nullable: false)
+                    Name = table.Column<string>(type: "VARCHAR(90)", maxLength: 90, nullable: false)
                 })
                 .Annotation("Relational:Collation", "utf8mb4_unicode_ci")
                 .Annotation("MySql:CharSet", "utf8mb4");
@@ -34,7 +34,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     ActualTextId = table.Column<int>(type: "INT", nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    ActualText = table.Column<string>(type: "VARCHAR(090)", maxLength: 1000, nullable: true),
+                    ActualText = table.Column<string>(type: "VARCHAR(1000)", maxLength: 1000, nullable: true),
                     Language = table.Column<string>(type: "VARCHAR(005)", maxLength: 5, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4")
                 },
@@ -57,7 +57,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     Format = table.Column<string>(type: "VARCHAR(024)", maxLength: 200, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    AdditionalInformation = table.Column<string>(type: "VARCHAR(045)", maxLength: 379, nullable: false)
+                    AdditionalInformation = table.Column<string>(type: "VARCHAR(379)", maxLength: 379, nullable: false)
                 },
                 constraints: table =>
                 {
