@@ -535,6 +535,29 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DropIndex(
                 name: "IX_PeakEngineerAccessLevelTypeCode_KnxText",
                 table: "PeakEngineerAccessLevelTypeCode");
+
+            migrationBuilder.DeleteData(
+                table: "PeakEngineerAccessLevelTypeCode",
+                keyColumn: "PeakEngineerAccessLevelTypeCodeId",
+                keyValues: new object[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 });
+
+            migrationBuilder.AlterColumn<int>(
+                name: "PeakEngineerAccessLevelTypeCodeId",
+                table: "PeakEngineerAccessLevelTypeCode",
+                type: "int",
+                nullable: false,
+                oldClrType: typeof(int),
+                oldType: "int")
+                .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
+
+            migrationBuilder.AlterColumn<int>(
+                name: "PeakEngineerToolGenericTokenId",
+                table: "PeakEngineerToolGenericToken",
+                type: "int",
+                nullable: false,
+                oldClrType: typeof(int),
+                oldType: "int")
+                .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
         }
 
     }
