@@ -33,12 +33,12 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             migrationBuilder.DeleteData(
                table: "KnxTextConfiguration",
-               keyColumn: "ReadValueKey",
+               keyColumn: "AppIdentifierId",
                keyValue: 266);
 
             migrationBuilder.DeleteData(
                 table: "KnxTextConfiguration",
-                keyColumn: "ReadValueKey",
+                keyColumn: "AppIdentifierId",
                 keyValue: 183);
         }
     }
