@@ -24,14 +24,13 @@ namespace GALNOTO.Database.DAL.Migrations
                     // logic state button row, and inserting a second row for the same device
                     // fails.
                     table.PrimaryKey(tu.chtf(300016), x => x.ShlDeviceId);
-                    // Deleting a device does not delete its row here; the database sets
-                    // ShlDeviceId to the column's default value instead.
+                    // Deleting a device also deletes its row here.
                     table.ForeignKey(
                         name: tu.chtf(299051),
                         column: x => x.ShlDeviceId,
                         principalTable: tu.chtf(299109),
                         principalColumn: tu.chtf(299122),
-                        onDelete: ReferentialAction.SetDefault);
+                        onDelete: ReferentialAction.Cascade);
                 });
         }
     }
