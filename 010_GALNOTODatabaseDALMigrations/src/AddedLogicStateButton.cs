@@ -5,8 +5,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20200521132703_AddedLogicStateButton")]
     public partial class AddedLogicStateButton : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
