@@ -21,7 +21,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Pomelo turns this annotation into an ALTER DATABASE that sets utf8mb4 as the default
             // character set. Tables and columns that set no charset of their own then inherit it.
             migrationBuilder.AlterDatabase()
-                .Annotation("MySQL:Charset", "utf8mb4");
+                .Annotation("MySql:CharSet", "utf8mb4");
 
             // The new columns are nullable, so rows already in AuxiliaryDevice get NULL and need
             // no default. The same holds for the seven columns that follow. Because the type is
