@@ -69,12 +69,12 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.Sql("INSERT INTO tblDevice (ValueOffset, Value, ShlGuid, GroupGuid, LocalAccessData, Active, Name, Remark, CreatedDate, ModifiedDate, StorageIntervall, StorageCondition, StorageConditionValue, LocalGroupGuid, ObservationIntervall, IsGlobalObisEnabled, MaximumTemperatureK24d, MinimumTemperatureK24d) SELECT 0, 0, ShlGuid, NULL, LocalAccessData, false, Vendor, Description, CreatedDate, ModifiedDate, 0, \"_\", 0, 0, 0, false, 1.2, 1.1 from tblShlDevice");
             // The subqueries match on ShlGuid alone, so if several tblShlDevice rows share a
             // ShlGuid, MySQL rejects the update because a subquery returns more than one row.
-            // Devices with no matching ShlGuid get NULL in both columns.
-            migrationBuilder.Sql("UPDATE tblDevice dev set Onenew = ( SELECT Concat(\"token-\",id) as One FROM `tblShlDevice` where ShlGuid = dev.ShlGuid), Twonew = ( SELECT Concat(\"token-\",id) as One FROM `tblShlDevice` where ShlGuid = dev.ShlGuid)");
+            // Devices with no matching ShlGuid keep their values in both columns.
+            migrationBuilder.Sql("UPDATE tblDevice dev set Onenew = ( SELECT Concat(\"token-\",id) as One FROM `tblShlDevice` where ShlGuid = dev.ShlGuid), Twonew = ( SELECT Concat(\"token-\",id) as One FROM `tblShlDevice` where ShlGuid = dev.ShlGuid) where exists (select 1 from `tblShlDevice` shl where shl.ShlGuid = dev.ShlGuid)");
 
             // Runs over all of tblDevice, not only the copied rows; a device with no matching
-            // tblShlDevice row gets NULL for Active.
-            migrationBuilder.Sql("Update tblDevice dev set Active = (select Active from tblShlDevice shlDev where shlDev.ShlGuid = dev.ShlGuid)");
+            // tblShlDevice row keeps its Active value.
+            migrationBuilder.Sql("Update tblDevice dev set Active = (select Active from tblShlDevice shlDev where shlDev.ShlGuid = dev.ShlGuid) where exists (select 1 from tblShlDevice shl where shl.ShlGuid = dev.ShlGuid)");
         }
 
         /// <inheritdoc />
