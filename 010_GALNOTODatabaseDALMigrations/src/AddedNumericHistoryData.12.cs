@@ -81,8 +81,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:Charset", "utf8mb4");
 
-            // Lookups by series name use this index. Unlike the string table, this table creates
-            // no index on hashhistory here.
+            // Lookups by series name use this index. Like the string table, this table also
+            // indexes hashhistory here.
             migrationBuilder.CreateIndex(
                 name: "seriename",
                 table: "device_historydata_numeric",
@@ -92,6 +92,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "symbolicaddress",
                 table: "device_historydata_numeric",
                 column: "symbolicaddress");
+
+            migrationBuilder.CreateIndex(
+                name: "hashhistory",
+                table: "device_historydata_numeric",
+                column: "hashhistory");
 
             // Rows in device_historydata_entities point to this table through hashhistory.
             // Deleting a numeric row with a matching hash cascades and removes those entity rows.
