@@ -73,7 +73,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasKey("id");
 
-                    b.ToTable("YV_Numeric_Data_History");
+                    b.ToTable("YV_Generic_Data_History");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.NumericDataHistory", b =>
