@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20240227074701_AddedNumericHistoryData")]
-    public class AddedNumericHistoryData : Migration
+    public partial class AddedNumericHistoryData : Migration
     {
     }
 }
