@@ -793,7 +793,7 @@ namespace GALNOTO.Database.DAL.Migrations
             });
             modelBuilder.Entity("YOUVI.Database.DAL.Models.ArchirtTabe03", delegate(EntityTypeBuilder b)
             {
-                b.HasOne("YOUVI.Database.DAL.Models.ArchTTabe02", null).WithMany("ArchirtTabe03").HasForeignKey("DataStructureTypeConstId", "Index");
+                b.HasOne("YOUVI.Database.DAL.Models.ArchTTabe02", null).WithMany("ArchirtTabe03").HasForeignKey("DataStructureTypeConstId1");
                 b.HasOne("YOUVI.Database.DAL.Models.IOAddressBusNodeCardBit", "SpeTypConst").WithMany("ArchirtTabe03").HasForeignKey("SpeTypConstId");
                 b.Navigation("SpeTypConst");
             });
