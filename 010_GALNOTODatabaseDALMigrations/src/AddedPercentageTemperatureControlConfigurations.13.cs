@@ -193,7 +193,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.Property<int>("InactiveTimeInSeconds")
                     .HasColumnType("int");
 
-                b.Property<int>("Mode")
+                b.Property<string>("Mode")
                     .IsRequired()
                     .HasMaxLength(50)
                     .HasColumnType("varchar(50)");
