@@ -177,7 +177,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 // For a one-to-one relation the type named in HasForeignKey decides which table
                 // holds the key column, here DeviceGroup itself.
                 b.HasOne("Youvi.Database.DAL.Models.DeviceGroup", "AssignedControlVariable")
-                    .WithOne("AssignedControlVariable")
+                    .WithOne()
                     .HasForeignKey("Youvi.Database.DAL.Models.DeviceGroup", "AssignedControlVariableId")
                     .OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade)
                     .IsRequired();
