@@ -18,7 +18,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20241030111504_AddedPercentageTemperatureControlConfigurations")]
-    public class AddedPercentageTemperatureControlConfigurations : Migration
+    public partial class AddedPercentageTemperatureControlConfigurations : Migration
     {
     }
 }
