@@ -10,7 +10,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(YouviEntities))]
     [Migration("20241030111504_AddedPercentageTemperatureControlConfigurations")]
-    public class AddedPercentageTemperatureControlConfigurations : Migration
+    public partial class AddedPercentageTemperatureControlConfigurations : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
