@@ -42,6 +42,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumns: new[] { "preset_id", "preset_system_heat_cool_id" },
                 keyValues: new object[] { 17, 1 });
 
+            migrationBuilder.Sql("UPDATE `room` SET `IsPercentageControlled` = 0 WHERE `IsPercentageControlled` IS NULL;");
+            migrationBuilder.Sql("UPDATE `device` SET `IsPercentageControlled` = 0 WHERE `IsPercentageControlled` IS NULL;");
+
             // In MySQL, tinyint(1) is an integer column, so stored 0 and 1 flags keep their values
             // as int. The column also becomes NOT NULL here.
             migrationBuilder.AlterColumn<int>(
