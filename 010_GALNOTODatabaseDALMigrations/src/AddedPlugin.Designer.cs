@@ -29,7 +29,7 @@ namespace GALNOTO.Database.DAL.Migrations
             columns: table => new
             {
                 shlpluginId = table.Column<int>(type: "int", nullable: false)
-                    .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                 PluginName = table.Column<string>(type: "nvarchar(255)", maxLength: 255, nullable: false),
                 PluginAssemblyName = table.Column<string>(type: "nvarchar(255)", maxLength: 255, nullable: false),
                 PluginAssemblyPath = table.Column<string>(type: "nvarchar(255)", maxLength: 600, nullable: false),
@@ -38,7 +38,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 PluginAuthor = table.Column<string>(type: "nvarchar(64)", maxLength: 64, nullable: false),
                 IsCustomPlugin = table.Column<bool>(type: "bit", nullable: false),
                 PluginVersion = table.Column<string>(type: "nvarchar(255)", maxLength: 50, nullable: true),
-                PluginDescription = table.Column<string>(type: "nvarchar(MAX)", nullable: false),
+                PluginDescription = table.Column<string>(type: "longtext", nullable: false),
                 PluginIsActivated = table.Column<bool>(type: "bit", nullable: false)
             },
             constraints: table =>
@@ -52,7 +52,7 @@ namespace GALNOTO.Database.DAL.Migrations
            table: "dynamic_values_custom_button_type",
            column: "Shl_Plugin_Id",
            principalTable: "plugin",
-           principalColumn: "Shl_Plugin_Id",
+           principalColumn: "shlpluginId",
            onDelete: ReferentialAction.Cascade);
         }
     }
