@@ -1005,7 +1005,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("TALDALOR.API.Model.SubdevicePropertiesTranscription", b =>
                 {
-                    b.HasOne("TALDALOR.API.Model.GalnotoLanguages", "LanguageInfo")
+                    b.HasOne("TALDALOR.API.Model.LanguageInfo", "LanguageInfo")
                         .WithMany()
                         .HasForeignKey("languageId")
                         .OnDelete(DeleteBehavior.Cascade)
