@@ -7,9 +7,7 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20210301094040_AddedReleaseKey")]
-    public class AddedReleaseKey : Migration
+    public partial class AddedReleaseKey : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
