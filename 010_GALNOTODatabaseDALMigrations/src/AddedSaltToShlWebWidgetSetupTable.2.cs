@@ -254,14 +254,15 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalColumn: "DeviceId",
                 onDelete: ReferentialAction.Cascade);
 
-            // No onDelete is passed here, so the database constraint uses the migration default
-            // rather than the cascade that the model snapshot declares for medicalrecord_ibfk_1.
+            // Deleting a wallet cascades to its medicalrecord rows, matching the cascade that the
+            // model snapshot declares for medicalrecord_ibfk_1.
             migrationBuilder.AddForeignKey(
                 name: "medicalrecord_ibfk_1",
                 table: "medicalrecord",
                 column: "xWalletId",
                 principalTable: "wallet",
-                principalColumn: "WalletId");
+                principalColumn: "WalletId",
+                onDelete: ReferentialAction.Cascade);
 
             // Deleting a device cascades to its programgroupconfiguration rows through xDeviceId.
             migrationBuilder.AddForeignKey(
