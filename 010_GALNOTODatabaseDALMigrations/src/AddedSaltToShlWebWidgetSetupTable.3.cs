@@ -186,7 +186,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     Id = table.Column<string>(type: "varchar(36) CHARACTER SET utf8mb4", nullable: false),
-                    Build = table.Column<string>(type: "varchar(36) CHARACTER SET utf8mb4", maxLength: 172, nullable: true),
+                    Build = table.Column<string>(type: "varchar(172) CHARACTER SET utf8mb4", maxLength: 172, nullable: true),
                     Floor = table.Column<int>(type: "int", nullable: false),
                     Room = table.Column<string>(type: "varchar(177) CHARACTER SET utf8mb4", maxLength: 177, nullable: true),
                     Name = table.Column<string>(type: "varchar(173) CHARACTER SET utf8mb4", maxLength: 173, nullable: true),
@@ -998,7 +998,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<string>("Build")
                         .HasMaxLength(172)
-                        .HasColumnType("varchar(36) CHARACTER SET utf8mb4");
+                        .HasColumnType("varchar(172) CHARACTER SET utf8mb4");
 
                     b.Property<string>("Equipment")
                         .HasMaxLength(200)
