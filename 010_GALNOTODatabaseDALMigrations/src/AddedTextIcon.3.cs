@@ -8,8 +8,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20240213075836_AddedTextIcon")]
     public partial class AddedTextIcon : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
