@@ -91,7 +91,7 @@ namespace GALNOTO.Database.DAL.Migrations
             {
 
                 b.HasOne("YOUVI.Database.DAL.Models.DeviceDriverProperty", "DeviceTelegramProperty").WithMany("DeviceDriverPropertyValues").HasForeignKey("DeviceTelegramPropertyId").OnDelete(DeleteBehavior.ClientSetNull);
-                b.Navigation("DeviceDriverProperty");
+                b.Navigation("DeviceTelegramProperty");
 
                 b.Navigation("DeviceTelegramPropertyValues");
 
