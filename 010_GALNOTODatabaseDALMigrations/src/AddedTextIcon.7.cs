@@ -152,9 +152,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 });
             // Widens timingrestart from a signed tinyint(4) to int(11), so every stored value from
             // -128 to 127 carries over unchanged and the column can then hold larger values. The
-            // column also becomes NOT NULL here, so how rows that still hold NULL are handled
-            // depends on the server. This runs after the seed insert, whose column list does not
+            // column also becomes NOT NULL here, so rows that still hold NULL are set to 0
+            // first. This runs after the seed insert, whose column list does not
             // set timingrestart.
+            migrationBuilder.Sql("UPDATE `action` SET `timingrestart` = 0 WHERE `timingrestart` IS NULL;");
             migrationBuilder.AlterColumn<int>(
                 name: "timingrestart",
                 table: "action",
