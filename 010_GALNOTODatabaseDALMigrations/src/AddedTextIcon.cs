@@ -8,8 +8,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20240213075836_AddedTextIcon")]
     public partial class AddedTextIcon : Migration
     {
         /// <inheritdoc />
