@@ -33,17 +33,17 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.HasData(
                     new
                     {
-                        IdUser_Group = 0,
+                        IdUser_GroupRedirectView = 0,
                         IdUser_GroupName = tu.chtf(3378276)
                     },
                     new
                     {
-                        IdUser_Group = 1,
+                        IdUser_GroupRedirectView = 1,
                         IdUser_GroupName = tu.chtf(3378299)
                     },
                     new
                     {
-                        IdUser_Group = 2,
+                        IdUser_GroupRedirectView = 2,
                         IdUser_GroupName = tu.chtf(3378296)
                     });
             }
@@ -137,22 +137,22 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.HasData(
                     new
                     {
-                        IdSearchForIP = 0,
+                        IdSearchForIPView = 0,
                         IdSearchForIPName = tu.chtf(3378061)
                     },
                     new
                     {
-                        IdSearchForIP = 1,
+                        IdSearchForIPView = 1,
                         IdSearchForIPName = tu.chtf(3378069)
                     },
                     new
                     {
-                        IdSearchForIP = 2,
+                        IdSearchForIPView = 2,
                         IdSearchForIPName = tu.chtf(3378072)
                     },
                     new
                     {
-                        IdSearchForIP = 3,
+                        IdSearchForIPView = 3,
                         IdSearchForIPName = tu.chtf(3378087)
                     });
             }
