@@ -228,6 +228,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "id",
                 keyValue: 1);
 
+            migrationBuilder.DeleteData(
+                table: "shl_backup_frequency",
+                keyColumn: "bkp_frequency_id",
+                keyValues: new object[] { 0, 1, 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15 });
+
             // Each menu row seeded in Up is removed one key at a time, from 1 to 12.
             migrationBuilder.DeleteData(
                 table: "shl_user_menu",
