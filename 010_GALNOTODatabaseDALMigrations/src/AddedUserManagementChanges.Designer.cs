@@ -41,7 +41,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("NetGroupId")
                         .HasColumnType("int(11)");
 
-                    b.HasKey("AreaId", "NetGroupId");
+                    b.HasKey("AreaId");
 
                     b.HasIndex("FlattenGroupsId");
 
@@ -1040,7 +1040,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("GALNOTO.Database.DAL.Models.HVAC", "HVAC")
                         .WithOne("Equipment")
-                        .HasForeignKey("GALNOTO.Database.DAL.Models.Equipment", "Address", "CipherKey")
+                        .HasForeignKey("GALNOTO.Database.DAL.Models.HVAC", "EquipmentId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
