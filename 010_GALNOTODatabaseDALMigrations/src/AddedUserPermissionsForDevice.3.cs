@@ -283,8 +283,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "tblShlInformationMessageViews",
                 columns: table => new
                 {
-                    ShlinformationMessageId = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
+                    ShlinformationMessageId = table.Column<int>(type: "int", nullable: false),
                     IsShownWhenSpecificVideoIsShown = table.Column<bool>(type: "bit", nullable: true),
                     IsShownEveryVideoEnd = table.Column<bool>(type: "bit", nullable: true),
                     IsShownEveryStart = table.Column<bool>(type: "bit", nullable: true),
