@@ -313,8 +313,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     // This foreign key to AccessLevel is nullable, so a user may have no access
                     // level.
-                    b.Property<uint?>("AccessLevelId")
-                        .HasColumnType("int unsigned");
+                    b.Property<int?>("AccessLevelId")
+                        .HasColumnType("int");
 
                     // Only the AccessLevelId relationship is configured for users. This column has
                     // no relationship or index in the model.
