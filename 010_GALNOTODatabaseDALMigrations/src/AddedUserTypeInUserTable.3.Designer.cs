@@ -870,8 +870,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlDevice", b =>
                 {
-                    b.Property<ulong>("DeviceValueChangeRootRef")
-                        .HasColumnType("bigint unsigned");
+                    b.Property<string>("DeviceValueChangeRootRef")
+                        .HasColumnType("varchar(255)");
 
                     b.Property<uint>("BinaryCounter")
                         .HasColumnType("int unsigned");
