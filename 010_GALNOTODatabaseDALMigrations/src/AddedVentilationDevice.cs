@@ -7,8 +7,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20220329130044_AddedVentilationDevice")]
     public partial class AddedVentilationDevice : Migration
     {
         /// <inheritdoc />
