@@ -8,8 +8,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20250702152109_AddedWebWidgetDeviceSetup")]
     public partial class AddedWebWidgetDeviceSetup : Migration
     {
         /// <inheritdoc />
