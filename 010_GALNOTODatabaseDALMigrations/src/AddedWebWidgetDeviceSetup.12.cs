@@ -32,6 +32,18 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DropTable(
                 name: "YOUVI_WebWidget_Config");
 
+            migrationBuilder.DropIndex(
+                name: "FK145-YOUVI_ObjectState_Alarm",
+                table: "YOUVI_ObjectState_Alarm");
+
+            migrationBuilder.DropIndex(
+                name: "FK145-YOUVI_ObjectState_Object",
+                table: "YOUVI_ObjectState_Object");
+
+            migrationBuilder.DropIndex(
+                name: "FK146-YOUVI_ObjectState_Object",
+                table: "YOUVI_ObjectState_Object");
+
             // The column is nullable, so existing state objects get NULL and need no device row. A
             // NULL value is not checked by the foreign key added below.
             migrationBuilder.AddColumn<Guid>(
@@ -294,8 +306,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 comment: "[ADD] Tabelle, in der Web Widget Konfukrationeinträge gespeichert werden.");
 
             // These recreate indexes on YOUVI_ObjectState_Type_Alarm_GUID and
-            // YOUVI_ObjectState_Type_Value_GUID. Up did not drop them, so this step fails if they
-            // still exist.
+            // YOUVI_ObjectState_Type_Value_GUID, which Up dropped.
             migrationBuilder.CreateIndex(
                 name: "FK145-YOUVI_ObjectState_Alarm",
                 table: "YOUVI_ObjectState_Alarm",
