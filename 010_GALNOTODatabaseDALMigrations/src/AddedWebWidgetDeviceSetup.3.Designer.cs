@@ -70,6 +70,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     WebWidgetDeviceId = table.Column<string>(type: "varchar(36)", nullable: false, comment: "Reference to WebWidgetDevice. The device that is assigned to the Web Widget.", collation: "utf8_general_ci")
                         .Annotation("MySql:CharSet", "utf8"),
                     DeviceType = table.Column<int>(type: "int", nullable: false, comment: "The allocation type of the device. This is used to determine how the device should be handled in the system.")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_WidgDeviceValue", x => x.WidgDeviceValueId);
                 }
             );
 
@@ -121,6 +125,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:CharSet", "utf8"),
                     DeviceId = table.Column<string>(type: "varchar(36)", nullable: false, comment: "Reference to Device", collation: "utf8_general_ci")
                         .Annotation("MySql:CharSet", "utf8")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_WidgWidgetDevice", x => x.WidgDeviceId);
                 }
             );
 
