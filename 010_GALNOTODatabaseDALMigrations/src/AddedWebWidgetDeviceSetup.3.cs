@@ -49,7 +49,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         column: x => x.ShlDeviceId,
                         principalTable: "Device",
                         principalColumn: "DeviceId",
-                        onDelete: ReferentialAction.SetDefault);
+                        onDelete: ReferentialAction.Cascade);
                 });
         }
 
