@@ -105,7 +105,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     clear_unit = table.Column<uint>(nullable: true),
                     clear_device = table.Column<uint>(nullable: true),
                     clear_cause = table.Column<TimeSpan>(nullable: true),
-                    clear_construction_set_id = table.Column<uint>(nullable: true)
+                    clear_construction_set_id = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
