@@ -50,12 +50,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "device_widget_info",
                 columns: table => new
                 {
-                    device_item_id = table.Column<long>(type: typeof(long).FullName, nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    widget_external_page = table.Column<string>(type: typeof(string).FullName, nullable: false),
-                    widget_pagination_id = table.Column<string>(type: typeof(string).FullName, nullable: false),
-                    widget_application_name = table.Column<string>(type: typeof(string).FullName, nullable: false).Annotation("MySql:CharSet", "utf8mb4"),
-                    widget_project_id = table.Column<string>(type: typeof(string).FullName, nullable: false),
-                    Deleted = table.Column<System.Boolean>(type: typeof(System.Boolean).FullName, nullable: false)
+                    device_item_id = table.Column<long>(type: "bigint", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    widget_external_page = table.Column<string>(type: "longtext", nullable: false),
+                    widget_pagination_id = table.Column<string>(type: "longtext", nullable: false),
+                    widget_application_name = table.Column<string>(type: "longtext", nullable: false).Annotation("MySql:CharSet", "utf8mb4"),
+                    widget_project_id = table.Column<string>(type: "longtext", nullable: false),
+                    Deleted = table.Column<System.Boolean>(type: "tinyint(1)", nullable: false)
                 },
                 constraints: table =>
                 {
@@ -69,11 +69,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "widget_picture_element",
                 columns: table => new
                 {
-                    widget_picture_id = table.Column<int>(type: typeof(int).FullName, nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    device_item_id = table.Column<long>(type: typeof(long).FullName, nullable: false),
-                    widget_picture_equipment = table.Column<string>(type: typeof(string).FullName, nullable: false),
-                    widget_picture_technical = table.Column<string>(type: typeof(string).FullName, nullable: false),
-                    widget_picture_project_name = table.Column<string>(type: typeof(string).FullName, nullable: false)
+                    widget_picture_id = table.Column<int>(type: "int", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    device_item_id = table.Column<long>(type: "bigint", nullable: false),
+                    widget_picture_equipment = table.Column<string>(type: "longtext", nullable: false),
+                    widget_picture_technical = table.Column<string>(type: "longtext", nullable: false),
+                    widget_picture_project_name = table.Column<string>(type: "longtext", nullable: false)
                 },
                 constraints: table =>
                 {
@@ -87,7 +87,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddColumn<uint>(
                 name: "webhook_id",
                 table: "io_event_action",
-                type: typeof(uint).FullName,
+                type: "int unsigned",
                 nullable: false,
                 defaultValue: 0u);
 
@@ -96,7 +96,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddColumn<uint>(
                 name: "timer_id",
                 table: "io_event_action",
-                type: typeof(uint).FullName,
+                type: "int unsigned",
                 nullable: false,
                 defaultValue: 0u);
         }
