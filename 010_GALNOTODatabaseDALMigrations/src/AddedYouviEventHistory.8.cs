@@ -61,7 +61,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     youviUser = table.Column<string>(type: "varchar(142)", maxLength: 142, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    timestamp = table.Column<DateTimeOffset>(type: "datetimeoffset", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP"),
+                    timestamp = table.Column<DateTimeOffset>(type: "datetime", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP"),
                     deviceGuid = table.Column<string>(type: "char(38)", fixedLength: true, maxLength: 38, nullable: false, defaultValueSql: "''")
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     old_value = table.Column<string>(type: "text", nullable: true),
@@ -135,6 +135,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalTable: "yur_Rights",
                 principalColumn: "Id",
                 onDelete: ReferentialAction.Cascade);
+
+            migrationBuilder.DeleteData(
+                table: "yur_Rights",
+                keyColumn: "Id",
+                keyValue: 3);
 
             // Restores the descriptions that Id 1 and Id 2 had before Up.
             migrationBuilder.UpdateData(
