@@ -88,7 +88,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<short?>("VisuChecked")
                         .HasColumnType("smallint")
-                        .HasColumnName("VisuChecked ");
+                        .HasColumnName("VisuChecked");
 
                     b.HasKey("EventId");
 
@@ -208,7 +208,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("AddressIndex")
                         .ValueGeneratedOnAdd()
                         .HasMaxLength(36)
-                        .HasColumnType("varchar(36)");
+                        .HasColumnType("int");
 
                     b.Property<int?>("AddressNumber")
                         .HasColumnType("int");
