@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220530121116_AdjustingKNXDatapoitns")]
-    public class AdjustingKNXDatapoitns : Migration
+    public class AdjustingKNXDatapoitns_20220530121116 : Migration
     {
     }
 }
