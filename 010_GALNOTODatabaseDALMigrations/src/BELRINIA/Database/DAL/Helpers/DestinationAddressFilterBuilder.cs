@@ -71,17 +71,17 @@ internal class DestinationAddressFilterBuilder
         
         // The string is rebuilt from both lists on every call, so it always reflects everything
         // added so far. Here parameterized conditions and plain filter strings are joined with
-        // AND.
+        // OR.
         var builder = new System.Text.StringBuilder();
         // Apply to query conditions
         if (queryConditions.Any())
-		    builder.Append(string.Join(" AND ", queryConditions));
+		    builder.Append(string.Join(" OR ", queryConditions));
         
         if (filterStrings.Any())
         {
             if (builder.Length > 0)
-			    builder.Append(" AND ");
-		    builder.Append(string.Join(" AND ", filterStrings));
+			    builder.Append(" OR ");
+		    builder.Append(string.Join(" OR ", filterStrings));
         }
         DestinationAddressFilter = builder.ToString();
     }
@@ -94,8 +94,7 @@ internal class DestinationAddressFilterBuilder
         // Add to filter string list
         filterStrings.Add(filter);
         
-        // Rebuilds from both lists joined with OR. The most recent call of either Add method
-        // decides which joiner the final string uses.
+        // Rebuilds from both lists joined with OR, the same joiner as AddConditionWithParameter.
         var builder = new System.Text.StringBuilder();
         // Apply to query conditions
         if (queryConditions.Any())
@@ -238,7 +237,7 @@ internal class DestinationAddressFilterBuilder
         bitArray = new System.Collections.BitArray(combined.ToArray());
         bitArray.CopyTo(allBytes, 0);
         // BitConverter.ToString renders the single byte as two hex digits.
-        AddCondition($"SUBSTRING(HEX(DestinationAddress), -2, 1) = '{BitConverter.ToString(allBytes)}'");
+        AddCondition($"SUBSTRING(HEX(DestinationAddress), -4, 2) = '{BitConverter.ToString(allBytes)}'");
     }
     
     /// <summary>
@@ -273,7 +272,7 @@ internal class DestinationAddressFilterBuilder
         bitArray = new System.Collections.BitArray(subBits.ToArray());
         bitArray.CopyTo(subGroupBits, 0);
         var subGroup = BitConverter.ToString(subGroupBits);
-        AddCondition($"SUBSTRING(HEX(DestinationAddress), -2, 1) = '{secondMainChar}' AND SUBSTRING(BIN(CONV(SUBSTRING(HEX(DestinationAddress), -5, 4), 16, 10)), -2) = '{mainSubBits}' AND SUBSTRING(HEX(DestinationAddress), -3, 1) = '{subGroup}'");
+        AddCondition($"SUBSTRING(HEX(DestinationAddress), -2, 1) = '{secondMainChar}' AND SUBSTRING(BIN(CONV(SUBSTRING(HEX(DestinationAddress), -5, 4), 16, 10)), -2) = '{mainSubBits}' AND SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroup}'");
     }
 
     /// <summary>
@@ -332,7 +331,7 @@ internal class DestinationAddressFilterBuilder
         bitArray.CopyTo(middleBytes, 0);
         middleGroupHex = BitConverter.ToString(middleBytes);
         var secondSecondChar = middleGroupHex[1];
-        return $"SUBSTRING(HEX(DestinationAddress), -4, 1) = '{firstSecondChar}' AND SUBSTRING(HEX(DestinationAddress), -3, 1) = '{secondSecondChar}'";
+        return $"(SUBSTRING(HEX(DestinationAddress), -3, 1) = '{firstSecondChar}' OR SUBSTRING(HEX(DestinationAddress), -3, 1) = '{secondSecondChar}')";
     }
 
     /// <summary>
@@ -370,7 +369,7 @@ internal class DestinationAddressFilterBuilder
         bitArray = new System.Collections.BitArray(subBits.ToArray());
         bitArray.CopyTo(subBytes, 0);
         var subGroupHex = BitConverter.ToString(subBytes);
-        AddCondition($"SUBSTRING(HEX(DestinationAddress), -4, 1) = '{firstSecondChar}' AND SUBSTRING(HEX(DestinationAddress), -5, 1) = '{secondFirstChar}' AND SUBSTRING(HEX(DestinationAddress), -2, 1) = '{subGroupHex}'");
+        AddCondition($"(SUBSTRING(HEX(DestinationAddress), -3, 1) = '{firstSecondChar}' OR SUBSTRING(HEX(DestinationAddress), -3, 1) = '{secondFirstChar}') AND SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroupHex}'");
     }
 
     /// <summary>
@@ -388,7 +387,7 @@ internal class DestinationAddressFilterBuilder
         var subBytes = new byte[1];
         bitArray.CopyTo(subBytes, 0);
         var subGroupHex = BitConverter.ToString(subBytes);
-        AddCondition($"SUBSTRING(HEX(DestinationAddress), -1, 1) = '{subGroupHex}'");
+        AddCondition($"SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroupHex}'");
     }
 
     /// <summary>
@@ -430,7 +429,7 @@ internal class DestinationAddressFilterBuilder
         bitArray.CopyTo(subBytes, 0);
         subGroupString = BitConverter.ToString(subBytes);
         
-        AddCondition($"SUBSTRING(HEX(DestinationAddress), -3, 1) = '{firstGroupChar}' AND SUBSTRING(HEX(DestinationAddress), -2, 1) = '{secondGroupChar}' AND SUBSTRING(HEX(DestinationAddress), -4, 1) = '{subGroupString}'");
+        AddCondition($"(SUBSTRING(HEX(DestinationAddress), -3, 1) = '{firstGroupChar}' OR SUBSTRING(HEX(DestinationAddress), -3, 1) = '{secondGroupChar}') AND SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroupString}'");
     }
 
     /// <summary>
