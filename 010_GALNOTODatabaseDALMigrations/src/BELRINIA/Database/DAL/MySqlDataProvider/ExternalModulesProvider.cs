@@ -365,7 +365,7 @@ namespace BELRINIA.Database.DAL.MySqlDataProvider
 
             using (var command = connection.CreateCommand())
             {
-                command.CommandText = "SELECT name FROM sqlite_schema WHERE type ='table' AND name NOT LIKE 'sqlite_%';";
+                command.CommandText = "SHOW TABLES;";
                 using (var reader = command.ExecuteReader())
                 {
                     while (reader.Read())
