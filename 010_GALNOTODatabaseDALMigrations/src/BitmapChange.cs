@@ -32,8 +32,8 @@ namespace GALNOTO.Database.DAL.Migrations
         }
 
         /// <summary>
-        /// Rollback also clears bitmap links and then drops the BitmapId column entirely, so those
-        /// links are lost.
+        /// Rollback also clears bitmap links and then drops and recreates the BitmapId column, so
+        /// those links are lost.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
@@ -65,6 +65,18 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            migrationBuilder.AddColumn<int>(
+                name: "BitmapId",
+                table: "shl_device",
+                nullable: true);
+
+            migrationBuilder.AddForeignKey(
+                name: "shl_device_ibfk_2",
+                table: "shl_device",
+                column: "BitmapId",
+                principalTable: "bitmaps",
+                principalColumn: "Id");
         }
     }
 }
