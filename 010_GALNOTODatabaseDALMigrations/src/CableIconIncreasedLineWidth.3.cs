@@ -19,7 +19,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     idint = table.Column<int>(type: "int(11)", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
                         .Annotation("MySql:CharSet", "utf8"),
-                    name = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: false, defaultValueSql: "NULL")
+                    name = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: false)
                         .Annotation("MySql:CharSet", "utf8"),
                     description = table.Column<string>(type: "varchar(255)", maxLength: 255, nullable: true, defaultValueSql: "NULL")
                         .Annotation("MySql:CharSet", "utf8")
@@ -48,7 +48,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     iddiagramPlan = table.Column<int>(type: "int(11)", nullable: false),
                     pointLocationX = table.Column<int>(type: "int(11)", nullable: false),
                     pointLocationY = table.Column<int>(type: "int(11)", nullable: false),
-                    text = table.Column<string>(type: "varchar(5000)", maxLength: 5000, nullable: false, defaultValueSql: "NULL")
+                    text = table.Column<string>(type: "varchar(5000)", maxLength: 5000, nullable: false)
                         .Annotation("MySql:CharSet", "utf8"),
                     color = table.Column<string>(type: "varchar(25)", maxLength: 25, nullable: false, defaultValueSql: "'rgba(0,0,0,0.5)'")
                         .Annotation("MySql:CharSet", "utf8")
@@ -79,7 +79,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
                         .Annotation("MySql:CharSet", "utf8"),
                     iddiagramPoint = table.Column<int>(type: "int(11)", nullable: false),
-                    pointClassification = table.Column<string>(type: "varchar(15)", maxLength: 15, nullable: false, defaultValueSql: "NULL")
+                    pointClassification = table.Column<string>(type: "varchar(15)", maxLength: 15, nullable: false)
                         .Annotation("MySql:CharSet", "utf8"),
                     point = table.Column<string>(type: "varchar(128)", maxLength: 128, nullable: true, defaultValueSql: "NULL")
                         .Annotation("MySql:CharSet", "utf8"),
