@@ -16,7 +16,7 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // update item in table in case value type is invalid
-            migrationBuilder.Sql("update yv_tld_device_value_change, yv_tma_device_value set value = 40 where yv_tma_device_value.id = yv_tld_device_value_change.id and setting_id = 81 and (value LIKE '%.%' or value > 127 or value < -128);");
+            migrationBuilder.Sql("update yv_tld_device_value_change, yv_tma_device_value set value = 40 where yv_tma_device_value.id = yv_tld_device_value_change.setting_id and setting_id = 81 and (value LIKE '%.%' or value > 127 or value < -128);");
 
             migrationBuilder.UpdateData(
                 table: "yv_tma_device_value",
