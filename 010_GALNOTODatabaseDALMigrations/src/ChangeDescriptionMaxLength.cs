@@ -12,6 +12,8 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             // Rows that still hold NULL in this column must be given a value first, or the change
             // to NOT NULL will not apply cleanly.
+            migrationBuilder.Sql("UPDATE panel_series_messages SET c_enable_persistence = 0 WHERE c_enable_persistence IS NULL;");
+
             migrationBuilder.AlterColumn<string>(
                 name: "c_enable_persistence",
                 table: "panel_series_messages",
