@@ -28,13 +28,13 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "sensor_numeric",
                 nullable: true);
 
-            migrationBuilder.DropColumn(
-               name: "unit",
-               table: "sensor_numeric");
-
             migrationBuilder.DropIndex(
                 name: "unit",
                 table: "sensor_numeric");
+
+            migrationBuilder.DropColumn(
+               name: "unit",
+               table: "sensor_numeric");
 
             migrationBuilder.DropTable(
                 name: "sensor_numeric_unit");
@@ -113,6 +113,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Row 0 must exist because every restored sensor defaults to unit 0. Without it,
             // adding the foreign key below would fail.
+            migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
             migrationBuilder.InsertData(
                 table: "sensor_numeric_unit",
                 columns: new[] { "id", "unit_name" },
@@ -127,6 +129,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 6, "min" },
                     { 7, "s" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
             migrationBuilder.CreateIndex(
                 name: "unit",
