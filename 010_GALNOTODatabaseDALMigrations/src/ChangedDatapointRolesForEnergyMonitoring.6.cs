@@ -82,6 +82,19 @@ END;
                 .Annotation("MySql:CharSet", "utf8mb4")
                 .Annotation("Relational:ColumnOrder", 0);
 
+            // Existing rows are numbered from 1 in the order of their old key so that Id is unique.
+            migrationBuilder.Sql(@"
+UPDATE `devices` d JOIN (SELECT `DeviceId`, ROW_NUMBER() OVER (ORDER BY `DeviceId`) AS rn FROM `devices`) t ON d.`DeviceId` = t.`DeviceId` SET d.`Id` = t.rn;
+");
+
+            migrationBuilder.Sql(@"
+UPDATE `datapoints` d JOIN (SELECT `DatapointId`, ROW_NUMBER() OVER (ORDER BY `DatapointId`) AS rn FROM `datapoints`) t ON d.`DatapointId` = t.`DatapointId` SET d.`Id` = t.rn;
+");
+
+            migrationBuilder.Sql(@"
+UPDATE `datapointroles` d JOIN (SELECT `DatapointId`, ROW_NUMBER() OVER (ORDER BY `DatapointId`) AS rn FROM `datapointroles`) t ON d.`DatapointId` = t.`DatapointId` SET d.`Id` = t.rn;
+");
+
             // From here on devices, datapoints and datapointroles are keyed by Id and no longer by
             // DeviceId or DatapointId.
             migrationBuilder.AddPrimaryKey(
@@ -226,7 +239,7 @@ END;
                     { 8, 240, "SHL LIN/KL 12-Ch Heat Actuator 10A" }
                 });
 
-            // This is the only row in group 6. Down deletes it by DeviceTypeId 0 alone.
+            // This is the only row in group 6. Down deletes it by the pair (6, 0).
             migrationBuilder.InsertData(
                 table: "devicetypes",
                 columns: new[] { "DeviceTypeGroupId", "DeviceTypeId", "Name" },
@@ -279,12 +292,12 @@ END;
                 name: "FK_datapointroles_devices",
                 table: "datapointroles");
 
-            // This matches on DeviceTypeId only, so it removes every row with DeviceTypeId 0 in
-            // any group, not just the group 6 row.
+            // This matches on the pair (DeviceTypeGroupId, DeviceTypeId), so it removes only the
+            // group 6 row.
             migrationBuilder.DeleteData(
                 table: "devicetypes",
-                keyColumn: "DeviceTypeId",
-                keyValue: 0);
+                keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
+                keyValues: new object[] { 6, 0 });
 
             migrationBuilder.DeleteData(
                 table: "devicetypes",
@@ -434,17 +447,17 @@ END;
             migrationBuilder.DeleteData(
                 table: "devicetypes",
                 keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
-                keyValues: new object[] { 8, 154 });
+                keyValues: new object[] { 8, 132 });
 
             migrationBuilder.DeleteData(
                 table: "devicetypes",
                 keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
-                keyValues: new object[] { 8, 155 });
+                keyValues: new object[] { 8, 133 });
 
             migrationBuilder.DeleteData(
                 table: "devicetypes",
                 keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
-                keyValues: new object[] { 8, 156 });
+                keyValues: new object[] { 8, 134 });
 
             migrationBuilder.DeleteData(
                 table: "devicetypes",
@@ -760,6 +773,26 @@ END;
                 table: "devicetypes",
                 keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
                 keyValues: new object[] { 8, 228 });
+
+            migrationBuilder.DeleteData(
+                table: "devicetypes",
+                keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
+                keyValues: new object[] { 8, 135 });
+
+            migrationBuilder.DeleteData(
+                table: "devicetypes",
+                keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
+                keyValues: new object[] { 8, 230 });
+
+            migrationBuilder.DeleteData(
+                table: "devicetypes",
+                keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
+                keyValues: new object[] { 8, 231 });
+
+            migrationBuilder.DeleteData(
+                table: "devicetypes",
+                keyColumns: new[] { "DeviceTypeGroupId", "DeviceTypeId" },
+                keyValues: new object[] { 8, 232 });
 
             migrationBuilder.DeleteData(
                 table: "devicetypes",
