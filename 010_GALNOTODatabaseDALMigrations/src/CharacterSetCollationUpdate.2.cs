@@ -1195,14 +1195,14 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.Configuration", b =>
             {
-                // Id is both this entity's key and its foreign key, which makes this one-to-one: a
-                // Configuration row needs a principal row with the same value. ClientSetNull adds
+                // ConfigurationGroup.ConfigurationId is the foreign key to this entity's Id, which
+                // makes this one-to-one: a group row needs a Configuration row with the same value. ClientSetNull adds
                 // no cascade in the database. Entity Framework nulls the key only on tracked
                 // dependents, and a non-nullable key cannot take null, so the dependents must be
                 // handled before the principal is deleted.
                 b.HasOne("YOUVI.Database.DAL.Models.ConfigurationGroup", "ConfigurationGroup")
                     .WithOne("Configuration")
-                    .HasForeignKey("YOUVI.Database.DAL.Models.Configuration", "Id")
+                    .HasForeignKey("YOUVI.Database.DAL.Models.ConfigurationGroup", "ConfigurationId")
                     .OnDelete(DeleteBehavior.ClientSetNull);
             });
 
@@ -1213,11 +1213,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("PropertyId")
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
-                // No principal key is named, so the two columns pair by position with the
-                // principal's primary key. Reordering them changes which column refers to which.
+                // The principal's alternate key is named, so the two columns pair by position with
+                // it in the same order. Reordering them changes which column refers to which.
                 b.HasOne("YOUVI.Database.DAL.Models.ConfigurationGroup", "ConfigurationGroup")
                     .WithMany("ConfigurationGroupXProperty")
                     .HasForeignKey("ConfigurationId", "ConfigurationGroupId")
+                    .HasPrincipalKey("ConfigurationId", "ConfigurationGroupId")
                     .OnDelete(DeleteBehavior.ClientSetNull);
             });
 
@@ -1329,7 +1330,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.HasOne("YOUVI.Database.DAL.Models.DeviceModelXAggregateFunction", "AggregateFunctionConfig")
                     .WithMany("DeviceAggregateValue")
                     .HasForeignKey("AggregateFunctionId", "AggregateConfigurationId", "DeviceId")
-                    .HasPrincipalKey("AggregateFunctionId", "AggregateConfigurationId", "DeviceId");
+                    .HasPrincipalKey("AggregateFunctionId", "AggregateConfigurationId", "DeviceModelId");
 
                 b.HasOne("YOUVI.Database.DAL.Models.Device", "Device")
                     .WithMany("DeviceAggregateValue")
