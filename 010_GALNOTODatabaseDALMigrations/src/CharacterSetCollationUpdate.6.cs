@@ -171,8 +171,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 comment: "")
                 .Annotation("Relational:Collation", "utf8mb4_general_ci");
 
-            // Settings rows are keyed on Channel alone, so only one row per Channel value can
-            // exist, whatever its Entry.
+            // Settings rows are keyed on Channel and Entry together, so one row per Entry can
+            // exist within each Channel.
             migrationBuilder.CreateTable(
                 name: "Settings",
                 columns: table => new
@@ -184,7 +184,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_Settings", x => x.Channel);
+                    table.PrimaryKey("PK_Settings", x => new { x.Channel, x.Entry });
                 },
                 comment: "")
                 .Annotation("Relational:Collation", "utf8mb4_general_ci");
