@@ -36,117 +36,134 @@ namespace GALNOTO.Database.DAL.Migrations
                         table.PrimaryKey("PK__tblu_dataschema", x => x.fiu_ds);
                     });
             // Seeds ids 1 to 17, and in every row fir_ds and fir_ot are equal to the id. fib_state
-            // is not in the column list, so these rows take whatever value the column gives when
-            // it is omitted.
+            // is given explicitly as false in every row.
             migrationBuilder.InsertData("tblu_dataschema",
                 new string[]{
                     "fiu_ds",
                     "fivc_ds",
                     "fir_ds",
-                    "fir_ot"},
+                    "fir_ot",
+                    "fib_state"},
                 new object[,]
                 {
                     {
                         1,
                         "TEXT",
                         1,
-                        1
+                        1,
+                        false
                      },
                     {
                         2,
                         "BLOG",
                         2,
-                        2
+                        2,
+                        false
                     },
                     {
                         3,
                         "WETB",
                         3,
-                        3
+                        3,
+                        false
                     },
                     {
                         4,
                         "NUM",
                         4,
-                        4
+                        4,
+                        false
                     },
                     {
                         5,
                         "BOOL",
                         5,
-                        5
+                        5,
+                        false
                     },
                     {
                         6,
                         "CNUM",
                         6,
-                        6
+                        6,
+                        false
                     },
                     {
                         7,
                         "RNUM",
                         7,
-                        7
+                        7,
+                        false
                     },
                     {
                         8,
                         "CBOOL",
                         8,
-                        8
+                        8,
+                        false
                     },
                     {
                         9,
                         "ENUM",
                         9,
-                        9
+                        9,
+                        false
                     },
                     {
                         10,
                         "BFLD",
                         10,
-                        10
+                        10,
+                        false
                     },
                     {
                         11,
                         "NFLD",
                         11,
-                        11
+                        11,
+                        false
                     },
                     {
                         12,
                         "RFLD",
                         12,
-                        12
+                        12,
+                        false
                     },
                     {
                         13,
                         "TFLD",
                         13,
-                        13
+                        13,
+                        false
                     },
                     {
                         14,
                         "IP",
                         14,
-                        14
+                        14,
+                        false
                     },
                     {
                         15,
                         "BLOB",
                         15,
-                        15
+                        15,
+                        false
                     },
                     {
                         16,
                         "QRCODE",
                         16,
-                        16
+                        16,
+                        false
                     },
                     {
                         17,
                         "IG",
                         17,
-                        17
+                        17,
+                        false
                     }
                 });
             // Runs after the seed, so the default value 1 refers to the seeded "TEXT" row. Every
