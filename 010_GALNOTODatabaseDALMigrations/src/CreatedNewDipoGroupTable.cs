@@ -50,7 +50,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 defaultValue: "",
                 oldClrType: typeof(string),
                 oldType: "varchar(214)",
-                oldMaxLength: 214)
+                oldMaxLength: 214,
+                oldNullable: true)
                 .OldAnnotation("MySql:CharSet", "utf8mb4");
 
             // No old type is given, so the change is generated from the target type alone; nulls
