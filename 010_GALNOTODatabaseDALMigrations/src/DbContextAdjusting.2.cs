@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220502120959_DbContextAdjusting")]
-    public class DbContextAdjusting : Migration
+    public class DbContextAdjusting1 : Migration
     {
     }
 }
