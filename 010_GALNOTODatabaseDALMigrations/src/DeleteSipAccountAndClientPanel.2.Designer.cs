@@ -455,7 +455,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasOne("GALNOTO.Database.DAL.Models.TbDevice", "SerialNoNavigation")
                         .WithMany("TbLogicalConditionGroup")
-                        .HasForeignKey("SerialNo")
+                        .HasForeignKey("IdDevice")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -479,7 +479,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("GALNOTO.Database.DAL.Models.TbModuleType", "IdModuleTypeNavigation")
                         .WithMany("TbComboDeviceFunction")
-                        .HasForeignKey("IdModuleType")
+                        .HasForeignKey("FcFunct")
                         .OnDelete(DeleteBehavior.Restrict);
 
                     b.HasOne("GALNOTO.Database.DAL.Models.TbDeviceFunction", "IdDeviceFunctionNavigation")
