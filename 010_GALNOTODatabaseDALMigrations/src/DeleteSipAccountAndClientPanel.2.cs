@@ -46,6 +46,11 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_ClientPanel_PanelId",
+                table: "ClientPanel",
+                column: "PanelId");
         }
 
         /// <inheritdoc />
