@@ -79,8 +79,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasConstraintName("analyticslog_device")
                     .OnDelete(DeleteBehavior.Cascade);
                 b.HasOne("YOUVI.Database.DAL.Models.DeviceGroup", "DeviceGroup")
-                    .WithOne("AnalyticsLogGroups")
-                    .HasForeignKey("YOUVI.Database.DAL.Models.AnalyticsLog", "DeviceGroupId")
+                    .WithMany("AnalyticsLogGroups")
+                    .HasForeignKey("DeviceGroupId")
                     .OnDelete(DeleteBehavior.Cascade);
             });
 
