@@ -11,7 +11,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20211206120807_ChangeUnitTypeForUnits")]
-    public class DeviceValueChange : Migration
+    public partial class DeviceValueChange : Migration
     {
     }
 }
