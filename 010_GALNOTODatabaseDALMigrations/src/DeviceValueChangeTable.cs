@@ -144,17 +144,17 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "tdDeviceValueChanges",
                 column: "ShlDeviceID");
 
-            // The insert passes session variables, not the locals filled by the SELECT, so the
-            // logged ids come from whatever the caller set in the session; unset session variables
-            // are NULL.
-            migrationBuilder.Sql("CREATE DEFINER=CURRENT_USER PROCEDURE prLogEntityChange\n(\n    akShlDeviceID INT,\n    auUserID INT,\n    aaReason VARCHAR(100),\n    aaEntityName VARCHAR(100),\n    aaFieldName VARCHAR(100),\n    aaValue VARCHAR(100)\n)\nBEGIN\n    DECLARE lnValueID INT;\n    DECLARE lnFieldID INT;\n\n    SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaValue INTO lnValueID, lnFieldID;\n\n    INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES\n                                       (@ReplacementDeviceValueChangeReasonID, @lnValueID,        @lnFieldID,        5,                            akShlDeviceID,   NOW(),              auUserID);\nEND;");
+            // The insert logs the value and field ids that the SELECT put into the locals.
+            migrationBuilder.Sql("CREATE DEFINER=CURRENT_USER PROCEDURE prLogEntityChange\n(\n    akShlDeviceID INT,\n    auUserID INT,\n    aaReason VARCHAR(100),\n    aaEntityName VARCHAR(100),\n    aaFieldName VARCHAR(100),\n    aaValue VARCHAR(100)\n)\nBEGIN\n    DECLARE lnValueID INT;\n    DECLARE lnFieldID INT;\n\n    SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaValue INTO lnValueID, lnFieldID;\n\n    INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES\n                                       (@ReplacementDeviceValueChangeReasonID, lnValueID,         lnFieldID,         5,                            akShlDeviceID,   NOW(),              auUserID);\nEND;");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             // The log table is dropped first because it holds the foreign keys to the two lookup
-            // tables. prLogEntityChange is not dropped here.
+            // tables. prLogEntityChange is dropped before the tables.
+            migrationBuilder.Sql("DROP PROCEDURE IF EXISTS prLogEntityChange;");
+
             migrationBuilder.DropTable(
                 name: "tdDeviceValueChanges");
 
