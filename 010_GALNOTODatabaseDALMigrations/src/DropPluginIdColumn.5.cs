@@ -57,7 +57,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "serial",
                 table: "dsc_req",
                 column: "serial",
-                unique: true);
+                unique: false);
 
             // The rows give device_id explicitly, even though it is an identity column. On InnoDB
             // the auto-increment counter then moves past the largest value inserted. Here that
