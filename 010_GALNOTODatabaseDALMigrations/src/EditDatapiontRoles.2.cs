@@ -50,6 +50,8 @@ public partial class EditDatapiontRoles : Migration
         // Seeds roles with explicit, non-contiguous Ids (0, 1, 4, 13). The role links seeded below
         // use 1, 4 and 13, so these values must not be renumbered. Names come from resource
         // strings read when the migration runs.
+        migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode;");
+        migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
         migrationBuilder.InsertData(
             table: "DatapointRole",
             columns: new[] { "Id", "Name" },
@@ -60,6 +62,7 @@ public partial class EditDatapiontRoles : Migration
                     { 4, ResourceReadWrite.DRI_State },
                     { 13, ResourceReadWrite.DRI_WriteUpdate }
             });
+        migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
         migrationBuilder.AddColumn<string>(
             name: "ColorDarkRgb",
