@@ -9,8 +9,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20230707090544_EncryptEmailPassword")]
     public partial class EncryptEmailPassword : Migration
     {
     }
