@@ -95,15 +95,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "static_symbol_rep",
                 newName: "SYM_TEXT");
 
-            // The column is nullable, so existing devices need no image; the 0 default is only a
-            // column default, and since image_id values are the principal key, a stored 0 would
-            // have to match a media store row for the foreign key to accept it.
+            // The column is nullable, so existing devices need no image and start with null; since
+            // image_id values are the principal key, any stored value has to match a media store
+            // row for the foreign key to accept it.
             migrationBuilder.AddColumn<uint>(
                 name: "ENT_BILD_ID",
                 table: "geraet",
                 type: "int unsigned",
-                nullable: true,
-                defaultValue: 0u);
+                nullable: true);
 
             // No onDelete is given, so the provider default applies when a referenced media store
             // row is deleted; this must come after the column is added, and Down drops it before
