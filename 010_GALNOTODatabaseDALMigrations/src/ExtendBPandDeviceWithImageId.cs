@@ -10,7 +10,7 @@ namespace GALNOTO.Database.DAL.Migrations;
 /// <inheritdoc />
 [DbContext(typeof(GalnotoEntities))]
 [Migration("20240103132637_ExtendBPandDeviceWithImageId")]
-public class ExtendBPandDeviceWithImageId : Migration
+public partial class ExtendBPandDeviceWithImageId : Migration
 {
     /// <inheritdoc />
     protected override void Up(MigrationBuilder migrationBuilder)
