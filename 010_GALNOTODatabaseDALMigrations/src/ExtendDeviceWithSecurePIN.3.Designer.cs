@@ -1260,7 +1260,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.Device", "Device")
                         .WithMany("Driver")
-                        .HasForeignKey("DeviceId")
+                        .HasForeignKey("RouterUri", "DeviceId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
