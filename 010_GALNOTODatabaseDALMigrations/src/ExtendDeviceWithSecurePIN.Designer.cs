@@ -1228,13 +1228,13 @@ namespace GALNOTO.Database.DAL.Migrations
                             b1.Property<int>("Accelerometer")
                                 .HasColumnType("INT");
 
-                            b1.Property<int?>("Landscaping")
+                            b1.Property<int>("Landscaping")
                                 .HasColumnType("INT");
 
-                            b1.Property<int?>("Orientation")
+                            b1.Property<int>("Orientation")
                                 .HasColumnType("INT");
 
-                            b1.Property<int?>("SwingPosition")
+                            b1.Property<int>("SwingPosition")
                                 .HasColumnType("INT");
 
                             b1.HasKey("DeviceConfigID");
@@ -1644,11 +1644,11 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation("Command");
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.MSALInformation", b =>
+            modelBuilder.Entity("YOUVI.Core.Model.MSAL.MSALInformation", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.User", "User")
                         .WithMany("MSALUser")
-                        .HasForeignKey("ID")
+                        .HasForeignKey("MSALID")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
