@@ -531,10 +531,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("UserLabel")
                         .HasColumnType("int");
 
-                    // Rows are identified by the pair of DeviceValueChangeIndex and DeviceId, not
-                    // by the index alone. DeviceId is the second key column, so it gets its own
-                    // index for the foreign key.
-                    b.HasKey("DeviceValueChangeIndex", "DeviceId");
+                    // Rows are identified by DeviceValueChangeIndex alone. DeviceId is not part
+                    // of the key, so it gets its own index for the foreign key.
+                    b.HasKey("DeviceValueChangeIndex");
 
                     b.HasIndex("DeviceId");
 
