@@ -914,21 +914,21 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.TaskAction", "DeviceValueForAction_questionByAction")
+                    b.HasOne("YOUVI.Database.DAL.Models.TaskAction", "DeviceValueForAction_questionByActionNavigation")
                         .WithOne()
                         .HasForeignKey("YOUVI.Database.DAL.Models.ShlAdvanced_Address", "DeviceValueForAction_questionByAction")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.HasOne("YOUVI.Database.DAL.Models.AlarmAction", "DeviceIdForAction_questionByAction")
+                    b.HasOne("YOUVI.Database.DAL.Models.AlarmAction", "DeviceIdForAction_questionByActionNavigation")
                         .WithOne()
                         .HasForeignKey("YOUVI.Database.DAL.Models.ShlAdvanced_Address", "DeviceIdForAction_questionByAction")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.Navigation("DeviceIdForAction_questionByAction");
+                    b.Navigation("DeviceIdForAction_questionByActionNavigation");
 
-                    b.Navigation("DeviceValueForAction_questionByAction");
+                    b.Navigation("DeviceValueForAction_questionByActionNavigation");
 
                     b.Navigation("DoesNotTriggeredByChars");
 
@@ -994,13 +994,13 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.TaskAction", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.ShlAdvanced_Address", "DeviceValueForAction_questionByAction")
+                    b.HasOne("YOUVI.Database.DAL.Models.ShlAdvanced_Address", "DeviceValueForAction_questionByActionNavigation")
                         .WithMany("TaskActions_DeviceValueForAction_questionByAction")
                         .HasForeignKey("DeviceValueForAction_questionByAction")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    b.Navigation("DeviceValueForAction_questionByAction");
+                    b.Navigation("DeviceValueForAction_questionByActionNavigation");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.AdaptiveDetector", b =>
