@@ -14,7 +14,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20260112104554_ExtendWebAddressColumnsInShlWebWidgetSetup")]
-    public class ExtendWebAddressColumnsInShlWebWidgetSetup : Migration
+    public partial class ExtendWebAddressColumnsInShlWebWidgetSetup : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
