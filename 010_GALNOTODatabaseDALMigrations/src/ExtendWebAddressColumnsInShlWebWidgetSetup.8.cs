@@ -145,6 +145,11 @@ public partial class ExtendWebAddressColumnsInShlWebWidgetSetup : Migration
             columns: new[] { "Name", "WebAddress0" },
             values: new object[] { "RASPi-Weather", "http://pi.example/weather" });
 
+        migrationBuilder.DeleteData(
+            table: "shl_webwidgetsetup",
+            keyColumn: "Id",
+            keyValues: new object[] { 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 171, 170, 169, 168, 142, 143, 136, 152, 141, 140, 139, 158, 153, 155, 154, 137 });
+
         // Ids are given explicitly and are not in ascending order. Each id must not already exist
         // in shl_webwidgetsetup, or the insert fails on the primary key. Unused address slots are
         // empty strings. Each row sets all seven zoom flags; only row 6 turns on ZoomLevel5.
@@ -523,9 +528,14 @@ public partial class ExtendWebAddressColumnsInShlWebWidgetSetup : Migration
             columns: new[] { "Name", "WebAddress0" },
             values: new object[] { "ZA-Test1600HochS", "http://172.16.1.41:8080/static/chrome-24.0.1312.52.mac/build/app-devk-test.html" });
 
+        migrationBuilder.DeleteData(
+            table: "shl_webwidgetsetup",
+            keyColumn: "Id",
+            keyValues: new object[] { 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 174, 173, 172, 171, 189, 188, 187, 170, 169, 168, 190, 186, 145, 175, 143, 136, 152, 139, 151, 158, 153, 176, 155, 154, 137, 142 });
+
         // The id set differs from the one inserted in Up. Ids 140 and 141 appear only here. Ids
-        // such as 145, 151, 172 to 176 and 186 to 190 appear only in Up. Any of these ids that are
-        // still present will collide with this insert.
+        // such as 145, 151, 172 to 176 and 186 to 190 appear only in Up. The rows inserted by Up
+        // are deleted first, so they do not collide with this insert.
         migrationBuilder.InsertData(
             table: "shl_webwidgetsetup",
             columns: new[] { "Id", "Name", "WebAddress0", "WebAddress1", "WebAddress2", "WebAddress3", "WebAddress4", "WebAddress5", "ZoomLevel0", "ZoomLevel1", "ZoomLevel2", "ZoomLevel3", "ZoomLevel4", "ZoomLevel5", "ZoomLevel6" },
