@@ -170,6 +170,14 @@ public class DatabaseLayerTests
         Assert.Equal(applicationId + ".exe", stored.ExternalModuleProcessConfiguration.ProcessName);
         Assert.True(provider.Exists(applicationId));
         Assert.ThrowsAny<Exception>(() => provider.Add(module));
+
+        const string database = "youvi_p010_module";
+        YouviTestDatabase.Execute($"DROP DATABASE IF EXISTS `{database}`");
+        YouviTestDatabase.Execute($"CREATE DATABASE `{database}`");
+        YouviTestDatabase.Execute($"CREATE TABLE `{database}`.versionmigration (Id varchar(64), AppliedOn datetime)");
+        YouviTestDatabase.Execute($"INSERT INTO `{database}`.versionmigration VALUES ('41_First', '2030-01-01'), ('42_AddSensors', '2030-01-02')");
+        Assert.Equal(42L, provider.GetLastMigrationId(database));
+        YouviTestDatabase.Execute($"DROP DATABASE `{database}`");
     }
 
     [Fact]
@@ -196,5 +204,16 @@ public class DatabaseLayerTests
         Assert.Equal(BelriniaTelegramSource.KnxAdapter, response.TelegramReceivedMessages[0].BelriniaTelegramSource);
         var byPayload = provider.GetAll(new GetTelegramsRequest { DateFrom = start, DateTo = start.AddHours(1), Payload = new List<int> { 0x11 } });
         Assert.Equal(start.AddMinutes(1), Assert.Single(byPayload.TelegramReceivedMessages).BelriniaTelegram.TimeStamp);
+
+        // The stored addresses are 1/2/0, 1/2/1 and 1/2/2; several filters are alternatives.
+        int CountTo(params DestinationAddress[] filters) => provider.GetAll(new GetTelegramsRequest
+            { DateFrom = start, DateTo = start.AddHours(1), DestinationAddressFilters = filters.ToList() }).TelegramReceivedMessages.Count;
+        const EAddressStyle.AddressStyle threeLevel = EAddressStyle.AddressStyle.ThreeLevel;
+        Assert.Equal(2, CountTo(new DestinationAddress { MainGroup = 1, MiddleGroup = 2, SubGroup = 0, AddressStyle = threeLevel },
+            new DestinationAddress { MainGroup = 1, MiddleGroup = 2, SubGroup = 2, AddressStyle = threeLevel }));
+        Assert.Equal(3, CountTo(new DestinationAddress { MainGroup = 1, MiddleGroup = 2, AddressStyle = threeLevel }));
+        Assert.Equal(3, CountTo(new DestinationAddress { MiddleGroup = 2, AddressStyle = threeLevel }));
+        Assert.Equal(1, CountTo(new DestinationAddress { SubGroup = 1, AddressStyle = threeLevel }));
+        Assert.Equal(1, CountTo(new DestinationAddress { MiddleGroup = 2, SubGroup = 1, AddressStyle = threeLevel }));
     }
 }
