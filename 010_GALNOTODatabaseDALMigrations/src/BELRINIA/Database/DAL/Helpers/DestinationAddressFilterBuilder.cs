@@ -69,21 +69,7 @@ internal class DestinationAddressFilterBuilder
         // when run with that same command.
         command.Parameters.AddWithValue(queryCondition.ParameterName, queryCondition.Value);
         
-        // The string is rebuilt from both lists on every call, so it always reflects everything
-        // added so far. Here parameterized conditions and plain filter strings are joined with
-        // OR.
-        var builder = new System.Text.StringBuilder();
-        // Apply to query conditions
-        if (queryConditions.Any())
-		    builder.Append(string.Join(" OR ", queryConditions));
-        
-        if (filterStrings.Any())
-        {
-            if (builder.Length > 0)
-			    builder.Append(" OR ");
-		    builder.Append(string.Join(" OR ", filterStrings));
-        }
-        DestinationAddressFilter = builder.ToString();
+        BuildFilter();
     }
 
     /// <summary>
@@ -94,7 +80,15 @@ internal class DestinationAddressFilterBuilder
         // Add to filter string list
         filterStrings.Add(filter);
         
-        // Rebuilds from both lists joined with OR, the same joiner as AddConditionWithParameter.
+        BuildFilter();
+    }
+
+    /// <summary>
+    /// The string is rebuilt from both lists on every call, so it always reflects everything
+    /// added so far. Parameterized conditions and plain filter strings are joined with OR.
+    /// </summary>
+    private void BuildFilter()
+    {
         var builder = new System.Text.StringBuilder();
         // Apply to query conditions
         if (queryConditions.Any())
@@ -104,7 +98,7 @@ internal class DestinationAddressFilterBuilder
         {
             if (builder.Length > 0)
 			    builder.Append(" OR ");
-            builder.Append(string.Join(" OR ", filterStrings));
+		    builder.Append(string.Join(" OR ", filterStrings));
         }
         DestinationAddressFilter = builder.ToString();
     }
