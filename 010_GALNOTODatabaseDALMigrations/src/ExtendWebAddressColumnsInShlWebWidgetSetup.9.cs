@@ -451,7 +451,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Down first deletes the seeded rows one id at a time, removing ShlWebAddress rows
+            // Down first deletes the seeded rows by id, removing ShlWebAddress rows
             // before ShlWebAddressUsage rows. Each DeleteData call matches on WebAddressId only.
             // Every row with that id is removed, whether this migration or something else inserted
             // it.
@@ -805,8 +805,20 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "WebAddressId",
                 keyValue: 163);
 
-            // Usage rows are removed by WebAddressId, following the same one-id-per-call pattern
-            // as the address rows above.
+            migrationBuilder.DeleteData(
+                table: "ShlWebAddress",
+                keyColumn: "WebAddressId",
+                keyValues: new object[]
+                {
+                    60, 62, 64, 65, 66, 67, 68, 69, 70, 71, 72, 73, 74, 75, 76, 77, 78, 79, 80, 81,
+                    84, 85, 86, 87, 88, 89, 90, 91, 92, 93, 94, 95, 96, 97, 98, 99, 100, 101, 102,
+                    103, 104, 105, 106, 107, 108, 109, 110, 111, 112, 113, 114, 115, 116, 118, 119,
+                    120, 121, 122, 123, 124, 125, 126, 127, 128, 129, 130, 131, 132, 133, 134, 135,
+                    136, 137, 138, 139, 140, 141, 142, 143, 144, 145, 146, 147, 148, 149, 150, 151,
+                    152, 153, 154
+                });
+
+            // Usage rows are removed by WebAddressId, one id per call.
             migrationBuilder.DeleteData(
                 table: "ShlWebAddressUsage",
                 keyColumn: "WebAddressId",
@@ -966,6 +978,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "ShlWebAddressUsage",
                 keyColumn: "WebAddressId",
                 keyValue: 58);
+
+            migrationBuilder.DeleteData(
+                table: "ShlWebAddressUsage",
+                keyColumn: "WebAddressId",
+                keyValue: 59);
 
             migrationBuilder.DeleteData(
                 table: "ShlWebAddressUsage",
