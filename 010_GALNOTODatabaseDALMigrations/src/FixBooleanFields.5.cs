@@ -39,10 +39,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 // WithOne makes this one-to-one, so each DeviceCommand has at most one
                 // UpdateTelegram.
                 ReferenceReferenceBuilder referenceReferenceBuilder = b.HasOne("GALNOTO.Database.DAL.Models.DeviceCommand", "DeviceCommand").WithOne("UpdateTelegram");
-                string foreignKey = "DeviceCommandId[3]";
+                string foreignKey = "GALNOTO.Database.DAL.Models.UpdateTelegram";
                 // In a one-to-one relationship the first argument to HasForeignKey names the
                 // dependent entity type and the array lists its key properties. The two strings
-                // therefore play different roles even though they look alike.
+                // therefore play different roles.
                 string[] props = new string[1] { "DeviceCommandID[3]" };
                 referenceReferenceBuilder.HasForeignKey(foreignKey, props).HasConstraintName("FK_DeviceCommand_UpdateTelegram[3]")
                     .OnDelete(DeleteBehavior.Cascade);
