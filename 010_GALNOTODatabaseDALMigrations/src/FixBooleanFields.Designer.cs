@@ -211,7 +211,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .IsUnique();
             });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceValueChanges", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceValueChange", b =>
             {
                 b.HasOne("YOUVI.Database.DAL.Models.ChangeType", "ChangeTypeObject")
                     .WithMany()
