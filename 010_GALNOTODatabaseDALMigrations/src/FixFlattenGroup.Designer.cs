@@ -165,6 +165,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int?>("Year")
                         .HasColumnType("int");
 
+                    b.HasKey("DeviceType");
+
                     b.ToTable("master_device");
                 });
 
