@@ -31,7 +31,7 @@ BEGIN
     SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaReason INTO lnValueID, lnFieldID;
 
     INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES
-                                      (@ReplacementDeviceValueChangeReasonID, @lnValueID,        @lnFieldID,        5,                            akShlDeviceID,   NOW(),              auUserID);
+                                      (@ReplacementDeviceValueChangeReasonID, lnValueID,         lnFieldID,         5,                            akShlDeviceID,   NOW(),              auUserID);
 END;
 ");
         }
@@ -59,7 +59,7 @@ BEGIN
     SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaFieldName INTO lnValueID, lnFieldID;
 
     INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES
-                                       (@ReplacementDeviceValueChangeReasonID, @lnValueID,        @lnFieldID,        5,                            akShlDeviceID,   NOW(),              auUserID);
+                                       (@ReplacementDeviceValueChangeReasonID, lnValueID,         lnFieldID,         5,                            akShlDeviceID,   NOW(),              auUserID);
 END;
 ");
         }
