@@ -18,7 +18,7 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
 #pragma warning restore 612, 618
-            modelBuilder.HasAnnotation("Relational:MaxIdentifierLength", 18374686483949);
+            modelBuilder.HasAnnotation("Relational:MaxIdentifierLength", 64);
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.DataType", b =>
                 {
