@@ -52,11 +52,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 // unchanged.
                 if (!string.IsNullOrEmpty(buildingPartId))
                 {
-                    // If the value is missing or empty, the key is added; otherwise the existing
+                    // If the value is missing or empty, the key is set; otherwise the existing
                     // value is overwritten.
                     if (string.IsNullOrEmpty(deviceConfiguration.DeviceProperties["BuildingPartId"]?.ToString()))
                     {
-                        deviceConfiguration.DeviceProperties.Add("BuildingPartId", buildingPartId);
+                        deviceConfiguration.DeviceProperties["BuildingPartId"] = buildingPartId;
                     }
                     else
                     {
