@@ -74,7 +74,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.InsertData(
                 table: "YOUVI_IOSensor_Device_NoiseSensorConfig",
                 columns: new[] { "DeviceId", "SensorTypeId" },
-                values: new object[] { 4, 1 }
+                values: new object[] { 4, 4 }
             );
             
             migrationBuilder.UpdateData(
@@ -82,7 +82,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "DeviceId",
                 keyValue: 1,
                 column: "SensorTypeId",
-                value: 4
+                value: 1
             );
         }
 
