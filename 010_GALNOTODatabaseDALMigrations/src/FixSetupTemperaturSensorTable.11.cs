@@ -194,6 +194,21 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "PK__DDHTCTSe__3214EC275976941C",
                 table: "ddhtctsetup");
 
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_umogroup",
+                table: "umogroup",
+                column: "Id");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_mltsubchannel",
+                table: "mltsubchannel",
+                column: "Id");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_ddhtctsetup",
+                table: "ddhtctsetup",
+                column: "Id");
+
             // Every umogroup row is removed along with its sub-channel. Combined with the key
             // above it, deleting one mltdevice can clear out the whole device tree.
             migrationBuilder.AddForeignKey(
