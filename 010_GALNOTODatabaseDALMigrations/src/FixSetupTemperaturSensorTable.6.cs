@@ -1042,7 +1042,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Sensor settings entity. Its nullable interval columns hold codes from the interval
             // lookup table, and its error and published flags use the bit(1) mapping.
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.S_shltempsenstype", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.Shltempsen", b =>
                 {
                     // The key is database-generated on insert.
                     b.Property<int>("Nummer")
@@ -1113,7 +1113,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasIndex("RoomID");
 
                     // This is the physical table name for this entity.
-                    b.ToTable("s_shltempsens");
+                    b.ToTable("shltempsens");
                 });
 
             // This entity mirrors the s_shltempsenstype lookup table that Up creates and seeds.
