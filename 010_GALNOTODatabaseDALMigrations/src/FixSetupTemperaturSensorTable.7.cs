@@ -35,12 +35,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("MySql:CharSet", "utf8mb4")
                 .Annotation("Relational:Collation", "utf8mb4_general_ci");
 
-            // The name index is unique across the whole table, not per setup, so two setups cannot
-            // use the same sensor name and a duplicate insert fails.
+            // The name index is unique per setup, so two setups can use the same sensor name, while
+            // a duplicate name within one setup fails.
             migrationBuilder.CreateIndex(
                 name: "name",
                 table: "setuptemperatursensor",
-                column: "name",
+                columns: new[] { "fk_setup_id", "name" },
                 unique: true);
         }
 
