@@ -9,8 +9,6 @@ namespace GALNOTO.Database.DAL.Migrations
     using GALNOTO.Database.DAL.Models;
 
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20260111074026_FixSetupTemperaturSensorTable")]
     public partial class FixSetupTemperaturSensorTable : Migration
     {
         /// <summary>
