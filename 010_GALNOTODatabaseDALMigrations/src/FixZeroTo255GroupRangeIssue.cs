@@ -21,7 +21,7 @@ namespace GALNOTO.Database.DAL.Migrations
             connection.Open();
             // Each tuple is (EAR_X_EA, EAR_EAGAddrBase), selected with an inclusive range on the
             // base.
-            var wrongEntries = FindGroupRangeId(connection, 0, 255);
+            var wrongEntries = FindGroupRangeId(connection, 0, 0);
             var correctEntries = FindGroupRangeId(connection, 1, 255);
             var groupAddresses = FindGroupAddressesInRange(connection, wrongEntries.Select(x => x.Item1));
             foreach (var group in groupAddresses.GroupBy(x => x.Item2))
@@ -35,17 +35,17 @@ namespace GALNOTO.Database.DAL.Migrations
                     {
                         // Single throws unless exactly one entry matches the group key.
                         var id = correctEntries.Single(x => x.Item2 == group.Key).Item1;
-                        ExecuteNonQueryCommand($"UPDATE GALNOTO_KNX_GROUPADRESSE SET EA_GAddr={id} WHERE EA_GAddr={item.Item1}", connection);
+                        ExecuteNonQueryCommand($"UPDATE GALNOTO_KNX_GROUPADRESSE SET EA_X_EA={id} WHERE EA_GAddr={item.Item1} AND EA_X_EA={group.Key}", connection);
                     }
 
-                    var oldIds = wrongEntries.Where(x => x.Item2 == group.Key).Select(x => x.Item1);
-                    ExecuteNonQueryCommand("DELETE FROM GALNOTO_XREF_KNX_ENIX_GROUPADRESSRANGE WHERE EAR_EAGAddrBase IN (" + string.Join(",", oldIds) + ")", connection);
+                    var oldIds = wrongEntries.Where(x => x.Item1 == group.Key).Select(x => x.Item1);
+                    ExecuteNonQueryCommand("DELETE FROM GALNOTO_XREF_KNX_ENIX_GROUPADRESSRANGE WHERE EAR_X_EA IN (" + string.Join(",", oldIds) + ")", connection);
                 }
                 else
                 {
                     // Throws unless exactly one faulty entry has this key.
-                    var newId = wrongEntries.Single(x => x.Item2 == group.Key).Item1;
-                    ExecuteNonQueryCommand($"UPDATE GALNOTO_KNX_GROUPADRESSE SET EA_GAddr=0 WHERE EA_GAddr={newId}", connection);
+                    var newId = wrongEntries.Single(x => x.Item1 == group.Key).Item1;
+                    ExecuteNonQueryCommand($"UPDATE GALNOTO_XREF_KNX_ENIX_GROUPADRESSRANGE SET EAR_EAGAddrBase=1 WHERE EAR_X_EA={newId}", connection);
                 }
             }
         }
