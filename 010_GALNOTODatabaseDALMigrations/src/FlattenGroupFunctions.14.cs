@@ -27,6 +27,11 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 ALTER TABLE `youvi`.`channel` CHANGE COLUMN `FunctionGroup` `UnitId` INT UNSIGNED NULL;
 
+                UPDATE `channel`
+                    LEFT JOIN `functiongroups` ON `functiongroups`.`id` = `channel`.`UnitId`
+                SET `channel`.`UnitId` = `functiongroups`.`AddressUnit`
+                WHERE IFNULL(`channel`.`UnitId`, 0) <> 0;
+
                 ALTER TABLE `youvi`.`unit` ADD COLUMN `IsAdr` TINYINT NOT NULL AFTER `LongAddress`,
                     ADD COLUMN `ActuatorType` INTEGER UNSIGNED NULL AFTER `IsAdr`, ADD COLUMN `Priority` INTEGER UNSIGNED NULL AFTER `ActuatorType`;
 
@@ -59,11 +64,11 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 UPDATE `device` 
                 SET `device`.UnitId = 1
-                WHERE `device`.UnitId=0;
+                WHERE IFNULL(`device`.UnitId, 0)=0;
 
                 UPDATE `channel` 
                 SET `channel`.UnitId = 1
-                WHERE `channel`.UnitId=0;
+                WHERE IFNULL(`channel`.UnitId, 0)=0;
 
                 ALTER TABLE `youvi`.`device` DROP FOREIGN KEY `FK_FunctionGroup`;
 
