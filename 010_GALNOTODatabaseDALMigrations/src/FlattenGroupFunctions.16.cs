@@ -30,9 +30,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 CREATE TABLE IF NOT EXISTS FunctionLineDataPointBackup AS 
                 SELECT * FROM FunctionLineDataPoint;
                 
-                -- Delete all existing associations (flatten to 'or')
-                DELETE FROM FunctionLineDataPoint;
-                DELETE FROM FunctionLineDevice;
+                -- Delete existing associations of group function lines (flatten to 'or')
+                DELETE FROM FunctionLineDataPoint WHERE FunctionLine IN (SELECT fl.Id FROM FunctionLine fl INNER JOIN Function f ON fl.FunctionNavigationId = f.Id WHERE f.Type = 5);
+                DELETE FROM FunctionLineDevice WHERE FunctionLine IN (SELECT fl.Id FROM FunctionLine fl INNER JOIN Function f ON fl.FunctionNavigationId = f.Id WHERE f.Type = 5);
                 
                 -- Copy device associations from group devices
                 INSERT INTO FunctionLineDevice (FunctionLine, Device)
@@ -55,13 +55,13 @@ namespace GALNOTO.Database.DAL.Migrations
                 INNER JOIN Datapoint dp ON dp.DeviceNavigationId = gd.Device
                 INNER JOIN Functions fs_dp ON fs_dp.Id = fl.FunctionsNavigationId
                 INNER JOIN UiGroup ug ON fs_dp.UiGroup = ug.Id
-                WHERE (ug.DataType = dp.DataType OR fl.Datapoint IS NOT NULL);
+                WHERE f.Type = 5 AND (ug.DataType = dp.DataType OR fl.Datapoint IS NOT NULL);
             ";
 
             // The whole script runs as one batch in the order written. The backup tables are
             // filled before the deletes, so taking them away loses the only copy Down restores
             // from. CREATE TABLE IF NOT EXISTS leaves an existing backup untouched, so a second
-            // run keeps the first snapshot. Only lines whose Function has Type 5 get new device
+            // run keeps the first snapshot. Only lines whose Function has Type 5 get new device and datapoint
             // rows. A datapoint is linked when its DataType equals the UI group's DataType, or for
             // every datapoint of the group's devices when the line already has its own Datapoint.
             // DISTINCT stops duplicate pairs when a device appears under a group more than once.
