@@ -35,7 +35,7 @@ public partial class FlattenGroupFunctions : Migration
 
         // Must run before the source columns are dropped below; rows are grouped so each device,
         // state and group pair is copied once.
-        migrationBuilder.Sql("INSERT INTO shldeviceddgrouplink(IeeeAddress,FunctionDatapointState,GaGroup,IsOnChangedMessage,ModTimestamp,Sort) SELECT IeeeAddress,FunctionDatapointState,GaGroup,IsOnChangedMessage,ModTimestamp,Sort FROM ddgroupfunction group by IeeeAddress,FunctionDatapointState,GaGroup;");
+        migrationBuilder.Sql("INSERT INTO shldeviceddgrouplink(IeeeAddress,FunctionDatapointState,GaGroup,IsOnChangedMessage,ModTimestamp,Sort) SELECT IeeeAddress,FunctionDatapointState,GaGroup,MAX(IsOnChangedMessage),MAX(ModTimestamp),MIN(Sort) FROM ddgroupfunction WHERE IeeeAddress IS NOT NULL group by IeeeAddress,FunctionDatapointState,GaGroup;");
         // Keeps the lowest ID per function, device, group and state and removes the rest; the
         // derived table lets MySQL read ddgroupfunction while deleting from it.
         migrationBuilder.Sql("DELETE FROM ddgroupfunction WHERE ID NOT IN (SELECT ID FROM (SELECT min(ID) AS ID FROM ddgroupfunction GROUP BY function,IeeeAddress,GaGroup,State) AS t);");
@@ -58,7 +58,7 @@ public partial class FlattenGroupFunctions : Migration
         migrationBuilder.Sql("DELETE FROM ddgroupfunction WHERE Ieeeaddress IS NULL;");
         // Rows whose State does not match their function are removed before functions are
         // renumbered.
-        migrationBuilder.Sql("DELETE FROM ddgroupfunction WHERE (State = '1' AND FUNCTION <> 2) OR (State = '2' AND FUNCTION <> 3);");
+        migrationBuilder.Sql("DELETE FROM ddgroupfunction WHERE (State = '0' AND FUNCTION <> 2) OR (State = '1' AND FUNCTION <> 3);");
 
         // Order matters: running 298 first would turn function 3 into 2, and this statement would
         // then also catch those rows.
