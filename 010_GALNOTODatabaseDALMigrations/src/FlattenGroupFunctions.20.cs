@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20220624113915_AddFlattenRoles")]
-    public class FlattenGroupFunctions : Migration
+    public partial class FlattenGroupFunctions : Migration
     {
     }
 }

@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     // ncrunch: no coverage start
     [DbContext(typeof(YouviEntities))]
     [Migration("20200522120020_FlattenGroupFunctions")]
-    public class FlattenGroupFunctions : Migration
+    public partial class FlattenGroupFunctions : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
