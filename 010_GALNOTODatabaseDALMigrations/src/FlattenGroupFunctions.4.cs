@@ -43,6 +43,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Takes the old nested structure, not the flattened one, because room lookup needs to
             // climb the original parent chain.
             var newDevicesInRooms = UpdateBuildingPartDevicesStructure(oldDeviceParentChildStructure, oldChildrenOfRooms)
+                .Except(oldChildrenOfRooms)
                 .ToList();
 
             // deletion of foreign key constraint
