@@ -666,7 +666,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.DeviceValueChange", "DeviceValueChange")
                         .WithMany("DeviceValueChangeLines")
-                        .HasForeignKey("Id")
+                        .HasForeignKey("HeaderId")
                         .OnDelete(DeleteBehavior.Cascade);
                 });
 
