@@ -86,6 +86,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // Only devices with a null or empty EnumName count as having a room; a missing Room_ID
             // is read as room 0.
             var devicesInRooms = Query<devices>().Where(x => string.IsNullOrEmpty(x.EnumName)).Select(x => (roomId: x.Room_ID ?? 0, deviceId: x.Device_ID)).ToList();
+            var groupRooms = new HashSet<int>();
 
             foreach (var item in rooms)
             {
@@ -114,7 +115,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     if(Query<devicestructure>()
                             .Any(x => x.Group_ID == item.Room_ID))
                     {
-                        result.AppendFormat(valuePairs, 0, roomId, item.Look_Location);
+                        if (groupRooms.Add(roomId.Value))
+                            result.AppendFormat(valuePairs, 0, roomId, item.Look_Location);
                     }
                     else if (item.Device_ID != null)
                     {
@@ -156,8 +158,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
 
             // Device_ID must be non-null before it joins the Device_ID, Room_ID unique constraint;
-            // rows inserted above with Device_ID 0 are kept, but two group rows for the same room
-            // would collide.
+            // rows inserted above with Device_ID 0 are kept, one per room.
             migrationBuilder.AlterColumn<int>(
                 name: "Device_ID",
                 table: "shl_devices_rooms",
