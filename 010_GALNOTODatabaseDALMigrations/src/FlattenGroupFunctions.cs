@@ -44,7 +44,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         name: "ShlLightDimming_ibfk_2",
                         column: x => x.ShlLightDimmingTypeId,
                         principalTable: "ShlLightDimmingType",
-                        principalColumn: "ShlLightDimmingType",
+                        principalColumn: "ShlLightDimmingTypeId",
                         onDelete: ReferentialAction.SetNull);
                 });
         }
