@@ -37,13 +37,12 @@ namespace GALNOTO.Database.DAL.Helpers
                         // ones, so payloads order numerically rather than as plain text.
                         if ((propertyOrder.SortOrder == Order.ASC))
                         {
-                            // The format has three slots, so only the first three arguments (3, 1,
-                            // 0) are inserted and the fourth is ignored.
-                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", 3, 1, 0, 2);
+                            // The format has three slots, each filled with the requested sort order.
+                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                         }
                         else
                         {
-                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", 2, 0, 1, 3);
+                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                         }
                     }
                     else
@@ -64,11 +63,11 @@ namespace GALNOTO.Database.DAL.Helpers
                     {
                         if ((propertyOrder.SortOrder == Order.ASC))
                         {
-                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", 3, 1, 0, 2);
+                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                         }
                         else
                         {
-                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", 2, 0, 1, 3);
+                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                         }
                     }
                     else
