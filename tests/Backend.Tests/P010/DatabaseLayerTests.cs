@@ -131,6 +131,7 @@ public class DatabaseLayerTests
         var found = provider.Get("panel-1", deviceGuid);
         Assert.Equal(eventId, Assert.Single(found).UniqueEventId);
         Assert.Equal("a.jpg", Assert.Single(found[0].YouviEventHistoryItems).Location);
+        Assert.Equal(10, found[0].YouviEventHistoryItems[0].ItemSize);
         Assert.Empty(provider.Get("panel-2", deviceGuid));
     }
 

@@ -70,7 +70,7 @@ namespace GALNOTO.Database.DAL.Helpers
 
 
         /// <summary>
-        /// ItemSize is not copied, so items read back through this method lose their size.
+        /// Maps a stored media item, including its size, to the message-bus DTO.
         /// </summary>
         public static YouviEventHistoryItemDTO MapEventItem(YouviEventHistoryItem youviEventHistoryItem)
         {
@@ -78,6 +78,7 @@ namespace GALNOTO.Database.DAL.Helpers
             {
                 Location = youviEventHistoryItem.Location,
                 ThumbnailLocation = youviEventHistoryItem.ThumbnailLocation,               
+                ItemSize = youviEventHistoryItem.ItemSize,
                 YouviEventItemType = (EYouviEventItemType)youviEventHistoryItem.YouviEventItemTypeId
             };
         }
