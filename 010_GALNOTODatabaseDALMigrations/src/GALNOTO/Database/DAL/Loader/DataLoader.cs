@@ -31,8 +31,7 @@ namespace GALNOTO.Database.DAL.Loader
 
         /// <summary>
         /// Asks the server for a stored document by tag and returns its DATA part. An invalid
-        /// result gives a new empty T instead of an error, so callers insert or iterate an empty
-        /// object.
+        /// result throws a DataException.
         /// </summary>
         private T LoadDocument<T>(string type, JSONDOCUMENTTYPE datatype = JSONDOCUMENTTYPE.UIDESIGNER) where T : class,new()
         {
@@ -55,13 +54,13 @@ namespace GALNOTO.Database.DAL.Loader
             }
             else
             {
-                return new();
+                throw new DataException("ERROR", $"Fehler beim Antworten mit {type} : {result.ErrorCode}");
             }
         }
 
         /// <summary>
         /// Same pattern as LoadDocument but reads an object by type name; an invalid result
-        /// likewise yields an empty T.
+        /// likewise throws a DataException.
         /// </summary>
         private T LoadObject<T>(string type) where T : class, new()
         {
@@ -82,7 +81,7 @@ namespace GALNOTO.Database.DAL.Loader
             }
             else
             {
-                return new();
+                throw new DataException("ERROR", $"Fehler beim Antworten mit {type} : {result.ErrorCode}");
             }
         }
 
@@ -97,10 +96,12 @@ namespace GALNOTO.Database.DAL.Loader
             }
             catch (Exception e)
             {
-                // With ignore set the failed entity stays tracked by the context, so a later
-                // SaveChanges can retry it and fail again.
+                // With ignore set the failed entities are detached, so a later SaveChanges does
+                // not retry them.
                 if (!ignore)
                     throw;
+                foreach (var entry in context.ChangeTracker.Entries().Where(x => x.State == EntityState.Added).ToList())
+                    entry.State = EntityState.Detached;
             }
         }
 
@@ -133,7 +134,7 @@ namespace GALNOTO.Database.DAL.Loader
         }
 
         /// <summary>
-        /// An invalid response gives an empty list, so nothing is inserted and no error is raised.
+        /// An invalid response throws a DataException, so nothing is inserted.
         /// </summary>
         public void LoadAndSaveListDocument<T>(string type) where T : ModelBase
         {
@@ -156,7 +157,7 @@ namespace GALNOTO.Database.DAL.Loader
         public void LoadAndSaveGroupObject<T>(string type) where T : LocationSettingsGroup, new()
         {
             T instanceList = LoadObject<T>(type);
-            // LoadObject returns a new, empty instance on an invalid result, so this null check
+            // LoadObject throws on an invalid result, so this null check
             // only catches a response whose DATA is null.
             if (instanceList != null)
             {
