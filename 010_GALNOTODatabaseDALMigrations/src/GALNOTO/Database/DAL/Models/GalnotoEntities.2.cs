@@ -974,7 +974,7 @@ public partial class GalnotoEntities : DbContext
             b.HasKey(x => x.Id);
             b.Property(x => x.Id).HasColumnType("int");
             // The column type is passed to MySQL exactly as written in this call.
-            b.Property(x => x.ImportResult).HasColumnType("string");
+            b.Property(x => x.ImportResult).HasColumnType("LONGTEXT");
             b.Property(x => x.UploadDate).HasColumnType("datetime");
 
             b.ToTable("ImportLog");
