@@ -38,9 +38,9 @@ namespace GALNOTO.Database.DAL.Models
         public int FromRange { get; set; } = 0;
         /// <summary>
         /// The column is MySQL datetime, whose range reaches the year 9999, so DateTime.MaxValue
-        /// can be stored there.
+        /// truncated to whole seconds can be stored there.
         /// </summary>
-        public DateTime MaxDate { get; set; } = DateTime.MaxValue;
+        public DateTime MaxDate { get; set; } = new DateTime(9999, 12, 31, 23, 59, 59);
         public int MaximumSelectable { get; set; } = 0;
         public int MinimumSelectable { get; set; } = 0;
         /// <summary>
