@@ -16,12 +16,12 @@ public partial class YouviEntities : DbContext
 		// Null when the time stamp is not requested, and an interpolated null adds nothing to the
 		// SQL text.
 		string? DeviceTimeStampTable = updateDeviceTimestamp ? $", `{nameof(DeviceTimeStamp)}`" : null;
-		// Values passed through ExecuteSqlInterpolated become parameters. The table and column
+		// Values are passed to ExecuteSqlRaw as parameters {0} to {2}. The table and column
 		// names come from nameof, so renaming a model type or property changes the SQL as well.
-		return Database.ExecuteSqlInterpolated($@"INSERT INTO `{nameof(DeviceData)}` (`{nameof(DeviceData.id_main_device)}`, `{nameof(DeviceData.KeyDeviceData)}`, `{nameof(DeviceData.Value)}`, `{nameof(DeviceData.parent_device_id)}`) 
-SELECT {id_device}, {keyDeviceData}, {value}, `{nameof(MainDevice)}`.`{nameof(MainDevice.parent_device_id)}` FROM `{nameof(MainDevice)}`
-WHERE `{nameof(MainDevice)}`.`id` = {id_device} 
-ON DUPLICATE KEY UPDATE `{nameof(DeviceData.Value)}` = {value}, `{nameof(DeviceData.id_main_device)}` = {id_device}, `{nameof(DeviceData.parent_device_id)}` = `{nameof(MainDevice)}`.`{nameof(MainDevice.parent_device_id)}`
-{DeviceTimeStampTable};");
+		return Database.ExecuteSqlRaw($@"INSERT INTO `{nameof(DeviceData)}` (`{nameof(DeviceData.id_main_device)}`, `{nameof(DeviceData.KeyDeviceData)}`, `{nameof(DeviceData.Value)}`, `{nameof(DeviceData.parent_device_id)}`) 
+SELECT {{0}}, {{1}}, {{2}}, `{nameof(MainDevice)}`.`{nameof(MainDevice.parent_device_id)}` FROM `{nameof(MainDevice)}`
+WHERE `{nameof(MainDevice)}`.`id` = {{0}} 
+ON DUPLICATE KEY UPDATE `{nameof(DeviceData.Value)}` = {{2}}, `{nameof(DeviceData.id_main_device)}` = {{0}}, `{nameof(DeviceData.parent_device_id)}` = `{nameof(MainDevice)}`.`{nameof(MainDevice.parent_device_id)}`
+{DeviceTimeStampTable};", id_device, keyDeviceData, value);
 	}
 }
