@@ -143,12 +143,15 @@ public partial class YouviEntities : DbContext
 
 
     /// <summary>
-    /// Always configures MySQL with a fixed local connection string, even when options were already
+    /// Configures MySQL with a fixed local connection string, unless options were already
     /// supplied through the constructor.
     /// </summary>
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
 #warning To protect potentially sensitive information in your connection string, you should move it out of source code. You can avoid scaffolding the connection string by using the Name= syntax to read it from configuration - see https://go.microsoft.com/fwlink/?linkid=2131148. For more guidance on storing connection strings, see https://go.microsoft.com/fwlink/?LinkId=723263.
-        => optionsBuilder.UseMySql("server=localhost;database=youvi;user=<db-user>;password=<db-password>", MySqlServerVersion.LatestSupportedServerVersion);
+    {
+        if (!optionsBuilder.IsConfigured)
+            optionsBuilder.UseMySql("server=localhost;database=youvi;user=<db-user>;password=<db-password>", MySqlServerVersion.LatestSupportedServerVersion);
+    }
 
     /// <summary>
     /// Maps every entity to its table, key, column types and relations. Index and constraint names
@@ -745,9 +748,9 @@ public partial class YouviEntities : DbContext
             entity.Property(e => e.KeyDeviceData).HasMaxLength(16).HasColumnType("varchar(16)");
             entity.Property(e => e.min_catch_datetime).HasColumnType("datetime(6)");
             entity.Property(e => e.name).HasMaxLength(256).HasColumnType("varchar(256)");
-            // Required in the model, while thingsname added the column as nullable.
+            // Optional in the model, as thingsname added the column as nullable.
             entity.Property(e => e.variableDevicesEndpointsName).HasMaxLength(256).HasColumnType("varchar(256)")
-                .IsRequired();
+                .IsRequired(false);
             entity.Property(e => e.parent_device_id).HasColumnType("int(11)");
             entity.Property(e => e.unit_of_measurement).HasMaxLength(16).HasColumnType("varchar(16)");
             entity.Property(e => e.variableMainDevicesEndpointsName).HasMaxLength(256).HasColumnType("varchar(256)");
