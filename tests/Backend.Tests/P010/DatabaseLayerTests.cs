@@ -56,6 +56,13 @@ public class DatabaseLayerTests
         Assert.Contains("clear_deviceValueChanges(500)", body);
         Assert.Equal(1L, Convert.ToInt64(YouviTestDatabase.Scalar(
             $"SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = '{YouviTestDatabase.Name}' AND ROUTINE_NAME = 'clear_deviceValueChanges'")));
+
+        // 150 rows over a limit of 50 more than before: the procedure removes 100, not a whole batch of 10000.
+        string rows = $"`{YouviTestDatabase.Name}`.device_value_change";
+        long before = Convert.ToInt64(YouviTestDatabase.Scalar($"SELECT COUNT(*) FROM {rows}"));
+        YouviTestDatabase.Execute($"INSERT INTO {rows} (DeviceValue, HistoryExecutionTimeStamp) VALUES " + string.Join(", ", Enumerable.Repeat("('1', NOW())", 150)));
+        YouviTestDatabase.Execute($"CALL `{YouviTestDatabase.Name}`.clear_deviceValueChanges({before + 50})");
+        Assert.Equal(before + 50, Convert.ToInt64(YouviTestDatabase.Scalar($"SELECT COUNT(*) FROM {rows}")));
     }
 
     [Fact]

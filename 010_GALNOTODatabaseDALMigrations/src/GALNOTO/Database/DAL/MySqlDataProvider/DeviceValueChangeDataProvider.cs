@@ -28,7 +28,7 @@ public class DeviceValueChangeDataProvider : IDeviceValueChangeDataProvider
     /// <summary>
     /// Removes the oldest rows by ascending Id in batches of 10000, pausing between batches.
     /// Example: 35000 rows with a limit of 10000 gives 25000 to delete, so three batches run and
-    /// the last one removes 10000, ending at 5000 rows.
+    /// the last one removes 5000, ending at 10000 rows.
     /// </summary>
     private const string CLEAR_DEVICEVALUECHANGES_PROCEDURE = @"
                 CREATE PROCEDURE clear_deviceValueChanges(limit_number INT)
@@ -36,14 +36,16 @@ public class DeviceValueChangeDataProvider : IDeviceValueChangeDataProvider
                     DECLARE number_of_deleting_valueChanges INT;
                     DECLARE batch_size INT DEFAULT 10000;
                     DECLARE rows_deleted INT DEFAULT 0;
+                    DECLARE current_batch INT DEFAULT 0;
 
                     SET number_of_deleting_valueChanges = (SELECT COUNT(*) FROM device_value_change) - limit_number;
 
                     WHILE number_of_deleting_valueChanges > 0 DO
+                        SET current_batch = LEAST(batch_size, number_of_deleting_valueChanges);
                         DELETE dvc
                         FROM device_value_change dvc
                         JOIN (
-                            SELECT Id FROM device_value_change ORDER BY Id ASC LIMIT batch_size
+                            SELECT Id FROM device_value_change ORDER BY Id ASC LIMIT current_batch
                         ) AS to_delete ON dvc.Id = to_delete.Id;
                         SET rows_deleted = ROW_COUNT();
                         SET number_of_deleting_valueChanges = number_of_deleting_valueChanges - rows_deleted;
