@@ -271,11 +271,11 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 
         public void UpdateRGBWToRGB()
         {
-            // INSTR matches 'RGBW' anywhere in GE, and the whole value is then replaced with
+            // INSTR matches 'RGBW' anywhere in GE, and that token is then replaced with
             // 'RGB'. This needs YouviCameraGroup_3_1_5 from CreateTempCameraSetup to exist.
             var query = $@"UPDATE YouviCameraGroup_3_1_5 
                             INNER JOIN YouviCamerasGroups ON YouviCameraGroup_3_1_5.YouviDevice_Id =  YouviCamerasGroups.YouviDevice_Id 
-                            SET YouviCamerasGroups.GE = 'RGB'
+                            SET YouviCamerasGroups.GE = REPLACE(YouviCamerasGroups.GE, 'RGBW', 'RGB')
                             WHERE INSTR(YouviCamerasGroups.GE, 'RGBW') != 0 ";
             ExecuteNonQuery(query);
         }
