@@ -205,12 +205,12 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                 // The sensor Guid is parsed, so a stored value that is not a Guid throws here.
                 energyMonitoringSensors = dbEntities.ShlEnergyMonitoringSensors.Include(em => em.Sensor)
                     .Where((em) => em.EnergyMonitoring.Guid == deviceEntity.Guid).ToList()
-                    .Where(i => !energyMonitoringDevice.EnergyMonitoringSensors.Contains(Guid.Parse(i.Sensor.Guid)))
+                    .Where(i => !(energyMonitoringDevice.EnergyMonitoringSensors?.Contains(Guid.Parse(i.Sensor.Guid)) ?? false))
                     .ToList();
 
                 // These are the sensors in the new list that have no link yet. Sensors present in
                 // both lists are left untouched, so their links are never duplicated.
-                newEntities = energyMonitoringDevice.EnergyMonitoringSensors.Where(d => oldEntities.All(oe => oe != d.ToString())).ToList();
+                newEntities = energyMonitoringDevice.EnergyMonitoringSensors?.Where(d => oldEntities.All(oe => oe != d.ToString())).ToList();
 
                 dbEntities.ShlEnergyMonitoringSensors.RemoveRange(energyMonitoringSensors);
 
@@ -476,8 +476,8 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                 using (var dbEntities = new YouviEntities())
                 {
                     var targetGuid = groupFunction.Id.ToString();
-                    // Single throws unless exactly one device has the group function's Guid.
-                    var gfEntity = dbEntities.ShlDevices.Single(d => d.Guid == targetGuid);
+                    // Single throws unless exactly one device in the project has the group function's Guid.
+                    var gfEntity = dbEntities.ShlDevices.Single(d => d.Guid == targetGuid && d.GalnoToId == projectId);
 
                     // All child links are removed and rebuilt from the current SmartHomeDevices
                     // list, so the stored links mirror that list.
