@@ -20,6 +20,8 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AlterColumn<string>(
                 name: "DeviceTypeName",
                 table: "Device",
+                type: "varchar(40)",
+                maxLength: 40,
                 nullable: false,
                 oldClrType: typeof(string),
                 oldType: "varchar(40)",
