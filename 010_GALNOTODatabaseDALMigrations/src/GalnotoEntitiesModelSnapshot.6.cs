@@ -299,15 +299,14 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.AreaFiltering", b =>
                 {
-                    // Both key parts here are marked as generated on add and update. EF therefore
-                    // leaves them out of INSERT statements, and rows can only get their key values
-                    // from the database side.
+                    // Both key parts here are never generated. EF therefore includes them in
+                    // INSERT statements, and rows get their key values from the application.
                     b.Property<ulong>("AreaDeviceFnum")
-                        .ValueGeneratedOnAddOrUpdate()
+                        .ValueGeneratedNever()
                         .HasColumnType("bigint unsigned");
 
                     b.Property<ulong>("AreaDeviceNum")
-                        .ValueGeneratedOnAddOrUpdate()
+                        .ValueGeneratedNever()
                         .HasColumnType("bigint unsigned");
 
                     b.Property<int>("ParamValue")
