@@ -113,6 +113,9 @@ namespace GALNOTO.Database.DAL.Migrations
             // Type rows are inserted only after the category rows, because each rule_category_id
             // here must already exist in ise_rule_category for the foreign key to accept it. Ids
             // are given explicitly so that code and data can refer to a type by a fixed number.
+            migrationBuilder.Sql("SET @ise_old_sql_mode = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = IF(@@SESSION.sql_mode = '', 'NO_AUTO_VALUE_ON_ZERO', CONCAT(@@SESSION.sql_mode, ',NO_AUTO_VALUE_ON_ZERO'));");
+
             migrationBuilder.InsertData(
                 table: "ise_rule_type",
                 columns: new[] { "rule_type_id", "rule_category_id", "rule_type_name_key" },
@@ -132,6 +135,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 11, 6, "key_ise_rule_web_app_request_received" },
                     { 12, 7, "key_ise_rule_other_on_start" }
                 });
+
+            migrationBuilder.Sql("SET SESSION sql_mode = @ise_old_sql_mode;");
 
             // These indexes cover the foreign key columns, so lookups by device or type, and the
             // cascade deletes, avoid full table scans.
