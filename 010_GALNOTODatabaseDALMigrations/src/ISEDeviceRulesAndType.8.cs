@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20230403074856_ISEDeviceRulesAndType")]
-    public class ISEDeviceRulesAndType : Migration
+    public partial class ISEDeviceRulesAndType : Migration
     {
     }
 }
