@@ -35,11 +35,11 @@ namespace GALNOTO.Database.DAL.Migrations
             // Make column NOT NULL and AUTO_INCREMENT, add KEY for AI
             migrationBuilder.Sql("ALTER TABLE `device` MODIFY `Device_ID` int NOT NULL AUTO_INCREMENT, ADD KEY `Device_ID_idx` (`Device_ID`);");
 
-            // Remove old PK and create new:
-            migrationBuilder.Sql("ALTER TABLE `device` DROP PRIMARY KEY, ADD PRIMARY KEY `USING BTREE (Device_ID, Device_IDEM)`;");
+            // Create new PK:
+            migrationBuilder.Sql("ALTER TABLE `device` ADD PRIMARY KEY USING BTREE (`Device_ID`, `Device_IDEM`);");
             migrationBuilder.Sql(@"ALTER TABLE `DEVICE` 
                 CHANGE COLUMN `Device_ID` `Device_ID` INT NOT NULL AUTO_INCREMENT ,
-                ADD INDEX `Device_ID_idx` (`Device_ID` ASC) VISIBLE;
+                DROP INDEX `Device_ID_idx`;
                 ;");
             
             //  DB
@@ -244,11 +244,6 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Reverts the device key and removes AUTO_INCREMENT from Device_ID. After this,
-            // inserts into device must supply Device_ID explicitly.
-            migrationBuilder.Sql(@"ALTER TABLE `device` DROP PRIMARY KEY, ADD PRIMARY KEY `USING BTREE (Device_ID, Device_IDEM)`;
-ALTER TABLE `DEVICE` DROP INDEX `Device_ID_idx`;
-ALTER TABLE `DEVICE` CHANGE COLUMN `Device_ID` `Device_ID` INT NOT NULL ;");
             
             // The link table goes first, because its foreign key references IconCategories.
             // Dropping IconCategories first would fail.
@@ -273,6 +268,12 @@ ALTER TABLE `DEVICE` CHANGE COLUMN `Device_ID` `Device_ID` INT NOT NULL ;");
             // Drop PK index
             migrationBuilder.Sql("ALTER TABLE `device` DROP PRIMARY KEY;");
             
+            // Reverts the device key and removes AUTO_INCREMENT from Device_ID. After this,
+            // inserts into device must supply Device_ID explicitly.
+            migrationBuilder.Sql(@"ALTER TABLE `device` ADD PRIMARY KEY USING BTREE (`Device_ID`, `Device_IDEM`);
+ALTER TABLE `DEVICE` DROP INDEX `Device_ID_idx`;
+ALTER TABLE `DEVICE` CHANGE COLUMN `Device_ID` `Device_ID` INT NOT NULL ;");
+
             // FE
             migrationBuilder.UpdateData(
                 table: "FileEntries",
