@@ -9,8 +9,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(GalnotoEntities))]
-    [Migration("20260218134837_IconCategoryChanges")]
     public partial class IconCategoryChanges : Migration
     {
         /// <inheritdoc />
