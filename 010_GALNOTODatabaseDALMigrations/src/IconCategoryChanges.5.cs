@@ -101,7 +101,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 column: "ParentCategoryId1");
 
             // Restrict blocks deleting a category while another row still names it as
-            // ParentCategoryId.
+            // ParentCategoryId. Existing rows hold 0, which names no category, so the key is added
+            // with the foreign key checks off.
+            migrationBuilder.Sql("SET FOREIGN_KEY_CHECKS = 0;");
             migrationBuilder.AddForeignKey(
                 name: "FK_IconCategories_IconCategories",
                 table: "IconCategories",
@@ -109,6 +111,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalTable: "IconCategories",
                 principalColumn: "IconCategoryId",
                 onDelete: ReferentialAction.Restrict);
+            migrationBuilder.Sql("SET FOREIGN_KEY_CHECKS = 1;");
 
             migrationBuilder.AddForeignKey(
                 name: "IconCategories_ibfk_1",
