@@ -70,7 +70,9 @@ public partial class IconCategoryChanges : Migration
         // The rows carry explicit ids, including 0 and gaps up to 190, so existing
         // Category_external values in SHL_Device are expected to match these ids. MySQL treats an
         // explicit id of 0 on an AUTO_INCREMENT column as a request for a new id unless
-        // NO_AUTO_VALUE_ON_ZERO is set, so the "text" row may not end up with id 0.
+        // NO_AUTO_VALUE_ON_ZERO is set, so that mode is enabled for the session while seeding.
+        migrationBuilder.Sql("SET @old_sql_mode = @@SESSION.sql_mode;");
+        migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
         migrationBuilder.InsertData(
             table: "SHL_Icon_Category",
             columns: new[] { "id", "name" },
@@ -147,6 +149,8 @@ public partial class IconCategoryChanges : Migration
             table: "SHL_Icon_Category",
             columns: new[] { "id", "name" },
             values: new object[] { 177, "shutter160" });
+
+        migrationBuilder.Sql("SET SESSION sql_mode = @old_sql_mode;");
     }
 
     /// <inheritdoc />
