@@ -488,11 +488,11 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    // This one-to-many uses an alternate principal key rather than the primary
+                    // This one-to-many names its principal key, the pair that is also the primary
                     // key. The strings passed here are taken literally as property names.
                     b.HasMany("YOUVI.Database.DAL.Models.VisuItem", "visuitems")
                         .WithOne("KnxDatapoint")
-                        .HasPrincipalKey("item", "itemId", "groupAddress");
+                        .HasPrincipalKey("itemId", "groupAddress");
 
                     b.Navigation("item");
                 });
