@@ -19,7 +19,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     Id = table.Column<int>(nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    ParentBuildingPartId = table.Column<int>(nullable: false),
+                    ParentBuildingPartId = table.Column<int>(nullable: true),
                     Name = table.Column<string>(maxLength: 50, nullable: false),
                     Description = table.Column<string>(maxLength: 200, nullable: true),
                     HasError = table.Column<string>(maxLength: 200, nullable: true),
