@@ -1429,14 +1429,14 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.Sql(@"CREATE TRIGGER `tgr_youvicache_mddbspt_bu_b00` BEFORE UPDATE ON `youvicache_masterdisbysubdisprops` FOR EACH ROW SET NEW.metapropstatusflag =
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),1,0),0)+
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)+
-IF((STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
+IF(IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
             // Applies the same formula on insert. MySQL runs several BEFORE INSERT triggers on one
             // table in the order they were created, so the order of these three statements decides
             // which assignment is applied last.
             migrationBuilder.Sql(@"CREATE TRIGGER `tgr_youvicache_mddbspt_bi_allphase` BEFORE INSERT ON `youvicache_masterdisbysubdisprops` FOR EACH ROW SET NEW.metapropstatusflag =
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),1,0),0)+
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)+
-IF((STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
+IF(IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
             // Runs second on insert. When the session variable @IGNORE is true it assigns the flag
             // to itself, which leaves the value computed by the previous trigger unchanged.
             migrationBuilder.Sql(@"CREATE TRIGGER `tgr_youvicache_mddbspt_bi_phase1_int` BEFORE INSERT ON `youvicache_masterdisbysubdisprops` FOR EACH ROW IF @IGNORE THEN SET NEW.metapropstatusflag = NEW.metapropstatusflag; END IF");
@@ -1445,7 +1445,7 @@ IF((STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
             migrationBuilder.Sql(@"CREATE TRIGGER `tgr_youvicache_mddbspt_bi_phase2_ext` BEFORE INSERT ON `youvicache_masterdisbysubdisprops` FOR EACH ROW SET NEW.metapropstatusflag =
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),1,0),0)+
 IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)+
-IF((STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
+IF(IF(STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
         }
 
         /// <summary>
@@ -1592,10 +1592,10 @@ IF((STRCMP(NEW.isBackup,'2'),IF(STRCMP(NEW.IsPreferred,'1'),0,2),4)=4,8,0)");
                 name: "youvilog_usersecurity_changes",
                 schema: "youvi");
 
-            // The name here differs from any table created in Up. Dropping a table that does not
-            // exist makes this statement fail.
+            // No schema argument, matching how this table was created in Up. It references
+            // youvilog_info, so it must be dropped before that table.
             migrationBuilder.DropTable(
-                name: "youvivirtual");
+                name: "youvicache_countjobsbylogat");
 
             migrationBuilder.DropTable(
                 name: "youvivirtual_7777",
