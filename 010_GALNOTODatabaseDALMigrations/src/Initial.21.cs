@@ -18,7 +18,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     Id = table.Column<int>(nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     LogicModuleTaskId = table.Column<int>(nullable: false),
                     ShlDeviceActionId = table.Column<string>(maxLength: 142, nullable: false),
                     ShlEquipmentId = table.Column<int>(nullable: false),
