@@ -46,7 +46,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     Id = table.Column<int>(nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     strEvent = table.Column<string>(maxLength: 142, nullable: true),
                     ShlDeviceId = table.Column<int>(nullable: false),
                     strDetails = table.Column<string>(maxLength: 177, nullable: true)
