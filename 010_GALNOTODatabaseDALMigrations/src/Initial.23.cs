@@ -30,6 +30,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     PointStatusType = table.Column<short>(type: "smallint(6)", nullable: false),
                     ProcessStatus = table.Column<short>(type: "smallint(6)", nullable: false),
                     Handling = table.Column<int>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_point_status", x => x.ActionCode);
                 });
         }
     }
