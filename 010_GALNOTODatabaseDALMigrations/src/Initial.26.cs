@@ -51,7 +51,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         name: "ShlLightDimming_ibfk_1",
                         column: x => x.ShlDeviceId,
                         principalTable: "ShlDevice",
-                        principalColumn: "ShlLightDimmingType",
+                        principalColumn: "ShlDeviceId",
                         onDelete: ReferentialAction.Cascade);
                     // Deleting a dimming type also deletes every dimming row that uses it.
                     table.ForeignKey(
