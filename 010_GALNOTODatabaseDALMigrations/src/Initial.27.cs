@@ -35,6 +35,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
+            // Unit names must be unique. Name is nullable, and MySQL unique indexes accept any
+            // number of NULLs, so several unnamed units may exist.
+            migrationBuilder.CreateIndex(
+                name: "unit_AK1",
+                table: "unit",
+                column: "Name",
+                unique: true);
+
             // Each row is a directed link from a parent unit to a child unit. SortOrder defaults
             // to 1 when an insert omits it.
             migrationBuilder.CreateTable(
@@ -131,15 +139,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "Name",
                         onDelete: ReferentialAction.Restrict);
                 })
-                .Annotation("MySql:CharSet", "latin1");
-
-            // Unit names must be unique. Name is nullable, and MySQL unique indexes accept any
-            // number of NULLs, so several unnamed units may exist.
-            migrationBuilder.CreateIndex(
-                name: "unit_AK1",
-                table: "unit",
-                column: "Name",
-                unique: true);
+                .Annotation("MySql:CharSet", "utf8mb4");
 
             migrationBuilder.CreateIndex(
                 name: "FK_ModuleEdge_childDevice_idx",
