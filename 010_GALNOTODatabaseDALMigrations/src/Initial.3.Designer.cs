@@ -29,7 +29,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         onDelete: ReferentialAction.SetDefault);
                     table.ForeignKey(
                         name: "FK_dbo.DeviceValueChange_dbo.Parameter_ParameterId",
-                        x => x.ShlWindSpeedUnitId,
+                        x => x.ParameterId,
                         principalTable: "Parameter",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.SetDefault);
