@@ -62,16 +62,15 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key and the foreign key below share ShlDeviceId, so each Trigger row can
-                    // have at most one AlarmEvent row, and inserting a second event for the same
-                    // device fails on the key.
+                    // The key is ShlDeviceId, while the foreign key below is on IdDevice, so a
+                    // Trigger row can have many AlarmEvent rows.
                     table.PrimaryKey("PK_AlarmEvent", x => x.ShlDeviceId);
                     // Requires a Trigger table with a ShlDeviceId column that is its primary key
                     // or unique, already present when this runs, or creating the constraint fails.
-                    // Cascade means deleting a trigger removes its alarm event.
+                    // Cascade means deleting a trigger removes its alarm events.
                     table.ForeignKey(
                         name: "AlarmEvent_IdDevice",
-                        column: x => x.ShlDeviceId,
+                        column: x => x.IdDevice,
                         principalTable: "Trigger",
                         principalColumn: "ShlDeviceId",
                         onDelete: ReferentialAction.Cascade);
@@ -99,16 +98,16 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
-                    // As with AlarmEvent, ShlDeviceId is both the key and the foreign key, so a
-                    // trigger maps to at most one button-group row. Columns such as IdButtonDevice
-                    // and IdGroup are not part of the key and may repeat.
+                    // As with AlarmEvent, ShlDeviceId is the key and the foreign key is on
+                    // IdButtonDevice, so a trigger may map to many button-group rows. Columns such
+                    // as IdButtonDevice and IdGroup are not part of the key and may repeat.
                     table.PrimaryKey("PK_ButtonGroupDevice", x => x.ShlDeviceId);
-                    // The constraint name is set explicitly and does not follow the column it
-                    // covers. A later migration that drops or renames this key must use this exact
+                    // The constraint name is set explicitly. A later migration that drops or
+                    // renames this key must use this exact
                     // name. Cascade removes the mapping together with its trigger.
                     table.ForeignKey(
                         name: "ButtonGroupDevice_IdButtonDevice",
-                        column: x => x.ShlDeviceId,
+                        column: x => x.IdButtonDevice,
                         principalTable: "Trigger",
                         principalColumn: "ShlDeviceId",
                         onDelete: ReferentialAction.Cascade);
