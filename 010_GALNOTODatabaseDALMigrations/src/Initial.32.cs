@@ -170,6 +170,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     KnxMember_State = table.Column<int>(nullable: true),
                     KnxDevice_IsMultiOnOff = table.Column<bool>(nullable: true),
                     KnxLinkSpecial_Device_Id = table.Column<int>(nullable: true),
+                    KnxBuildingPartId = table.Column<int>(nullable: true),
                     GalnoToId = table.Column<int>(nullable: false)
                 },
                 constraints: table =>
@@ -212,6 +213,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     PhysicalAddressArea = table.Column<int>(nullable: false),
                     PhysicalAddressLine = table.Column<int>(nullable: false),
+                    KnxProjectLineId = table.Column<int>(nullable: true),
                     GalnoToId = table.Column<int>(nullable: false)
                 },
                 constraints: table =>
