@@ -23,9 +23,8 @@ namespace GALNOTO.Database.DAL.Migrations
       migrationBuilder.CreateTable("KnxAddress", p => new { Id = p.Column<int>(nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn), Address = p.Column<string>(nullable: false), KnxAddressStyleId = p.Column<int>(nullable: false), IsGroupAddress = p.Column<bool>(nullable: false), IsOutputOnly = p.Column<bool>(nullable: false), Name = p.Column<string>(nullable: false), Description = p.Column<string>(nullable: false), OriginalGalnoToId = p.Column<int>(nullable: false) }, constraints: table =>
       {
         table.PrimaryKey("PK_KnxAddress", x => x.Id);
-        // With SetDefault, deleting a style tries to set KnxAddressStyleId to its column default,
-        // so a row with that Id must exist in KnxAddressStyle or the delete fails.
-        table.ForeignKey(name: "FK_KnxAddress_KnxAddressStyle_KnxAddressStyleId", x => x.KnxAddressStyleId, principalTable: "KnxAddressStyle", principalColumn: "Id", onDelete: ReferentialAction.SetDefault);
+        // With Restrict, a style cannot be deleted while any address still refers to it.
+        table.ForeignKey(name: "FK_KnxAddress_KnxAddressStyle_KnxAddressStyleId", x => x.KnxAddressStyleId, principalTable: "KnxAddressStyle", principalColumn: "Id", onDelete: ReferentialAction.Restrict);
         // With Restrict, a project cannot be deleted while any address still refers to it.
         // Youvi_Project is not created here, so it must already exist when this migration runs.
         table.ForeignKey(name: "FK_KnxAddress_Youvi_Project_OriginalGalnoToId", x => x.OriginalGalnoToId, principalTable: "Youvi_Project", principalColumn: "Id", onDelete: ReferentialAction.Restrict);
