@@ -51,10 +51,10 @@ namespace GALNOTO.Database.DAL.Migrations
 					// characters, so the generated name was shortened.
 					table.ForeignKey(
 						name: "FK_YouviSettings_BusMonitorFilterCondition_BusMonitorFilterCon~",
-						column: x => x.YouviSettingsId,
+						column: x => x.BusMonitorFilterConditionId,
 						principalTable: "BusMonitorFilterCondition",
 						principalColumn: "Id",
-						onDelete: ReferentialAction.SetDefault);
+						onDelete: ReferentialAction.SetNull);
 				},
 				comment: "app configuration");
 
@@ -71,14 +71,14 @@ namespace GALNOTO.Database.DAL.Migrations
 				constraints: table =>
 				{
 					table.PrimaryKey("PK_BusMonitorFilterConditionKnxNetAddr", x => x.Id);
-					// Deleting a condition triggers the SetDefault action on the rows that
+					// Deleting a condition triggers the Cascade action on the rows that
 					// reference it.
 					table.ForeignKey(
 						name: "FK_BusMonitorFilterConditionKnxNetAddr_BusMonitorFilterConditio~",
 						column: x => x.BusMonitorFilterConditionId,
 						principalTable: "BusMonitorFilterCondition",
 						principalColumn: "Id",
-						onDelete: ReferentialAction.SetDefault);
+						onDelete: ReferentialAction.Cascade);
 				});
         }
 	}
