@@ -246,6 +246,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<string>("remark")
                         .HasMaxLength(512);
+
+                    b.HasKey("ismo_ecio");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.EventConfigUssd", b =>
@@ -261,6 +263,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<string>("text_ru");
 
                     b.Property<byte>("type");
+
+                    b.HasKey("ismo_ecio");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.EventLogger", b =>
@@ -315,8 +319,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasIndex("event_osn");
 
-                    b.HasIndex("timestamp")
-                        .IsUnique();
+                    b.HasIndex("timestamp");
 
                     b.HasIndex("time_of_entry_into_hp");
 
@@ -336,6 +339,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(255);
 
                     b.Property<int>("port");
+
+                    b.HasKey("name");
 
                     b.ToTable("gateway_configuration");
                 });
@@ -1264,7 +1269,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "d1")
                         .WithOne("DataLogger")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.DataLogger", "moid", "tllio")
+                        .HasForeignKey("YOUVI.Database.DAL.Models.DataLogger", "tllio")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "d2")
@@ -1276,7 +1281,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "d1")
                         .WithOne("DeviceLogger")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.DeviceLogger", "moid", "dlgio")
+                        .HasForeignKey("YOUVI.Database.DAL.Models.DeviceLogger", "dlgio")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "d2")
@@ -1427,7 +1432,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "l1")
                         .WithOne("LoggerData")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.LoggerData", "origin", "id")
+                        .HasForeignKey("YOUVI.Database.DAL.Models.LoggerData", "id")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "l2")
@@ -1439,7 +1444,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "l1")
                         .WithOne("LoggerDataExtension")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.LoggerDataExtension", "origin", "id")
+                        .HasForeignKey("YOUVI.Database.DAL.Models.LoggerDataExtension", "id")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("YOUVI.Database.DAL.Models.MonitoringDevice", "l2")
@@ -1556,7 +1561,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.PanelPlugin", "PanelPlugin")
                         .WithMany("PanelPluginAttribute")
-                        .HasForeignKey("PanelPluginId", "PanelPluginAttributeId")
+                        .HasForeignKey("PanelPluginId")
                         .OnDelete(DeleteBehavior.Cascade);
                 });
 
