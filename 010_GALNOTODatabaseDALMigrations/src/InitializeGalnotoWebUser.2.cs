@@ -28,7 +28,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     DeviceId = table.Column<string>(type: "varchar(32)", maxLength: 32, nullable: false),
                     ChangeSinceTimeStamp = table.Column<ulong>(type: "BIGINT UNSIGNED", nullable: false),
                     TagGroupId = table.Column<string>(type: "varchar(32)", maxLength: 32, nullable: false),
-                    TagId = table.Column<string>(type: "varchar(32)", maxLength: 32, nullable: false),
+                    TagId = table.Column<string>(type: "varchar(32)", maxLength: 32, nullable: false, collation: "utf8mb3_bin"),
                     UpdateTimeStamp = table.Column<DateTime>(type: "DATETIME", precision: 3, nullable: false),
                     Active = table.Column<int>(type: "INT UNSIGNED", nullable: false)
                 },
