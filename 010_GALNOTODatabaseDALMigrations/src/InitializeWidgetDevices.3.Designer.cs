@@ -67,6 +67,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("SurfaceElementId");
 
                     b.Property<bool?>("UseSSL");
+
+                    b.Property<int?>("ParentDeviceId");
                     
                     b.HasKey("DeviceId");
                     
@@ -326,6 +328,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.Property<int>("DeviceStatusId")
                         .HasColumnType("int(11)");
+
+                    b.HasKey("DeviceStatusId");
+
+                    b.ToTable("DeviceStatus");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceType", b =>
@@ -414,7 +420,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceCounterTelegram", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.DeviceCounterTelegram", "DeviceValueGroup")
+                    b.HasOne("YOUVI.Database.DAL.Models.DeviceCounterTelegramGroup", "DeviceValueGroup")
                         .WithMany("DeviceGroupedCounterTelegrams")
                         .HasForeignKey("DeviceValueGroupId");
 

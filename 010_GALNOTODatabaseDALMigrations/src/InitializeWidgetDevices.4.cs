@@ -241,7 +241,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "DeviceAction",
                 column: "DeviceConfigId");
 
-            // This index serves the self-reference from a counter telegram to its value group.
+            // This index serves the reference from a counter telegram to its value group.
             migrationBuilder.CreateIndex(
                 name: "IX_DeviceCounterTelegram_DeviceValueGroupId",
                 table: "DeviceCounterTelegram",
