@@ -56,7 +56,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "Shl_DeviceParameter",
                 columns: table => new
                 {
-                    ParamName = table.Column<string>(maxLength: 16777201, nullable: false),
+                    ParamName = table.Column<string>(maxLength: 255, nullable: false),
                     ParamDesc = table.Column<string>(maxLength: 1677721601, nullable: true),
                     ParamType = table.Column<int>(type: "int", nullable: false, defaultValueSql: "((0))")
                 },
@@ -71,7 +71,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     DeviceID = table.Column<int>(nullable: false),
                     TelegramID = table.Column<int>(nullable: false),
-                    NodeId = table.Column<string>(maxLength: 1677721601, nullable: false),
+                    NodeId = table.Column<string>(maxLength: 255, nullable: false),
                     InitialValue = table.Column<string>(maxLength: 512, nullable: true),
                     DefaultParams = table.Column<string>(nullable: true)
                 },
@@ -121,7 +121,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "Shl_DeviceParameterValue",
                 columns: table => new
                 {
-                    ParamName = table.Column<string>(maxLength: 16777201, nullable: false),
+                    ParamName = table.Column<string>(maxLength: 255, nullable: false),
                     DeviceID = table.Column<int>(nullable: false),
                     ParamValue = table.Column<string>(maxLength: 1677721601, nullable: false),
                     ReadOnlyFlag = table.Column<int>(type: "int", nullable: false, defaultValueSql: "((0))")
@@ -192,7 +192,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     SourceDeviceID = table.Column<int>(nullable: false),
                     SourceNodeID = table.Column<string>(maxLength: 1677721601, nullable: false),
                     SourceNodeType = table.Column<string>(maxLength: 1677721701, nullable: false),
-                    TelegramTypeID = table.Column<string>(maxLength: 1677721601, nullable: false),
+                    TelegramTypeID = table.Column<int>(nullable: false),
                     Value = table.Column<string>(maxLength: 1677721601, nullable: true),
                     Timestamp = table.Column<DateTime>(type: "datetime", nullable: false),
                     IsBusy = table.Column<int>(nullable: false, defaultValueSql: "((0))")
