@@ -10,8 +10,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20200120100206_InitializeYouviUser")]
     public partial class InitializeYouviUser : Migration
     {
         /// <inheritdoc />
