@@ -220,7 +220,11 @@ namespace GALNOTO.Database.DAL.Migrations
             // The Ids are not contiguous; for example, 4 is "setup" and 13 is "setup_required".
             // Rows with Id 0 keep that value only when the server's sql_mode includes
             // NO_AUTO_VALUE_ON_ZERO. Otherwise MySQL assigns the next auto-increment value to an
-            // explicit 0 in an identity column.
+            // explicit 0 in an identity column, so the seeds below run with that mode added and
+            // the previous mode is restored after them.
+            migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
+
             migrationBuilder.InsertData(
                 table: "application_state",
                 columns: new[] { "Id", "ApplicationStateName" },
@@ -367,6 +371,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 1, "manual_setup" },
                     { 2, "automatic_setup" }
                 });
+
+            migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 
             // The indexes are created after seeding, on the foreign-key columns. They support
             // lookups by message type and the cascading deletes.
