@@ -599,6 +599,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("DeviceId")
                         .HasColumnType("int");
 
+                    b.Property<int>("InstanceId")
+                        .HasColumnType("int");
+
                     b.Property<decimal?>("Measured")
                         .HasColumnType("decimal(65,30)");
 
