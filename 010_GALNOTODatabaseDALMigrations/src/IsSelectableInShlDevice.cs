@@ -16,7 +16,7 @@ public partial class IsSelectableInShlDevice : Migration
                 defaultValue: true);
 
         // 0 means not selectable.
-        migrationBuilder.Sql("update shldeviceddgrouplink l set l.IsSelectable=0 where function(select IdeeeAddress, GaGroup from groupfunction f where f.IdeeeAddress = l.IdeeeAddress and f.GaGroup = l.GaGroup)=0;");
+        migrationBuilder.Sql("update shldeviceddgrouplink l set l.IsSelectable=0 where not exists(select 1 from groupfunction f where f.IdeeeAddress = l.IdeeeAddress and f.GaGroup = l.GaGroup);");
     }
 
     protected override void Down(MigrationBuilder migrationBuilder)
