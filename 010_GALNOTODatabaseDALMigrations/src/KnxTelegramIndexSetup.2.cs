@@ -300,9 +300,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<byte>("ApplicationVersion");
 
-                    // BuildingPartFK is a byte, so it can only point to AddressData rows whose Id
-                    // is at most 255.
-                    b.Property<byte>("BuildingPartFK");
+                    // BuildingPartFK is an int, matching the AddressData primary key it points to.
+                    b.Property<int>("BuildingPartFK");
 
                     b.Property<byte>("DomainAddress");
 
@@ -824,7 +823,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // referenced through GroupReadFrom is therefore not removed along with those
                     // groups.
                     b.HasOne("GALNOTO.Database.DAL.Models.GroupAdress", "ReadFrom")
-                        .WithMany("Groups")
+                        .WithMany()
                         .HasForeignKey("GroupReadFrom")
                         .HasConstraintName("FK_Group_GroupAdress_ReadFrom_Id");
                 });
