@@ -105,7 +105,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     Id = table.Column<int>(nullable: false)
                         .Annotation("MySql:ValueGeneratedOnAdd", true),
                     Priority = table.Column<string>(maxLength: 250, nullable: false),
-                    Description = table.Column<string>(maxLength: 250, nullable: false)
+                    Description = table.Column<string>(maxLength: 250, nullable: false),
+                    KnxflagsId = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
@@ -189,46 +190,46 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.CreateIndex(
                 name: "FK_knxMainFunctions_knxFlags_idx",
                 table: "knxMainFunctions",
-                column: "knxflags_id");
+                column: "KnxflagsId");
 
             migrationBuilder.CreateIndex(
                 name: "FK_knxPriority_knxFlags",
                 table: "knxPriority",
-                column: "knxflags_id");
+                column: "KnxflagsId");
 
             migrationBuilder.CreateIndex(
                 name: "FK_knxTelegram_category_idx",
                 table: "knxTelegram",
-                column: "category_id");
+                column: "CategoryId");
 
             migrationBuilder.CreateIndex(
                 name: "FK_knxTelegram_flags_idx",
                 table: "knxTelegram",
-                column: "knxflags_id");
+                column: "KnxflagsId");
 
             migrationBuilder.CreateIndex(
                 name: "FK_knxTelegram_services_id_idx",
                 table: "knxTelegram",
-                column: "services_id");
+                column: "ServicesId");
 
             // The leading key column KnxTelegramId already serves lookups by telegram, so only the
             // second column needs its own index.
             migrationBuilder.CreateIndex(
                 name: "knx_telegram_FK_KnxTelegram_GroupAddress_idx",
                 table: "knxTelegramGroupAddress",
-                column: "knx_group_address_id");
+                column: "KnxGroupAddressId");
 
             migrationBuilder.CreateIndex(
                 name: "FK_knxTelegram_IpV4_KnxIpV4Id_idx",
                 table: "knxTelegramIpV4",
-                column: "knx_ipv4_id");
+                column: "KnxIpV4Id");
 
             // Foreign keys are added only after every table and index exists, because each
             // constraint needs both its dependent column and its principal table in place.
             migrationBuilder.AddForeignKey(
                 name: "FK_knxPriority_knxFlags",
                 table: "knxPriority",
-                column: "knxflags_id",
+                column: "KnxflagsId",
                 principalTable: "knxFlags",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
@@ -238,7 +239,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddForeignKey(
                 name: "FK_knxTelegram_category",
                 table: "knxTelegram",
-                column: "category_id",
+                column: "CategoryId",
                 principalTable: "knxCategory",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
@@ -246,7 +247,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddForeignKey(
                 name: "FK_knxTelegram_flags",
                 table: "knxTelegram",
-                column: "knxflags_id",
+                column: "KnxflagsId",
                 principalTable: "knxFlags",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
@@ -256,7 +257,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddForeignKey(
                 name: "FK_knxTelegram_services",
                 table: "knxTelegram",
-                column: "services_id",
+                column: "ServicesId",
                 principalTable: "deviceServices",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
@@ -266,7 +267,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddForeignKey(
                 name: "knx_telegram_FK_KnxTelegram_GroupAddress_GroupAddress_Id",
                 table: "knxTelegramGroupAddress",
-                column: "knx_group_address_id",
+                column: "KnxGroupAddressId",
                 principalTable: "knxGroupAddress",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
@@ -274,7 +275,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.AddForeignKey(
                 name: "FK_knxTelegram_IpV4",
                 table: "knxTelegramIpV4",
-                column: "knx_ipv4_id",
+                column: "KnxIpV4Id",
                 principalTable: "knxIPv4",
                 principalColumn: "id",
                 onDelete: ReferentialAction.NoAction);
