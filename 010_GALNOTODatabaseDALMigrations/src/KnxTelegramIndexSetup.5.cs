@@ -5,8 +5,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20191203153503_KnxTelegramIndexSetup")]
     public partial class KnxTelegramIndexSetup : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
