@@ -32,7 +32,7 @@ BEGIN
     SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaFieldName INTO lnValueID, lnFieldID;
 
     INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES
-                                       (@ReplacementDeviceValueChangeReasonID, @lnValueID,        @lnFieldID,        5,                            akShlDeviceID,   NOW(),              auUserID);
+                                       (@ReplacementDeviceValueChangeReasonID, lnValueID,         lnFieldID,         5,                            akShlDeviceID,   NOW(),              auUserID);
 END;
 ");
         }
@@ -60,7 +60,7 @@ BEGIN
     SELECT DeviceValueChangeValueId, AssociatedFieldID FROM tbDeviceValueChangeValues WHERE Value = aaValue INTO lnValueID, lnFieldID;
 
     INSERT INTO  `tdDeviceValueChanges` (`DeviceValueChangeID`, `AssociatedValueID`, `AssociatedFieldID`, `DeviceValueChangeSourceID`, `ShlDeviceID`, `ChangeTimeStamp`, `ChangeSourceUserID`) VALUES
-                                       (@ReplacementDeviceValueChangeReasonID, @lnValueID,        @lnFieldID,        5,                            akShlDeviceID,   NOW(),              auUserID);
+                                       (@ReplacementDeviceValueChangeReasonID, lnValueID,         lnFieldID,         5,                            akShlDeviceID,   NOW(),              auUserID);
 END;
 ");
         }
