@@ -30,6 +30,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     ValueCorrelationId = table.Column<string>(type: "varchar(32)", maxLength: 32, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     ValueCorrelationTypeId = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_DeviceValueChange", x => x.Id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
@@ -92,6 +96,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     IoShutter = table.Column<int>(type: "int", nullable: false),
                     IoThermostat = table.Column<int>(type: "int", nullable: false),
                     IoUnsupported = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_FinalGroupFunctionApproved", x => x.Id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb3");
 
@@ -102,7 +110,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     Id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     BusinessContactId = table.Column<int>(type: "int", nullable: false),
-                    GroupFunctionJsonMerged = table.Column<string>(type: "varchar(32768)", maxLength: 32768, nullable: false)
+                    GroupFunctionJsonMerged = table.Column<string>(type: "longtext", maxLength: 32768, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb3"),
                     IoDebit = table.Column<int>(type: "int", nullable: false),
                     IoDimming = table.Column<int>(type: "int", nullable: false),
@@ -111,6 +119,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     IoUnsupported = table.Column<int>(type: "int", nullable: false),
                     InitialTransmissionId = table.Column<int>(type: "int", nullable: false),
                     SourceOfConfiguration = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_TemporaryGroupFunction", x => x.Id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb3");
 
@@ -128,6 +140,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     IoUnsupported = table.Column<int>(type: "int", nullable: false),
                     InitialTransmissionId = table.Column<int>(type: "int", nullable: false),
                     SourceOfConfiguration = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_TemporaryGroupFunctionApproved", x => x.Id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb3");
 
