@@ -22,8 +22,9 @@ public partial class MigrateDoorintercomData : Migration
 
         // No schema is given, so this acts on the connection's default database. The same applies
         // to the create below.
-        migrationBuilder.DropTable(
-            name: "AddHealthCategorieMySqlTable");
+        migrationBuilder.RenameTable(
+            name: "AddHealthCategorieMySqlTable",
+            newName: "AddHealthCategorieMySqlTable_Previous");
 
         migrationBuilder.CreateTable(
             name: "PluginEntity",
@@ -118,8 +119,8 @@ public partial class MigrateDoorintercomData : Migration
             })
             .Annotation("MySql:CharSet", "utf8mb4");
 
-        // The table was dropped at the start of Up and is rebuilt here with the same name. After
-        // this migration it is empty, whatever it held before.
+        // The table was renamed at the start of Up and is rebuilt here with the same name. Its rows
+        // are copied back below, and the renamed table is then dropped.
         migrationBuilder.CreateTable(
             name: "AddHealthCategorieMySqlTable",
             columns: table => new
@@ -139,6 +140,13 @@ public partial class MigrateDoorintercomData : Migration
             },
             constraints: table => table.PrimaryKey("PK_AddHealthCategorieMySqlTable", x => x.Added))
             .Annotation("MySql:CharSet", "utf8mb4");
+
+        migrationBuilder.Sql(
+            "INSERT INTO `AddHealthCategorieMySqlTable` (`Added`, `CurrentDeviceId`, `DeviceHealthLogId`, `ErrorId`, `Health`, `HealthLog`, `KnxUacaId`, `LasLogUpdate`) " +
+            "SELECT `Added`, `CurrentDeviceId`, `DeviceHealthLogId`, `ErrorId`, `Health`, `HealthLog`, `KnxUacaId`, `LasLogUpdate` FROM `AddHealthCategorieMySqlTable_Previous`;");
+
+        migrationBuilder.DropTable(
+            name: "AddHealthCategorieMySqlTable_Previous");
 
         // These indexes cover the three foreign key columns. They must run after Telegram is
         // created. MySQL needs an index on each foreign key column and would otherwise create one
