@@ -74,10 +74,10 @@ namespace GALNOTO.Database.DAL.Migrations
 			}
             internal void ConfigureRelationships10(EntityTypeBuilder b)
 			{
-				// Both relationships use the navigation name "Location" with different key columns
-				// and constraints; the internal and external temperature links are told apart only
-				// by TempInternalChannelId and TempExternalChannelId.
-				b.HasOne("GALNOTO.Database.DAL.Models.Location", "Location").WithMany("Location_Heating_Sensor_THSLocation1s").HasForeignKey("TempInternalChannelId").HasConstraintName("FK_Location_Heating_Sensor_TH_InternalTemperature").OnDelete(DeleteBehavior.Cascade);
+				// Only the external relationship uses the navigation name "Location"; the internal
+				// link has no dependent navigation. The two are told apart by
+				// TempInternalChannelId and TempExternalChannelId.
+				b.HasOne("GALNOTO.Database.DAL.Models.Location", null).WithMany("Location_Heating_Sensor_THSLocation1s").HasForeignKey("TempInternalChannelId").HasConstraintName("FK_Location_Heating_Sensor_TH_InternalTemperature").OnDelete(DeleteBehavior.Cascade);
 				b.HasOne("GALNOTO.Database.DAL.Models.Location", "Location").WithMany("Location_Heating_Sensor_TH").HasForeignKey("TempExternalChannelId").HasConstraintName("FK_Location_Heating_Sensor_TH_ExternalTemperature").OnDelete(DeleteBehavior.Cascade);
 			}
             internal void ConfigureRelationships11(EntityTypeBuilder b)
