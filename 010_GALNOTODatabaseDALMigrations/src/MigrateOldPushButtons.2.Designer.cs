@@ -49,7 +49,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
                 b.HasOne("YOUVI.Database.DAL.Models.Scenario", "ScenarioConfiguration")
-                    .WithMany("ButtonConfigurations")
+                    .WithMany()
                     .HasForeignKey("ScenarioConfigurationID")
                     .HasConstraintName("ScenarioConfigurationID")
                     .OnDelete(DeleteBehavior.ClientSetNull);
@@ -71,7 +71,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
                 b.HasOne("YOUVI.Database.DAL.Models.YouviType", "YouviTypeHost")
-                    .WithMany("AvailableScenarios")
+                    .WithMany()
                     .HasForeignKey("YouviTypeHostID")
                     .HasConstraintName("YouviTypeHostID")
                     .OnDelete(DeleteBehavior.ClientSetNull);
@@ -178,7 +178,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
                 b.HasOne("YOUVI.Database.DAL.Models.YouviType", "YouviTypeTile")
-                    .WithMany("Tiles")
+                    .WithMany()
                     .HasForeignKey("YouviTypeTileID");
             }
 
@@ -191,7 +191,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
                 b.HasOne("YOUVI.Database.DAL.Models.YouviType", "YouviTypeTile")
-                    .WithMany("TileConfigurations")
+                    .WithMany()
                     .HasForeignKey("YouviTypeTileID")
                     .HasConstraintName("YouviTypeTileConfs")
                     .OnDelete(DeleteBehavior.ClientSetNull);
@@ -241,7 +241,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     .OnDelete(DeleteBehavior.ClientSetNull);
 
                 b.HasOne("YOUVI.Database.DAL.Models.YouviType", "TileTypeConfiguratorTile")
-                    .WithMany("TileTypes")
+                    .WithMany()
                     .HasForeignKey("TileTypeConfiguratorTileID")
                     .OnDelete(DeleteBehavior.ClientSetNull);
             }
