@@ -41,8 +41,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 foreach (var btn in shlTriggerButtonDevices)
                 {
                     var deviceId = btn.Item1;
-                    var deviceName = btn.Item2;
-                    var ga = btn.Item3;
+                    var deviceName = btn.Item3;
+                    var ga = btn.Item2;
                     var definedValue = btn.Item5;
                     var onValueDescriptor = btn.Item6;
                     var offValueDescriptor = btn.Item7;
@@ -54,15 +54,15 @@ namespace GALNOTO.Database.DAL.Migrations
                     // description_on is 'false'.
                     if (!string.IsNullOrEmpty(onValueDescriptor))
                     {
-                        InsertLogicActionButton(con, deviceId, offValueDescriptor, deviceName, ga, isVisuCreated, 6); // (SHL_ACTIONTYPE_ACTIONBUTTON, SHL_ACTIONBUTTONTYPE_SETLOGICACTION) => 6
+                        InsertLogicActionButton(con, deviceId, logicActionId, deviceName, ga, isVisuCreated, 6); // (SHL_ACTIONTYPE_ACTIONBUTTON, SHL_ACTIONBUTTONTYPE_SETLOGICACTION) => 6
                     }
                     else if (!string.IsNullOrEmpty(definedValue))
                     {
-                        InsertTriggerButton(con, deviceId, definedValue, deviceName, ga, shlGroupAddressButtonTypeId, isVisuCreated);
+                        InsertTriggerButton(con, deviceId, string.Equals(definedValue, "True", StringComparison.OrdinalIgnoreCase) ? "1" : definedValue, deviceName, ga, shlGroupAddressButtonTypeId, isVisuCreated);
                     }
                     else if (!string.IsNullOrEmpty(offValueDescriptor))
                     {
-                        InsertLogicActionButton(con, deviceId, offValueDescriptor, deviceName, ga, isVisuCreated, 0);// (SHL_ACTIONTYPE_LOGIC, SHL_ACTIONLOGICTYPE_SETLOGICACTION) => 0
+                        InsertLogicActionButton(con, deviceId, logicActionId, deviceName, ga, isVisuCreated, 0);// (SHL_ACTIONTYPE_LOGIC, SHL_ACTIONLOGICTYPE_SETLOGICACTION) => 0
                     }
                     else
                     {
@@ -217,7 +217,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 cmdUpdateItemData.ExecuteNonQuery();
 
                 // 2. Insert into shl_custombuttondata table
-                var customButtonDataId = LastCustomButtonId(connection);
+                var customButtonDataId = LastCustomButtonId(connection, transactionInsert) + 1;
 
                 using var insertCustomButtonCommand = new MySqlCommand(
                     @"INSERT INTO shl_custombuttondata (id, customdevicetype_id,  ondescriptor, iconid, hasError, offdescriptor)
@@ -230,7 +230,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 insertCustomButtonCommand.ExecuteNonQuery();
 
                 // 3. Insert into shl_actionbuttondata table
-                var actionButtonDataId = LastActionButtonId(connection);
+                var actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButton = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata (actiondata_id, actiontype_id, actionbuttontype_id, actionplcaddress, actionbuttondata_logic_state_id, actionbuttondata_operation)
@@ -251,7 +251,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 // Read again after the shl_actionbuttondata insert above, so the master-data row
                 // gets the id current at that point.
-                actionButtonDataId = LastActionButtonId(connection);
+                actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButtonMasterData = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata_masterdata (actiondata_id, actiontype_id, actionbuttontype_id, shl_logicstate_id)
@@ -293,7 +293,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 cmdUpdateItemData.ExecuteNonQuery();
 
                 // 2. Insert into shl_custombuttondata table
-                var customButtonDataId = LastCustomButtonId(connection);
+                var customButtonDataId = LastCustomButtonId(connection, transactionInsert) + 1;
 
                 using var insertCustomButtonCommand = new MySqlCommand(
                     @"INSERT INTO shl_custombuttondata (id, customdevicetype_id, iconid) VALUES(@lastDeviceId, @buttonTypeId, @iconId)", connection, transactionInsert);
@@ -303,7 +303,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 insertCustomButtonCommand.ExecuteNonQuery();
 
                 // 3. Insert into shl_actionbuttondata table
-                var actionButtonDataId = LastActionButtonId(connection);
+                var actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButton = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata (actiondata_id) VALUES(@lastActionButtonDataId)", connection, transactionInsert);
@@ -311,7 +311,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 cmdInsertActionButton.ExecuteNonQuery();
 
                 using var insertCustomButtonCommandMasterData = new MySqlCommand(
-                    @"INSERT INTO shl_custombuttondata (id, customdevicetype_id, iconid) VALUES(@lastDeviceId, @buttonTypeId, @iconId)", connection, transactionInsert);
+                    @"INSERT INTO shl_custombuttondata_masterdata (id, custombuttondatatype_id, iconid) VALUES(@lastDeviceId, @buttonTypeId, @iconId)", connection, transactionInsert);
                 insertCustomButtonCommandMasterData.Parameters.AddWithValue("@lastDeviceId", customButtonDataId);
                 insertCustomButtonCommandMasterData.Parameters.AddWithValue("@iconId", shlButtonIconId);
                 insertCustomButtonCommandMasterData.Parameters.AddWithValue("@buttonTypeId", shlGroupAddressButtonTypeId);
@@ -319,7 +319,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 // Read again after the action row above, so the master-data row gets the id
                 // current at that point.
-                actionButtonDataId = LastActionButtonId(connection);
+                actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButtonMasterData = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata_masterdata (actiondata_id) VALUES(@lastActionButtonDataId)", connection, transactionInsert);
@@ -357,7 +357,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 cmdUpdateItemData.ExecuteNonQuery();
 
                 // 2. Insert into shl_custombuttondata table
-                var customButtonDataId = LastCustomButtonId(connection);
+                var customButtonDataId = LastCustomButtonId(connection, transactionInsert) + 1;
 
                 using var insertCustomButtonCommand = new MySqlCommand(
                     @"INSERT INTO shl_custombuttondata (id, ondescriptor, customdevicetype_id, iconid, offdescriptor, haserror) VALUES(@lastDeviceId, @onDescriptor, @buttonTypeId, @iconId, @offDescriptor, 0)", connection, transactionInsert);
@@ -369,7 +369,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 insertCustomButtonCommand.ExecuteNonQuery();
 
                 // 3. Insert into shl_actionbuttondata table
-                var actionButtonDataId = LastActionButtonId(connection);
+                var actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButton = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata (actiondata_id, defined_value, actiontype_id) VALUES(@LastActionButtonDataId, @definedValue, 2)", connection,
@@ -412,7 +412,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 cmdUpdateItemData.ExecuteNonQuery();
 
                 // 2. Insert into shl_custombuttondata table
-                var customButtonDataId = LastCustomButtonId(connection);
+                var customButtonDataId = LastCustomButtonId(connection, transactionInsert) + 1;
 
                 using var insertCustomButtonCommand = new MySqlCommand(
                     @"INSERT INTO shl_custombuttondata (id, iconid, ondescriptor, offdescriptor, customdevicetype_id, haserror) VALUES(@lastDeviceId, @iconId, @onDescriptor, @offDescriptor, @buttonTypeId, 1)", connection, transactionInsert);
@@ -424,7 +424,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 insertCustomButtonCommand.ExecuteNonQuery();
 
                 // 3. Insert into shl_actionbuttondata table
-                var actionButtonDataId = LastActionButtonId(connection);
+                var actionButtonDataId = LastActionButtonId(connection, transactionInsert);
 
                 using var cmdInsertActionButton = new MySqlCommand(
                     @"INSERT INTO shl_actionbuttondata (actiondata_id, actiontype_id, actionplcaddress) VALUES(@lastActionButtonDataId, @forActionTypeId, @logicActionId)", connection,
@@ -468,6 +468,26 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             using var lastActionButtonDataId = new MySqlCommand(
                 @"SELECT IFNULL(MAX(actiondata_id), 0) FROM shl_actionbuttondata;", connection);
+            return Convert.ToInt32(lastActionButtonDataId.ExecuteScalar());
+        }
+
+        /// <summary>
+        /// Same as LastCustomButtonId, with the command enlisted in the given transaction.
+        /// </summary>
+        private int LastCustomButtonId(MySqlConnection connection, MySqlTransaction transaction)
+        {
+            using var lastCustomButtonDataId = new MySqlCommand(
+                @"SELECT IFNULL(MAX(id), 0) FROM shl_custombuttondata;", connection, transaction);
+            return Convert.ToInt32(lastCustomButtonDataId.ExecuteScalar());
+        }
+
+        /// <summary>
+        /// Same as LastActionButtonId, with the command enlisted in the given transaction.
+        /// </summary>
+        private int LastActionButtonId(MySqlConnection connection, MySqlTransaction transaction)
+        {
+            using var lastActionButtonDataId = new MySqlCommand(
+                @"SELECT IFNULL(MAX(actiondata_id), 0) FROM shl_actionbuttondata;", connection, transaction);
             return Convert.ToInt32(lastActionButtonDataId.ExecuteScalar());
         }
     }
