@@ -14,7 +14,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20240122112529_MigrateYouvi_4_5_BuildingPartsIndexes")]
-    public class MigrateYouvi_4_5_BuildingPartsIndexes : Migration
+    public partial class MigrateYouvi_4_5_BuildingPartsIndexes : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
