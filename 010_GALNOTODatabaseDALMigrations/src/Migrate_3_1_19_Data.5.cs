@@ -130,7 +130,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.HasIndex("ControllerIdx");
                 b.HasIndex("DeviceIdx");
                 b.HasIndex("GroupIdx");
-                b.ToTable("AlarmStates");
+                b.ToTable("AlarmStateAssignments");
             }
 
             /// <summary>
