@@ -69,6 +69,7 @@ namespace GALNOTO.Database.DAL.Migrations
         private async Task RestoreGalnoto_3_1_21_Data(string sqlFilePath)
         {
             await using var connection = new MySqlConnection(Database.DAL.Helpers.ConnectionStringManager.Instance.ConnectionString);
+            await connection.OpenAsync();
             var script = File.ReadAllLines(sqlFilePath);
 
             string commandText = "";
@@ -85,7 +86,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // is what gets executed.
                     ReplaceUpdatedGalnotoScripts(ref script[i]);
 
-                    commandText += script[i];
+                    commandText += (commandText.Length > 0 ? " " : "") + script[i];
                 }
 
                 //if commandText ends with ";" then execute
@@ -159,7 +160,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     foreach (var deviceId in deviceIds)
                     {
-                        ExecuteNonQueryCommandAsync($"CALL [PUF_3_1_12_UPGRADE_RGBW_DEVICES]({deviceId}", connection).Wait();
+                        ExecuteNonQueryCommandAsync($"CALL [PUF_3_1_12_UPGRADE_RGBW_DEVICES]({deviceId}) ; ", connection).Wait();
                     }
 
                     ExecuteNonQueryCommandAsync($"CALL [PUF_3_1_12_UPGRADE_CONFIG_EVENTS]  ; ", connection).Wait(); ;
