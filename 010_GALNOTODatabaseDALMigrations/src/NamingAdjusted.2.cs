@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220505120710_NamingAdjusted")]
-    public class NamingAdjusted : Migration
+    public class NamingAdjustedPrior : Migration
     {
     }
 }
