@@ -11,8 +11,6 @@ using GALNOTO.Database.DAL.Models;
 namespace GALNOTO.Database.DAL.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20231204152148_OptimizeHistoryData")]
     public partial class OptimizeHistoryData : Migration
     {
         /// <summary>
