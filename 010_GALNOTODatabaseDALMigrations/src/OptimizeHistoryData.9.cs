@@ -169,12 +169,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasMaxLength(20)
                     .HasColumnType("varchar(20)");
 
-                // This anonymous seed object sets db_id but not "ID", which is the key. A seed row
-                // can't be matched to its key without a value for that property.
+                // This anonymous seed object sets "ID", which is the key. A seed row can't be
+                // matched to its key without a value for that property.
                 b.HasData(
                     new
                     {
-                        db_id = 0,
+                        ID = 0,
                         version = "0.2.0.0"
                     });
 
