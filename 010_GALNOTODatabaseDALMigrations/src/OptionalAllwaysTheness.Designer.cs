@@ -483,8 +483,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.UserDevice", b =>
                 {
-                    b.Property<uint>("DeviceAddress")
-                        .HasColumnType("int unsigned");
+                    b.Property<Guid>("DeviceAddress")
+                        .HasColumnType("char(36)");
 
                     b.Property<uint?>("UserAddress")
                         .HasColumnType("int unsigned");
