@@ -804,7 +804,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasOne("GALNOTO.Database.DAL.Models.SHLType", null)
                         .WithMany("PeriodicTaskChannel")
-                        .HasForeignKey("TelegramType")
+                        .HasForeignKey("TelegramManipulator")
                         .HasConstraintName("PTC_TelegramManipulator_FK");
 
                     b.Navigation("PeriodicTelegram");
