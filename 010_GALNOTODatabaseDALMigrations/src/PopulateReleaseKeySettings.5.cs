@@ -36,6 +36,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_device", x => x.deviceid);
+                    table.ForeignKey(
+                        name: "FK_device_customer_customerid",
+                        column: x => x.customerid,
+                        principalTable: "customer",
+                        principalColumn: "customerid",
+                        onDelete: ReferentialAction.Cascade);
                 });
 
             // This must run after the device table is created because one of its foreign keys
