@@ -426,16 +426,16 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("varchar(45) CHARACTER SET utf8mb4");
                     b.Property<sbyte>("Stoppable")
                         .HasColumnType("tinyint");
-                    b.Property<int>("TimeMaxLoad")
-                        .HasColumnType("int");
-                    b.Property<int>("TriggerTimeout")
-                        .HasColumnType("int");
+                    b.Property<double>("TimeMaxLoad")
+                        .HasColumnType("double");
+                    b.Property<double>("TriggerTimeout")
+                        .HasColumnType("double");
                     b.Property<sbyte>("UseIncomingPriority")
                         .HasColumnType("tinyint");
                     b.Property<sbyte>("UsePriorizedDisplay")
                         .HasColumnType("tinyint");
-                    b.Property<sbyte>("Visible")
-                        .HasColumnType("tinyint");
+                    b.Property<byte?>("Visible")
+                        .HasColumnType("tinyint unsigned");
                     b.Property<int>("VisibleLength")
                         .HasColumnType("int");
                     b.Property<int>("SceneId")
