@@ -1281,8 +1281,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int");
 
                     b.Property<string>("Description")
-                        .HasMaxLength(5)
-                        .HasColumnType("nvarchar(5)");
+                        .HasMaxLength(178)
+                        .HasColumnType("nvarchar(178)");
 
                     b.Property<string>("Name")
                         .IsRequired()
@@ -1691,7 +1691,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int");
 
                     b.Property<ulong>("daysOfTheWeek")
-                        .HasColumnType("bit(6)");
+                        .HasColumnType("bit(7)");
 
                     b.HasKey("Id");
 
