@@ -29,7 +29,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     id = table.Column<int>(type: "int", nullable: false),
                     telegram_id = table.Column<string>(type: "varchar(16)", maxLength: 16, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb3"),
-                    type = table.Column<MySqlDbType>(type: "enum('Generic','DeviceUnknown','RoomUnknown','DataSyntax','Transmission','PIFormat','TemperatureFormat','TemperatureOutOfRange','OperatingStateError','TemperatureSensorFault','VoltageFormat','VoltageOutOfRange','SoftwareVersionFormat','EmissionEnergyOverdriven','FirmwareVersion','StatusFlag')", nullable: false, defaultValueSql: "Generic"),
+                    type = table.Column<MySqlDbType>(type: "enum('Generic','DeviceUnknown','RoomUnknown','DataSyntax','Transmission','PIFormat','TemperatureFormat','TemperatureOutOfRange','OperatingStateError','TemperatureSensorFault','VoltageFormat','VoltageOutOfRange','SoftwareVersionFormat','EmissionEnergyOverdriven','FirmwareVersion','StatusFlag')", nullable: false, defaultValueSql: "'Generic'"),
                     code = table.Column<int>(type: "int(11)", nullable: false),
                     text = table.Column<string>(type: "varchar(300)", maxLength: 300, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb3")
