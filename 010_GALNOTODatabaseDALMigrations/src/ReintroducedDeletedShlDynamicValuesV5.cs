@@ -39,10 +39,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         onDelete: ReferentialAction.Cascade);
                 })
                 .Annotation("MySQL:Charset", "utf8mb4");
-            // This index carries the same name as the foreign key and speeds lookups of changes by
-            // dynamic value.
+            // This index speeds lookups of changes by dynamic value.
             migrationBuilder.CreateIndex(
-                name: "shl_dynamic_values_changesShL_DynamicValueId",
+                name: "IX_shl_dynamic_values_changes_ShldyncId",
                 table: "shl_dynamic_values_changes",
                 column: "ShldyncId");
             // This adds the same column as the preceding migration, so on a database that already
