@@ -262,6 +262,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.HasIndex("DateTime", "ResetDateTime");
 
+                    b.HasKey("Id");
+
                     b.ToTable("DeviceValue");
                 });
 
@@ -907,7 +909,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.PollFunction")
                         .WithOne("AlarmSystemTelegram")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.AlarmSystemTelegram", "DeviceId", "DeviceIndex");
+                        .HasForeignKey("YOUVI.Database.DAL.Models.AlarmSystemTelegram", "DeviceId", "DeviceIndex")
+                        .HasPrincipalKey("YOUVI.Database.DAL.Models.PollFunction", "DeviceId", "DeviceIndex");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.BathingPlaceIndSimAlarm", b =>
