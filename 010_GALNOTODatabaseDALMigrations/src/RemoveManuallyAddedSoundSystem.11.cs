@@ -92,7 +92,7 @@ public partial class RemoveManuallyAddedSoundSystem : Migration
             b.HasOne("YOUVI.Database.DAL.Models.ShlActionWithError", null).WithMany("Actions").HasForeignKey("ActionWithErrorsId").OnDelete(DeleteBehavior.Cascade);
             // A second foreign key column lets one action row belong to either the positive or the
             // negative list of its parent.
-            b.HasOne("YOUVI.Database.DAL.Models.ShlActionWithError", null).WithMany("Actions").HasForeignKey("NegativeActionWithErrorsId").OnDelete(DeleteBehavior.Cascade);
+            b.HasOne("YOUVI.Database.DAL.Models.ShlActionWithError", null).WithMany().HasForeignKey("NegativeActionWithErrorsId").OnDelete(DeleteBehavior.Cascade);
         }
 
         internal void ConfigureActionDeviceRelations(EntityTypeBuilder b)
