@@ -8,7 +8,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20210728123428_RemoveManuallyAddedSoundSystem")]
-    public class RemoveManuallyAddedSoundSystem : Migration
+    public partial class RemoveManuallyAddedSoundSystem : Migration
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
