@@ -129,8 +129,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
-            // telegram_type is created before telegram because two of telegram's foreign keys
-            // point at its id.
+            // telegram_type is created before telegram because one of telegram's foreign keys
+            // points at its id.
             migrationBuilder.CreateTable(
                 name: "telegram_type",
                 columns: table => new
@@ -199,7 +199,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     read_only = table.Column<bool>(type: "tinyint(1)", nullable: false),
                     telegram_type_id = table.Column<int>(type: "int", nullable: false),
                     telegram_source_id = table.Column<int>(type: "int", nullable: false),
-                    device_value_change_id = table.Column<int>(type: "int", nullable: false),
+                    device_value_change_id = table.Column<byte>(type: "tinyint unsigned", nullable: false),
                     packet_type = table.Column<string>(type: "longtext", nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     dpa_defs_dpa_file_name = table.Column<string>(type: "varchar(170)", maxLength: 170, nullable: true),
@@ -226,12 +226,12 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalTable: "device_value_change",
                         principalColumn: "id",
                         onDelete: ReferentialAction.Restrict);
-                    // As declared, telegram_source_id is checked against telegram_type.id. A
-                    // source id is only accepted if a telegram_type row has that id.
+                    // As declared, telegram_source_id is checked against telegram_source.id. A
+                    // source id is only accepted if a telegram_source row has that id.
                     table.ForeignKey(
                         name: "FK_telegram_telegram_source_id_to_telegram_source",
                         column: x => x.telegram_source_id,
-                        principalTable: "telegram_type",
+                        principalTable: "telegram_source",
                         principalColumn: "id",
                         onDelete: ReferentialAction.Restrict);
                     table.ForeignKey(
