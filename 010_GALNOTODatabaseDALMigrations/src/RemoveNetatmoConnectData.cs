@@ -8,7 +8,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20220826092357_RemoveNetatmoConnectData")]
-    public class RemoveNetatmoConnectData : Migration
+    public partial class RemoveNetatmoConnectData : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
