@@ -74,32 +74,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     // against another table.
                     table.PrimaryKey(umm.dpp(4292194037u), x => new { x.CategoryId, x.TriggerTypeId });
                 });
-            migrationBuilder.CreateTable(
-                name: umm.dpp(1990060813u),
-                columns: table => new
-                {
-                    EntityFunctionId = table.Column<int>(nullable: false),
-                    ValueListId = table.Column<int>(nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey(umm.dpp(1990060817u), x => new { x.EntityFunctionId, x.ValueListId });
-                    // This references the table created further below. Because the tables are
-                    // built in this order, the key's principal does not exist yet when this
-                    // constraint is declared.
-                    table.ForeignKey(
-                        name: umm.dpp(1990060694u),
-                        column: x => x.EntityFunctionId,
-                        principalTable: umm.dpp(1361876750u),
-                        principalColumn: umm.dpp(134296839u),
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: umm.dpp(1990060697u),
-                        column: x => x.ValueListId,
-                        principalTable: umm.dpp(2771380325u),
-                        principalColumn: umm.dpp(2112598166u),
-                        onDelete: ReferentialAction.Restrict);
-                });
             // FunctionName is required. With maxLength 50, longer values are rejected or cut off,
             // depending on the server's SQL mode.
             migrationBuilder.CreateTable(
@@ -117,6 +91,32 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     // A single-column key. Each EntityFunctionId may appear only once.
                     table.PrimaryKey(umm.dpp(1361876832u), x => x.EntityFunctionId);
+                });
+            migrationBuilder.CreateTable(
+                name: umm.dpp(1990060813u),
+                columns: table => new
+                {
+                    EntityFunctionId = table.Column<int>(nullable: false),
+                    ValueListId = table.Column<int>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey(umm.dpp(1990060817u), x => new { x.EntityFunctionId, x.ValueListId });
+                    // This references the table created just above. Because the tables are
+                    // built in this order, the key's principal already exists when this
+                    // constraint is declared.
+                    table.ForeignKey(
+                        name: umm.dpp(1990060694u),
+                        column: x => x.EntityFunctionId,
+                        principalTable: umm.dpp(1361876750u),
+                        principalColumn: umm.dpp(134296839u),
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: umm.dpp(1990060697u),
+                        column: x => x.ValueListId,
+                        principalTable: umm.dpp(2771380325u),
+                        principalColumn: umm.dpp(2112598166u),
+                        onDelete: ReferentialAction.Restrict);
                 });
             migrationBuilder.CreateTable(
                 name: umm.dpp(1324324596u),
