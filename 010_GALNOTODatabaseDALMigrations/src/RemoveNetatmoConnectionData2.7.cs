@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using GALNOTO.Database.DAL.Models;
 
@@ -25,7 +26,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     ID = table.Column<int>(type: "int(11)", nullable: false)
-                        .Annotation("Autoincrement", true),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     OutdoorStationName = table.Column<string>(type: "varchar(250) CHARACTER SET utf8mb3 COLLATE utf8mb3_general_ci", maxLength: 250, nullable: true),
                     OutDoorStationId = table.Column<string>(type: "varchar(50) CHARACTER SET utf8mb3 COLLATE utf8mb3_general_ci", maxLength: 50, nullable: true),
                     OptionId = table.Column<string>(type: "varchar(50) CHARACTER SET utf8mb3 COLLATE utf8mb3_general_ci", maxLength: 50, nullable: true),
