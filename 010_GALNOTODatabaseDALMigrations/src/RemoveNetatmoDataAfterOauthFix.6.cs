@@ -48,7 +48,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 .Annotation("Npgsql:Enum:wifi_status", "High (Max),Medium,Low,Bad,Unknown");
 
             // The id is an identity column, so the server assigns ids to rows that do not give
-            // one. "update" has no default and is not nullable, so every insert must supply it.
+            // one. "update" is not nullable and falls back to the time of the insert when no value is given.
             migrationBuilder.CreateTable(
                 name: "tbl_attributes",
                 columns: table => new
@@ -57,9 +57,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     key = table.Column<string>(type: "varchar(50)", maxLength: 50, nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    value = table.Column<string>(type: "nvarchar(1)", nullable: true)
+                    value = table.Column<string>(type: "longtext", nullable: true)
                         .Annotation("MySql:CharSet", "utf8mb4"),
-                    update = table.Column<DateTime>(type: "datetime", nullable: false)
+                    update = table.Column<DateTime>(type: "datetime", nullable: false, defaultValueSql: "CURRENT_TIMESTAMP")
                         .Annotation("MySql:CharSet", "utf8mb4")
                 },
                 constraints: table =>
