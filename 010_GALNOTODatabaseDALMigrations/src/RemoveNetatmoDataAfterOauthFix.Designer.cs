@@ -198,7 +198,7 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("YOUVI.Database.DAL.Models.CustomAdvDisplayType", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.CustomAdvDisplayIdx", "Type")
-                        .WithMany()
+                        .WithMany("CustomAdvDisplayTypes")
                         .HasForeignKey("TypeId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
