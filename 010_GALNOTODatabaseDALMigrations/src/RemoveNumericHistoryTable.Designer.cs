@@ -21,8 +21,6 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.ChannelCV", b =>
                 {
-                    b.Navigation("ChangeLog");
-
                     b.Navigation("Schedulers");
                 });
 
@@ -3601,7 +3599,7 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceValueChange", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.ControlCV", "FkControlCV")
-                        .WithMany("DeviceValueChanges")
+                        .WithMany("ChangeLog")
                         .HasForeignKey("FkControlCVId")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
@@ -3866,8 +3864,6 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.ChannelCV", b =>
                 {
-                    b.Navigation("ChangeLog");
-
                     b.Navigation("Schedulers");
                 });
 
@@ -3880,7 +3876,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceValueType", b =>
                 {
-                    b.Navigation("DeviceTypes");
+                    b.Navigation("DeviceValues");
+
+                    b.Navigation("FkInputOuts");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.Device", b =>
@@ -3890,16 +3888,11 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Navigation("Ips");
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceType", b =>
-                {
-                    b.Navigation("DeviceValues");
-                });
-
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceValue", b =>
                 {
                     b.Navigation("DeviceValueChanges");
 
-                    b.Navigation("DeviceValues");
+                    b.Navigation("DeviceTypes");
 
                     b.Navigation("DigitalValueInterpretations");
 
