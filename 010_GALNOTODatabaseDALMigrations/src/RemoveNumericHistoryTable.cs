@@ -28,7 +28,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     Id = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     value = table.Column<double>(type: "double", nullable: false),
                     created_at = table.Column<DateTime>(type: "datetime", nullable: false),
                     device_attribute = table.Column<string>(type: "varchar(512)", maxLength: 512, nullable: true)
