@@ -239,7 +239,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.Property<int>("LocationId");
                 b.HasKey("LogTypeId");
                 b.HasIndex("LocationId");
-                b.ToTable("location");
+                b.ToTable("log_type");
             }
 
             internal void BuildLocation(EntityTypeBuilder b)
