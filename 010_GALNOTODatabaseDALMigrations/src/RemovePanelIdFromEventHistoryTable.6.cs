@@ -1409,15 +1409,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalColumn: "source_id",
                 onDelete: ReferentialAction.Restrict);
 
-            // This restores the second earlier name. As written, it puts ConferenceSystemID
-            // against ConferenceEntries.Id, so every existing ConferenceSystemID value must match
-            // a ConferenceEntries Id, or the add fails.
+            // This restores the second earlier name, putting ConferenceID against
+            // conferencesystem_source.source_id.
             migrationBuilder.AddForeignKey(
                 name: "FK_shlmediaource_conferencesystem_source_ShlConferenceID",
                 table: "src_media",
-                column: "ConferenceSystemID",
-                principalTable: "ConferenceEntries",
-                principalColumn: "Id",
+                column: "ConferenceID",
+                principalTable: "conferencesystem_source",
+                principalColumn: "source_id",
                 onDelete: ReferentialAction.Restrict);
 
             migrationBuilder.AddForeignKey(
@@ -1461,7 +1460,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 onDelete: ReferentialAction.Restrict);
 
             migrationBuilder.AddForeignKey(
-                name: "FK_src_device_ShlSourceDevice_ShlSourceDeviceID",
+                name: "FK_shlsource_ShlSourceDevice_ShlSourceDeviceID",
                 table: "src_device",
                 column: "ShlSourceDeviceID",
                 principalTable: "ShlSourceDevice",
@@ -1477,7 +1476,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 onDelete: ReferentialAction.Restrict);
 
             migrationBuilder.AddForeignKey(
-                name: "FK_src_device_TblDevice_DeviceID",
+                name: "FK_shlsource_TblDevice_DeviceID",
                 table: "src_device",
                 column: "DeviceID",
                 principalTable: "TblDevice",
@@ -1485,7 +1484,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 onDelete: ReferentialAction.Restrict);
 
             migrationBuilder.AddForeignKey(
-                name: "FK_src_device_ShlUiTableSource_ShlUiTableSourceID",
+                name: "FK_shlsource_shltablesource_ShlUiTablesourcesID",
                 table: "src_device",
                 column: "ShlUiTableSourceID",
                 principalTable: "ShlUiTableSource",
