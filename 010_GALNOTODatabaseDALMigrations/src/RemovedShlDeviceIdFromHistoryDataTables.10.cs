@@ -338,8 +338,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         b.Property<int>("UtcOffsetInMinutes")
                             .HasColumnType("int");
 
-                        // ShlDeviceId is generated on add and is the only key. Macaddress has no
-                        // index or uniqueness here.
+                        // ShlDeviceId is generated on add and is the primary key. Macaddress is
+                        // the principal key for the relations keyed by DeviceMacId.
                         b.HasKey("ShlDeviceId");
 
                         b.ToTable("shl_device");
@@ -555,8 +555,8 @@ namespace GALNOTO.Database.DAL.Migrations
                             .ValueGeneratedOnAdd()
                             .HasColumnType("int");
 
-                        // This DeviceMacId is the foreign key to ShpDevice, not to Devices.
-                        // ShpDevice's key is an int, and this column is a string.
+                        // This DeviceMacId is the foreign key to ShpDevice, not to Devices. It
+                        // refers to ShpDevice's Macaddress, not to its int key.
                         b.Property<string>("DeviceMacId")
                             .IsRequired()
                             .HasColumnType("varchar(255)");
@@ -711,6 +711,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         b.HasOne("GALNOTO.Database.DAL.Models.ShlDevice", null)
                             .WithMany("DevicesSettings")
                             .HasForeignKey("DeviceMacId")
+                            .HasPrincipalKey("Macaddress")
                             .OnDelete(DeleteBehavior.Cascade)
                             .IsRequired();
 
@@ -804,6 +805,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         b.HasOne("GALNOTO.Database.DAL.Models.ShlDevice", "Device")
                             .WithMany("ShlDeviceHaStatusHistories")
                             .HasForeignKey("DeviceMacId")
+                            .HasPrincipalKey("Macaddress")
                             .OnDelete(DeleteBehavior.Cascade)
                             .IsRequired()
                             .HasConstraintName("FkShlDeviceHaStatusHistory");
@@ -818,6 +820,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         b.HasOne("GALNOTO.Database.DAL.Models.ShpDevice", "Device")
                             .WithMany("ShpDeviceErrorHistories")
                             .HasForeignKey("DeviceMacId")
+                            .HasPrincipalKey("Macaddress")
                             .OnDelete(DeleteBehavior.Cascade)
                             .IsRequired();
 
