@@ -266,6 +266,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(179)
                         .HasColumnType("varchar(179)");
 
+                    b.Property<int>("ShlDeviceId")
+                        .HasColumnType("int");
+
                     b.HasKey("JsonPageId");
 
                     b.HasIndex("ShlDeviceId");
