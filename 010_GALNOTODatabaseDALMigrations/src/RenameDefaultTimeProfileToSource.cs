@@ -20,8 +20,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Renaming keeps the existing ids, but those ids pointed at
             // device_default_time_profiles. The new constraint checks them against
-            // product_default_time_profiles, so adding it fails if any id has no matching row in
-            // the new, empty table.
+            // product_default_time_profiles, so they are cleared before it is added.
             migrationBuilder.RenameColumn(
                 name: "TimeProfileId",
                 table: "devices",
@@ -67,6 +66,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.PrimaryKey("PK_product_default_time_profiles", x => x.id);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
+
+            // The carried-over ids refer to the old table and have no row in the new one.
+            migrationBuilder.Sql("UPDATE `devices` SET `SourceTimeProfileId` = NULL WHERE `SourceTimeProfileId` IS NOT NULL;");
 
             // The constraint keeps its old-style name ending in timeprofileid while it covers
             // SourceTimeProfileId, and Down drops it by that exact name.
