@@ -8,17 +8,10 @@ namespace GALNOTO.Database.DAL.Migrations
     {
         /// <summary>
         /// Replaces the two plugin tables with pce and transformation_service of the same shape;
-        /// table rows are not carried over.
+        /// table rows are copied over with their key values.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Dropping shl_plug_in deletes its rows; pce starts empty with fresh identity values.
-            migrationBuilder.DropTable(
-                name: "shl_plug_in");
-
-            migrationBuilder.DropTable(
-                name: "transformation_plugin");
-
             // ConfigurationXml and PluginFileXml allow up to 1048576 characters, so they map to a
             // large text type rather than a short varchar.
             migrationBuilder.CreateTable(
@@ -61,6 +54,21 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     table.PrimaryKey("PK_transformation_service", x => x.TransformationServiceId);
                 });
+
+            // Rows of the old tables are copied with their key values before the old tables are dropped.
+            migrationBuilder.Sql(
+                "INSERT INTO `pce` (`PceId`, `Name`, `Comment`, `ConfigurationXml`, `CreatedOn`, `CreatedUser`, `State`, `PluginName`, `PluginFileXml`) " +
+                "SELECT `PluginId`, `Name`, `Comment`, `ConfigurationXml`, `CreatedOn`, `CreatedUser`, `State`, `PluginName`, `PluginFileXml` FROM `shl_plug_in`;");
+
+            migrationBuilder.Sql(
+                "INSERT INTO `transformation_service` (`TransformationServiceId`, `Name`, `Comment`, `ConfigurationXml`, `CreatedOn`, `CreatedUser`, `State`, `PluginName`, `PluginFileXml`) " +
+                "SELECT `TransformationPluginId`, `Name`, `Comment`, `ConfigurationXml`, `CreatedOn`, `CreatedUser`, `State`, `PluginName`, `PluginFileXml` FROM `transformation_plugin`;");
+
+            migrationBuilder.DropTable(
+                name: "shl_plug_in");
+
+            migrationBuilder.DropTable(
+                name: "transformation_plugin");
 
             // These index names keep the old table prefixes, so later migrations that drop or
             // recreate them must use these same names.
