@@ -220,6 +220,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_log_message", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -254,6 +255,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_script_statistic", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -305,6 +307,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_panel_element", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -320,6 +323,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_panel_element_attribute_value", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -335,6 +339,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_panel_element_locale", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -353,6 +358,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_panel_element_type", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -364,14 +370,14 @@ namespace GALNOTO.Database.DAL.Migrations
                     project_plugin_id = table.Column<int>(nullable: false),
                     entityframework_panel_node_id = table.Column<int>(nullable: true),
                     menu_order = table.Column<int>(nullable: false),
-                    ui_text = table.Column<string>(type: "varchar(65000)", nullable: true),
+                    ui_text = table.Column<string>(type: "longtext", nullable: true),
                     draw_color = table.Column<int>(nullable: true),
-                    draw_text = table.Column<string>(type: "varchar(65000)", nullable: true),
+                    draw_text = table.Column<string>(type: "longtext", nullable: true),
                     highlight_text = table.Column<bool>(nullable: true),
-                    draw_image = table.Column<string>(type: "varchar(65000)", nullable: true),
+                    draw_image = table.Column<string>(type: "longtext", nullable: true),
                     image_scale_stretched = table.Column<bool>(nullable: true),
                     resource_locale_external_path = table.Column<string>(nullable: true),
-                    tooltip = table.Column<string>(type: "varchar(65000)", nullable: true),
+                    tooltip = table.Column<string>(type: "longtext", nullable: true),
                     visible = table.Column<bool>(nullable: true),
                     dialog_type_id = table.Column<int>(nullable: true),
                     width = table.Column<int>(nullable: true),
@@ -394,6 +400,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_panel_node", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -413,6 +420,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_resource_custom", x => x.id);
                 });
 
  
@@ -514,6 +522,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_assigned_data_object", x => x.id);
                     table.ForeignKey(
                         name: "AssignedDataObject_CDODDevice_FK1",
                         column: x => x.adsr_device_id,
@@ -536,6 +545,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_plugin_connection", x => x.id);
                 });
 
             migrationBuilder.CreateIndex(
@@ -593,6 +603,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_language", x => x.id);
                 });
 
             migrationBuilder.CreateTable(
@@ -646,6 +657,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_project", x => x.id);
                 });
         }
 
