@@ -10,8 +10,6 @@ using GALNOTO.Database.DAL.Models;
 
 namespace GALNOTO.Database.DAL.Migrations
 {
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20201204133249_RenameTriggerIconResourceName")]
     public partial class RenameTriggerIconResourceName : Migration
     {
         /// <summary>
