@@ -2556,6 +2556,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("GALNOTO.Database.DAL.Models.PackageModel", "Packages")
                         .WithMany()
                         .HasForeignKey("MtlPackageName")
+                        .HasPrincipalKey("MtlPackageName")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
