@@ -11,9 +11,9 @@ namespace GALNOTO.Database.DAL.Migrations
     {
      /// <summary>
      /// Creates every table in the declared order, then secondary indexes, then foreign keys added
-     /// after the fact. Several tables reference tables created later in this same method
-     /// (DeviceValueChange references TBL_DeviceValue, created further down), so the order matters
-     /// only insofar as MySQL checks the referenced table when the constraint is declared.
+     /// after the fact. Keys to a table created later in this same method (DeviceValueChange
+     /// references TBL_DeviceValue, created further down) are among those added after the fact,
+     /// because MySQL checks the referenced table when the constraint is declared.
      /// </summary>
      protected override void Up(MigrationBuilder migrationBuilder)
         {
@@ -112,14 +112,6 @@ namespace GALNOTO.Database.DAL.Migrations
                         column: x => x.MN_DeviceValueGroupId,
                         principalTable: "DeviceValueGroup",
                         principalColumn: "MN_DeviceValueGroupId");
-                    // Deleting a TBL_DeviceValue row cascades to the change row that shares its
-                    // group and point pair.
-                    table.ForeignKey(
-                        name: "FK_DeviceValueChange_DeviceValue",
-                        columns: x => new { x.MN_DeviceValueGroupId, x.CSV_PointId },
-                        principalTable: "TBL_DeviceValue",
-                        principalColumns: new[] { "MN_DeviceValueGroupId", "CSV_PointId" },
-                        onDelete: ReferentialAction.Cascade);
                 });
 
             migrationBuilder.CreateTable(
@@ -167,9 +159,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     // its own foreign key.
                     table.ForeignKey(
                         name: "FK_DeviceValueGroupContext_TBL_DeviceValueGroup",
-                        column: x => x.MN_DeviceValueGroupContextId,
+                        column: x => x.MN_DeviceValueGroupId,
                         principalTable: "TBL_DeviceValueGroup",
-                        principalColumn: "MN_DeviceValueGroupContextId",
+                        principalColumn: "MN_DeviceValueGroupId",
                         onDelete: ReferentialAction.Cascade);
                 });
 
@@ -385,6 +377,16 @@ namespace GALNOTO.Database.DAL.Migrations
                 principalColumns: new[] { "MN_DeviceValueGroupId", "CSV_PointId" },
                 onDelete: ReferentialAction.Cascade);
 
+            // Deleting a TBL_DeviceValue row cascades to the change row that shares its
+            // group and point pair.
+            migrationBuilder.AddForeignKey(
+                name: "FK_DeviceValueChange_DeviceValue",
+                table: "DeviceValueChange",
+                columns: new[] { "MN_DeviceValueGroupId", "CSV_PointId" },
+                principalTable: "TBL_DeviceValue",
+                principalColumns: new[] { "MN_DeviceValueGroupId", "CSV_PointId" },
+                onDelete: ReferentialAction.Cascade);
+
             // Added separately from the table definition because TBL_DeviceValue is created later
             // in this method. Deleting a device value cascades to its group context rows.
             migrationBuilder.AddForeignKey(
@@ -415,20 +417,25 @@ namespace GALNOTO.Database.DAL.Migrations
         }
 
         /// <summary>
-        /// Drops the tables created in Up, in the same order Up created them. Constraints added in
-        /// Up to tables this migration does not create are not removed here, and neither are the
-        /// indexes on them.
+        /// Removes the foreign key that Up added to TBL_DeviceValueChangeContext, then drops the
+        /// tables created in Up, dependents before the tables they reference. The other constraints
+        /// added in Up to tables this migration does not create are not removed here, and neither
+        /// are the indexes on them.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropForeignKey(
+                name: "FK_DeviceValueChangeContext_DeviceValue",
+                table: "TBL_DeviceValueChangeContext");
+
+            migrationBuilder.DropTable(
+                name: "DeviceValueChangeContext");
+
             migrationBuilder.DropTable(
                 name: "SimpleTest");
 
             migrationBuilder.DropTable(
                 name: "TBL_BloodPressure");
-
-            migrationBuilder.DropTable(
-                name: "TBL_Device");
 
             migrationBuilder.DropTable(
                 name: "TBL_DeviceType");
@@ -449,16 +456,15 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "TBL_RelDeviceValueGroup");
 
             migrationBuilder.DropTable(
+                name: "TBL_Device");
+
+            migrationBuilder.DropTable(
                 name: "TBL_Temperature");
 
-            // TBL_DeviceValue is still referenced by the foreign key on
-            // TBL_DeviceValueChangeContext added in Up. That key stays in place, because Down does
-            // not drop that table.
+            // The foreign key on TBL_DeviceValueChangeContext added in Up was dropped above, so it
+            // no longer references TBL_DeviceValue here.
             migrationBuilder.DropTable(
                 name: "TBL_DeviceValue");
-
-            migrationBuilder.DropTable(
-                name: "DeviceValueChangeContext");
         }
     }
 }
