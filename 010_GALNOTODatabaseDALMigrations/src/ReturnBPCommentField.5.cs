@@ -455,6 +455,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     // to a device value.
                     b.Property<int?>("DeviceValueId");
 
+                    b.Property<int>("DeviceValueVersionId");
+
                     // ManageType and RequestType use the same smallint(4) storage in every value
                     // table.
                     b.Property<short>("ManageType")
@@ -491,6 +493,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<int?>("DeviceValueId");
 
+                    b.Property<int>("DeviceValueVersionId");
+
                     b.Property<short>("ManageType")
                         .HasColumnType("smallint(4)");
 
@@ -526,6 +530,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("DeviceValueDescriptorTranslationId");
 
                     b.Property<int?>("DeviceValueId");
+
+                    b.Property<int>("DeviceValueVersionId");
 
                     b.Property<short>("ManageType")
                         .HasColumnType("smallint(4)");
