@@ -1060,8 +1060,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.IconModel", b =>
                 {
-                    b.HasOne("YOUVI.Database.DAL.Models.DeviceValue", "DeviceValue")
-                        .WithOne("IconModel")
+                    b.HasOne("YOUVI.Database.DAL.Models.DeviceValue", null)
+                        .WithOne()
                         .HasForeignKey("YOUVI.Database.DAL.Models.IconModel", "IconFileName")
                         .HasPrincipalKey("YOUVI.Database.DAL.Models.DeviceValue", "Icon")
                         .HasConstraintName("FK_IconDevValueID")
