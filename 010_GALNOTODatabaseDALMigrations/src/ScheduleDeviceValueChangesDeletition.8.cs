@@ -589,7 +589,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DeleteData(
                 table: "ProtocolSubject",
                 keyColumn: "pkProtocolSubject",
-                keyValue: 197);
+                keyValue: 167);
 
             migrationBuilder.DeleteData(
                 table: "ProtocolSubject",
@@ -718,14 +718,17 @@ namespace GALNOTO.Database.DAL.Migrations
                 oldClrType: typeof(int),
                 oldType: "int");
 
-            // Every existing row receives 0 here. The primary key added at the end can therefore
-            // only succeed when the table holds at most one row.
+            // Every existing row receives 0 here and is then numbered in turn, so the primary key
+            // added at the end finds distinct values.
             migrationBuilder.AddColumn<int>(
                 name: "pkScheduleDeviceValueChanges",
                 table: "ScheduleDeviceValueChanges",
                 type: "int",
                 nullable: false,
                 defaultValue: 0);
+
+            migrationBuilder.Sql(
+                "UPDATE ScheduleDeviceValueChanges s JOIN (SELECT fkSchedule, fkDeviceValue, ROW_NUMBER() OVER (ORDER BY fkSchedule, fkDeviceValue) AS rn FROM ScheduleDeviceValueChanges) r ON s.fkSchedule = r.fkSchedule AND s.fkDeviceValue = r.fkDeviceValue SET s.pkScheduleDeviceValueChanges = r.rn;");
 
             // This returns the column to signed bigint. Values above 9223372036854775807 cannot be
             // stored in the signed type.
