@@ -459,6 +459,10 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DropTable(
                 name: "timer");
 
+            migrationBuilder.DropForeignKey(
+                name: "FK_userRole_userRight_Id",
+                table: "userRole");
+
             migrationBuilder.DropTable(
                 name: "userRight");
 
