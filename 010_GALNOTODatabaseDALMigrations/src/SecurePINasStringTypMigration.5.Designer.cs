@@ -39,6 +39,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<double?>("MasterVersion")
                         .HasColumnType("double");
 
+                    b.Property<string>("Name")
+                        .IsRequired();
+
                     b.Property<double>("Version")
                         .HasColumnType("double");
 
