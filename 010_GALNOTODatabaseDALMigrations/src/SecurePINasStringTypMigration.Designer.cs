@@ -34,7 +34,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasMaxLength(10)
                         .HasColumnType("varchar(10)");
 
-                    b.Property<ulong>("Filedata")
+                    b.Property<byte[]>("Filedata")
                         .HasColumnType("longblob");
 
                     b.Property<string>("Filename")
