@@ -16,7 +16,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.InsertData(
             table: "plugin",
             columns: new[] { "shlpluginId", "PluginName", "PluginAssemblyName", "PluginAssemblyPath", "PluginConfigurationPath", "PluginCreatedTime", "PluginAuthor", "IsCustomPlugin", "PluginVersion", "PluginDescription", "PluginIsActivated" },
-            values: new object[] { 7, "YOUVI.Core", "YOUVI.Core.dll", "Plugins/Engine/YOUVI.Core.dll",  "{ Plugins/Engine/Settings/Youvi.Core.json }", DateTime.UtcNow, "TaldaLor", false, "5.00.0", "Youvi Core Engine", true }
+            values: new object[] { 7, "YOUVI.Core", "YOUVI.Core.dll", "Plugins/Engine/YOUVI.Core.dll",  "Plugins/Engine/Settings/Youvi.Core.json", DateTime.UtcNow, "TaldaLor", false, "5.00.0", "Youvi Core Engine", true }
             );
         }
     }
