@@ -11,12 +11,14 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-           // This inserts the same key 7 as the preceding migration, this time with the bare
+           // This updates the row with key 7 from the preceding migration, this time with the bare
            // configuration path.
-           migrationBuilder.InsertData(
+           migrationBuilder.UpdateData(
             table: "plugin",
-            columns: new[] { "shlpluginId", "PluginName", "PluginAssemblyName", "PluginAssemblyPath", "PluginConfigurationPath", "PluginCreatedTime", "PluginAuthor", "IsCustomPlugin", "PluginVersion", "PluginDescription", "PluginIsActivated" },
-            values: new object[] { 7, "YOUVI.Core", "YOUVI.Core.dll", "Plugins/Engine/YOUVI.Core.dll",  "Plugins/Engine/Settings/Youvi.Core.json", DateTime.UtcNow, "TaldaLor", false, "5.00.0", "Youvi Core Engine", true }
+            keyColumn: "shlpluginId",
+            keyValue: 7,
+            columns: new[] { "PluginName", "PluginAssemblyName", "PluginAssemblyPath", "PluginConfigurationPath", "PluginCreatedTime", "PluginAuthor", "IsCustomPlugin", "PluginVersion", "PluginDescription", "PluginIsActivated" },
+            values: new object[] { "YOUVI.Core", "YOUVI.Core.dll", "Plugins/Engine/YOUVI.Core.dll",  "Plugins/Engine/Settings/Youvi.Core.json", DateTime.UtcNow, "TaldaLor", false, "5.00.0", "Youvi Core Engine", true }
             );
         }
     }
