@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// <inheritdoc />
     [DbContext(typeof(Models.GalnotoEntities))]
     [Migration("20210330133826_SetDefaultClientConfigurationId")]
-    public class SetDefaultClientConfigurationId : Migration
+    public partial class SetDefaultClientConfigurationId : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
