@@ -11,15 +11,16 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.Sql("USE youvidev;");
-            // Creating the procedure again fails if it already exists, since nothing drops it
-            // first.
+
+            migrationBuilder.Sql("DROP PROCEDURE IF EXISTS prSetLIR0IfL1;");
+
             migrationBuilder.Sql(@"
 CREATE DEFINER=CURRENT_USER PROCEDURE `prSetLIR0IfL1`(IN `aiShlDeviceID` INT(8))
 BEGIN
 	SELECT
 		LIR,
         IF(Read1 = 0, 0, LIR) AS NewLIR
-        INTO @Lir0,@OldLir
+        INTO @OldLir,@Lir0
 	FROM ShlDevice
     WHERE ShlDeviceID = `aiShlDeviceID`;
     
@@ -48,6 +49,8 @@ END
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.Sql("USE youvidev;");
+
+            migrationBuilder.Sql("DROP PROCEDURE IF EXISTS prSetLIR0IfL1;");
 
             migrationBuilder.Sql(@"CREATE DEFINER=CURRENT_USER PROCEDURE prSetLIR0IfL1
 (
