@@ -39,6 +39,7 @@ END
         {
             migrationBuilder.Sql("USE youvidev;");
 
+            migrationBuilder.Sql("DROP PROCEDURE IF EXISTS prSetLIR0IfL1;");
             migrationBuilder.Sql(@"CREATE DEFINER=CURRENT_USER PROCEDURE prSetLIR0IfL1
 (
   IN aiShlDeviceID INT(8)
