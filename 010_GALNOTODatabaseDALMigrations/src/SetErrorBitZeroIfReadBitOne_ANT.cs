@@ -18,7 +18,7 @@ BEGIN
 	SELECT
 		LIR,
         IF(Read1 = 0, 0, LIR) AS NewLIR
-        INTO @Lir0,@OldLir
+        INTO @OldLir,@Lir0
 	FROM ShlDevice
     WHERE ShlDeviceID = `aiShlDeviceID`;
     
