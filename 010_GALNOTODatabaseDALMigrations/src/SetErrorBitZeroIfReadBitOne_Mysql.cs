@@ -17,7 +17,7 @@ BEGIN
 	SELECT
 		LIR,
         IF(Read1 = 0, 0, LIR) AS NewLIR
-        INTO @Lir0,@OldLir
+        INTO @OldLir,@Lir0
 	FROM ShlDevice
     WHERE ShlDeviceID = `aiShlDeviceID`;
     
@@ -44,12 +44,12 @@ END
         }
 
         /// <summary>
-        /// Down only creates the procedure again; without a prior drop it fails when the procedure
-        /// exists.
+        /// Down drops the procedure and creates the earlier version of it again.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.Sql("USE youvilive;");
+            migrationBuilder.Sql("DROP PROCEDURE IF EXISTS prSetLIR0IfL1;");
 
             migrationBuilder.Sql(@"CREATE DEFINER=CURRENT_USER PROCEDURE prSetLIR0IfL1
 (
