@@ -7,7 +7,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(GalnotoEntities))]
     [Migration("20210324132900_SetPluginIdNullableAddPanelPlugin")]
-    public class SetPluginIdNullableAddPanelPlugin : Migration
+    public partial class SetPluginIdNullableAddPanelPlugin : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
@@ -19,9 +19,12 @@ namespace GALNOTO.Database.DAL.Migrations
             // where the migration runs. Any "\database" segment becomes a doubled backslash.
             var apiConfigurationLocation = $"{GetInstalledGalnotoLocation().Replace(@"\database", @"\\")}\\api\\appsettings.json";
 
-            // Single quotes are doubled so a quote in the folder name cannot end the SQL string
-            // literal.
-            migrationBuilder.Sql($"INSERT INTO plugin (path,kind,state) VALUES('{apiConfigurationLocation.Replace("'", "''")}',0,20)");
+            // The path is passed as data so a quote or backslash in the folder name cannot end or
+            // alter the SQL string literal.
+            migrationBuilder.InsertData(
+                table: "plugin",
+                columns: new[] { "path", "kind", "state" },
+                values: new object[] { apiConfigurationLocation, 0, 20 });
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
