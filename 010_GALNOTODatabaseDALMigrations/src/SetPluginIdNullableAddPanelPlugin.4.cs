@@ -81,15 +81,18 @@ namespace GALNOTO.Database.DAL.Migrations {
                     table.PrimaryKey("PK_LanguageType", x => x.Id);
                 });
 
-            // ControlType is created without an Id column or key, yet the model declares an
-            // identity Id and seeds rows with Id 1 and 2.
+            // ControlType is created with the identity Id key that the model declares; the model
+            // seeds rows with Id 1 and 2.
             migrationBuilder.CreateTable(
                 name: "ControlType",
                 columns: table => new {
+                    Id = table.Column<int>(nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Name = table.Column<string>(maxLength: 179, nullable: false),
                     Icon = table.Column<string>(maxLength: 179, nullable: true),
                 },
                 constraints: table => {
+                    table.PrimaryKey("PK_ControlType", x => x.Id);
                 });
 
             // ApiThreshold has no key, so one service name may appear more than once.
@@ -375,13 +378,13 @@ namespace GALNOTO.Database.DAL.Migrations {
                 columns: new [] { "Id", "Icon" },
                 values: new object[] { 1, "tile.svg" });
 
-            // No Id is given, because the table as created here has no Id column.
+            // Explicit ids 1 and 2 are inserted to match the rows the model seeds.
             migrationBuilder.InsertData(
                 table: "ControlType",
-                columns: new [] { "Icon", "Name" },
+                columns: new [] { "Id", "Icon", "Name" },
                 values: new object[,] {
-                    { "backnav.svg", "BackNavigation" },
-                    { "carouselnav.svg", "CarouselNavigation" } });
+                    { 1, "backnav.svg", "BackNavigation" },
+                    { 2, "carouselnav.svg", "CarouselNavigation" } });
 
             // Explicit Id 1 is inserted into an identity column, so later generated ids start
             // above it.
