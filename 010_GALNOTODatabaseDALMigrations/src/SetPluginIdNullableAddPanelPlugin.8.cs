@@ -61,6 +61,8 @@ namespace GALNOTO.Database.DAL.Migrations
             // must not be renumbered. ID 0 needs care on an auto-increment column: unless the
             // session uses the NO_AUTO_VALUE_ON_ZERO SQL mode, MySQL treats an explicit 0 as
             // "generate a value" and stores the next counter number instead of 0.
+            migrationBuilder.Sql("SET @OLD_PLUGIN_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = IF(@@SESSION.sql_mode = '', 'NO_AUTO_VALUE_ON_ZERO', CONCAT(@@SESSION.sql_mode, ',NO_AUTO_VALUE_ON_ZERO'));");
             migrationBuilder.InsertData(
                 table: "Plugin",
                 columns: new[] { "ID", "PluginID", "PluginName" },
@@ -75,6 +77,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 18, "YOUVI.WORKER.OPCUAConnector", "OPC UA Connector" },
                     { 19, "YOUVI.WORKER.YASDIMasterConnector", "YASMIN Connector" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_PLUGIN_SQL_MODE;");
 
             // The new Panel table gets its own auto-increment ID and a utf8 character set that
             // matches Plugin. Every column is NOT NULL, so each insert must supply Name,
@@ -258,13 +261,20 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "ID",
                 keyValue: 158);
 
-            // This deletes by the key value 0. If the server stored the seeded row under a
-            // generated number instead, as described for the insert in Up, this delete matches no
-            // row.
             migrationBuilder.DeleteData(
                 table: "Plugin",
                 keyColumn: "ID",
                 keyValue: 0);
+
+            migrationBuilder.DeleteData(
+                table: "Plugin",
+                keyColumn: "ID",
+                keyValue: 1);
+
+            migrationBuilder.DeleteData(
+                table: "Plugin",
+                keyColumn: "ID",
+                keyValue: 4);
 
             migrationBuilder.DeleteData(
                 table: "Plugin",
