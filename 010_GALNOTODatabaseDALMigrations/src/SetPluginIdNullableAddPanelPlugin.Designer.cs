@@ -845,6 +845,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("TaldalorRestApi.Database.Model.tblDevice", "DeviceNameKnx")
                         .WithMany()
                         .HasForeignKey("NameDevice")
+                        .HasPrincipalKey("NAME")
                         .OnDelete(DeleteBehavior.Cascade);
                 });
 
