@@ -22,6 +22,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Becomes a required int defaulting to 0. Rows already holding NULL must convert to a
             // value before the column can be NOT NULL.
+            migrationBuilder.Sql("UPDATE ShlHomeButtons SET DisplayOnTabPage = 0 WHERE DisplayOnTabPage IS NULL;");
+
             migrationBuilder.AlterColumn<int>(
                 name: "DisplayOnTabPage",
                 table: "ShlHomeButtons",
