@@ -38,6 +38,11 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
+            // Id 0 is seeded, so this session keeps an explicit zero in the identity column instead of
+            // generating a new value for it. The previous mode is restored after the seed rows.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
+
             // Each ShlSensorBitPack value is a single power of two, so each one selects one bit of
             // a 64-bit mask. For example, 1 is bit 0, 8192 is bit 13 and 9223372036854775808 is
             // bit 63. The same bit values appear more than once in this list, for example 1 for Id
@@ -173,6 +178,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 229, "UB_start_temp", "groupAillantIT", 18014398509481984ul }
                 });
 
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
+
             // The unique index on FriendlyName allows one row per name. The column is nullable,
             // and MySQL unique indexes accept several NULLs, so only non-null names are held to
             // being distinct. The "AK_" prefix follows the naming EF Core uses for alternate keys.
@@ -182,15 +189,13 @@ namespace GALNOTO.Database.DAL.Migrations
                 column: "FriendlyName",
                 unique: true);
 
-            // The unique index on ShlSensorBitPack allows each mask value at most once across the
-            // whole table, not per group. Because SensorGroupName is not part of this index, two
-            // groups cannot reuse the same bit value. Any later seed or insert must pick a value
-            // not already in the table, or the write is rejected.
+            // The index on ShlSensorBitPack is non-unique, because the seed rows repeat several bit
+            // values. It serves lookups of rows by their mask value.
             migrationBuilder.CreateIndex(
                 name: "AK_SHLNumericSensorGroupType_ShlSensorBitPack",
                 table: "SHLNumericSensorGroupType",
                 column: "ShlSensorBitPack",
-                unique: true);
+                unique: false);
 
             // The SensorGroupName index is non-unique, because many rows share one group name. It
             // serves lookups of all sensors in a group, which are then combined by their bit
