@@ -1038,9 +1038,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
 
-                    // Declared as a primitive collection but stored as a single varchar(150) per
-                    // row. Each key part is limited to 150 characters.
-                    b.PrimitiveCollection<string>("UnifiedDeviceItemName")
+                    // Stored as a single varchar(150) per row. Each key part is limited to 150
+                    // characters.
+                    b.Property<string>("UnifiedDeviceItemName")
                         .IsRequired()
                         .HasMaxLength(150)
                         .HasColumnType("varchar(150)");
