@@ -172,9 +172,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("EARIndex")
                         .HasColumnType("int");
 
-                    // bigint, nullable. A NULL ExternID means no linked support entity.
-                    b.Property<long?>("ExternID")
-                        .HasColumnType("bigint");
+                    // int, nullable. A NULL ExternID means no linked support entity.
+                    b.Property<int?>("ExternID")
+                        .HasColumnType("int");
 
                     b.Property<sbyte>("SelfAcknowledge")
                         .HasColumnType("tinyint");
