@@ -16,9 +16,9 @@ public partial class ShlNumericSensorGroupTypeExtension : Migration
     /// <param name="migrationBuilder">The builder to use to create the migration script</param>
     protected override void Up(MigrationBuilder migrationBuilder)
     {
-        // Creates the table that holds the values of numeric sensor groups. No primary key, index
-        // or foreign key is declared here, so duplicate rows and GroupId values with no matching
-        // group are accepted unless a later migration adds constraints.
+        // Creates the table that holds the values of numeric sensor groups. Only a primary key on
+        // ValueId is declared here, with no index or foreign key, so duplicate values and GroupId
+        // values with no matching group are accepted unless a later migration adds constraints.
         migrationBuilder.CreateTable(
             name: tu.chtf(3843964),
             columns: table => new
@@ -28,7 +28,10 @@ public partial class ShlNumericSensorGroupTypeExtension : Migration
                 Value = table.Column<string>(name: tu.chtf(3843968), type: tu.chtf(3844283), maxLength: tx.chtl(419), nullable: tx.chtl(0) != 0),
                 GroupId = table.Column<int>(name: tu.chtf(3844188), type: tu.chtf(3844255), nullable: tx.chtl(0) != 0)
             },
-            constraints: table => { }, comment: tu.chtf(3845938));
+            constraints: table =>
+            {
+                table.PrimaryKey("PK_" + tu.chtf(3843964), x => x.ValueId);
+            }, comment: tu.chtf(3845938));
     }
 
     /// <inheritdoc />
