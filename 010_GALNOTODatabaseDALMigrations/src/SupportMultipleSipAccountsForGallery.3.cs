@@ -22,7 +22,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // varchar(150) rather than nvarchar, characters outside the column's code page are not
             // kept, and the database rejects values longer than 150 characters.
             migrationBuilder.CreateTable(
-                name: "ShlDoorintercomDeviceInfo",
+                name: "ShlDoorintercomEventTypeInfo",
                 columns: table => new
                 {
                     GalnotoEventHistoryId = table.Column<int>(type: "int", nullable: false),
@@ -34,12 +34,12 @@ namespace GALNOTO.Database.DAL.Migrations
                     // The key column is also the foreign key to ShlEventHistory, so each history
                     // entry can have at most one row here. A second insert for the same entry
                     // fails with a primary key violation.
-                    table.PrimaryKey("PK_ShlDoorintercomDeviceInfo", x => x.GalnotoEventHistoryId);
+                    table.PrimaryKey("PK_ShlDoorintercomEventTypeInfo", x => x.GalnotoEventHistoryId);
                     // Deleting a door intercom event type deletes every row here that points to
                     // it. That can be many rows, because nothing limits how many entries share one
                     // type.
                     table.ForeignKey(
-                        name: "FK_ShlDoorintercomDeviceInfo_ShlDoorintercomEventType_GalnotoDoorintercomEventTypeId",
+                        name: "FK_ShlDoorintercomEventTypeInfo_ShlDoorintercomEventType_GalnotoDoorintercomEventTypeId",
                         column: x => x.GalnotoDoorintercomEventTypeId,
                         principalTable: "ShlDoorintercomEventType",
                         principalColumn: "GalnotoDoorintercomEventTypeId",
@@ -47,12 +47,17 @@ namespace GALNOTO.Database.DAL.Migrations
                     // Deleting an ShlEventHistory row makes the database delete its matching row
                     // here as well. EF does not need to load that row for this to happen.
                     table.ForeignKey(
-                        name: "FK_ShlDoorintercomDeviceInfo_ShlEventHistory_GalnotoEventHistoryId",
+                        name: "FK_ShlDoorintercomEventTypeInfo_ShlEventHistory_GalnotoEventHistoryId",
                         column: x => x.GalnotoEventHistoryId,
                         principalTable: "ShlEventHistory",
                         principalColumn: "GalnotoEventHistoryId",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_ShlDoorintercomEventTypeInfo_GalnotoDoorintercomEventTypeId",
+                table: "ShlDoorintercomEventTypeInfo",
+                column: "GalnotoDoorintercomEventTypeId");
         }
 
         /// <inheritdoc />
