@@ -9,9 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// The migration id must stay unchanged, because EF Core records applied migrations by this id
     /// and sorts them by its leading timestamp.
     /// </summary>
-    [DbContext(typeof(YouviEntities))]
-    [Migration("20230210084527_SupportMultipleSipAccountsForGallery")]
-    public class SupportMultipleSipAccountsForGallery : Migration
+    public partial class SupportMultipleSipAccountsForGallery : Migration
     {
         /// <summary>
         /// The entity configurations below use only string names, so each table is described
