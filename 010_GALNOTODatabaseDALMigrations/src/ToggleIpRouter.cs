@@ -6,7 +6,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
   [DbContext(typeof(YouviEntities))]
   [Migration(@"20210408091533_ToggleIpRouter")]
-  public class ToggleIpRouter : Migration
+  public partial class ToggleIpRouter : Migration
   {
     protected override void Up(MigrationBuilder migrationBuilder)
     {
