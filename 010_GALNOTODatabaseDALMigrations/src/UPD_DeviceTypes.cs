@@ -26,9 +26,11 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.Sql("INSERT INTO `datapointarrangement` (`id`, `deviceTypeGroupID`, `deviceType`, `datapointID`) " +
                 "SELECT '26259', '19', '11', `datapointID` FROM `datapointarrangement` WHERE (`deviceType` = '213' or `deviceType` = '214') and `deviceTypeGroupID` = 8;");
             
-            // The group 19 type rows are inserted before devices are moved into group 19.
+            // Group 19 type rows are inserted only for types that have no group 8 row to move.
             // Afterwards the group 8 rows for types 11 and 14 are moved to group 19 as well.
-            migrationBuilder.Sql("INSERT INTO `devicetypes` (`DeviceTypeGroupId`, `DeviceTypeId`, `Name`) VALUES (19, 11, 'Switch Actuator 3-Ch / 16 A'), (19, 14, 'Switch Actuator 3-Ch / 20 A');");
+            migrationBuilder.Sql("INSERT INTO `devicetypes` (`DeviceTypeGroupId`, `DeviceTypeId`, `Name`) " +
+                "SELECT 19, 11, 'Switch Actuator 3-Ch / 16 A' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM `devicetypes` WHERE `DeviceTypeGroupId` = 8 AND `DeviceTypeId` = 11) " +
+                "UNION ALL SELECT 19, 14, 'Switch Actuator 3-Ch / 20 A' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM `devicetypes` WHERE `DeviceTypeGroupId` = 8 AND `DeviceTypeId` = 14);");
     
             // set deviceTypeGroupId for all new devices currently set to 8 + company  api requests are not required to be updated due to backwards compatibility
             migrationBuilder.Sql("UPDATE `devices` SET `deviceTypeGroupId` = 19 WHERE `deviceTypeGroupId` = 8 and (`deviceType` = 11 OR `deviceType` = 14);");
