@@ -72,8 +72,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     ValChId = table.Column<int>(type: "int", nullable: false),
-                    ChecksTypeId = table.Column<int>(type: "varchar(255)", nullable: false)
-                        .Annotation("MySQL:Charset", "utf8mb4")
+                    ChecksTypeId = table.Column<int>(type: "int", nullable: false)
                 },
                 constraints: table =>
                 {

@@ -102,8 +102,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<int>("ChecksTypeId")
                         .ValueGeneratedOnAdd()
-                        .HasColumnType("varchar(255)")
-                        .HasAnnotation("MySQL:Charset", "utf8mb4");
+                        .HasColumnType("int");
 
                     b.HasKey("ValChId");
 
