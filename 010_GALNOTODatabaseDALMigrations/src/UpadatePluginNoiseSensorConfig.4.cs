@@ -10,7 +10,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220303083338_UpadatePluginNoiseSensorConfig")]
-    public class UpadatePluginNoiseSensorConfig : Migration
+    public partial class UpadatePluginNoiseSensorConfig : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
