@@ -77,8 +77,10 @@ namespace GALNOTO.Database.DAL.Migrations
 
             // Every row supplies its ID explicitly, including 0, even though the column is an
             // identity column. In MySQL an inserted 0 on an AUTO_INCREMENT column normally asks
-            // for a generated value unless NO_AUTO_VALUE_ON_ZERO is set in sql_mode, so the
-            // "Unknown" row may not end up with ID 0 under default settings.
+            // for a generated value unless NO_AUTO_VALUE_ON_ZERO is set in sql_mode, so that mode
+            // is added for the insert and the previous sql_mode is restored afterwards.
+            migrationBuilder.Sql("SET @OLD_SQL_MODE = @@SESSION.sql_mode;");
+            migrationBuilder.Sql("SET SESSION sql_mode = TRIM(BOTH ',' FROM CONCAT(@@SESSION.sql_mode, ',NO_AUTO_VALUE_ON_ZERO'));");
             migrationBuilder.InsertData(
                 table: "activity_type",
                 columns: new[] { "ID", "ActivityType" },
@@ -188,6 +190,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     { 2050, "Image animated" },
                     { 2049, "Scrolling text" }
                 });
+            migrationBuilder.Sql("SET SESSION sql_mode = @OLD_SQL_MODE;");
 
             // This is a plain, non-unique index. The same label could be stored twice without
             // error.
