@@ -21,7 +21,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("CategoryId")
                         .HasColumnType("int(11)");
 
-                    b.Property<int>("CmsFeatureId")
+                    b.Property<short>("CmsFeatureId")
                         .HasColumnType("smallint(6)");
 
                     b.HasIndex("CmsFeatureId");
