@@ -267,7 +267,6 @@ namespace GALNOTO.Database.DAL.Migrations
 						.Annotation("Relational:Comment", "1:warm, 2:neutral, 3:cool"),
 					KnxDimSpeed = table.Column<int>(type: "tinyint(4)", nullable: false)
 						.Annotation("MySql:CharSet", "utf8mb4")
-						.Annotation("MySql:ValueGeneratedOnAdd", true)
 						.Annotation("Relational:Collation", "utf8mb4_0900_ai_ci")
 						.Annotation("Relational:Comment", "Dim speed 1-4"),
 					KnxDimSpeedMillisec = table.Column<int>(type: "smallint(6)", nullable: true)
@@ -587,9 +586,11 @@ namespace GALNOTO.Database.DAL.Migrations
 				});
 
 			// scene_change_history_event.Id is AUTO_INCREMENT. Under MySQL's default sql_mode, an
-			// explicit 0 in such a column takes the next sequence value, so the stored id of
-			// "Create scene function" depends on the server's NO_AUTO_VALUE_ON_ZERO setting. Ids 1
-			// and 2 are stored as given.
+			// explicit 0 in such a column takes the next sequence value, so NO_AUTO_VALUE_ON_ZERO
+			// is set for this session around the insert and the previous mode restored afterwards.
+			// Ids 1 and 2 are stored as given.
+			migrationBuilder.Sql("SET @previous_sql_mode = @@SESSION.sql_mode;");
+			migrationBuilder.Sql("SET SESSION sql_mode = CONCAT_WS(',', NULLIF(@@SESSION.sql_mode, ''), 'NO_AUTO_VALUE_ON_ZERO');");
 			migrationBuilder.InsertData(
 				table: "scene_change_history_event",
 				columns: new[] { "Id", "EventName" },
@@ -599,6 +600,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					{ 1, "Modify scene function" },
 					{ 2, "Delete scene function" }
 				});
+			migrationBuilder.Sql("SET SESSION sql_mode = @previous_sql_mode;");
 		}
 	}
 }
