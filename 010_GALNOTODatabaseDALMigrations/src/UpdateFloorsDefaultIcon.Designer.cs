@@ -1015,6 +1015,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("GALNOTO.Database.DAL.Models.DEVICE", "Device")
                         .WithOne("YOUVIUI_ACTUATORS")
                         .HasForeignKey("GALNOTO.Database.DAL.Models.YOUVIUI_ACTUATORS", "DeviceId")
+                        .HasPrincipalKey("GALNOTO.Database.DAL.Models.DEVICE", "id")
                         .OnDelete(DeleteBehavior.Cascade);
                 });
 
@@ -1031,6 +1032,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasOne("GALNOTO.Database.DAL.Models.DEVICE", "Device")
                         .WithMany("DeviceValueChanges")
                         .HasForeignKey("device_id")
+                        .HasPrincipalKey("id")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("GALNOTO.Database.DAL.Models.PARAMETER", "Parameter")
@@ -1058,7 +1060,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     b.HasOne("GALNOTO.Database.DAL.Models.DEVICE", "Fk_Device")
                         .WithMany("YOUVIUI_GROUP")
-                        .HasForeignKey("Fk_DeviceId");
+                        .HasForeignKey("Fk_DeviceId")
+                        .HasPrincipalKey("id");
                 });
 
             modelBuilder.Entity("YOUVIUI_USERGROUP", b =>
