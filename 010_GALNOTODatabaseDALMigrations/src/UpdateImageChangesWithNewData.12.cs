@@ -15,7 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations;
 /// </summary>
 [DbContext(typeof(YouviEntities))]
 [Migration("20240103133004_UpdateImageChangesWithNewData")]
-public class UpdateImageChangesWithNewData : Migration
+public partial class UpdateImageChangesWithNewData : Migration
 {
 	/// <inheritdoc />
 	protected override void Up(MigrationBuilder migrationBuilder)
