@@ -9,7 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
 {
     [DbContext(typeof(YouviEntities))]
     [Migration("20240103133004_UpdateImageChangesWithNewData")]
-    public class UpdateImageChangesWithNewData : Migration
+    public partial class UpdateImageChangesWithNewData : Migration
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
