@@ -1920,7 +1920,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.ActorClass", b =>
                 {
-                    b.Navigation("ShlActorClass");
+                    b.Navigation("TargetDevice");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.ControlLink", b =>
@@ -1937,12 +1937,12 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DatenpunktSyntax", b =>
                 {
-                    b.Navigation("ShlDatenpunktSyntax");
+                    b.Navigation("DevicePath");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DeviceClass", b =>
                 {
-                    b.Navigation("ShlDeviceClass");
+                    b.Navigation("TargetDevice");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.DevicePath", b =>
