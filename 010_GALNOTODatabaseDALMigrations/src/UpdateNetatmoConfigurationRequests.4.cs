@@ -97,12 +97,14 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "netatmo_configuration_requests");
 
             // Values dropped by Up are not restored, so every existing row comes back with
-            // sequence_number empty.
+            // a newly generated sequence_number.
             migrationBuilder.AddColumn<int>(
                 name: "sequence_number",
                 table: "netatmo_configuration_requests",
                 type: "int",
-                nullable: true);
+                nullable: false,
+                defaultValue: 0)
+                .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
 
             migrationBuilder.AddPrimaryKey(
                 name: "PK_netatmo_configuration_requests",
