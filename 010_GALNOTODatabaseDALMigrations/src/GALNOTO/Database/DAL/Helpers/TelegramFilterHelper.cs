@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using GALNOTO.MessageBus.Common.Models;
-using Order = GALNOTO.MessageBus.Common.Models.EOrder.Order;
 using DatabaseFilterProperty = GALNOTO.MessageBus.Common.Models.EDatabaseFilterProperty.DatabaseFilterProperty;
 
 namespace GALNOTO.Database.DAL.Helpers
@@ -35,15 +34,8 @@ namespace GALNOTO.Database.DAL.Helpers
                     {
                         // Sorting by payload length first puts shorter hex strings before longer
                         // ones, so payloads order numerically rather than as plain text.
-                        if ((propertyOrder.SortOrder == Order.ASC))
-                        {
-                            // The format has three slots, each filled with the requested sort order.
-                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
-                        }
-                        else
-                        {
-                            orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
-                        }
+                        // The format has three slots, each filled with the requested sort order.
+                        orderByClauseBuilder.AppendFormat(" ORDER BY CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                     }
                     else
                     {
@@ -61,14 +53,7 @@ namespace GALNOTO.Database.DAL.Helpers
                     }
                     else if ((propertyOrder.Name == DatabaseFilterProperty.Digits))
                     {
-                        if ((propertyOrder.SortOrder == Order.ASC))
-                        {
-                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
-                        }
-                        else
-                        {
-                            orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
-                        }
+                        orderByClauseBuilder.AppendFormat(", CHAR_LENGTH(s.Payload) {0}, s.Payload {1}, e.Id {2}", propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString(), propertyOrder.SortOrder.ToString());
                     }
                     else
                     {
