@@ -451,28 +451,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
         /// <summary>
         /// Returns the current maximum id, or 0 when shl_custombuttondata is empty. The command is
-        /// created without a transaction argument.
-        /// </summary>
-        private int LastCustomButtonId(MySqlConnection connection)
-        {
-            using var lastCustomButtonDataId = new MySqlCommand(
-                @"SELECT IFNULL(MAX(id), 0) FROM shl_custombuttondata;", connection);
-            return Convert.ToInt32(lastCustomButtonDataId.ExecuteScalar());
-        }
-
-        /// <summary>
-        /// Returns the current maximum actiondata_id, or 0 when shl_actionbuttondata is empty. The
-        /// same value is used for the action master-data rows.
-        /// </summary>
-        private int LastActionButtonId(MySqlConnection connection)
-        {
-            using var lastActionButtonDataId = new MySqlCommand(
-                @"SELECT IFNULL(MAX(actiondata_id), 0) FROM shl_actionbuttondata;", connection);
-            return Convert.ToInt32(lastActionButtonDataId.ExecuteScalar());
-        }
-
-        /// <summary>
-        /// Same as LastCustomButtonId, with the command enlisted in the given transaction.
+        /// enlisted in the given transaction.
         /// </summary>
         private int LastCustomButtonId(MySqlConnection connection, MySqlTransaction transaction)
         {
@@ -482,7 +461,8 @@ namespace GALNOTO.Database.DAL.Migrations
         }
 
         /// <summary>
-        /// Same as LastActionButtonId, with the command enlisted in the given transaction.
+        /// Returns the current maximum actiondata_id, or 0 when shl_actionbuttondata is empty. The
+        /// same value is used for the action master-data rows.
         /// </summary>
         private int LastActionButtonId(MySqlConnection connection, MySqlTransaction transaction)
         {
