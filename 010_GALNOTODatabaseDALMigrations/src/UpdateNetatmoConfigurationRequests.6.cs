@@ -583,10 +583,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "Device",
                 column: "DefaultValueChangeConfigurationID");
 
-            // This index takes the same name as the Room foreign key, so that MySQL uses it for
-            // that constraint instead of creating its own index.
+            // This index is named after its column, like the other Device indexes, and backs the
+            // Room foreign key.
             migrationBuilder.CreateIndex(
-                name: "FK_Device_Room_RoomID",
+                name: "RoomID",
                 table: "Device",
                 column: "RoomID");
 
