@@ -28,7 +28,7 @@ namespace GALNOTO.Database.DAL.Migrations
         // UPDATE while a data reader is still open on it.
         var netatmoConfigs = ReadNetatmoDeviceConfigurations(connection);
         
-        var commandText = "UPDATE device_configuration SET configuration_data=@Data WHERE id=@Id";
+        var commandText = "UPDATE device_configuration SET ConfigurationData=@Data WHERE Id=@Id";
         foreach ((int id, string configurationData) in netatmoConfigs)
         {
           using (MySqlCommand command = new MySqlCommand(commandText, connection))
