@@ -44,7 +44,7 @@ namespace GALNOTO.Database.DAL.Migrations
 				};
 				// HasData rows are compared by key against the previous model snapshot, so keys
 				// must stay unique and stable across migrations.
-				b.HasData(seedData);
+				b.HasData(Array.FindAll(seedData, row => row != null));
 			}
 
 			internal void ConfigureTimestampedEntity(EntityTypeBuilder b)
@@ -150,7 +150,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					ID = 1,
 					Description = tu.chtf(2515312)
 				};
-				b.HasData(seedData);
+				b.HasData(Array.FindAll(seedData, row => row != null));
 			}
 
 			internal void ConfigureLookupEntityC(EntityTypeBuilder b)
@@ -179,7 +179,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					ID = 4,
 					Description = tu.chtf(2515388)
 				};
-				b.HasData(seedData);
+				b.HasData(Array.FindAll(seedData, row => row != null));
 			}
 
 			internal void ConfigureLookupEntityD(EntityTypeBuilder b)
@@ -213,7 +213,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					ID = 13,
 					Description = tu.chtf(2518566)
 				};
-				b.HasData(seedData);
+				b.HasData(Array.FindAll(seedData, row => row != null));
 			}
 
 			internal void ConfigureMeasurementEntity(EntityTypeBuilder b)
