@@ -1996,7 +1996,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.ToTable("YOUVIKNXPluginModule");
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.YOUVIKNXPluginRoute", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.YOUVIKNXPluginModelRoute", b =>
                 {
                     b.HasBaseType("YOUVI.Database.DAL.Models.YOUVIKNXPluginRoute");
 
@@ -2348,7 +2348,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .IsRequired();
                 });
 
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.YOUVIKNXPluginRoute", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.YOUVIKNXPluginModelRoute", b =>
                 {
                     b.HasOne("YOUVI.Database.DAL.Models.YOUVIKNXPluginModel", null)
                         .WithMany("SubDeviceModelRoutes")
