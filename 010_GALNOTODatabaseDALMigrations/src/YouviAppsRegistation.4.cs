@@ -135,8 +135,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
-            // ItemKey has no maxLength, unlike most string columns in this migration, so its
-            // column type is chosen by the provider's default for unbounded strings.
+            // ItemKey has the same maxLength as ItemKey in appsLI03Envelope, so its column type is
+            // a bounded string that can carry the alternate key.
             migrationBuilder.CreateTable(
                 name: "appsLOS02Envelope",
                 columns: table => new
@@ -145,7 +145,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGeneratedOnAdd", true),
                     LogTime = table.Column<DateTime>(nullable: false),
                     AppBootId = table.Column<int>(nullable: false),
-                    ItemKey = table.Column<string>(nullable: false),
+                    ItemKey = table.Column<string>(maxLength: 178, nullable: false),
                     SerializerName = table.Column<string>(maxLength: 168, nullable: false)
                 },
                 constraints: table =>
