@@ -1415,7 +1415,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("Id")
                         .ValueGeneratedOnAdd();
 
-                    b.Property<int>("Created");
+                    b.Property<DateTime>("Created");
 
                     b.Property<string>("DeviceId")
                         .IsRequired()
@@ -1492,7 +1492,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<short>("AdditionalTelegramType");
 
-                    b.Property<int>("Created");
+                    b.Property<DateTime>("Created");
 
                     b.Property<short>("FromDeviceToProtocol");
 
@@ -1638,7 +1638,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<int>("Id")
                         .ValueGeneratedOnAdd();
 
-                    b.Property<int>("Created");
+                    b.Property<DateTime>("Created");
 
                     b.Property<short>("FromDeviceToProtocol");
 
@@ -2557,7 +2557,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<string>("dp_SOFTWARE_VER_HMI")
                         .HasMaxLength(50);
 
-                    b.Property<string>("dp_STODEVICE_SEND_DAT")
+                    b.Property<byte[]>("dp_STODEVICE_SEND_DAT")
                         .IsRequired()
                         .HasColumnType("LONGBLOB");
 
