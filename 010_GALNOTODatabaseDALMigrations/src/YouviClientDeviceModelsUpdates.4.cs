@@ -26,12 +26,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 type: "int unsigned",
                 nullable: true);
 
-            // IP holds at most 10 characters; longer values cannot be stored in this column.
+            // IP holds at most 45 characters, enough for the text form of IPv4 and IPv6 addresses.
             migrationBuilder.AddColumn<string>(
                 name: "IP",
                 table: "YV_Device",
-                type: "nvarchar(10)",
-                maxLength: 10,
+                type: "nvarchar(45)",
+                maxLength: 45,
                 nullable: true);
 
             migrationBuilder.CreateTable(
