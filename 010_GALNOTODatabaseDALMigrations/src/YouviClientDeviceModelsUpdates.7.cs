@@ -168,7 +168,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					{ 195, "YOUVI_Atracsys", "YOUVI_Atracsys", "YOUVI_Atracsys", "atracsys_app", (short)2 },
 					{ 150, "YOUVI_AKKU_SCANNER_PC", "YOUVI_AKKU-SCANNER", "YOUVI_AKKU-SCANNER", "as_pc", (short)2 },
 					{ 200, "YOUVI_CHESS_MOUSEKEYS", "YOUVI_CHESS TASTENMAUS", "YOUVI_CHESS TASTENMAUS", "cmk", (short)2 },
-					{ 135, "YOUVI_CallButtonType1", "YOUVI_Call-Button Typ 1", "YOUVI_Call-Button Typ 1", "callb", (short)2 },
+					{ 251, "YOUVI_CallButtonType1", "YOUVI_Call-Button Typ 1", "YOUVI_Call-Button Typ 1", "callb", (short)2 },
 					{ 157, "YOUVI_CameraSgnType3", "YOUVI_KameraSgn Typ 3", "YOUVI_KameraSgn Typ 3", "sgn3", (short)2 },
 					{ 158, "YOUVI_CheesyKeysPlus", "YOUVI_Die Käseplatte Plus", "YOUVI_Die Käseplatte Plus", "ckeyspl", (short)2 },
 					{ 212, "YOUVI_DMI", "YOUVI_Der Das Die", "YOUVI_Der Das Die", "dmi", (short)2 },
@@ -190,17 +190,17 @@ namespace GALNOTO.Database.DAL.Migrations
 					{ 211, "YOUVI_LaTeXklavier", "YOUVI_LaTeXklavier", "YOUVI_LaTeXklavier", "latex", (short)2 },
 					{ 210, "YOUVI_LettrixDasKi", "YOUVI_Lettrix Das-Ki", "YOUVI_Lettrix Das-Ki", "lddas", (short)2 },
 					{ 206, "YOUVI_LettrixDemoTrainer", "YOUVI_Lettrix Demo/Trainer", "YOUVI_Letrix Demo/Trainer", "lddemo", (short)2 },
-					{ 140, "YOUVI_MEEBYEMultiSwitch", "YOUVI_MEEBYE Multi-Switch", "YOUVI_MEEBYE Multi-Switch", "meebye", (short)2 },
+					{ 252, "YOUVI_MEEBYEMultiSwitch", "YOUVI_MEEBYE Multi-Switch", "YOUVI_MEEBYE Multi-Switch", "meebye", (short)2 },
 					{ 165, "YOUVI_MOTIC_MouseKey", "YOUVI_MOTIC Maustaste", "YOUVI_MOTIC Maustaste", "motic", (short)2 },
-					{ 132, "YOUVI_MOUSEPILOTALTYP1", "YOUVI_Mousepilot Alt", "YOUVI_Mousepilot Alt", "mpalt", (short)2 },
-					{ 141, "YOUVI_MULTISWITCH_FORMULAR", "YOUVI_Multi-Switch Formular", "YOUVI_Multi-Switch Formular", "msform", (short)2 },
+					{ 250, "YOUVI_MOUSEPILOTALTYP1", "YOUVI_Mousepilot Alt", "YOUVI_Mousepilot Alt", "mpalt", (short)2 },
+					{ 253, "YOUVI_MULTISWITCH_FORMULAR", "YOUVI_Multi-Switch Formular", "YOUVI_Multi-Switch Formular", "msform", (short)2 },
 					{ 213, "YOUVI_MaFi", "YOUVI_MaFi", "YOUVI_MaFi", "mafi", (short)2 },
-					{ 144, "YOUVI_MathFormular", "YOUVI_Math Formular", "YOUVI_Math Formular", "mathf", (short)2 },
+					{ 256, "YOUVI_MathFormular", "YOUVI_Math Formular", "YOUVI_Math Formular", "mathf", (short)2 },
 					{ 201, "YOUVI_MouseOnSpot", "YOUVI_MouseOnSpot", "YOUVI_MouseOnSpot", "mos", (short)2 },
 					{ 204, "YOUVI_MouseOnTrack", "YOUVI_MouseOnTrack", "YOUVI_MouseOnTrack", "mot", (short)2 },
 					{ 207, "YOUVI_MultiMorse", "YOUVI_MultiMorse", "YOUVI_MultiMorse", "mm", (short)2 },
 					{ 215, "YOUVI_POOP_APP", "YOUVI_POOP-APP", "YOUVI_POOP-APP", "poop_app", (short)2 },
-					{ 143, "YOUVI_MouseHandControlType2", "YOUVI_Mouse-/Hand-Control Typ 2", "YOUVI_Maus-/Handsteuerung Typ 2", "msphc2", (short)2 },
+					{ 255, "YOUVI_MouseHandControlType2", "YOUVI_Mouse-/Hand-Control Typ 2", "YOUVI_Maus-/Handsteuerung Typ 2", "msphc2", (short)2 },
 					{ 222, "YOUVI_POPUPTASTATUR", "YOUVI_POPUPTASTATUR", "YOUVI_POPUPTASTATUR", "popup", (short)2 },
 					{ 218, "YOUVI_PROMPT", "YOUVI_PROMPT", "YOUVI_PROMPT", "prom", (short)2 },
 					{ 189, "YOUVI_QUADSTICK_ZWO", "YOUVI_QUADSTICK_ZWO", "YOUVI_QUADSTICK_ZWO", "qstick2", (short)2 },
@@ -209,16 +209,16 @@ namespace GALNOTO.Database.DAL.Migrations
 					{ 181, "YOUVI_RAKO", "YOUVI_RAKO", "YOUVI_RAKO", "rako", (short)2 },
 					{ 228, "YOUVI_Redmouse", "YOUVI_Redmouse", "YOUVI_Redmouse", "redmouse", (short)2 },
 					{ 185, "YOUVI_SCANNER_ONE", "YOUVI_SCANNER-ONE", "YOUVI_SCANNER-ONE", "sone", (short)2 },
-					{ 157, "YOUVI_SENSOR_ZERO", "YOUVI_SENSOR-ZERO", "YOUVI_SENSOR-ZERO", "sensor_zero", (short)2 },
+					{ 259, "YOUVI_SENSOR_ZERO", "YOUVI_SENSOR-ZERO", "YOUVI_SENSOR-ZERO", "sensor_zero", (short)2 },
 					{ 184, "YOUVI_SHORTCOM", "YOUVI_SHORTCOM", "YOUVI_SHORTCOM", "scom", (short)2 },
 					{ 162, "YOUVI_SIMON_3_FOR_WINDOWS", "YOUVI_SIMON/SIMON III", "YOUVI_SIMON/SIMON III", "simon", (short)2 },
-					{ 147, "YOUVI_SKiNzero", "YOUVI_SKiNzero", "YOUVI_SKiNzero", "skiz", (short)2 },
+					{ 258, "YOUVI_SKiNzero", "YOUVI_SKiNzero", "YOUVI_SKiNzero", "skiz", (short)2 },
 					{ 191, "YOUVI_SMART_PHONE", "YOUVI_SMART-PHONE", "YOUVI_SMART-PHONE", "spho", (short)2 },
 					{ 239, "YOUVI_SPEAKING_INTERCOM", "YOUVI_SPEAKING INTERCOM", "YOUVI_SPEAKING INTERCOM", "sint", (short)2 },
-					{ 146, "YOUVI_SPEECA30", "YOUVI_SPEECA 30", "YOUVI_SPEECA 30", "spe30", (short)2 },
+					{ 257, "YOUVI_SPEECA30", "YOUVI_SPEECA 30", "YOUVI_SPEECA 30", "spe30", (short)2 },
 					{ 156, "YOUVI_SPEECAmini", "YOUVI_SPEECA mini", "YOUVI_SPEECA mini", "spemi", (short)2 },
 					{ 186, "YOUVI_SWITCH_BOX_APP", "YOUVI_SWITCH-BOX-APP", "YOUVI_SWITCH-BOX-APP", "sbapp", (short)2 },
-					{ 219, "YOUVI_S_Pen_Demouse", "YOUVI_S-Pen-Demouse", "YOUVI_S-Pen-Demouse", "spendm", (short)2 },
+					{ 260, "YOUVI_S_Pen_Demouse", "YOUVI_S-Pen-Demouse", "YOUVI_S-Pen-Demouse", "spendm", (short)2 },
 					{ 148, "YOUVI_SpecialEvents", "YOUVI_Sonderveranstaltungen", "YOUVI_Sonderveranstaltungen", "se", (short)2 },
 					{ 78, "YOUVI_SpecialFormula", "YOUVI_Spezielle Formel", "YOUVI_Spezielle Formel", "sf", (short)2 },
 					{ 149, "YOUVI_SpeechGeneratorT19", "YOUVI_Sprachausgabegerät T19", "YOUVI_Sprachausgabegerät T19", "t19", (short)2 },
@@ -227,7 +227,7 @@ namespace GALNOTO.Database.DAL.Migrations
 					{ 225, "YOUVI_TREFFERSTUHL", "YOUVI_TREFFERSTUHL", "YOUVI_TREFFERSTUHL", "trefsl", (short)2 },
 					{ 230, "YOUVI_Test", "YOUVI_Test", "YOUVI_Test", "test", (short)2 },
 					{ 216, "YOUVI_TheMouse", "YOUVI_The Mouse", "YOUVI_The Mouse", "tmouse", (short)2 },
-					{ 142, "YOUVI_VirtualHIDKeyboard", "YOUVI_Virtuelle HID-Tastatur", "YOUVI_Virtuelle HID-Tastatur", "vhihiK", (short)2 }
+					{ 254, "YOUVI_VirtualHIDKeyboard", "YOUVI_Virtuelle HID-Tastatur", "YOUVI_Virtuelle HID-Tastatur", "vhihiK", (short)2 }
 				});
 		}
 
@@ -316,9 +316,18 @@ namespace GALNOTO.Database.DAL.Migrations
 				.Annotation("MySql:CharSet", "utf8")
 				.OldAnnotation("MySql:CharSet", "utf8mb4");
 
-			// Issues one DeleteData per id from 1 through 177, which is 177 single-row deletes. An
-			// id with no row deletes nothing. Rows with id 178 or higher are outside this range.
-			for (int id = 1; id < 178; id++)
+			// Issues one DeleteData per id that Up seeded, which is 120 single-row deletes. An
+			// id with no row deletes nothing. Rows that Up did not seed are left in place.
+			foreach (int id in new[]
+			{
+				1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25,
+				78, 130, 131, 132, 133, 134, 135, 136, 137, 138, 139, 140, 141, 142, 143, 144, 145, 146,
+				147, 148, 149, 150, 154, 155, 156, 157, 158, 160, 162, 164, 165, 166, 168, 169, 170, 171,
+				172, 173, 174, 175, 176, 178, 181, 183, 184, 185, 186, 187, 188, 189, 191, 192, 194, 195,
+				196, 197, 200, 201, 203, 204, 206, 207, 209, 210, 211, 212, 213, 215, 216, 217, 218, 219,
+				221, 222, 224, 225, 228, 229, 230, 233, 236, 237, 239, 249, 250, 251, 252, 253, 254, 255,
+				256, 257, 258, 259, 260
+			})
 			{
 				migrationBuilder.DeleteData(
 					table: "youvi_devices",
