@@ -276,7 +276,11 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Property<string>("HouseNumber");
 
+                    b.Property<string>("PostCode");
+
                     b.Property<int?>("RadioSignalStrength");
+
+                    b.Property<string>("State");
 
                     b.Property<string>("Street");
 
@@ -299,9 +303,10 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasAnnotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
 
-                    // This property name is what the next migration will treat as the existing
+                    // This column name is what the next migration will treat as the existing
                     // column.
-                    b.Property<int?>("Applicationstate");
+                    b.Property<int?>("Applicationstate")
+                        .HasColumnName("appState");
 
                     b.Property<int?>("BatteryChargeLevelInPercent");
 
@@ -402,7 +407,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     // This is the snapshot's name for the third reference column on this entity.
                     // No relationship or index is configured for it here.
-                    b.Property<int?>("DeviceInproceedingBeltazaId");
+                    b.Property<int?>("DeviceInproceedingBeltaza_FK");
 
                     b.Property<int?>("DeviceType_FK");
 
