@@ -201,7 +201,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("datetime");
 
                     b.Property<DateTime?>("ModifiedByindexAccessPopup")
-                        .HasColumnType("indexetime");
+                        .HasColumnType("datetime");
 
                     b.HasKey("IndexAccessPopup");
 
@@ -469,17 +469,17 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 b.Property<DateTime?>("ModifiedAtControlTypeZwave")
                     .IsRequired()
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("datetime");
 
                 b.Property<int?>("IndexDeviceClassZwave")
                     .IsRequired()
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("int");
 
                 b.Property<int?>("IndexSchedulingPolicyZwave")
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("int");
 
                 b.Property<int?>("IndexObjectTypeZwave")
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("int");
 
                 b.HasKey("IndexControlTypeZwave");
 
@@ -506,7 +506,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 b.Property<DateTime?>("ModifiedAtDeviceClasszwave")
                     .IsRequired()
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("datetime");
 
                 b.HasKey("IndexDeviceClassZwave");
 
@@ -544,7 +544,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 b.Property<DateTime?>("ModifiedAtDevice")
                     .IsRequired()
-                    .HasColumnType("longtext CHARACTER SET utf8mb4");
+                    .HasColumnType("datetime");
 
                 b.Property<ulong?>("IsOfflineDevice")
                     .HasColumnType("bit(1)");
