@@ -213,7 +213,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Navigation("shl_device_ref_device_info_param");
 
-                    b.Navigation("shl_device_ref_device_info_param_device");
+                    b.Navigation("shl_device_refres_device_info_param_device");
 
                     b.Navigation("shl_device_ref_device_info_param_prim_group");
 
