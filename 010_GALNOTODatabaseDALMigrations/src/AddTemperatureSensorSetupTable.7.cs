@@ -49,9 +49,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalColumn: "ID",
                         onDelete: ReferentialAction.Cascade);
                     // No onDelete is given here, so the database default applies: a sensor block
-                    // that still has setup requests cannot be deleted. The snapshot records
-                    // Cascade for this link, so a later migration generated from the model may
-                    // differ on this point.
+                    // that still has setup requests cannot be deleted. The snapshot records no
+                    // delete action for this link either.
                     table.ForeignKey(
                         name: "FK_TEMPERATURE_SENSOR_SETUP_TEMPERATURE_SENSOR_BLOCK",
                         column: x => x.SERVATO_ADDRESS,

@@ -319,13 +319,12 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    // Cascade is recorded for the block link, but the migration created that
-                    // constraint without a delete action, so database and snapshot disagree until
-                    // a migration aligns them.
+                    // No delete action is recorded for the block link, matching the constraint
+                    // the migration created; deleting a referenced block is rejected by the database.
                     b.HasOne("YOUVI.Database.DAL.Models.TemperatureSensorBlock", "SERVATO")
                         .WithMany()
                         .HasForeignKey("SERVATO_ADDRESS")
-                        .OnDelete(DeleteBehavior.Cascade)
+                        .OnDelete(DeleteBehavior.NoAction)
                         .IsRequired();
 
                     b.Navigation("DEVICE");
