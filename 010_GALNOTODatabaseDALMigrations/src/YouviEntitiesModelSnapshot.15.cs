@@ -69,9 +69,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
 
-                    // The CLR type is int? while the column type is varchar(177). The column type
+                    // The CLR type is string and the column type is varchar(177). The column type
                     // written here is what migrations put in the schema.
-                    b.Property<int?>("DeviceId")
+                    b.Property<string>("DeviceId")
                         .HasMaxLength(177)
                         .HasColumnType("varchar(177)")
                         .HasAnnotation("Relational:ColumnType", "varchar(177)");
