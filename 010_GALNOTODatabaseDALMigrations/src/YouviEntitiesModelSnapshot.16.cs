@@ -63,7 +63,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<bool>("IsSchneiderPanel")
                         .ValueGeneratedOnAdd()
                         .HasColumnType("tinyint")
-                        .HasAnnotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn);
+                        .HasAnnotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.None);
 
                     b.Property<string>("LastError")
                         .HasMaxLength(512)
