@@ -1429,10 +1429,9 @@ namespace GALNOTO.Database.DAL.Migrations
                         });
                 });
 
-            // Entity() with the same type name returns the same builder as the block above, so
-            // these calls add to that one entity instead of defining a second one. The ToTable
-            // call here replaces the earlier table name, because the last ToTable call wins.
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.AppPreferences", b =>
+            // The detail rows are a separate entity type with their own table and key, so these
+            // calls define a second entity rather than adding to the one above.
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.AppKeyDetail", b =>
                 {
                     // KeyId has no ValueGeneratedOnAdd, so the application must supply its value.
                     b.Property<int>("KeyId")
@@ -1448,6 +1447,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     // Rows saved without setting it store 0.
                     b.Property<int>("DisplaySequence")
                         .HasColumnType("int");
+
+                    b.HasKey("KeyId");
 
                     // An index on the foreign key column. MySQL needs an index on a foreign key
                     // column, and EF declares it explicitly so the index name stays stable.
@@ -1478,10 +1479,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.ToTable("pkx_base_api_maintainedvalues_dao");
                 });
 
-            // A third block for the same entity type. Relationships are declared after every
+            // A second block for the detail entity type. Relationships are declared after every
             // entity's properties, so the snapshot can resolve AppKeyKey and the AppKeys type by
             // name.
-            modelBuilder.Entity("YOUVI.Database.DAL.Models.AppPreferences", b =>
+            modelBuilder.Entity("YOUVI.Database.DAL.Models.AppKeyDetail", b =>
                 {
                     // WithMany has no collection argument, so AppKeys gets no navigation back to
                     // these rows. A null AppKeyKey means no related key. A non-null value must
