@@ -1061,12 +1061,11 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
 
-                    // This key pairs ContactID with ContactRoleID on the dependent side, so it
-                    // matches the composite index declared on contacttorole rather than the
+                    // This key uses ContactID alone on the dependent side, so it matches the
                     // single-column ContactID key of contact.
                     b.HasOne("YOUVI.Database.DAL.Models.Contact", null)
                         .WithMany()
-                        .HasForeignKey("ContactID", "ContactRoleID")
+                        .HasForeignKey("ContactID")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
                 });
