@@ -829,7 +829,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .WithOne("Button")
                         .HasForeignKey("YOUVI.Database.DAL.Models.Button", "FeedbackId")
                         .OnDelete(DeleteBehavior.Restrict)
-                        .IsRequired();
+                        .IsRequired(false);
 
                     b.HasOne("YOUVI.Database.DAL.Models.IndicationType", "IndicationType")
                         .WithMany("Buttons")
@@ -864,7 +864,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .OnDelete(DeleteBehavior.Restrict);
 
                     b.HasOne("YOUVI.Database.DAL.Models.BlindingSignsText", "LabelBlindingsPressed")
-                        .WithMany("FeedbackLabelBlindingsPresseds")
+                        .WithMany("FeedbackLabelBlindingPresseds")
                         .HasForeignKey("LabelBlindingsPressedId")
                         .OnDelete(DeleteBehavior.Restrict);
 
