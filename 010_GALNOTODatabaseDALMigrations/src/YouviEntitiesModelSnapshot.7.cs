@@ -469,11 +469,11 @@ namespace GALNOTO.Database.DAL.Migrations
                         .IsRequired()
                         .OnDelete(DeleteBehavior.Cascade);
 
-                    // This relationship is keyed on an alternate principal key. The names given
-                    // here are used as literal property names.
+                    // This relationship is keyed on the datapoint's key properties, itemId and
+                    // groupAddress. The names given here are used as literal property names.
                     b.HasMany("YOUVI.Database.DAL.Models.VisuItem", "visuitems")
                         .WithOne("KnxDatapoint")
-                        .HasPrincipalKey("item", "itemId", "groupAddress");
+                        .HasPrincipalKey("itemId", "groupAddress");
 
                     b.Navigation("item");
                 });
