@@ -66,6 +66,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<ulong>("UpdatedAt")
                         .HasColumnType("bigint unsigned");
 
+                    b.HasKey("AdminPanelID");
+
                     b.HasIndex("Email")
                         .IsUnique()
                         .HasDatabaseName("Email_UNIQUE");
