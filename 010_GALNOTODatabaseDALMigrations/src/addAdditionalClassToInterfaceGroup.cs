@@ -35,10 +35,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "BlockId",
                 table: "InterfaceGroupBlockRelation");
 
-            migrationBuilder.DropColumn(
-                name: "GroupId",
-                table: "InterfaceGroupBlockRelation");
-
             migrationBuilder.DropPrimaryKey(
                 name: "PK_ChoiceDescriptorFunction",
                 table: "ChoiceDescriptorFunction");
