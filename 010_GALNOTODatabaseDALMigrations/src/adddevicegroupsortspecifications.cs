@@ -19,7 +19,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     ID = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     DeviceGroupId = table.Column<int>(type: "int", nullable: false),
                     SortOrder = table.Column<string>(type: "varchar(30)", maxLength: 30, nullable: false),
                     ProtobufReadSpecification = table.Column<byte[]>(type: "blob", nullable: false)
@@ -28,7 +28,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     table.PrimaryKey("PK_devicegroupsortspecification", x => x.ID);
                 })
-                .Annotation("MySQL:CharSet", "latin1");
+                .Annotation("MySql:CharSet", "latin1");
         }
 
         /// <inheritdoc />

@@ -28,7 +28,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     IconInformationId = table.Column<int>(nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     IconCode = table.Column<string>(maxLength: 50, nullable: true),
                     Icon = table.Column<string>(maxLength: 50, nullable: true),
                     DeviceCounterState = table.Column<int>(nullable: false),
@@ -79,7 +79,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     HasNewValue = table.Column<bool>(nullable: false),
                     LocationId = table.Column<int>(nullable: false),
                     DeviceValueChangeId = table.Column<long>(type: "bigint", nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
                 },
                 constraints: table =>
                 {
@@ -109,7 +109,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: table => new
                 {
                     SystemInformationId = table.Column<int>(nullable: false)
-                        .Annotation("MySQL:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Icon = table.Column<string>(maxLength: 50, nullable: true),
                     IconCode = table.Column<string>(maxLength: 50, nullable: true),
                     DeviceCounterState = table.Column<int>(nullable: false),
