@@ -12,7 +12,7 @@ namespace GALNOTO.Database.DAL.Migrations
     /// </summary>
     [DbContext(typeof(YouviEntities))]
     [Migration("20220614080844_datapointNegation")]
-    public class datapointNegation : Migration
+    public class datapointNegation1 : Migration
     {
     }
 }
