@@ -86,6 +86,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // One value change per device, datapoint and moment; a second row with the
                     // same timestamp is refused.
                     table.PrimaryKey("PK_device_value_change", x => new { x.DeviceId, x.Datapoint, x.DateTime });
+                    table.UniqueConstraint("AK_device_value_change_DeviceValueChangeId", x => x.DeviceValueChangeId);
                 });
         }
 
