@@ -65,8 +65,16 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "IX_variable_devices_endpoints_name",
                 table: "variable");
 
+            migrationBuilder.DropColumn(
+                name: "devices_endpoints_name",
+                table: "variable");
+
+            migrationBuilder.DropColumn(
+                name: "main_device_endpoints_name",
+                table: "variable");
+
             // Restores the id-based link with no cascade on delete. The two name columns added in
-            // Up remain in place.
+            // Up are dropped above.
             migrationBuilder.AddForeignKey(
                 name: "FK_variable_main_device_endpoints~",
                 table: "variable",
