@@ -348,7 +348,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
             {
                 var imageWithSameNameFiles = new DirectoryInfo(path).GetFiles($"{name.Split('.')[0]}*");
                 var lastCreatedImageWithSameName = imageWithSameNameFiles.OrderByDescending(x => x.CreationTime).First();
-                var index = Regex.Match(lastCreatedImageWithSameName.Name, @"([0-9]+[0-9])").Value.Replace(".", "").ToString();
+                var index = Regex.Match(lastCreatedImageWithSameName.Name, @"([0-9]+)").Value.Replace(".", "").ToString();
                 return $"{name.Split('.')[0]}" + "_" + $"{(Convert.ToInt32(string.IsNullOrEmpty(index) ? "0" : index) + 1).ToString()}" + $".{name.Split('.')[1]}";
             }
             catch (Exception ex)
