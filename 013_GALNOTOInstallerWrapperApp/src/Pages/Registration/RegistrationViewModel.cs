@@ -42,9 +42,9 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Registration
             if (currentPage == EPageNames.REGISTRATION)
             {
                 navigation.IsNextAvailable = true;
-                // Reset every time the page is shown, so a stored false choice is replaced by true
+                // Refresh every time the page is shown, so the stored choice is shown as it is
                 // on each visit.
-                IsNewsletterChecked = true;
+                OnPropertyChanged("IsNewsletterChecked");
             }
         }
 
