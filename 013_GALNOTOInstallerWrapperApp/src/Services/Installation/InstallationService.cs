@@ -131,7 +131,7 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                                 // InstallerFilePath kept.
                                 productInfo.Version = productFromRegistry.DisplayVersion;
                                 productInfo.InstallLocation = productFromRegistry.InstallLocation;
-                                productInfo.RegistryKeyName = productFromRegistry.DisplayName;
+                                productInfo.RegistryKeyName = productFromRegistry.ApplicationId;
                                 installedProductsInfo.Add(productInfo.ApplicationType, productInfo);
                                 break;
                             }
@@ -716,9 +716,9 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                     string logPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/YOUVI OS Installer/logs/";
                     string logFilePath = string.Format("{0}_{1}.txt", Path.Combine(logPath, applicationType.ToString()), DateTime.Now.ToString("yyyyMMddHHmmssffff"));
 
-                    // The registry display name is passed as the /f target unquoted, so names with
-                    // spaces break the argument list.
-                    process.StartInfo.Arguments = $" /qn /fpecms {installedProduct.RegistryKeyName} /l*v \"{logFilePath}\" ALLUSERS=0";
+                    // The uninstall registry key name, the product code of an MSI product, is passed
+                    // as the /f target.
+                    process.StartInfo.Arguments = $" /qn /fpecms \"{installedProduct.RegistryKeyName}\" /l*v \"{logFilePath}\" ALLUSERS=0";
 
                     process.Start();
                     process.WaitForExit();
@@ -759,10 +759,10 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                     string logPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/YOUVI OS Installer/logs/";
                     string logFilePath = string.Format("{0}_{1}.txt", Path.Combine(logPath, applicationType.ToString()), DateTime.Now.ToString("yyyyMMddHHmmssffff"));
 
-                    // Same unquoted display-name target as repair, here with /x to remove. On
+                    // Same product-code target as repair, here with /x to remove. On
                     // success only the Parameters flag changes, and the cached maps still list the
                     // product.
-                    process.StartInfo.Arguments = $" /qn /x {installedProduct.RegistryKeyName} /l*v \"{logFilePath}\" ALLUSERS=0";
+                    process.StartInfo.Arguments = $" /qn /x \"{installedProduct.RegistryKeyName}\" /l*v \"{logFilePath}\" ALLUSERS=0";
 
                     process.Start();
                     process.WaitForExit();
@@ -971,7 +971,8 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                 {
                     string name = Path.GetFileName(folder);
                     string dest = Path.Combine(destFolder, name);
-                    CopyFolder(folder, dest);
+                    if (!CopyFolder(folder, dest))
+                        return false;
                 }
                 return true;
             }
