@@ -19,7 +19,7 @@ namespace GALNOTO.Logic.DAL.Migrations
                 name: "CryptoUser",
                 columns: table => new {
                     Id = table.Column<int>(nullable: false)
-                        .Annotation("Relational:ColumnOrder", MySqlValueGenerationStrategy.IdentityColumn),
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Username = table.Column<string>(maxLength: 66, nullable: false),
                     PasswordAlgorithm = table.Column<string>(maxLength: 67, nullable: false),
                     PasswordSalt = table.Column<byte[]>(maxLength: 68, nullable: false)
