@@ -36,9 +36,9 @@ namespace GALNOTO.Logic.DAL.Migrations
                 });
 
             migrationBuilder.CreateIndex(
-                name: "IX_ToastNotification_Id",
+                name: "IX_ToastNotification_ActivityId",
                 table: "ToastNotification",
-                column: "Id",
+                column: "ActivityId",
                 unique: true);
         }
 
@@ -562,7 +562,7 @@ namespace GALNOTO.Logic.DAL.Migrations
 
             modelBuilder.Entity("GALNOTO.Logic.DAL.Model.Activities.ActivityParameter", b =>
                 {
-                    b.HasOne("Activity")
+                    b.HasOne("GALNOTO.Logic.DAL.Model.Activities.Activity")
                         .WithMany("Parameters")
                         .HasForeignKey("ActivityId")
                         .OnDelete(DeleteBehavior.Cascade);
