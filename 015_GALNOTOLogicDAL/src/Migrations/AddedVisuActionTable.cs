@@ -13,10 +13,10 @@ namespace GALNOTO.Logic.DAL.Migrations
         RoutineId = table.Column<int>(),
         Count = table.Column<int>()
       }, constraints: table => {
-        // The key covers both columns, so one routine can hold several rows with different counts.
+        // The key covers RoutineId alone, so each routine holds one row whose count can change.
         table.PrimaryKey(
       name: "PK_Counter", x => new {
-        x.RoutineId, x.Count
+        x.RoutineId
       });
       });
       m.CreateTable(
@@ -26,7 +26,7 @@ namespace GALNOTO.Logic.DAL.Migrations
         RoutineId = table.Column<int>()
       }, constraints: table => {
         table.PrimaryKey(name: "PK_RoutineHistoryItem", x => x.Id);
-        // This key references RoutineId alone, which on its own is not unique in Counter.
+        // This key references RoutineId, the primary key of Counter.
         table.ForeignKey(
       name: "FK_RoutineHistoryItem_Counter_RoutineId",
       column: x => x.RoutineId,
