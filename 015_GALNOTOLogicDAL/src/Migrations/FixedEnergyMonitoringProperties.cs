@@ -19,7 +19,7 @@ public class FixedEnergyMonitoringProperties : Migration
 
     /// <summary>
     /// One logger shared by every instance of this migration. Failures in Up are written here and
-    /// are not rethrown.
+    /// then rethrown.
     /// </summary>
     private static readonly LogManagerFactory _log = LogManager.GetLogger(typeof(FixedEnergyMonitoringProperties));
 
@@ -30,13 +30,13 @@ public class FixedEnergyMonitoringProperties : Migration
     /// <summary>
     /// Runs its work on its own MySqlConnection opened from ConnectionStringManager, not through
     /// migrationBuilder. It therefore uses that connection string rather than EF's migration
-    /// connection. All exceptions are caught and logged, so Up never throws, and EF still records
-    /// this migration as applied when the body fails.
+    /// connection. All exceptions are caught, logged and rethrown, so EF does not record this
+    /// migration as applied when the body fails.
     /// </summary>
     protected override void Up(MigrationBuilder migrationBuilder)
     {
-        // Catching here keeps a database or data error from aborting the rest of the migration
-        // run. The cost is that a failed step leaves no trace except the log entry.
+        // Catching here logs a database or data error before it is rethrown and aborts the
+        // migration run.
         try
         {
             // The connection is opened inside the scope, so it can enlist in the ambient
@@ -69,12 +69,14 @@ public class FixedEnergyMonitoringProperties : Migration
             // specific catch placed after a general one, and here it separates connection or
             // server errors from other failures in the log.
             _log.Error($"There's an error with the connection to database", ex);
+            throw;
         }
         catch (Exception e)
         {
             // Catches everything not raised as a MySqlException, including errors from
             // ConnectionStringManager or from the TransactionScope itself.
             _log.Error("Something went wrong when migrating database", e);
+            throw;
         }
     }
 
