@@ -37,11 +37,11 @@ namespace GALNOTO.Logic.DAL.Migrations
 	            DECLARE v_Cols CURSOR FOR
 	            SELECT DISTINCT
 		            IF(t.NON_UNIQUE = 1, CASE UPPER(t.INDEX_TYPE)
-		                                WHEN 'BTREE'    THEN 'INDEX' 
-		                                WHEN 'TEXT'     THEN 'INDEX' 
+		                                WHEN 'BTREE'    THEN '' 
+		                                WHEN 'TEXT'     THEN '' 
 		                                WHEN 'FULLTEXT' THEN 'FULLTEXT' 
 		                                WHEN 'SPATIAL'  THEN 'SPATIAL'  
-		                                WHEN 'HASH'     THEN 'INDEX' 
+		                                WHEN 'HASH'     THEN '' 
                     end, 'UNIQUE') AS index_type,
 		            t.KEY_NAME,
 		            t.NON_UNIQUE,
@@ -56,6 +56,7 @@ namespace GALNOTO.Logic.DAL.Migrations
 	            ON s.INDEX_NAME = t.KEY_NAME
                 WHERE `TABLE_NAME` = REPLACE(inTableName, 'VISU_', '') 
 	            and `TABLE_SCHEMA` = 'galnoto_logic' and `REFERENCED_TABLE_NAME` not like 'null';  
+	            DECLARE CONTINUE HANDLER FOR NOT FOUND SET complete = 1;
 
                 SELECT 
 				USER(), 
