@@ -2232,7 +2232,7 @@ namespace GALNOTO.Logic.DAL.Migrations
                     // This is the same pattern as AddedVisuActionTable. Domain deletes cascade to
                     // these lookup rows, while property types are protected by Restrict.
                     b.HasOne("YOUVI.Logic.DAL.Model.Activities.Domain", "Domain")
-                        .WithMany("VisuActionTables")
+                        .WithMany()
                         .HasForeignKey("DomainID")
                         .OnDelete(DeleteBehavior.Cascade)
                         .IsRequired();
