@@ -470,9 +470,9 @@ namespace GALNOTO.Logic.DAL.Migrations
                     b.ToTable("CommunicationElement");
                 });
 
-            // This entry sits under the Profiles namespace while its foreign key names the
-            // Conditions type; both names describe one table, CommunicationElementConditions.
-            modelBuilder.Entity("YOUVI.Logic.DAL.Model.Profiles.CommunicationElementCondition", b =>
+            // This entry and its foreign key both name the Conditions type, which maps to one
+            // table, CommunicationElementConditions.
+            modelBuilder.Entity("YOUVI.Logic.DAL.Model.Conditions.CommunicationElementCondition", b =>
                 {
                     b.Property<int>("CommunicationElementID");
 
