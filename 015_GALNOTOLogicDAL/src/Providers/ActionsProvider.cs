@@ -1,4 +1,5 @@
 using AutoMapper;
+using System.Collections.Immutable;
 using Microsoft.EntityFrameworkCore;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Logic.DAL.Interfaces;
@@ -23,6 +24,7 @@ namespace GALNOTO.Logic.DAL.Providers;
 public class ActionsProvider : IActionsProvider
 {
 	private static readonly LogManagerFactory _logger = LogManager.GetLogger<ActionsProvider>();
+	private static readonly AsyncLocal<ImmutableHashSet<int>> _actionsInProgress = new();
 
 	private readonly IStatesProvider _statesProvider;
 	private readonly IMapper _mapper;
@@ -75,6 +77,8 @@ public class ActionsProvider : IActionsProvider
 
 		foreach (var dalAction in dalActions)
 		{
+			if (actions.Any(a => a.Id == dalAction.Id))
+				continue;
 			// One broken action is logged and skipped, so the others still load. The result can
 			// therefore hold fewer actions than the project has.
 			try
@@ -194,6 +198,7 @@ public class ActionsProvider : IActionsProvider
 
 	private async Task<RoutineAction> InitializeActionFromDB(Action action, ICollection<RoutineAction> loadedActions = null)
 	{
+		_actionsInProgress.Value = (_actionsInProgress.Value ?? ImmutableHashSet<int>.Empty).Add(action.Id);
 		Task<DomainModel.Activity>[] activityTasks = action.Activities.Select(a => InitializeActivityFromDB(a, loadedActions)).ToArray();
 		DomainModel.Activity[] loadedActivities = await Task.WhenAll(activityTasks);
 
@@ -249,15 +254,18 @@ public class ActionsProvider : IActionsProvider
 	private async Task<RoutineAction> GetReferenceAction(int id, ICollection<RoutineAction> loadedActions)
 	{
 		// Without a shared list, as from LoadAction or DeleteAction, every reference is loaded
-		// again from the database. A reference chain that loops back on itself keeps recursing
-		// here, because nothing marks an action as in progress.
+		// again from the database. A reference chain that loops back on itself throws here,
+		// because the actions being built are marked as in progress.
 		var found = loadedActions?.FirstOrDefault(a => a.Id == id);
 		if (found is not null)
 			return found;
 
+		if (_actionsInProgress.Value is not null && _actionsInProgress.Value.Contains(id))
+			throw new InvalidOperationException($"Action with id {id} references itself through its activities");
+
 		var action = await LoadAction(id);
-		// The referenced action is cached in the shared list, so LoadActions may end up holding it
-		// twice: once from here and once from its own turn in the loop.
+		// The referenced action is cached in the shared list, so LoadActions skips it in its own
+		// turn of the loop.
 		loadedActions?.Add(action);
 
 		return action;
