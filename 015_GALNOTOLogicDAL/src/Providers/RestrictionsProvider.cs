@@ -12,6 +12,9 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
     private readonly GALNOTO.Logic.Domain.Interfaces.IDevicePropertyProvider _devicePropertyProvider;
     private readonly AutoMapper.IMapper _mapper;
 
+    // Ids of the restrictions whose references are being resolved along the current call chain.
+    private static readonly System.Threading.AsyncLocal<System.Collections.Generic.HashSet<int>> _restrictionsInProgress = new System.Threading.AsyncLocal<System.Collections.Generic.HashSet<int>>();
+
     public RestrictionsProvider(GALNOTO.Logic.DAL.Interfaces.IStatesProvider statesProvider, GALNOTO.Logic.Domain.Interfaces.IDevicePropertyProvider devicePropertyProvider, AutoMapper.IMapper mapper)
     {
         this._statesProvider = statesProvider;
@@ -175,6 +178,9 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         // Referenced restrictions are taken from knownRestrictions when they are already there.
         // Otherwise they are loaded separately, which opens another context and resolves that
         // restriction's own references in the same way.
+        System.Collections.Generic.HashSet<int> inProgress = _restrictionsInProgress.Value == null ? new System.Collections.Generic.HashSet<int>() : new System.Collections.Generic.HashSet<int>(_restrictionsInProgress.Value);
+        inProgress.Add(restriction.Id);
+        _restrictionsInProgress.Value = inProgress;
         GALNOTO.Logic.Domain.Model.Restriction[] restrictions = await System.Threading.Tasks.Task.WhenAll(restriction.RestrictionReferenceChecks.Select(c => this.GetReferenceRestriction(c.RestrictionReferenceId, knownRestrictions)));
         System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck> restrictionReferenceChecks = restrictions.Select(r => new GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck(r));
         System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.DayCheck> dayChecks = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Day).Select(c => new GALNOTO.Logic.Domain.Model.Checks.DayCheck(c.Longitude, c.Latitude));
@@ -195,6 +201,10 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         if (result != null)
         {
             return result;
+        }
+        if (_restrictionsInProgress.Value != null && _restrictionsInProgress.Value.Contains(id))
+        {
+            throw new System.InvalidOperationException($"Restriction {id} refers back to itself through its reference checks.");
         }
         return await this.LoadRestriction(id);
     }
