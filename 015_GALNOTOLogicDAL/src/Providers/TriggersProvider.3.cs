@@ -54,6 +54,11 @@ namespace GALNOTO.Logic.DAL.Providers
 
             var project = await context.Projects.FirstOrDefaultAsync(x => x.IsCurrent);
 
+            if (project == null)
+            {
+                return new List<KNXTelegramTrigger>();
+            }
+
             return await context.KNXTelegramTriggers
                 .Where(x => x.Trigger.ProjectId == project.Id)
                 .Include(q => q.Trigger)
