@@ -156,10 +156,14 @@ public partial class TriggersProvider : ITriggersProvider
 
         if (sunriseDbTrigger == null)
         {
-            sunriseDbTrigger = await db.AstroTriggers.FirstOrDefaultAsync(a => a.Execution.ExecutionType == ExecutionType.Sunrise);
-            // When no stored trigger at these coordinates loaded, the first sunrise row of any
-            // project is moved to lat/lon rather than a new row created; a null here throws before
-            // anything is saved.
+            sunriseDbTrigger = await db.AstroTriggers.FirstOrDefaultAsync(a => a.Execution.ExecutionType == ExecutionType.Sunrise && a.Project.Id == project.Id);
+        }
+
+        if (sunriseTrigger == null && sunriseDbTrigger != null)
+        {
+            // When no stored trigger at these coordinates loaded, the first sunrise row of the
+            // current project is moved to lat/lon rather than a new row created; with no such row
+            // nothing is changed.
             sunriseDbTrigger.Latitude = lat;
             sunriseDbTrigger.Longitude = lon;
 
@@ -189,9 +193,13 @@ public partial class TriggersProvider : ITriggersProvider
 
         if (sunsetDbTrigger == null)
         {
-            sunsetDbTrigger = await db.AstroTriggers.FirstOrDefaultAsync(a => a.Execution.ExecutionType == ExecutionType.Sunset);
-            // Same fallback as for sunrise: the first sunset row in the table is moved to these
-            // coordinates; a null here throws.
+            sunsetDbTrigger = await db.AstroTriggers.FirstOrDefaultAsync(a => a.Execution.ExecutionType == ExecutionType.Sunset && a.Project.Id == project.Id);
+        }
+
+        if (sunsetTrigger == null && sunsetDbTrigger != null)
+        {
+            // Same fallback as for sunrise: the first sunset row of the current project is moved
+            // to these coordinates; with no such row nothing is changed.
             sunsetDbTrigger.Latitude = lat;
             sunsetDbTrigger.Longitude = lon;
 
