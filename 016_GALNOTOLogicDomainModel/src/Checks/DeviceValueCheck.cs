@@ -49,9 +49,11 @@ public class DeviceValueCheck : Check
             // Converts the device's value to the runtime type of the expected value, so the helper
             // can compare the two as the same type.
             object? conValue =
-                TypeConverter.ConvertToType(
-                    propValue!, 
-                    PropertyValue.GetType());
+                PropertyValue is null
+                    ? propValue
+                    : TypeConverter.ConvertToType(
+                        propValue!, 
+                        PropertyValue.GetType());
         
             return
                 DeviceValueHelper
@@ -76,7 +78,7 @@ public class DeviceValueCheck : Check
             {
                 // Each element is converted separately to the expected value's type before it is
                 // compared.
-                object? convertedPropValue = TypeConverter.ConvertToType(value, PropertyValue.GetType());
+                object? convertedPropValue = PropertyValue is null ? value : TypeConverter.ConvertToType(value, PropertyValue.GetType());
                 
                 if (!DeviceValueHelper.CompareValues(
                         ComparisonOperator, 

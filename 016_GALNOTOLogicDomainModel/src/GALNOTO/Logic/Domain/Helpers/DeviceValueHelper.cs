@@ -13,9 +13,9 @@ namespace GALNOTO.Logic.Domain.Helpers
                 case EComparisonOperator.EQUAL:
                     // A string comparison is ordinal and case-sensitive, so 1 and 1.0, or True and
                     // true, count as different.
-                    return currentPropertyValueConverted.ToString().Equals(propertyValue.ToString());
+                    return Equals(currentPropertyValueConverted?.ToString(), propertyValue?.ToString());
                 case EComparisonOperator.NOT_EQUAL:
-                    return currentPropertyValueConverted.ToString().Equals(propertyValue.ToString())==false;
+                    return Equals(currentPropertyValueConverted?.ToString(), propertyValue?.ToString())==false;
                 case EComparisonOperator.LESS:
                     return Convert.ToDouble(currentPropertyValue) < Convert.ToDouble(propertyValue);
                 case EComparisonOperator.GREATER:
