@@ -30,8 +30,12 @@ namespace GALNOTO.Logic.Domain.Helpers
                     while ((line = sr.ReadLine()) != null)
                     {
                         // Each line must be "key value" with an optional trailing semicolon. A
-                        // blank line or a key with no value throws IndexOutOfRangeException.
+                        // blank line or a key with no value is skipped.
                         var items = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                        if (items.Length < 2)
+                        {
+                            continue;
+                        }
                         var key = items[0];
                         var data = items[1].Replace(";", string.Empty);
                         if (key == "LogicUIServicePort")
