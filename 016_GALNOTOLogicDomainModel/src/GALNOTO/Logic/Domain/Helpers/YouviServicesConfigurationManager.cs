@@ -31,8 +31,10 @@ namespace GALNOTO.Logic.Domain.Helpers
                     {
                         // Splitting on spaces drops empty entries, so several spaces between the
                         // key and the value are allowed. A blank line or a line with a key only
-                        // throws before the switch runs.
+                        // is skipped.
                         var items = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                        if (items.Length < 2)
+                            continue;
                         var key = items[0];
                         // Every semicolon is removed, not just a trailing one, so "8080;" becomes
                         // 8080.
