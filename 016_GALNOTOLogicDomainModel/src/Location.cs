@@ -30,9 +30,9 @@ namespace GALNOTO.Logic.Domain.Model {
         }
 
         public override int GetHashCode() {
-            return CityName.GetHashCode()
-                   + 32 * Longitude.GetHashCode()
-                   + 32 * Latitude.GetHashCode();
+            // Equals compares coordinates within ERROR and ignores CityName, so no value derived
+            // from them can keep equal locations together; a constant hash stays consistent.
+            return 0;
         }
         #endregion
     }
