@@ -1,5 +1,6 @@
 using System;
 using TaldaLor.Common.Utils.CommonLogging;
+using System.Threading;
 using System.Threading.Tasks;
 using GALNOTO.Logic.Domain.Interfaces;
 
@@ -14,6 +15,10 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
         #region State
 
         private bool _isActive;
+
+        private CancellationTokenSource _cts;
+
+        private readonly object _syncRoot = new object();
 
         #endregion
 
@@ -36,21 +41,29 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
         public override void Activate()
         {
             // Guards against starting a second timer loop on repeated Activate.
-            if (!this._isActive)
+            lock (this._syncRoot)
             {
-                log.Info($"Activate AstroTrigger for {this.Name}");
+                if (!this._isActive)
+                {
+                    log.Info($"Activate AstroTrigger for {this.Name}");
 
-                this._isActive = true;
+                    this._isActive = true;
+                    CancellationTokenSource cts = new CancellationTokenSource();
+                    this._cts = cts;
 
-                Task.Run(this.SetTimer);
+                    Task.Run(() => this.SetTimer(cts));
+                }
             }
         }
 
         public override void Deactivate()
         {
-            // A running Task.Delay is not cancelled; the loop exits only after its current wait
-            // ends.
-            this._isActive = false;
+            // A running Task.Delay is cancelled, so the loop exits at once.
+            lock (this._syncRoot)
+            {
+                this._isActive = false;
+                this._cts?.Cancel();
+            }
         }
 
         #endregion
@@ -59,26 +72,50 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
 
         protected abstract TimeSpan GetTimerDelay();
 
-        protected async Task SetTimer()
+        protected async Task SetTimer(CancellationTokenSource cts)
         {
-            // The first delay is computed once before the loop; each later one after the fire.
-            TimeSpan currentDelay = this.GetTimerDelay();
+            // Each loop keeps the source it was started with, so a later Activate cannot hand
+            // its token to a loop that was already cancelled.
+            CancellationToken token = cts.Token;
 
-            while (this._isActive)
+            try
             {
-                await Task.Delay(currentDelay);
+                // The first delay is computed once before the loop; each later one after the fire.
+                TimeSpan currentDelay = this.GetTimerDelay();
 
-                // Check if timer is still active
-                if (this._isActive)
+                while (!token.IsCancellationRequested)
                 {
-                    log.Info($"Trigger {this.Type} with delay to set timer of minutes: {currentDelay.TotalMinutes}");
+                    await Task.Delay(currentDelay, token);
 
-                    // Emit Event
-                    this.Fire();
+                    // Check if timer is still active
+                    if (!token.IsCancellationRequested)
+                    {
+                        log.Info($"Trigger {this.Type} with delay to set timer of minutes: {currentDelay.TotalMinutes}");
+
+                        // Emit Event
+                        this.Fire();
+                    }
+
+                    // Calculate new delay
+                    currentDelay = this.GetTimerDelay();
                 }
-
-                // Calculate new delay
-                currentDelay = this.GetTimerDelay();
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (Exception ex)
+            {
+                log.Error($"AstroTrigger timer for {this.Name} stopped", ex);
+            }
+            finally
+            {
+                lock (this._syncRoot)
+                {
+                    if (this._cts == cts)
+                    {
+                        this._isActive = false;
+                    }
+                }
             }
 
         }
