@@ -81,9 +81,8 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
         }
         public override int GetHashCode()
         {
-            // The hash recomputes the sunrise and includes Name, so it changes once the time has
-            // passed and can differ for triggers that are equal.
-            return Name.GetHashCode() + 3 * this.CalculateNextSunrise().GetHashCode();
+            // The hash uses only the location, matching Equals.
+            return HashCode.Combine(latitude, longitude);
         }
     }
 }
