@@ -82,9 +82,8 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
         }
         public override int GetHashCode()
         {
-            // The hash depends on the current next sunset and on Name, so it changes over time and
-            // can differ for triggers that are equal.
-            return Name.GetHashCode() + 3 * this.CalculateNextSunset().GetHashCode();
+            // The hash depends only on the location, matching Equals.
+            return HashCode.Combine(latitude, longitude);
         }
     }
 }
