@@ -14,6 +14,10 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
 
         private bool _isActive;
 
+        private bool _isRunning;
+
+        private readonly object _sync = new object();
+
         #endregion
 
         #region Consts
@@ -38,12 +42,19 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
         {
             // The flag keeps a second Activate from starting a second worker loop while the first
             // still runs.
-            if (!this._isActive)
+            lock (this._sync)
             {
-                this._isActive = true;
+                if (!this._isActive)
+                {
+                    this._isActive = true;
 
-                // Start own task
-                Task.Run(this.RunTriggerWorker);
+                    // Start own task
+                    if (!this._isRunning)
+                    {
+                        this._isRunning = true;
+                        Task.Run(this.RunTriggerWorker);
+                    }
+                }
             }
         }
 
@@ -51,7 +62,10 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
         {
             // Only clears the flag; a pending Task.Delay is not cancelled, so the loop ends after
             // its current wait.
-            this._isActive = false;
+            lock (this._sync)
+            {
+                this._isActive = false;
+            }
         }
 
         #endregion
@@ -64,8 +78,17 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
         {
             // After firing, the loop re-checks GetInitialDelay, so the next fire follows the same
             // polling rule.
-            while (this._isActive)
+            while (true)
             {
+                lock (this._sync)
+                {
+                    if (!this._isActive)
+                    {
+                        this._isRunning = false;
+                        return;
+                    }
+                }
+
                 // Calculate delay to start time
                 TimeSpan initialDelay = this.GetInitialDelay();
 
