@@ -7,7 +7,7 @@ namespace GALNOTO.Logic.Service.Model.Actions
     {
         public CreateActionValidator()
         {
-            RuleFor(x => x.Name).NotEmpty().MaximumLength(47);
+            RuleFor(x => x.Name).NotEmpty().MaximumLength(255);
             // Fails on both a null and an empty list, so every action has at least one step.
             RuleFor(x => x.Activities).NotEmpty();
             // Each step is checked by the validator registered for its runtime type; a step whose
