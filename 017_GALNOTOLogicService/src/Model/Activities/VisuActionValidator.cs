@@ -8,7 +8,7 @@ namespace GALNOTO.Logic.Service.Model.Activities
         {
             // Only checks for null, so empty strings still pass here.
             RuleFor(x => x.ActionCommand).NotNull();
-            RuleFor(x => x.ActionCommand.Action).NotNull();
+            RuleFor(x => x.ActionCommand.Action).NotNull().When(x => x.ActionCommand != null);
             RuleFor(x => x.ClientId).NotNull();
         }
     }
