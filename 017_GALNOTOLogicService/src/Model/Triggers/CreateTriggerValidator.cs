@@ -29,9 +29,9 @@ namespace GALNOTO.Logic.Service.Model.Triggers
                 v.Add(new MonthlyTriggerValidator());
             });
 
-            // A null TriggerInfo makes this member chain fail on access; names must be 1 to 50
-            // characters.
-            RuleFor(r => r.TriggerInfo.Name).NotEmpty().MaximumLength(50);
+            // The member chain is skipped for a null TriggerInfo, which NotNull above reports;
+            // names must be 1 to 50 characters.
+            RuleFor(r => r.TriggerInfo.Name).NotEmpty().MaximumLength(50).When(r => r.TriggerInfo != null);
             
         }
     }
