@@ -29,7 +29,7 @@ namespace GALNOTO.Logic.Service.Model.Triggers
                 v.Add(new YearlyTriggerValidator());
             });
             // Same 1 to 50 character name rule as creation.
-            RuleFor(r => r.TriggerInfo.Name).NotEmpty().MaximumLength(50);
+            RuleFor(r => r.TriggerInfo.Name).NotEmpty().MaximumLength(50).When(r => r.TriggerInfo != null);
         }
     }
 }
