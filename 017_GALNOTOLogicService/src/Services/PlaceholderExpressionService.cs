@@ -60,9 +60,9 @@ namespace GALNOTO.Logic.Service.Services
                     stringBody = stringBody.Replace(entireMatch, "{{" + expression + "}}");
                 }
 
-                // The same pattern is used again, so only a placeholder that still has the
-                // smartHome(...) shape is matched in this pass.
-                var expressionMatches = Regex.Matches(stringBody, smartHomePattern);
+                // This pass matches the {{expr}} form that the first pass writes.
+                string expressionPattern = @"\{\{(.+?)\}\}";
+                var expressionMatches = Regex.Matches(stringBody, expressionPattern);
                 foreach (Match expressionMatch in expressionMatches)
                 {
                     string wholeMatch = expressionMatch.Value;
