@@ -214,16 +214,16 @@ internal class TriggersService : ITriggersService
         if (Ag5NotAllowedTriggerTypes.Contains(request.TriggerInfo.Type))
             throw new ReadOnlyEntityException("Read only trigger type!", request.TriggerInfo.Type);
 
-        // The old cached instance is removed before the new one is added. Otherwise GetOrAdd would
-        // keep the old instance with the old settings.
-        var existingTrigger = await _triggersProvider.LoadTrigger(request.Id);
-        if (existingTrigger is CacheTrigger existingCache)
-            RemoveTriggerFromCache(existingCache.Id);
-
         // A new instance is built from the request, and the id is then copied over so the provider
         // updates the existing record.
         var trigger = await CreateTriggerInstance(request.TriggerInfo);
         trigger.Id = request.Id;
+
+        // The old cached instance is removed only once the new one is built, so a failed build
+        // keeps it cached, and before the new one is added, so GetOrAdd does not keep the old one.
+        var existingTrigger = await _triggersProvider.LoadTrigger(request.Id);
+        if (existingTrigger is CacheTrigger existingCache)
+            RemoveTriggerFromCache(existingCache.Id);
 
         await _triggersProvider.UpdateTrigger(trigger);
 
@@ -475,7 +475,15 @@ internal class TriggersService : ITriggersService
         try
         {
             Logger.Info("Current project changed. Reloading triggers.", project);
-            await LoadCacheTriggers();
+            await _semaphoreSlim.WaitAsync();
+            try
+            {
+                await LoadCacheTriggers();
+            }
+            finally
+            {
+                _semaphoreSlim.Release();
+            }
         }
         catch (Exception e)
         {
