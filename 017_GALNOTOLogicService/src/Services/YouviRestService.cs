@@ -157,7 +157,7 @@ internal class YouviRestService : IYouviRestService, IActivityExecutor<DeviceAct
         {
             // The task is not awaited, so the handler returns before the reload finishes.
             // CurrentProjectChanged fires later, once the new project has been stored.
-            LoadProject(true).ConfigureAwait(false);
+            LoadProject(true).ContinueWith(t => Log.Error("Failed reloading current project", t.Exception), TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 
