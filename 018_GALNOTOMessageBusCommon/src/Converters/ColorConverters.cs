@@ -176,7 +176,7 @@ public static class ColorConverters
         m = brightness - c;
         tmp = new double[3];
 
-        // A hue outside [0, 360) matches no branch, so the channels stay at 0 and only m is added,
+        // A hue outside [0, 360] matches no branch, so the channels stay at 0 and only m is added,
         // which gives a grey.
         if (hue >= 0 && hue < 60)
         {
@@ -209,7 +209,7 @@ public static class ColorConverters
             tmp[1] = 0;
             tmp[2] = c;
         }
-        else if (hue >= 300 && hue < 360)
+        else if (hue >= 300 && hue <= 360)
         {
             tmp[0] = c;
             tmp[1] = 0;
@@ -307,7 +307,7 @@ public static class ColorConverters
             tmp[1] = 0;
             tmp[2] = c;
         }
-        else if (hue >= 300 && hue < 360)
+        else if (hue >= 300 && hue <= 360)
         {
             tmp[0] = c;
             tmp[1] = 0;
