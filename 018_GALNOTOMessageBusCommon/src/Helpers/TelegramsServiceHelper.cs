@@ -289,10 +289,9 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 return JsonConvert.DeserializeObject(value, innerType, settings);
             }
 
-            // Whether the text has a dot picks the culture: "21.5" parses with en-US, where the
-            // dot is the decimal separator. If TryParse fails, valueAsDouble stays 0, so bad input
-            // sends zero and throws nothing.
-            double.TryParse(value, NumberStyles.Number, (value.Contains('.') ? CultureInfo.CreateSpecificCulture("en-US") : CultureInfo.InvariantCulture), out var valueAsDouble);
+            // A comma is read as the decimal separator, like a dot, and the text is parsed with
+            // the invariant culture. Text that is not a number throws FormatException.
+            var valueAsDouble = double.Parse(value.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
 
             // Convert.ToInt32 rounds half to even, so "2.5" gives 2 and "3.5" gives 4. A value
             // outside the Int32 range throws OverflowException.
