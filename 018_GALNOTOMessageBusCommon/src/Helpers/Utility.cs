@@ -161,18 +161,20 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 process.Start();
 
                 // StandardError is redirected, so this check always passes and an error entry is
-                // logged even when the output is empty. ReadToEnd blocks until the process closes
-                // its error stream, so in practice the wait below only starts after that.
-                if (process.StandardError != null)
-                {
-                    log.Error($"Error executing process: {filePath} ERROR: {process.StandardError.ReadToEnd()}");
-                }
+                // logged even when the output is empty. The error stream is read in the background,
+                // so the timed wait below applies while it is being read.
+                var errorTask = process.StandardError.ReadToEndAsync();
 
                 // On timeout the process is left running; disposing the Process object does not
                 // end it.
                 if (!process.WaitForExit(miliseconds))
                 {
                     throw new Exception("Operation failed");
+                }
+
+                if (process.StandardError != null)
+                {
+                    log.Error($"Error executing process: {filePath} ERROR: {errorTask.Result}");
                 }
             }
         }
@@ -213,15 +215,17 @@ namespace GALNOTO.MessageBus.Common.Helpers
                         }
                     }
 
-                    if (process.StandardError != null)
-                    {
-                        string error = process.StandardError.ReadToEnd();
-                        log.Error($"Error executing process: {filePath} ERROR: {error}");
-                    }
+                    var errorTask = process.StandardError.ReadToEndAsync();
 
                     if (!process.WaitForExit(timeout))
                     {
                         throw new Exception("Does not work");
+                    }
+
+                    if (process.StandardError != null)
+                    {
+                        string error = errorTask.Result;
+                        log.Error($"Error executing process: {filePath} ERROR: {error}");
                     }
 
                     // The exit code is checked only after a completed wait. Any nonzero code is
@@ -258,14 +262,16 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 process.StartInfo = startInfo;
                 process.Start();
 
-                if (process.StandardError != null)
-                {
-                    log.Error($"Error executing process: {filePath} ERROR: {process.StandardError.ReadToEnd()}");
-                }
+                var errorTask = process.StandardError.ReadToEndAsync();
 
                 if (!process.WaitForExit(miliseconds))
                 {
                     throw new Exception("Operation failed");
+                }
+
+                if (process.StandardError != null)
+                {
+                    log.Error($"Error executing process: {filePath} ERROR: {errorTask.Result}");
                 }
                 // ExitCode is read inside the using block, after the wait succeeded, because the
                 // Process object is no longer usable once disposed.
