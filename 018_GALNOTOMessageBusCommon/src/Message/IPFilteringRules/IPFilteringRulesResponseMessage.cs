@@ -28,7 +28,7 @@ namespace GALNOTO.MessageBus.Common.Message.IPFilteringRules
             this.InboundRule = inboundRule;
             this.InboundRule.Description = "Inbound";
             this.OutboundRule = outboundRule;
-            this.OutboundRule.Description = "Inbound";
+            this.OutboundRule.Description = "Outbound";
         }
         /// <summary>
         /// Reads the constant, so Topic and MessageTopic cannot drift apart.
