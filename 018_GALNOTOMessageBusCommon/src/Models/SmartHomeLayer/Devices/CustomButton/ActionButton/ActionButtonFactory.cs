@@ -69,7 +69,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.A
                         StateDescriptor = stateDescriptor,
                         Datapoints = datapoints,
                         Type = actionButtonType,
-                        Value = Convert.ToDouble(datapoints.Where(dp => dp.DatapointRole == EDatapointRole.SliderFeedback).FirstOrDefault().DatapointType),
+                        Value = groupAddressValue ?? default,
                         StateIconId = stateIconId,
                         State2Descriptor = state2Description,
                         State2IconId = state2IconId,
@@ -86,7 +86,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.A
                     if(actionDynamicValueButton.Datapoints.Count > 2)
                     {
                         actionDynamicValueButton.FeedbackAddressDatapointId = datapoints.Where(dp => dp.DatapointRole == EDatapointRole.FeedbackAddress).FirstOrDefault().DatapointType.ID;
-                        actionDynamicValueButton.FeedbackValue = Convert.ToDouble(datapoints.Where(dp => dp.DatapointRole == EDatapointRole.FeedbackAddress).FirstOrDefault().DatapointType);
+                        actionDynamicValueButton.FeedbackValue = (double)((dynamic)datapoints.Where(dp => dp.DatapointRole == EDatapointRole.FeedbackAddress).FirstOrDefault().DatapointType).GetValue();
                         actionDynamicValueButton.FeedbackValueUnit = DatapointTypeHelper.GetNumericSensorDPTUnit(datapoints.Where(dp => dp.DatapointRole == EDatapointRole.FeedbackAddress).FirstOrDefault().DatapointType.ID);
                     }
                     
