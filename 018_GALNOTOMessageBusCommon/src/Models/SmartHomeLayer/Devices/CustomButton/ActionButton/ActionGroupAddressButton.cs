@@ -17,7 +17,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.A
         public ActionGroupAddressButton(ITelegramsSender telegramsSender)
         {
             Value = new ActionButtonValue();
-            Type = EActionButtonType.ActionGroupAddressButton;
+            Type = EActionButtonType.GroupAddress;
             this.telegramsSender = telegramsSender;
         }
 
