@@ -89,8 +89,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
             if (IsTunableWhite)
             {
                 // The percentage flag is true only when the write datapoint's type id is exactly
-                // "DPST-240-900". Any other type id leaves it false.
-                IsInPercentage = (lightDimming.ColourTemperatureWriteDatapoint.DatapointType.ID == "DPST-240-900");
+                // "5.001" or "DPST-240-900". Any other type id leaves it false.
+                IsInPercentage = (lightDimming.ColourTemperatureWriteDatapoint.DatapointType.ID == "5.001"
+                    || lightDimming.ColourTemperatureWriteDatapoint.DatapointType.ID == "DPST-240-900");
             }
         }
     }
