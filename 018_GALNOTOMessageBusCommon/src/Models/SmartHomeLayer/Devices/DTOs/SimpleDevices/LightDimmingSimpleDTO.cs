@@ -17,9 +17,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs.SimpleDev
             Value = lightDimming.Value;
             if (IsTunableWhite)
             {
-                // Only datapoint type "14.055" sets percentage mode; every other type leaves
+                // Only datapoint type "5.001" sets percentage mode; every other type leaves
                 // IsInPercentage false.
-                IsInPercentage = lightDimming.ColourTemperatureWriteDatapoint.DatapointType.ID == "14.055";
+                IsInPercentage = lightDimming.ColourTemperatureWriteDatapoint.DatapointType.ID == "5.001";
             }
             
         }
