@@ -193,7 +193,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.Door
                         ClientsSetup.ForEach(setup =>
                         {
                             if (setup.SipStatus == ESipStatus.ERROR)
-                                ClientsSetup.Where(s => s.ClientDevice.Id == sipAccountClientSetup.ClientDevice.Id).FirstOrDefault().SipStatus
+                                setup.SipStatus
                                 = ESipStatus.STANDBY;
                         });
                     OnValueChanged(nameof(ClientsSetup));
