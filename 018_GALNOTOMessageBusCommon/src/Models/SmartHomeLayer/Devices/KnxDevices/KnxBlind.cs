@@ -249,6 +249,12 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                         return false;
                     }
 
+                    if (PositionWriteDatapoint == null)
+                    {
+                        log.Warn("Blind has no position write datapoint");
+                        return false;
+                    }
+
                     // The parameter is passed on as given; no range check is made here.
                     telegramsSender.SendCommand(PositionWriteDatapoint.GroupAddress, command.Parameter, PositionWriteDatapoint.DatapointType.ID, KnxCommandType.GROUP_VALUE_WRITE);
                     break;
