@@ -145,10 +145,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             var feedbackDatapoints = datapoints.Where(dp => ISEFeedbackIdentifiers.Contains(dp.DatapointType.Id) && dp.TransmitFlag == true && dp.WriteFlag == false && dp.GroupAddresses.Count > 0);
 
 
-            // Recognition needs exactly three writable DPST-1-1 datapoints and at least three
+            // Recognition needs at least three writable DPST-1-1 datapoints and at least three
             // transmit-only DPST-1-3 datapoints, each with a group address; a fourth switch
-            // datapoint makes this return false.
-            if (writeDatapoints.Count() == 3 && feedbackDatapoints.Count() >= 3)
+            // datapoint is accepted.
+            if (writeDatapoints.Count() >= 3 && feedbackDatapoints.Count() >= 3)
                 return true;
 
             return false;
