@@ -337,6 +337,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                     switch (LightDimmingType)
                     {
                         case ELightDimmingType.SwitchDimming:
+                            if (DimmingWriteDatapoint == null)
+                            {
+                                log.Warn("No dimming write address configured");
+                                return false;
+                            }
                             // The bus value is sent as "step|parameter". With the raw parameter
                             // "50", the step is 3, so the string is "3|50".
                             var knxString = $"{dimmingStep}|{dimmingString}";
