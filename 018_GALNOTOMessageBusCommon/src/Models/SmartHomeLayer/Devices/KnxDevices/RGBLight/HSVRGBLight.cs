@@ -335,7 +335,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
         private void UpdateRGBValues()
         {
             int hue = (int)((DPTAngle)HueFeedbackDatapoint.DatapointType).GetValue();
-            int saturation = ((DPTScaling)SaturationFeedbackDatapoint.DatapointType).GetValue() != 0 ? 9 : 0;
+            int saturation = (int)((DPTScaling)SaturationFeedbackDatapoint.DatapointType).GetValue();
 
             // When the light is off, brightness is always taken from feedback, so a 0 sent after
             // shutoff is stored. When it is on, a nonzero stored brightness is kept and feedback
@@ -388,7 +388,6 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
             hashCode = hashCode * -1521134295 + EqualityComparer<DeviceDatapoint>.Default.GetHashCode(SaturationFeedbackDatapoint);
             hashCode = hashCode * -1521134295 + EqualityComparer<DeviceDatapoint>.Default.GetHashCode(BrightnessWriteDatapoint);
             hashCode = hashCode * -1521134295 + EqualityComparer<DeviceDatapoint>.Default.GetHashCode(BrightnessFeedbackDatapoint);
-            hashCode = hashCode * -1521134295 + EqualityComparer<RGBLightValue>.Default.GetHashCode(Value);
             return hashCode;
         }
 
