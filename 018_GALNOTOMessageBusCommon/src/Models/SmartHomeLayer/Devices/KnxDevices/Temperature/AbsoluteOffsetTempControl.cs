@@ -367,10 +367,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Tem
 
         private async Task<double?> SetOffset(double offsetValue, ITelegramsSender telegramsSender)
         {
-            // The offset is formatted with the current culture, unlike the invariant formatting
-            // used in Execute.
+            // The offset is formatted with the invariant culture, like the formatting used in
+            // Execute.
             var telegram = await TaskExtension.Run<BelriniaTelegram>(
-                () => telegramsSender.SendCommand(SetpointOffsetWrite.GroupAddress, offsetValue.ToString(), "9.002", KnxCommandType.Write),
+                () => telegramsSender.SendCommand(SetpointOffsetWrite.GroupAddress, offsetValue.ToString(CultureInfo.InvariantCulture), "9.002", KnxCommandType.Write),
                 handler => SetpointFeedbackReceived += handler,
                 handler => SetpointFeedbackReceived -= handler
                 );
