@@ -131,11 +131,10 @@ public class TemperatureControlFactory {
             // Unlike the other branches, the actual temperature is optional here and may be null.
             var tActual = datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.VALUE_TEMP_ACTUAL);
 
-            // The multi-setpoint checks do not require these two roles. First throws
-            // InvalidOperationException if either is absent, even after the branch has matched.
+            // The multi-setpoint checks do not require these two roles, so either may be null.
             var offsetDownOrAuto =
-                datapoints.First(dp => dp.DatapointRole == EDatapointRole.BIT_OFFSET_DOWN_OR_AUTO);
-            var offsetCooling = datapoints.First(dp => dp.DatapointRole == EDatapointRole.BIT_OFFSET_COOLING);
+                datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BIT_OFFSET_DOWN_OR_AUTO);
+            var offsetCooling = datapoints.FirstOrDefault(dp => dp.DatapointRole == EDatapointRole.BIT_OFFSET_COOLING);
 
 
             // VALUE_MODE is read with First, so it is mandatory for this control and a device
