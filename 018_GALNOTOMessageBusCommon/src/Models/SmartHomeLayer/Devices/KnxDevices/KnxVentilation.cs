@@ -697,72 +697,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
 
         public override int GetHashCode()
         {
-            // The hash starts at 17 and each present group address is folded in by multiplying by
-            // 23 and adding. Starting from 17, two addresses with hashes a and b give (17*23 +
-            // a)*23 + b. Absent optional roles are skipped, so they change the result by nothing.
+            // The hash starts at 17 and the two preset group addresses are folded in by
+            // multiplying by 23 and adding. Starting from 17, two addresses with hashes a and b
+            // give (17*23 + a)*23 + b. As in Equals, the optional datapoints do not take part.
             int hash = 17;
 
             hash = hash * 23 + VentilationPresetFeedbackDatapoint.GroupAddress.GetHashCode();
 
             hash = hash * 23 + VentilationPresetWriteDatapoint.GroupAddress.GetHashCode();
-
-            // The optional datapoints also feed the hash, while Equals compares only the preset
-            // datapoints. Two instances that are equal can therefore produce different hashes if
-            // their optional datapoints differ.
-            if (AutoModeWriteDatapoint != null)
-            {
-                hash = hash * 23 + AutoModeWriteDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (AutoModeFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + AutoModeFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (BoostWriteDatapoint != null)
-            {
-                hash = hash * 23 + BoostWriteDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (BoostFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + BoostFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (FilterDirtyStatusFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + FilterDirtyStatusFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (RoomHumidityFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + RoomHumidityFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (TemperatureWriteDatapoint != null)
-            {
-                hash = hash * 23 + TemperatureWriteDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (TemperatureFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + TemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (RoomTemperatureFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + RoomTemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (VentilationStatusFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + VentilationStatusFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (Co2SensorFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + Co2SensorFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
 
             return hash;
         }

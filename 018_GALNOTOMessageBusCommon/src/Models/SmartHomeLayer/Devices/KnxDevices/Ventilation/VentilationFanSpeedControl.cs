@@ -263,31 +263,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
         }
 
         /// <summary>
-        /// Combines group addresses with the 7/23 multiply-add pattern, e.g. two addresses with
-        /// hashes a and b give (7*23 + a)*23 + b. Absent optional datapoints are skipped, not mixed
-        /// in as zero. Because the optional addresses are included but Equals ignores them, two
-        /// equal instances with different temperature addresses can hash differently.
+        /// Combines the two fan speed group addresses with the 7/23 multiply-add pattern, e.g. two
+        /// addresses with hashes a and b give (7*23 + a)*23 + b. As in Equals, the optional
+        /// temperature addresses do not take part.
         /// </summary>
         public override int GetHashCode()
         {
             var hash = 7;
             hash = hash * 23 + FanSpeedWriteDatapoint.GroupAddress.GetHashCode();
             hash = hash * 23 + FanSpeedFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (TemperatureWriteDatapoint != null)
-            {
-                hash = hash * 23 + TemperatureWriteDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (TemperatureFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + TemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
-
-            if (RoomTemperatureFeedbackDatapoint != null)
-            {
-                hash = hash * 23 + RoomTemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-            }
 
             return hash;
         }

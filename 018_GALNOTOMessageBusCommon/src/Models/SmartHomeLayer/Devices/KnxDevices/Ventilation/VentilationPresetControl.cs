@@ -345,49 +345,15 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.Ven
 
         public override int GetHashCode()
         {
-            // The hash starts from the seed 99 * 257 = 25443. Each present datapoint then folds in
-            // as hash * 31 + addressHash. For example, with one address hash of 5, the result is
+            // The hash starts from the seed 99 * 257 = 25443. Each of the two preset datapoints
+            // then folds in as hash * 31 + addressHash; as in Equals, the optional datapoints do
+            // not take part. For example, with one address hash of 5, the result is
             // 25443 * 31 + 5 = 788738. The arithmetic wraps on overflow unless the code runs in a
             // checked context.
             var hashValue = 99 * 257;
 
             hashValue = hashValue * 31 + VentilationPresetWriteDatapoint.GroupAddress.GetHashCode();
             hashValue = hashValue * 31 + VentilationPresetFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            // Optional datapoints only add to the hash when they are present. Because of this, the
-            // order of these steps decides the result.
-            if (AutoModeWriteDatapoint != null)
-                hashValue = hashValue * 31 + AutoModeWriteDatapoint.GroupAddress.GetHashCode();
-
-            if (AutoModeFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + AutoModeFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (BoostWriteDatapoint != null)
-                hashValue = hashValue * 31 + BoostWriteDatapoint.GroupAddress.GetHashCode();
-
-            if (BoostFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + BoostFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (FilterDirtyStatusFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + FilterDirtyStatusFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (RoomHumidityFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + RoomHumidityFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (TemperatureWriteDatapoint != null)
-                hashValue = hashValue * 31 + TemperatureWriteDatapoint.GroupAddress.GetHashCode();
-
-            if (TemperatureFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + TemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (RoomTemperatureFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + RoomTemperatureFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (VentilationStatusFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + VentilationStatusFeedbackDatapoint.GroupAddress.GetHashCode();
-
-            if (Co2SensorFeedbackDatapoint != null)
-                hashValue = hashValue * 31 + Co2SensorFeedbackDatapoint.GroupAddress.GetHashCode();
 
             return hashValue;
         }
