@@ -329,13 +329,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 if (telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(SetpointTemperatureWriteDatapoint.GroupAddress)))
                 {
                     SetpointTemperatureWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                    var value = ((DPTScaling)SetpointTemperatureWriteDatapoint.DatapointType).GetValue();
+                    var value = ((DPTValueTemp)SetpointTemperatureWriteDatapoint.DatapointType).GetValue();
                     Execute(new SmartHomeCommandModel()
                     {
                         DeviceId = Id,
                         CommandType = ECommandType.VALUE,
                         Action = EAction.Temperature,
-                        Parameter = value.ToString()
+                        Parameter = value.ToString(CultureInfo.InvariantCulture)
                     });
                     return;
                 }
@@ -345,7 +345,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 if (telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(HeatingCoolingWriteDatapoint.GroupAddress)))
                 {
                     HeatingCoolingWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                    var value = ((DPTScaling)HeatingCoolingWriteDatapoint.DatapointType).GetValue();
+                    var value = ((DPTHeatCool)HeatingCoolingWriteDatapoint.DatapointType).GetValue();
                     Execute(new SmartHomeCommandModel()
                     {
                         DeviceId = Id,
@@ -455,14 +455,14 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 Value.IsHeating = aircondValue.IsHeating;
                 OnValueChanged(nameof(Value.IsHeating));
                 if (HeatingCoolingFeedbackDatapoint != null)
-                    telegramsSender.SendCommand(HeatingCoolingFeedbackDatapoint.GroupAddress, Value.IsHeating.ToString(), HeatingCoolingFeedbackDatapoint.DatapointType.ID, KnxCommandType.Response);
+                    telegramsSender.SendCommand(HeatingCoolingFeedbackDatapoint.GroupAddress, Value.IsHeating?.ConvertBooleanToStringBoolean(), HeatingCoolingFeedbackDatapoint.DatapointType.ID, KnxCommandType.Response);
             }
             if (Value.IsCooling != aircondValue.IsCooling)
             {
                 Value.IsCooling = aircondValue.IsCooling;
                 OnValueChanged(nameof(Value.IsCooling));
                 if (HeatingCoolingFeedbackDatapoint != null)
-                    telegramsSender.SendCommand(HeatingCoolingFeedbackDatapoint.GroupAddress, Value.IsCooling.ToString(), HeatingCoolingFeedbackDatapoint.DatapointType.ID, KnxCommandType.Response);
+                    telegramsSender.SendCommand(HeatingCoolingFeedbackDatapoint.GroupAddress, (!Value.IsCooling)?.ConvertBooleanToStringBoolean(), HeatingCoolingFeedbackDatapoint.DatapointType.ID, KnxCommandType.Response);
             }
         }
         #endregion switch
