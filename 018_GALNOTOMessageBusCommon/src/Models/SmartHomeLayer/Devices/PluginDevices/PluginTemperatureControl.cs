@@ -114,14 +114,14 @@ public class PluginTemperatureControl : PluginDevice, ITemperatureControl, IKNXT
                 // this telegram's value.
                 SetPointWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // Falls back to 0 if the datapoint type is not a temperature type. Parameter uses
-                // the current culture, so the decimal separator follows the host culture.
+                // the invariant culture, so the decimal separator is always a dot.
                 double temp = SetPointWriteDatapoint.DatapointType is DPTValueTemp ? ((DPTValueTemp)SetPointWriteDatapoint.DatapointType).GetValue() : 0;
                 Execute(new SmartHomeCommandModel
                 {
                     DeviceId = Id,
                     CommandType = ECommandType.Device,
                     Action = EAction.Temperature,
-                    Parameter = temp.ToString()
+                    Parameter = temp.ToString(CultureInfo.InvariantCulture)
                 });
             }
         }
