@@ -41,7 +41,8 @@ public partial class ServiceAdapter : IHostedService, IDisposable
         _appLifetime.ApplicationStarted.Register(OnStarted);
         _appLifetime.ApplicationStopping.Register(OnStopping);
         _appLifetime.ApplicationStopped.Register(OnStopped);
-        Initialize();
+        if (!Initialize())
+            _appLifetime.StopApplication();
         return Task.CompletedTask;
     }
     
@@ -100,8 +101,8 @@ public partial class ServiceAdapter : IHostedService, IDisposable
         }
         catch (Exception ex)
         {
-            // A failure is logged and swallowed; StartAsync still completes and the host keeps
-            // running without a working bus.
+            // A failure is logged and reported through the return value; StartAsync then asks
+            // the host to stop rather than run without a working bus.
             Log.Error(Nein, ex);
             return false;
         }
