@@ -111,9 +111,8 @@ public class PanelDevicesRepository : IPanelDevicesRepository
     {
         PanelSettings settings;
 
-        // The result of Wait is ignored, so after 30 ms the read goes ahead without the lock and
-        // Release still runs.
-        _semaphore.Wait(30);
+        // Waits until the lock is free, so the read never runs without the lock.
+        _semaphore.Wait();
         try
         {
             string json = File.ReadAllText(_filePath);
@@ -147,8 +146,8 @@ public class PanelDevicesRepository : IPanelDevicesRepository
 
     private void SavePanelDevicesSettings(PanelSettings settings)
     {
-        // As in the read, a timed-out Wait is not checked.
-        _semaphore.Wait(30);
+        // As in the read, waits until the lock is free.
+        _semaphore.Wait();
         try
         {
             string jsonAfterUpdate = JsonConvert.SerializeObject(settings);
