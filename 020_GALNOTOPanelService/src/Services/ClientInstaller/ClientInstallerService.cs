@@ -294,7 +294,7 @@ public partial class ClientInstallerService : IClientInstallerService
                                 return false;
 
                             // Retrieve the version string from the "Version" value under this architecture
-                            if (archKey.GetValue("Version") is string versionString && Version.TryParse(versionString!, out var installedVersion))
+                            if (archKey.GetValue("Version") is string versionString && Version.TryParse(versionString.TrimStart('v', 'V'), out var installedVersion))
                             {
                                 // Compares against 14.44.35208.0, so an older 2022 build, or a
                                 // Version string that fails to parse, reports false.
