@@ -92,16 +92,16 @@ namespace GALNOTO.PanelService.Services.PanelDevices
         {
             _log.Info($"Changed Panel IP local configuration to: {ipAddress}");
             PanelServiceConfiguration? pConfig = await _panelConfiguration.Read();
-            // The cache changes only after the configuration read succeeds, so a failed read keeps
-            // the old address and a later check can try again. If the send fails, the cache is
-            // already updated and the address is not resent.
-            _currentLanIpAddress = ipAddress;
+            // The cache changes only after the configuration read and the send succeed, so a failed
+            // read or send keeps the old address and a later check can try again.
 
-            await _wsService.SendMessage(new SignalRBaseMessage(SignalR.SignalRNameSpaces.PanelDevices, new SignalRMessageModel(SignalRMessageModelEvents.EBradeTraEvent.PanelIp_Change.ToString(), new PanelIpChangeDTO()
+            bool sent = await _wsService.SendMessage(new SignalRBaseMessage(SignalR.SignalRNameSpaces.PanelDevices, new SignalRMessageModel(SignalRMessageModelEvents.EBradeTraEvent.PanelIp_Change.ToString(), new PanelIpChangeDTO()
             {
-                IpAddress = _currentLanIpAddress.ToString(),
+                IpAddress = ipAddress.ToString(),
                 PanelId = pConfig.PanelServiceId,
             })));
+            if (sent)
+                _currentLanIpAddress = ipAddress;
         }
 
         private async Task SendPanelInfoData()

@@ -11,7 +11,10 @@ namespace GALNOTO.PanelService.Services.SignalRClient
 
         Task Disconnect();
 
-        Task SendMessage(SignalRBaseMessage message);
+        /// <summary>
+        /// False when no hub is connected and the message was not sent.
+        /// </summary>
+        Task<bool> SendMessage(SignalRBaseMessage message);
 
         event EventHandler<string> MessageReceived;
 

@@ -47,15 +47,16 @@ namespace GALNOTO.PanelService.Services.SignalRClient
                 await connection.DisposeAsync();
         }
 
-        public async Task SendMessage(SignalRBaseMessage message)
+        public async Task<bool> SendMessage(SignalRBaseMessage message)
         {
             if (_connection == null || _connection.State != HubConnectionState.Connected)
             {
                 _logger.Debug("Not connected to a YOUVI hub, message not sent: {0}", message);
-                return;
+                return false;
             }
 
             await _connection.InvokeAsync("SendMessageToYouvi", JsonConvert.SerializeObject(message));
+            return true;
         }
     }
 }
