@@ -93,7 +93,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
         /// </summary>
         /// <param name="telegramMessagesRequest">Represents parameters to get called telegrams.</param>
         /// <returns>Returns csv data in zip format.</returns>
-        [AllowAnonymous]
+        [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/zip-export")]
         public IActionResult GetZip(TelegramMessagesRequest telegramMessagesRequest)
@@ -261,6 +261,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
             {
                 string message = "Unhandled exception while generating CSV: " + exc.Message;
                 m_log.Error(message, exc);
+                throw;
             }
 
             return stringBuilder;
@@ -394,6 +395,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
                 string message = "Unhandled exception while getting data of Telegrams for module Telegrams: " + exc.Message;
                 m_log.Error(message, exc);
                 response = null;
+                throw;
             }
 
             return response;
