@@ -51,7 +51,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting all Connected Clients on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -76,7 +76,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error on sending device message on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -99,7 +99,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Register device on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -123,7 +123,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error updating device on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -147,7 +147,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error deleting device on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
         return Ok();
     }
@@ -181,7 +181,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error updating user on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -204,7 +204,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting client tokens on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
@@ -227,7 +227,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting client Information on API-Service", ex);
-            return StatusCode(500, ex);
+            return StatusCode(500);
         }
     }
 
