@@ -85,9 +85,11 @@ public class CommandController : ControllerBase
         }
 
         // Value is split on commas and each part is parsed as hex, so "01,FF" becomes two bytes,
-        // 0x01 and 0xFF. A null Value (allowed for ValueRead) throws here, outside the
-        // SendTelegram try block.
-        byte[] data = command.Value.Split(new[] { "," }, StringSplitOptions.None).Select(x => Convert.ToByte(x, 16)).ToArray();
+        // 0x01 and 0xFF. A ValueRead carries no value, so it sends the single zero byte of a read,
+        // as GetPayload does.
+        byte[] data = command.KnxCommandType == KnxCommandType.ValueRead
+            ? new byte[1]
+            : command.Value.Split(new[] { "," }, StringSplitOptions.None).Select(x => Convert.ToByte(x, 16)).ToArray();
 
         return SendTelegram(() => _telegramsService.SendRawCommand(command.DestinationAddress, data, command.KnxCommandType));
     }

@@ -10,7 +10,7 @@ namespace GALNOTO.REST.Service.Models
     {
         [Required] public string DestinationAddress { get; set; }
 
-        [Required] public string Value { get; set; }
+        [Required(AllowEmptyStrings = true)] public string Value { get; set; }
 
         [Required] public KnxCommandType KnxCommandType { get; set; }
     }
