@@ -96,8 +96,8 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception exp)
             {
                 Logger.Error("Exception", exp);
-                // Any exception is returned as a 500 whose body is the exception object itself.
-                return StatusCode(StatusCodes.Status500InternalServerError,exp);
+                // Any exception is logged and returned as a 500 with a generic message body.
+                return StatusCode(StatusCodes.Status500InternalServerError, "Internal server error");
             }
         }
 
@@ -185,9 +185,8 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception exp)
             {
                 Logger.Error("Exception", exp);
-                // As with the device-type lookup, the exception object itself becomes the 500
-                // response body.
-                return StatusCode(StatusCodes.Status500InternalServerError, exp);
+                // As with the device-type lookup, the 500 has a generic message body.
+                return StatusCode(StatusCodes.Status500InternalServerError, "Internal server error");
             }
         }
     }
