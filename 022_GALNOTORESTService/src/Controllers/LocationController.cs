@@ -60,7 +60,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 Log.Warn("Error in Location Endpoint", ex);
-                return BadRequest(ex);
+                return BadRequest();
             }
         }
 
@@ -82,7 +82,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception ex)
             {
                 Log.Warn("Error in SaveLocation Endpoint", ex);
-                return BadRequest(ex);
+                return BadRequest();
             }
         }
 

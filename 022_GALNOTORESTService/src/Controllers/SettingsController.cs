@@ -246,7 +246,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Get gps coordinates failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -265,7 +265,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Update gps coordinates failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -284,7 +284,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Save min temperature failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -303,7 +303,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Save max temperature failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -321,7 +321,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Get min temperature failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -339,7 +339,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Get max temperature failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -360,7 +360,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Get email test failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -382,7 +382,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Get user management status failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -402,7 +402,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Enable user management failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
@@ -423,7 +423,7 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 _logger.Warn("Disable user management failed", ex);
 
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
