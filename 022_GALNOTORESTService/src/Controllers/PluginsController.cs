@@ -52,7 +52,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
     /// <response code="500">Server internal error</response>
     /// <response code="400">Invalid request</response>
     [HttpPost]
-    [AllowAnonymous]
+    [Authorize]
     [ProducesResponseType(StatusCodes.Status200OK)]
     public async Task<IActionResult> Import([FromForm] IFormFile zippedPlugin)
     {
@@ -91,7 +91,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
     /// <response code="400">Invalid request</response>
     /// <response code="415">Failed call because request media type is not supported</response>
     [HttpPost("upgrade")]
-    [AllowAnonymous]
+    [Authorize]
     [ProducesResponseType(StatusCodes.Status200OK)]
     public async Task<IActionResult> UpgradePlugin([FromForm] IFormFile zippedPlugin)
     {
