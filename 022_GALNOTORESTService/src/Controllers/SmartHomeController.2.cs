@@ -344,14 +344,13 @@ public partial class SmartHomeController : ControllerBase
     [Route("~/api/v4/smart-home/scene/from-room/{fromRoomId}/move-device/{deviceId}/to-room/{toRoomId}")]
     public IActionResult MoveDeviceScene(string deviceId, string fromRoomId, string toRoomId)
     {
-        // The device is read through the expert endpoint, and its result is cast directly. A
-        // non-ObjectResult (for example an error response) or a value that is not a
-        // CustomButtonDTO throws an unhandled exception here, because this method has no
-        // try/catch.
+        // The device is read through the expert endpoint. A non-ObjectResult (for example an
+        // error response) or a value that is not a CustomButtonDTO leaves no action button,
+        // so the request ends in the 404 below.
         var deviceResult = GetDeviceExpertV4(deviceId);
-        var customDTO = ((CustomButtonDTO)((ObjectResult)deviceResult).Value).ActionButtons;
+        var customDTO = ((deviceResult as ObjectResult)?.Value as CustomButtonDTO)?.ActionButtons;
         // Only the first ActionLogic action button is considered; any further ones are ignored.
-        var actionButton = customDTO.FirstOrDefault(ab => ab is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
+        var actionButton = customDTO?.FirstOrDefault(ab => ab is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
 
         // The move is allowed for regular users only when that button exists and is marked
         // IsVisuCreated. Otherwise the response is 404, even though the device was found.
