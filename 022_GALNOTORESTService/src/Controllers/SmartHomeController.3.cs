@@ -318,6 +318,7 @@ namespace GALNOTO.REST.Service.Controllers
                     var type = GetUserType(HttpContext);
                     var username = GetUserUsername(HttpContext);
                     var permissions = _userManagementService.GetYouviUserDevicesWithPermissions(username);
+                    var failed = false;
                     // An empty list runs nothing and still returns 200.
                     foreach (var command in commands)
                     {
@@ -331,10 +332,17 @@ namespace GALNOTO.REST.Service.Controllers
                         if (IsUserTypeWithPrivileges(type) ||
                             permissions.FirstOrDefault(x => x.DeviceGuid == device.Id.ToString()) is { UsePermission: true })
                         {
-                            // Neither the return value of Execute nor device.Enabled is checked
-                            // here, unlike the single action; per-command failures do not change
-                            // the 200 result.
-                            device.Execute(command);
+                            // Disabled devices are skipped and, like a false return of Execute,
+                            // mark the batch as failed; the remaining commands still run.
+                            if (!device.Enabled)
+                            {
+                                _logger.Warn($"Device {device.Id} not enabled!");
+                                failed = true;
+                            }
+                            else if (!device.Execute(command))
+                            {
+                                failed = true;
+                            }
                             continue;
                         }
 
@@ -346,7 +354,7 @@ namespace GALNOTO.REST.Service.Controllers
 
                     // An exception thrown by any Execute aborts the rest of the loop and turns the
                     // whole response into 400, even if earlier commands already ran.
-                    result = Ok();
+                    result = failed ? BadRequest("Error on execution action at device") : Ok();
                 }
             }
             catch (Exception e)
