@@ -78,9 +78,9 @@ namespace GALNOTO.REST.Service.Controllers
 
         private List<SmartHomeDevice> GetSubDevices(JObject json)
         {
-            // The group type constants are compared against the "SubDevices" value. Any other
+            // The group type constants are compared against the "Type" value. Any other
             // value gives an empty list, so the group is built with no sub-devices.
-            switch (json["SubDevices"].ToString())
+            switch (json["Type"].ToString())
             {
                 // All six group kinds fall through to the same collection of the devices listed in
                 // ItemIds.
