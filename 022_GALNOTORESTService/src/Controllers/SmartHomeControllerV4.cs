@@ -33,7 +33,7 @@ namespace GALNOTO.REST.Service.Controllers
                 var devs = _projectsService.Current.SmartHomeDevices.Values
                     // A panel is assigned to a door intercom by its client setup (clients/register, device routes).
                     .Where(x => x is DoorIntercomDevice door && door.ClientsSetup?.Any(s => s.ClientDevice?.Id == panelId) == true)
-                    .Select(x => x as DoorIntercomDevice)
+                    .OfType<DoorIntercomDevice>()
                     .ToList()
                     .Select(x => x.SipConfigSettingsOf(panelId))
                     .ToList();
