@@ -278,8 +278,17 @@ namespace GALNOTO.REST.Service.Controllers
             try
             {
                 _logger.Info($"using route api/users/logout/{username}");
-                _userManagementService.LogOut(username);
-                toReturn = Ok();
+                string accessToken = Request.Headers["Authorization"].ToString().Replace("Bearer ", string.Empty);
+                YouviUserDTO? caller = _userManagementService.GetUserInformationFromAccessToken(accessToken);
+                if (caller is null || (caller.Username != username && caller.YouviUserType != EYouviUserType.Administrator))
+                {
+                    toReturn = StatusCode(StatusCodes.Status403Forbidden);
+                }
+                else
+                {
+                    _userManagementService.LogOut(username);
+                    toReturn = Ok();
+                }
             }
             catch (KeyNotFoundException ex)
             {
