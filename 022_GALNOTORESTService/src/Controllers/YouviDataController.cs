@@ -383,7 +383,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <summary>
         /// method <see cref="UploadInstallFile"/>
         /// </summary>
-        [AllowAnonymous]
+        [Authorize(Policy = "Admins")]
         [HttpPost]
         [DisableRequestSizeLimit]
         [Route("~/api/v4/youvi-data/upload-install-file")]
@@ -483,7 +483,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <summary>
         /// method <see cref="UploadUpdaterContainer"/>
         /// </summary>
-        [AllowAnonymous]
+        [Authorize(Policy = "Admins")]
         [HttpPost]
         [DisableRequestSizeLimit]
         [Route("~/api/v4/youvi-data/updater-container")]
