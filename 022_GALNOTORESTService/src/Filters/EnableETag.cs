@@ -21,6 +21,14 @@ public sealed class EnableETag : ActionFilterAttribute
 
     public override void OnActionExecuted(ActionExecutedContext context)
     {
+        if (context is null)
+        {
+            throw new ArgumentNullException(nameof(context));
+        }
+    }
+
+    public override async Task OnResultExecutionAsync(ResultExecutingContext context, ResultExecutionDelegate next)
+    {
         string token = default!;
         StringValues marked;
         if (context is null)
@@ -31,25 +39,40 @@ public sealed class EnableETag : ActionFilterAttribute
         var request = context.HttpContext.Request;
         var response = context.HttpContext.Response;
 
-        if (response is null || response.Body is null)
+        if (response is null || response.Body is null
+            || !HttpMethods.Get.Equals(request.Method)
+            || !request.Headers.TryGetValue(HeaderNames.IfNoneMatch, out marked))
         {
+            await next();
             return;
         }
 
-        if (!IsEtagSupported(request, response))
+        var original = response.Body;
+        using var buffer = new MemoryStream();
+        response.Body = buffer;
+        try
         {
-            return;
-        }
+            await next();
 
-        if (request.Headers.TryGetValue(HeaderNames.IfNoneMatch, out marked))
-        {
-            token = GetToken(response.Body);
-            response.Headers[HeaderNames.ETag] = token;
-
-            if (token == marked)
+            if (IsEtagSupported(request, response))
             {
-                response.StatusCode = StatusCodes.Status304NotModified;
+                buffer.Position = 0;
+                token = GetToken(buffer);
+                response.Headers[HeaderNames.ETag] = token;
+
+                if (token == marked)
+                {
+                    response.StatusCode = StatusCodes.Status304NotModified;
+                    return;
+                }
             }
+
+            buffer.Position = 0;
+            await buffer.CopyToAsync(original);
+        }
+        finally
+        {
+            response.Body = original;
         }
     }
 
