@@ -176,7 +176,7 @@ namespace GALNOTO.REST.Service.Helpers
                         // module, so the order of the modules list changes the result. Once a
                         // module's version is chosen, the modules after it are matched against
                         // that version and not against the installed one.
-                        youviVersion = module.LatestVersion.Version; // update current youvi version to latest compatible version => if next module is compatible with the latest version
+                        youviVersion = module.LatestVersion?.Version ?? youviVersion; // update current youvi version to latest compatible version => if next module is compatible with the latest version
                     }
                     else
                     {
@@ -246,11 +246,10 @@ namespace GALNOTO.REST.Service.Helpers
             // exact-match version is compared instead.
             var comparingVersion = latestVersions.LastOrDefault() ?? compatibleModuleVersion;
             // If no version matches the installed one and none has an installer,
-            // compatibleModuleVersion is null here as well, and CreateLatestVersionDTO reads its
-            // Id, which throws.
+            // compatibleModuleVersion is null here as well, and no latest version is returned.
             if (comparingVersion == null || comparingVersion.MinimumWindowsVersion == null)
             {
-                return CreateLatestVersionDTO(compatibleModuleVersion);
+                return compatibleModuleVersion == null ? null : CreateLatestVersionDTO(compatibleModuleVersion);
             }
 
             // Version comparison is by numbers, not by text, so "1.10.0" is greater than "1.9.0".
@@ -271,7 +270,7 @@ namespace GALNOTO.REST.Service.Helpers
                 Logger.Info($"found newer youvi version {comparingVersion.Version} for module {module.Name} with not allowed Windows version {comparingVersion.MinimumWindowsVersion} than currently installed Windows version {lowestClientWindowsVersion}");
                 // The newer version is held back because of the panels. The exact match is offered
                 // instead, and NewerVersionIncompatible is set so the caller can show why.
-                return CreateLatestVersionDTO(compatibleModuleVersion, true);
+                return compatibleModuleVersion == null ? null : CreateLatestVersionDTO(compatibleModuleVersion, true);
             }
 
             // This branch runs when the installed version is already above the newest version that
