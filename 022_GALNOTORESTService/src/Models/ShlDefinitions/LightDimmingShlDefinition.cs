@@ -18,15 +18,15 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions;
 /// </summary>
 public class LightDimmingShlDefinition : AbstractShlDefinition
 {
-    private int switchWrite;
-    private int switchFeedback;
-    private int dimmingWrite;
-    private int brightnessWrite;
-    private int brightnessFeedback;
-    private int colourTemperatureWrite;
-    private int colourTemperatureFeedback;
-    private int colourTemperatureWriteInPercentage;
-    private int colourTemperatureFeedbackInPercentage;
+    private int switchWrite = -1;
+    private int switchFeedback = -1;
+    private int dimmingWrite = -1;
+    private int brightnessWrite = -1;
+    private int brightnessFeedback = -1;
+    private int colourTemperatureWrite = -1;
+    private int colourTemperatureFeedback = -1;
+    private int colourTemperatureWriteInPercentage = -1;
+    private int colourTemperatureFeedbackInPercentage = -1;
 
     [DefaultValue(-1), JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
     public int SwitchWrite { get => switchWrite; set => switchWrite = value; }
@@ -103,7 +103,7 @@ public class LightDimmingShlDefinition : AbstractShlDefinition
             // The feedback type follows the type of the write point actually found. This keeps a
             // percentage write point from being paired with an absolute feedback point.
             if (colourTemperatureDatapoint.DatapointType.ID == DPTScaling.DPTID)
-                statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+                statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWriteInPercentage, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
             else
                 statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNo), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
         }

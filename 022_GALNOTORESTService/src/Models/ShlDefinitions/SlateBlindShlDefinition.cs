@@ -18,8 +18,8 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions;
 /// </summary>
 public class SlateBlindShlDefinition : BlindShlDefinition
 {
-    private int slateAngleWrite;
-    private int slateAngleFeedback;
+    private int slateAngleWrite = -1;
+    private int slateAngleFeedback = -1;
 
     [DefaultValue(-1), JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
     public int SlateAngleWrite { get => slateAngleWrite; set => slateAngleWrite = value; }

@@ -24,7 +24,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     [DefaultValue(-1)]
     [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
@@ -32,7 +32,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     [DefaultValue(-1)]
     [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
@@ -40,7 +40,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     [DefaultValue(-1)]
     [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
@@ -48,7 +48,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     [DefaultValue(-1)]
     [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
@@ -56,7 +56,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     [DefaultValue(-1)]
     [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
@@ -64,7 +64,7 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
     {
         set;
         get;
-    }
+    } = -1;
 
     internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> akList, IEnumerable<EpdGroupAddress> allAks, int currentDeviceChNumber, DeviceFactory deviceFactory)
     {
