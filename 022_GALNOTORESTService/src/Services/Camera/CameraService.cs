@@ -67,7 +67,7 @@ namespace GALNOTO.REST.Service.Services.Camera {
                             continue;
                         }
 
-                        _logger.Info($"Fetching image from {cameraStreamType} with resolution {cameraStreamUrl.Item1} and URL {cameraStreamUrl.Item2}");
+                        _logger.Info($"Fetching image from {cameraStreamType} with resolution {cameraStreamUrl.Item1} for stream {stream.Guid}");
 
                         // H264 streams are never fetched; inputStream stays null and the switch
                         // below only logs, so no entry is added for them.
