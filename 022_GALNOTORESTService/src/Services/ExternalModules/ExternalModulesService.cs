@@ -94,6 +94,10 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
 								provider.ConfigureDatabase(result.Id, result.DatabaseConnection);
 							}
 						}
+						else
+						{
+							result = provider.Add(externalModuleConfiguration);
+						}
 
 						// Unlike the update branch, no client notification is sent for a first
 						// registration.
@@ -118,7 +122,7 @@ namespace GALNOTO.REST.Service.Services.ExternalModules
 				string[] searchedSubKeys = new string[]
 				{
 					"Software\\Microsoft\\Windows\\CurrentVersion\\Uninstall",
-					"Software\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\Wow6432Node"
+					"Software\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall"
 				};
 
 				for (int i = 0; i < searchedSubKeys.Length; i++)
