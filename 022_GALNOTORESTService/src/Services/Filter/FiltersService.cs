@@ -65,8 +65,8 @@ namespace GALNOTO.REST.Service.Services.Filter
 
         public IEnumerable<FilterModel> Filters
         {
-            // Returns the live dictionary values without taking the lock.
-            get { return this.filters.Values; }
+            // Returns a snapshot of the dictionary values taken under the lock.
+            get { lock (this.syncRoot) { return this.filters.Values.ToList(); } }
         }
 
         public FilterModel Get(int id)
