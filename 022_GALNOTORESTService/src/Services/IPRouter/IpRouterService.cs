@@ -315,7 +315,7 @@ namespace GALNOTO.REST.Service.Services.IPRouter
             if(projectServices.Current != null)
             {
                 projectServices.SortAddresses();
-				return FilterUnusedGroupAddresses(projectServices.Current!.InboundFilterRule!);
+				return FilterUnusedGroupAddresses(ObjectCloneHelper.DeepClone(projectServices.Current!.InboundFilterRule!));
             }
 			return null!;
         }
@@ -327,7 +327,7 @@ namespace GALNOTO.REST.Service.Services.IPRouter
             if (projectServices.Current != null)
 			{
                 projectServices.SortAddresses();
-                return FilterUnusedGroupAddresses(projectServices.Current!.OutboundFilterRule!);
+                return FilterUnusedGroupAddresses(ObjectCloneHelper.DeepClone(projectServices.Current!.OutboundFilterRule!));
             }
             return null!;
         }
