@@ -174,13 +174,16 @@ public class EtsImportService : IImportService
             }
             catch (Exception ex)
             {
-                // This is the same retry as the project-ID lookup above. For any other message,
-                // projectData stays the empty instance created above, and that instance is what
-                // gets imported.
+                // This is the same retry as the project-ID lookup above. Any other exception is
+                // passed on to the handlers below.
                 if (ex.Message.Contains("The selected file is not a valid .esf file"))
                 {
                     var newPass = HashPasswordForETS6(password);
                     projectData = Importer.Import(filePath, newPass);
+                }
+                else
+                {
+                    throw;
                 }
             }
 
