@@ -141,8 +141,8 @@ namespace GALNOTO.REST.Service.Services.Installation
                         "unzip",
                         "-o",
                         "-d",
-                        ExternalModuleInformationModel.GetFolderName(applicationId),
-                        $"{ExternalModuleInformationModel.GetFolderName(applicationId)}/{filePath}"
+                        $"./{_externalModuleFolderName}/{ExternalModuleInformationModel.GetFolderName(applicationId)}",
+                        filePath
                     },
                     UseShellExecute = false,
                     CreateNoWindow = true,
@@ -307,9 +307,9 @@ namespace GALNOTO.REST.Service.Services.Installation
                 string sharedPathX64 = Path.Combine(programFiles, "dotnet", "shared", "Microsoft.AspNetCore.App");
                 string sharedPathX86 = Path.Combine(programFilesX86, "dotnet", "shared", "Microsoft.AspNetCore.App");
 
-                if (Directory.Exists(sharedPathX86))
+                if (Directory.Exists(sharedPathX86) && HasMinPatchDotNetVersion(new DirectoryInfo(sharedPathX86)))
                 {
-                    return HasMinPatchDotNetVersion(new DirectoryInfo(sharedPathX86));
+                    return true;
                 }
 
                 if (Directory.Exists(sharedPathX64))
@@ -333,9 +333,9 @@ namespace GALNOTO.REST.Service.Services.Installation
                 string sharedPathX64 = Path.Combine(programFiles, "dotnet", "shared", "Microsoft.NETCore.App");
                 string sharedPathX86 = Path.Combine(programFilesX86, "dotnet", "shared", "Microsoft.NETCore.App");
 
-                if (Directory.Exists(sharedPathX86))
+                if (Directory.Exists(sharedPathX86) && HasMinPatchDotNetVersion(new DirectoryInfo(sharedPathX86)))
                 {
-                    return HasMinPatchDotNetVersion(new DirectoryInfo(sharedPathX86));
+                    return true;
                 }
 
                 if (Directory.Exists(sharedPathX64))
