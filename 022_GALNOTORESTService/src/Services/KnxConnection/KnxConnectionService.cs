@@ -254,7 +254,14 @@ namespace GALNOTO.REST.Service.Services.KnxConnection
 
             // Reached only when the ids differ; the suffix from "id=" is compared, e.g.
             // "usb:port1;id=42" and "usb:port2;id=42" both yield "id=42" and match.
-            return a.Substring(a.IndexOf("id=")) == b.Substring(b.IndexOf("id="));
+            if (a == null || b == null)
+                return false;
+
+            int ia = a.IndexOf("id="), ib = b.IndexOf("id=");
+            if (ia < 0 || ib < 0)
+                return false;
+
+            return a.Substring(ia) == b.Substring(ib);
         }
 
         public IKnxConnector? GetActiveConnector()
