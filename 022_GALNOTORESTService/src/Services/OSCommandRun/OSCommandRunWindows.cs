@@ -27,6 +27,11 @@ namespace GALNOTO.REST.Service.Services.OSCommandRun
         private static string mysqldumpLocation;
         private static string mysqlLocation;
 
+        private static string QuoteIdentifier(string name)
+        {
+            return "`" + name.Replace("`", "``") + "`";
+        }
+
         #endregion
 
         #region constructor
@@ -113,7 +118,7 @@ namespace GALNOTO.REST.Service.Services.OSCommandRun
 
         public void DropDatabase(string databaseName)
         {
-            string Arguments = "-e \"DROP SCHEMA IF EXISTS " + databaseName;
+            string Arguments = "-e \"DROP SCHEMA IF EXISTS " + QuoteIdentifier(databaseName);
 
             Utility.RunProcess(mysqlLocation,
                     ConnectionStringManager.Instance.MySQLUsernamePasswordArguments,
@@ -125,7 +130,7 @@ namespace GALNOTO.REST.Service.Services.OSCommandRun
         {
             try
             {
-                string Arguments = "-e \"source " + sqlFilePath;
+                string Arguments = "-e \"" + (string.IsNullOrEmpty(databaseName) ? "" : "USE " + QuoteIdentifier(databaseName) + "; ") + "source " + sqlFilePath;
               
                 Utility.RunProcess(mysqlLocation,
                     ConnectionStringManager.Instance.MySQLUsernamePasswordArguments,
