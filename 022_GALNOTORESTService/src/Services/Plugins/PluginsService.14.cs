@@ -138,7 +138,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
                 }
 
                 Directory.CreateDirectory(dirPath);
-                Utility.DirectoryCopy(extractPath, dirPath, true);
+                Utility.DirectoryCopy(pluginRootPath, dirPath, true);
 
                 // The path points to the copied manifest inside the plugin folder, not to the
                 // temporary extraction.
