@@ -160,11 +160,11 @@ public partial class PluginsService : IPluginsService
         // configuration. Nothing is sent over the bus here.
         var requestMessage = new CreateYOUVIDeviceConfigurationReqMessage(createRennodorDeviceRequest);
         // This response is never filled in, so the returned payload is whatever the message's
-        // default construction holds, whether or not the device was stored.
+        // default construction holds.
         var responseMessage = new CreateYOUVIDeviceConfigurationResMessage();
 
-        // Creation and storage run on a thread-pool task. Exceptions are caught inside it and only
-        // logged, so the caller cannot tell success from failure.
+        // Creation and storage run on a thread-pool task. Exceptions are logged inside it and
+        // rethrown to the caller.
         await Task.Run(async () =>
         {
             try
@@ -179,6 +179,7 @@ public partial class PluginsService : IPluginsService
             catch (Exception ex)
             {
                 _log.Error("Device creation failed with error ", ex);
+                throw;
             }
         }).ConfigureAwait(false);
 
