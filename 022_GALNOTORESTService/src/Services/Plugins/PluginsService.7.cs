@@ -125,9 +125,11 @@ namespace GALNOTO.REST.Service.Services.Plugins
                     }
                     catch (Exception ex)
                     {
-                        // The same lookups as above are repeated here; if a property key is
-                        // missing they throw again, out of the catch block.
-                        LogManager.Error($"DiscoveryAllDevices exist. Error Adding Device [{plugDevice.DeviceProperties[PropName.IEEE_Address]}] [{plugDevice.DeviceProperties[PropName.DeviceType]}]", ex);
+                        // The same properties as above are read here without throwing when a
+                        // property key is missing.
+                        string ieeeText = plugDevice.DeviceProperties != null && plugDevice.DeviceProperties.TryGetValue(PropName.IEEE_Address, out var ieeeValue) ? $"{ieeeValue}" : string.Empty;
+                        string typeText = plugDevice.DeviceProperties != null && plugDevice.DeviceProperties.TryGetValue(PropName.DeviceType, out var typeValue) ? $"{typeValue}" : string.Empty;
+                        LogManager.Error($"DiscoveryAllDevices exist. Error Adding Device [{ieeeText}] [{typeText}]", ex);
                     }
                 }
             }
