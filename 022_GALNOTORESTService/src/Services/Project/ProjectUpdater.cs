@@ -121,8 +121,8 @@ namespace GALNOTO.REST.Service.Services.Project
 
                 // With parsing on, devices are merged three ways by id, with Name and IconId as
                 // the merged properties. With parsing off, the user's devices are kept as they
-                // are.
-                updatedProject.SmartHomeDevices = isParsingEnabled ? GetUpdatedSmartHomeDevices() : _currentProject.SmartHomeDevices;
+                // are, in a copy without the group functions, which are added back below.
+                updatedProject.SmartHomeDevices = isParsingEnabled ? GetUpdatedSmartHomeDevices() : _currentProject.SmartHomeDevices.Where(d => d.Value is not GroupFunction).ToDictionary(d => d.Key, d => d.Value);
 
                 if (!isParsingEnabled)
                 {
