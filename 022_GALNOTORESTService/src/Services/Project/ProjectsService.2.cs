@@ -140,7 +140,7 @@ namespace GALNOTO.REST.Service.Services.Project
                     if (projects.Any(p => p.Id != 0))
                         projects = projects.Where(p => p.Id != 0);
 
-                    return projects.OrderBy(p => p.Name);
+                    return projects.OrderBy(p => p.Name).ToList();
                 }
             }
         }
