@@ -119,6 +119,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 var existingValue = Current.GroupAddresses.Get(address);
 
                 existingValue.Description = model.Description;
+                existingValue.Length = model.Length;
                 existingValue.DatapointType = model.DatapointType;
                 existingValue.AdditionalAddressInfo = model.AdditionalAddressInfo;
 
