@@ -43,8 +43,8 @@ namespace GALNOTO.REST.Service.Services.Report
             isFirstRun = true;
 
             _telegramsService = telegramsService;
-            // The timer starts immediately and repeats every eight hours.
-            _telegramHourlyUpdateTimer = new Timer(OneHourValuesForSensorDevices, null, TimeSpan.Zero, TimeSpan.FromHours(8));
+            // The timer starts immediately and repeats every hour.
+            _telegramHourlyUpdateTimer = new Timer(OneHourValuesForSensorDevices, null, TimeSpan.Zero, TimeSpan.FromHours(1));
             _historyDataProvider = historyProvider;
             _projectsService = projectsService;
             _weatherService = weather;
@@ -286,6 +286,7 @@ namespace GALNOTO.REST.Service.Services.Report
 
             List<double?> values = new();
             sensorValues.ForEach(cts => values.Add(TelegramReport.ExtractValueFromSensor(device.DeviceType, cts.Item2, null)));
+            values = values.Where(v => v.HasValue).ToList();
             if (values.Count == 0)
                 return;
 
