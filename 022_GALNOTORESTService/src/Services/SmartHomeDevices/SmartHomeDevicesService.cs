@@ -110,9 +110,8 @@ public partial class SmartHomeDevicesService
         _historyProvider = historyProvider;
         _usersDataProvider = usersDataProvider;
         _reportService = reportService;
-        // Project id and address style are read once here and used to look up handlers; only the
-        // project id is refreshed on a project change, so _groupAddressStyle keeps the value read
-        // at construction.
+        // Project id and address style are read here and used to look up handlers; both are
+        // refreshed on a project change.
         ProjectModel projectModel = _projectsService.Current;
         _projectId = projectModel.Id;
         _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
@@ -201,10 +200,19 @@ public partial class SmartHomeDevicesService
     {
         EAction eAction = default(EAction);
 
-        // An unknown device id or an action name that is not an EAction member throws here, and
-        // nothing catches it in this handler.
-        SmartHomeDevice device = _projectsService.Current.SmartHomeDevices[msg.DeviceId];
-        eAction = (EAction)Enum.Parse(typeof(EAction), msg.ActionName);
+        // An unknown device id or an action name that is not an EAction member is logged and the
+        // request is ignored.
+        SmartHomeDevice device;
+        try
+        {
+            device = _projectsService.Current.SmartHomeDevices[msg.DeviceId];
+            eAction = (EAction)Enum.Parse(typeof(EAction), msg.ActionName);
+        }
+        catch (Exception exception)
+        {
+            _logger.Error("ExecuteActionRequested unknown device " + msg.DeviceId + " or action " + msg.ActionName, exception);
+            return;
+        }
         SmartHomeCommandModel command = new SmartHomeCommandModel
         {
             DeviceId = msg.DeviceId,
@@ -324,6 +332,7 @@ public partial class SmartHomeDevicesService
     private async Task HandleProjectChanged()
     {
         _projectId = _projectsService.Current.Id;
+        _groupAddressStyle = _projectsService.Current.GroupAddressStyle ?? 3;
         await InitDevices();
     }
 
