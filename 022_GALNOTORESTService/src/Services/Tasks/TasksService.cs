@@ -42,8 +42,8 @@ public class TasksService : ITasksService
         // command as a smart-home command before it is copied into the response.
         parsedCommands.ForEach(x => x.CommandType = ECommandType.SmartHomeCommand);
 
-        // Only four schedule types are handled here; DateTimeInterval, which the other two
-        // conversions support, reaches the default branch and throws.
+        // The five schedule types supported by the other two conversions are handled here; any
+        // other value reaches the default branch and throws.
         switch (scheduleType)
         {
             case EScheduleType.DateTime:
@@ -64,6 +64,10 @@ public class TasksService : ITasksService
                 var yearlyTask = jsonTask.ToObject<YearlyTaskResponse>()!;
                 yearlyTask.Commands = new List<CommandModel>(commands);
                 return yearlyTask;
+            case EScheduleType.DateTimeInterval:
+                var dateTimeIntervalTask = jsonTask.ToObject<DateTimeIntervalTaskResponse>()!;
+                dateTimeIntervalTask.Commands = new List<CommandModel>(commands);
+                return dateTimeIntervalTask;
             default:
                 throw new ArgumentException(
                     "ConvertJsonToTaskResponse failed! Parsing schedule type went wrong or the received schedule type is not valid.",
