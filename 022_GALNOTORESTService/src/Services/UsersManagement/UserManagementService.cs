@@ -32,7 +32,7 @@ namespace GALNOTO.REST.Service.Services.UsersManagement
             {
                 var dbUser = usersDataProvider.Get(user.Username);
 
-                if (dbUser.Password != Utility.CreatePassowrdHash(user.Password, dbUser.Salt))
+                if (dbUser == null || dbUser.Password != Utility.CreatePassowrdHash(user.Password, dbUser.Salt))
                 {
                     logger.Info("Password missmatch. Returning error");
                     throw new UnauthorizedAccessException("User / Passwort missmatch");
