@@ -101,7 +101,7 @@ namespace GALNOTO.REST.Service.Services.WeatherService
         if(!weatherResult.IsSuccess && weatherResult.StatusCode == HttpStatusCode.NotFound)
         {
           // This is logged and rethrown by the catch below. In PopulateWeatherMissingValues it
-          // ends the pass, so the remaining city groups wait for the next tick.
+          // skips only this city group, and the remaining groups are still refreshed.
           throw new ArgumentException("City: " + city + "could not be found by OpenWeatherApi");
         }
         // Any other failed status returns an empty Weather, which callers still apply to the
@@ -164,7 +164,16 @@ namespace GALNOTO.REST.Service.Services.WeatherService
             }
 
           var getWeatherInformation = GetWeatherInformation(weatherstationGroup.Key);
-          var weather = await getWeatherInformation;
+          Weather weather;
+          try
+          {
+            weather = await getWeatherInformation;
+          }
+          catch (ArgumentException)
+          {
+            // Already logged by GetWeatherInformation; continue with the other city groups.
+            continue;
+          }
           foreach (var value in weatherstationGroup)
           {
             UpdateWeatherStationValue(value, weather);
