@@ -52,7 +52,8 @@ namespace GALNOTO.REST.Service.Services.Widgets
 
         /// <summary>
         /// Returns the stored module if one already exists for this device type, without checking
-        /// the licence again. Returns null when the licence check fails.
+        /// the licence again. Returns null when the licence check fails or the device type has no
+        /// widget configuration.
         /// </summary>
         public ExternalModuleConfigurationDTO Register(EDeviceType deviceType)
         {
@@ -68,6 +69,10 @@ namespace GALNOTO.REST.Service.Services.Widgets
                     if (LicenceCheck(deviceType))
                     {
                         ExternalModuleConfigurationDTO extModConf = SetWidgetConfiguration(deviceType);
+                        if (extModConf == null)
+                        {
+                            return null;
+                        }
                         log.Info("REGISTER : CHECK SUCCESS, " + deviceType);
 
                         try
