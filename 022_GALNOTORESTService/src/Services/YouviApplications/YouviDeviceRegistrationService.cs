@@ -166,16 +166,20 @@ namespace GALNOTO.REST.Service.Services.YouviApplications
             {
                 log.Info("Receiving Message from Message: " + JsonConvert.SerializeObject(e));
 
-                var payload = e.Message.Payload as JObject;
+                var payload = e.Message?.Payload as JObject;
+                if (payload == null)
+                {
+                    return;
+                }
                 var temporaryDevice = payload.ToObject<YouviClientDevice>();
                 YouviClientDevice? device = GetClientDevice(temporaryDevice.Id);
 
                 if (temporaryDevice.Type == EYouviClientDeviceType.Panel)
                 {
                     var panel = payload.ToObject<YouviClientPanelDevice>();
-                    Register(panel);
-
                     panel.SessionId = e.ConnectionId;
+
+                    Register(panel);
                 }
                 else if (temporaryDevice.Type == EYouviClientDeviceType.MobileApp)
                 {
