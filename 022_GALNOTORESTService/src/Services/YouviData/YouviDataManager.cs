@@ -433,7 +433,7 @@ namespace GALNOTO.REST.Service.Services.YouviData
 
             // Up to 3 attempts, each doing drop then restore. The counter falls only in the catch,
             // and the loop leaves through break after a restore that does not throw. After the
-            // third failure the loop ends without throwing, so the caller cannot tell success from
+            // third failure the last exception is rethrown, so the caller can tell success from
             // failure.
             while (waitingPeriod > 0)
             {
@@ -464,6 +464,8 @@ namespace GALNOTO.REST.Service.Services.YouviData
                     // seconds of waiting.
                     if (waitingPeriod > 0)
                         await Task.Delay(30000);
+                    else
+                        throw;
                 }
             }
         }
