@@ -37,8 +37,15 @@ namespace GALNOTO.REST.Service.Services.YouviEvents
 
 		private void OnTimer(object? state)
 		{
-			CheckEventHistoryData();
-			CheckMemory();
+			try
+			{
+				CheckEventHistoryData();
+				CheckMemory();
+			}
+			catch (Exception exception)
+			{
+				_logger.Error("Youvi event history cleanup error:", exception);
+			}
 		}
 
 		private void CheckEventHistoryData()
