@@ -70,9 +70,9 @@ public partial class SmartHomeDeviceParser
         var statusColorTemperature = allScaledStatusBrightness.FirstOrDefault(x => x.Name.Contains("Farbtemperatur"));
         if (statusColorTemperature == null)
         {
-            // Without a "Farbtemperatur" name this needs a second type 5 datapoint. A single one
-            // throws ArgumentOutOfRangeException.
-            statusColorTemperature = allScaledStatusBrightness[1];
+            // Without a "Farbtemperatur" name the second type 5 datapoint is used, or the first
+            // when there is only one.
+            statusColorTemperature = allScaledStatusBrightness.ElementAtOrDefault(1) ?? allScaledStatusBrightness[0];
         }
         var getStateColorTemperature = new DeviceDatapoint(GetMainAddress(statusColorTemperature, numberedGroupAdresses),
                                              statusColorTemperature.DatapointType,
@@ -135,12 +135,12 @@ public partial class SmartHomeDeviceParser
             {
                 hueStatus = allColorStatus[0];
             }
-            // With a single colour-status entry and no "Sättigung" in its name, index 1 throws
-            // ArgumentOutOfRangeException.
+            // With a single colour-status entry and no "Sättigung" in its name, saturation stays
+            // null.
             saturationStatus = allColorStatus.FirstOrDefault(x => x.Name.Contains("Sättigung"));
             if (saturationStatus == null)
             {
-                saturationStatus = allColorStatus[1];
+                saturationStatus = allColorStatus.ElementAtOrDefault(1);
             }
             // Every entry here contains "Farbwert", so this always takes the first entry. The
             // index fallback below never runs.
