@@ -55,10 +55,9 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
             var boolDatapoints = function.Datapoints.Where(f => f.DatapointType == KnxDatapointType.Boolean).ToList();
 
-            // The match is a substring match, so any name containing "Schalten" qualifies. Two
-            // such boolean data points, for example "Schalten" and "Schalten (RGB+W)", make this
-            // call throw.
-            var pushButtonDatapoint = boolDatapoints.SingleOrDefault(f => f.Name.Contains("Schalten", StringComparison.InvariantCultureIgnoreCase));
+            // The match is a substring match, so any name containing "Schalten" qualifies, except
+            // "Schalten (RGB+W)", which is looked up separately below.
+            var pushButtonDatapoint = boolDatapoints.SingleOrDefault(f => f.Name.Contains("Schalten", StringComparison.InvariantCultureIgnoreCase) && !f.Name.Contains("Schalten (RGB+W)", StringComparison.InvariantCultureIgnoreCase));
             // Both this fallback and the later enable-RGB fallback take boolDatapoints[0]. When
             // names are missing, the same source data point can end up under both the OnOm and
             // RgbEnable roles.
@@ -93,9 +92,9 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                                                                 .ToList();
 
 
-            // "Aktivieren RGB" is also a substring of "Aktivieren RGBW". If both names are
-            // present, this lookup sees two matches and throws.
-            var enableRGBDatapoint = enableRGBDimmdatapoints.SingleOrDefault(f => f.Name.Contains("Aktivieren RGB", StringComparison.InvariantCultureIgnoreCase));
+            // "Aktivieren RGB" is also a substring of "Aktivieren RGBW", so names containing
+            // "Aktivieren RGBW" are excluded from this lookup.
+            var enableRGBDatapoint = enableRGBDimmdatapoints.SingleOrDefault(f => f.Name.Contains("Aktivieren RGB", StringComparison.InvariantCultureIgnoreCase) && !f.Name.Contains("Aktivieren RGBW", StringComparison.InvariantCultureIgnoreCase));
             if (enableRGBDatapoint is null) enableRGBDatapoint = enableRGBDimmdatapoints[0];
             var enableRGBMainGroupAddress = GetMainAddress(enableRGBDatapoint, groupAddressesAndPriority);
             var enableRGBDatapointDatapoint = new DeviceDatapoint(enableRGBMainGroupAddress, enableRGBDatapoint.DatapointType, enableRGBDatapoint.ReadFlag, false, EDatapointRole.RgbEnable);
@@ -197,39 +196,39 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             // means the slot is skipped further down.
             EpdDatapoint? valueDatapoint = null, stateDatapoiint = null, customStateDatapoint = null, setValueDatapoint = null;
 
-            var valueListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("Value", StringComparison.InvariantCultureIgnoreCase));
+            var valueListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("Value", StringComparison.InvariantCultureIgnoreCase) && !f.Name.Contains("SetValue", StringComparison.InvariantCultureIgnoreCase));
             if (valueListDatapoint is null)
             {
-                // The Any() check only guards against an empty list. The positional fallbacks
-                // still require 2, 3 or 5 entries for the State, CustomState and SetValue slots.
+                // The Any() check only guards against an empty list. The State, CustomState and
+                // SetValue positional fallbacks apply only when their index exists.
                 if (sceneListDatapointss.Any()) valueDatapoint = sceneListDatapointss[0];
             }
             else valueDatapoint = valueListDatapoint;
 
-            // "State" is also contained in "CustomState", so a list holding both names makes this
-            // lookup throw.
-            var stateListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("State", StringComparison.InvariantCultureIgnoreCase));
+            // "State" is also contained in "CustomState", so names containing "CustomState" are
+            // excluded from this lookup.
+            var stateListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("State", StringComparison.InvariantCultureIgnoreCase) && !f.Name.Contains("CustomState", StringComparison.InvariantCultureIgnoreCase));
             if (stateListDatapoint is null)
             {
-                if (sceneListDatapointss.Any()) stateDatapoiint = sceneListDatapointss[1];
+                if (sceneListDatapointss.Count > 1) stateDatapoiint = sceneListDatapointss[1];
             }
             else stateDatapoiint = stateListDatapoint;
 
             var customStateListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("CustomState", StringComparison.InvariantCultureIgnoreCase));
             if (customStateListDatapoint is null)
             {
-                if (sceneListDatapointss.Any()) customStateDatapoint = sceneListDatapointss[2];
+                if (sceneListDatapointss.Count > 2) customStateDatapoint = sceneListDatapointss[2];
             }
             else customStateDatapoint = customStateListDatapoint;
 
-            // "SetValue" contains "Value", and that affects the Value lookup above. A list holding
-            // both names throws there before this line is reached.
+            // "SetValue" contains "Value", so the Value lookup above excludes names containing
+            // "SetValue".
             var setValueListDatapoint = sceneListDatapointss.SingleOrDefault(f => f.Name.Contains("SetValue", StringComparison.InvariantCultureIgnoreCase));
             if (setValueListDatapoint is null)
             {
-                // The fallback reads index 4, so it needs at least five four-byte entries whenever
-                // the SetValue name is missing.
-                if (sceneListDatapointss.Any()) setValueDatapoint = sceneListDatapointss[4];
+                // The fallback reads index 4, so it applies only when there are at least five
+                // four-byte entries.
+                if (sceneListDatapointss.Count > 4) setValueDatapoint = sceneListDatapointss[4];
             }
             else setValueDatapoint = setValueListDatapoint;
 
