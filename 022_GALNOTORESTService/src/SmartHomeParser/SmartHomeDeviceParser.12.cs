@@ -112,7 +112,7 @@ public partial class SmartHomeDeviceParser
           // When the first target-position datapoint turns out to carry the slat angle, the two
           // roles are exchanged so MovementScaling points at the real blind position and the slat
           // angle goes to the slat source.
-          if (IsSlatPositionDatapoint(epdWriteUpDown))
+          if (epdWriteUpDown != null && IsSlatPositionDatapoint(epdWriteUpDown))
           {//swap movements
             var temp = epdWriteSlatPositionSource;
             epdWriteSlatPositionSource = epdWriteUpDown;
@@ -126,7 +126,7 @@ public partial class SmartHomeDeviceParser
           // the slat source; otherwise swapping would move the same datapoint into both roles.
           if (epdWriteSlatPositionSource != epdWriteSlatPosition)
           {
-            if (IsSlatPositionDatapoint(epdWriteStep))
+            if (epdWriteStep != null && IsSlatPositionDatapoint(epdWriteStep))
             {//swap steps
               var temp = epdWriteSlatPosition;
               epdWriteSlatPosition = epdWriteStep;
