@@ -23,10 +23,9 @@ public partial class SmartHomeDeviceParser
 
         #region Read datapoints
 
-        // First throws when there is no critical switch datapoint, so the following fallback to a
-        // non-critical one never runs.
+        // A critical switch datapoint is preferred; otherwise a non-critical one is used.
         EpdDatapoint? datapointSwitch =
-            function.Datapoints.First(d => d is { Critical: true, Name: LightSwitchDatapointName });
+            function.Datapoints.FirstOrDefault(d => d is { Critical: true, Name: LightSwitchDatapointName });
         datapointSwitch ??= function.Datapoints.First(d => d.Name == LightSwitchDatapointName);
 
         EpdDatapoint? datapointList = function.Datapoints.FirstOrDefault(d =>
@@ -95,8 +94,8 @@ public partial class SmartHomeDeviceParser
                 case KnxLightSwitch ls:
                 {
                     // The key XORs one bit per address, taken from the third "/"-separated part of
-                    // each address. Two switches count as duplicates when their keys match, so the
-                    // order of the two addresses does not matter.
+                    // each address. Two switches count as duplicates when their keys match and they
+                    // use the same addresses, so the order of the two addresses does not matter.
                     byte addressHashValue = 0;
                         
                     foreach (string? address in new[]{ ls.SwichStatusDatapoint.Address, ls.LightSwitchDatapoint.Address })
@@ -108,8 +107,9 @@ public partial class SmartHomeDeviceParser
                         addressHashValue ^= (byte)(1 << int.Parse(address.Split(new[]{'/'})[2]));
                     }
 
-                    // Only the first light switch with a given key is kept. Later ones with the
-                    // same key are dropped, and all other device kinds are kept as they are.
+                    // Only the first light switch with a given key and addresses is kept. Later ones
+                    // with the same key and addresses are dropped, and all other device kinds are
+                    // kept as they are.
                     if (!lightSwitchList.Any(l => 
                         {
                             byte existingAddressHash = 0;
@@ -120,7 +120,9 @@ public partial class SmartHomeDeviceParser
                                 existingAddressHash ^= (byte)(1 << int.Parse(existingAddress.Split(new[]{'/'})[2]));
                             }
                             
-                            return addressHashValue == existingAddressHash;
+                            return addressHashValue == existingAddressHash &&
+                                   new HashSet<string?> { l.SwichStatusDatapoint.Address, l.LightSwitchDatapoint.Address }
+                                       .SetEquals(new[] { ls.SwichStatusDatapoint.Address, ls.LightSwitchDatapoint.Address });
                         }))
                     {
                         result.Add(ls);
