@@ -213,7 +213,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 					if (linkedFunctions != null && knxDevice.Datapoints.All(d => d.ObjectTypes.Contains(ELogicalDeviceObjectTypes.RoomAssignment)))
 					{
 						//es wurde bereits gecheckt ob bei diesem gerät vorher der name in der xml datei bereits verändert wurd , falls ja wird es übersprungen
-						if (devices.Any(fromXml => fromXml.Device.Name != knxDevice.Name))
+						if (devices.Any(fromXml => fromXml.Device.Id == knxDevice.Id))
 							continue;
 
 						knxDevice.Name = linkedFunctions.Function.Name;
