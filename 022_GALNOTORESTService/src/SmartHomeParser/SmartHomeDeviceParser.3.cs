@@ -17,7 +17,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// </summary>
         private static KnxWeatherStation GetWeatherStation(EpdFunction epdFunction, DeviceFactory deviceFactory)
         {
-            DeviceDatapoint? brightnessHigher = null, brightnessLower = null;
+            DeviceDatapoint? brightnessSensorDatapoint = null, brightnessHigher = null, brightnessLower = null;
 
             // Only the first group address of each datapoint is used, and the same holds for every
             // optional role below.
@@ -30,12 +30,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             var brightnessSensor = epdFunction.Datapoints.FirstOrDefault(d => d.DatapointRole == "BRIGHTNESS");
             if (brightnessSensor != null)
             {
-                brightnessHigher = new DeviceDatapoint(brightnessSensor.GroupAddresses.First().Address,
+                brightnessSensorDatapoint = new DeviceDatapoint(brightnessSensor.GroupAddresses.First().Address,
                     brightnessSensor.DatapointType, brightnessSensor.ReadFlag, true, EDatapointRole.BrightnessSensor);
             }
 
-            // Order matters here. If both BRIGHTNESS and BRIGHTNESS_HIGHER exist, the later one
-            // overwrites the earlier one in the same variable.
+            // BRIGHTNESS and BRIGHTNESS_HIGHER fill separate slots.
             var brightnessHigher2 = epdFunction.Datapoints.FirstOrDefault(d => d.DatapointRole == "BRIGHTNESS_HIGHER");
             if (brightnessHigher2 != null)
             {
@@ -50,7 +49,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     brightnessLower2.DatapointType, brightnessLower2.ReadFlag, true, EDatapointRole.BrightnessLower);
             }
 
-            // Same rule: a BRIGHTNESS_THRESHOLD datapoint replaces BRIGHTNESS_LOWER, but keeps the
+            // A BRIGHTNESS_THRESHOLD datapoint replaces BRIGHTNESS_LOWER, but keeps the
             // BrightnessLower role.
             var brightnessThreshold = epdFunction.Datapoints.FirstOrDefault(d => d.DatapointRole == "BRIGHTNESS_THRESHOLD");
             if (brightnessThreshold != null)
@@ -64,8 +63,8 @@ namespace GALNOTO.REST.Service.SmartHomeParser
             return deviceFactory.CreateWeatherStation(
                 ParserShared.GetDeviceName([brightnessValue], epdFunction.Datapoints.SelectMany(d => d.GroupAddresses)),
                 manufacturer: "", EWindSpeedUnit.MeterPerSecond,
-                brightnessValue, brightnessSensor: brightnessHigher,
-                brightnessHigher: brightnessLower, brightnessLower: null);
+                brightnessValue, brightnessSensor: brightnessSensorDatapoint,
+                brightnessHigher: brightnessHigher, brightnessLower: brightnessLower);
         }
 #endif
 
