@@ -158,9 +158,8 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         private static void AddBitOffsetDatapoints(EpdFunction epdFunction,
             ICollection<DeviceDatapoint> smartHomeLayerDatapoints)
         {
-            // The unprefixed fallback looks for the name AbsoluteOffset, not BitOffset. A function
-            // whose names are not prefixed therefore gets its bit offset datapoint from an
-            // AbsoluteOffset entry.
+            // The unprefixed fallback looks for the name BitOffset. A function whose names are not
+            // prefixed therefore gets its bit offset datapoint from a BitOffset entry.
             var bitOffset = epdFunction.Datapoints.Where(d =>
                 d.Name == ETwoChannelFunctionPropertyName.ToString() + "." + "DirectCommunication").FirstOrDefault();
             if (bitOffset == null)
@@ -168,7 +167,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     d.Name == ETwoChannelFunctionPropertyName.ToString() + "." + "BitOffset").FirstOrDefault();
             if (bitOffset == null)
                 bitOffset = epdFunction.Datapoints.Where(d =>
-                    d.Name == "AbsoluteOffset").FirstOrDefault();
+                    d.Name == "BitOffset").FirstOrDefault();
             if (bitOffset == null)
                 bitOffset = epdFunction.Datapoints.First(d => d.WriteFlag);
 
