@@ -55,13 +55,12 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                                                             )
                                             && a.DatapointRelation == EDatapointRelation.NORMAL);
 
-                // The outer condition still requires index 0, so this second search can only match
-                // what the first one matched.
+                // This second search accepts the same property functions at index 1.
                 if (cmd == null)
                 {
                     cmd = function.Datapoints.FirstOrDefault(a =>
                                                    a.Functions.Any(f => f.PropertyContext.GetAmount() == 1 &&
-                                                                        f.PropertyContext.GetIndex() == 0 &&
+                                                                        f.PropertyContext.GetIndex() == 1 &&
                                                                         (
                                                                             (
                                                                                 f.PropertyFunction == 10 ||
@@ -98,13 +97,12 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                                                 )
                                                 && a.DatapointRelation == EDatapointRelation.NORMAL);
 
-                // The outer condition still requires index 0 here too, so this search cannot find
-                // a datapoint the first search missed.
+                // This second search accepts the same property functions at index 1.
                 if (status == null)
                 {
                     status = function.Datapoints.FirstOrDefault(a =>
                                                    a.Functions.Any(f => f.PropertyContext.GetAmount() == 1 &&
-                                                                        f.PropertyContext.GetIndex() == 0 &&
+                                                                        f.PropertyContext.GetIndex() == 1 &&
                                                                         (
                                                                              (
                                                                                 f.PropertyFunction == 25 ||
