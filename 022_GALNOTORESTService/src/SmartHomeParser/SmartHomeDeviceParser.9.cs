@@ -110,10 +110,10 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
             List<EpdDatapoint> upFeedback = functionGroup.Datapoints
                 .Where(cts => cts.Name.Contains("State Sts")).ToList();
-            // Every entry in upFeedback already contains "State Sts", so this finds a match only
-            // when the list holds exactly one entry. SingleOrDefault throws if several names
-            // match.
-            EpdDatapoint? stateSts = upFeedback.SingleOrDefault(cts => cts.Name.Contains("State Sts"));
+            // Every entry in upFeedback already contains "State Sts", so the push button takes the
+            // first entry that is not the hue, saturation or restore status.
+            EpdDatapoint? stateSts = upFeedback.FirstOrDefault(cts => !cts.Name.Contains("Hue State")
+                && !cts.Name.Contains("Saturation State") && !cts.Name.Contains("DPT251600 State"));
             if (stateSts == null)
             {
                 // Falls back to position in the filtered list, so at least one "State Sts"
