@@ -29,17 +29,17 @@ public partial class SmartHomeDeviceParser
     {
         // Switch, step and value datapoints are required, and First throws if the function lacks
         // any of them. Status and Kelvin datapoints are optional and fall back below.
-        var mainEpdDatapoint = epdFunction.Datapoints.First(x => ShlDefinition.LightDimmingShlDefinition.Main.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
-        var statusSwitchEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => ShlDefinition.LightDimmingShlDefinition.StatusSwitch.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
-        var controlDimmingEpdDatapoint = epdFunction.Datapoints.First(x => ShlDefinition.LightDimmingShlDefinition.Step.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var mainEpdDatapoint = epdFunction.Datapoints.First(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.Main.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var statusSwitchEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.StatusSwitch.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var controlDimmingEpdDatapoint = epdFunction.Datapoints.First(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.Step.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
 
-        var valueEpdDatapoint = epdFunction.Datapoints.First(x => ShlDefinition.LightDimmingShlDefinition.Value.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var valueEpdDatapoint = epdFunction.Datapoints.First(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.Value.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
         // Unlike its neighbours, this lookup matches on Name rather than ObjectFunction. It skips
         // RGB datapoints so that a colour channel's status is not taken for the brightness
         // feedback.
         var statusValueEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => ShlDefinition.LightDimmingShlDefinition.StatusValue.Type.Any(t => x.Name.Contains(t, StringComparison.OrdinalIgnoreCase)) && !IsRgbDatapoint(x));
-        var setKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => ShlDefinition.LightDimmingShlDefinition.SetKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
-        var statusKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => ShlDefinition.LightDimmingShlDefinition.StatusKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var setKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.SetKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
+        var statusKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.StatusKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
 
         var mainAddress = GetMainAddress(mainEpdDatapoint, datapointDict);
         var switchDatapoint = new DeviceDatapoint(mainAddress, TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), mainEpdDatapoint.ReadFlag, false, EDatapointRole.SwitchWrite);
