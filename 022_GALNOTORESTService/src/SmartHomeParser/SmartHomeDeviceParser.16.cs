@@ -203,7 +203,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         private static bool IsHeatingIndication(EpdDatapoint datapoint)
         {
             return (datapoint.ObjectFunction != null && ContainsAny(datapoint.ObjectFunction, KnxTemperatureControl.HeatingIndicationNameIdentifiers))
-                || ContainsAny(datapoint.Name, KnxTemperatureControl.HeatingIndicationNameIdentifiers);
+                || (datapoint.Name != null && ContainsAny(datapoint.Name, KnxTemperatureControl.HeatingIndicationNameIdentifiers));
         }
 
         /// <summary>

@@ -14,8 +14,8 @@ public partial class SmartHomeDeviceParser
             // Name. Identifiers must therefore be lower case to ever match. ObjectFunction is
             // checked before Name and the left side short-circuits, so a null Name is only reached
             // when ObjectFunction gave no match.
-            return KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.ObjectFunction.ToLower().Contains(i))
-                || KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.Name.ToLower().Contains(i));
+            return (datapoint.ObjectFunction != null && KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.ObjectFunction.ToLower().Contains(i)))
+                || (datapoint.Name != null && KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.Name.ToLower().Contains(i)));
         }
 
         internal bool IsComfortIndication(EpdDatapoint datapoint)
