@@ -21,8 +21,12 @@ public static class MethodExtensions
         var task = (dynamic?)method.Invoke(obj, parameters);
         await task;
 
-        // A plain Task has no result, so GetResult returns void and the dynamic assignment fails
-        // at runtime.
+        // A plain Task has no result, so null is returned for it.
+        if (method.ReturnType == typeof(Task))
+        {
+            return null;
+        }
+
         return task.GetAwaiter().GetResult();
     }
 }
