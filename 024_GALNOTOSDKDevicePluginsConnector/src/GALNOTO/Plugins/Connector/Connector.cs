@@ -55,10 +55,9 @@ namespace GALNOTO.Plugins.Connector
                 PluginConfiguration pluginConfiguration = iy.Single(p => p.Configuration.PluginId == request.PluginId).Configuration;
                 Type? type = pluginConfiguration.ConnectionManager?.GetType() ?? throw new InvalidOperationException("Couldn't find Connection Manager type");
                 MethodInfo revokeMethodInfo = type.GetMethods().Single(method => method.Name == "RevokeAsync");
-                // The value returned by RevokeAsync is not awaited, so the catch below only sees
-                // exceptions thrown before it returns, and the success response can go out before
-                // the revocation finishes.
-                revokeMethodInfo.Invoke(pluginConfiguration.ConnectionManager, [false]);
+                // The task returned by RevokeAsync is waited on, so the catch below sees its
+                // failures and the success response goes out only after the revocation finishes.
+                (revokeMethodInfo.Invoke(pluginConfiguration.ConnectionManager, [false]) as Task)?.GetAwaiter().GetResult();
                 return new DisconnectPluginResponse();
             } catch (Exception exception)
             {
