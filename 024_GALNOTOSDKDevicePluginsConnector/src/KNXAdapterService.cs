@@ -108,7 +108,6 @@ public class KNXAdapterService : IKNXAdapter, IDisposable
             {
                 _messageBusService.TelegramReceived -= OnReceivedKnxCommand;
                 _messageBusService.ConnectionStateChanged -= OnKnxConnection;
-                _messageBusService.Dispose();
                 _messageBusService = null;
                 TelegramReceived = null;
                 ConnectionStateChanged = null;
