@@ -31,6 +31,10 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     /// Device lists keyed by plugin id. Each plugin added through AddPlugin gets an entry here.
     /// </summary>
     private readonly IDictionary<Guid, ICollection<SmartHomeDevice>> pluginDevices;
+    /// <summary>
+    /// Guards pluginDevices and the device lists it holds.
+    /// </summary>
+    private readonly object pluginDevicesLock = new object();
     private static readonly global::Common.Logging.ILog log = global::Common.Logging.LogManager.GetLogger<PluginsService>();
     /// <summary>
     /// Serializes plugin initialization requests.
@@ -80,10 +84,13 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
 
           // Both levels are copied with ToList because RemoveDevice removes from these same lists
           // while they are being walked.
-          this.pluginDevices.Values.ToList().ForEach(deviceList =>
+          lock (this.pluginDevicesLock)
           {
-            deviceList.ToList().ForEach(removeDevices);
-          });
+            this.pluginDevices.Values.ToList().ForEach(deviceList =>
+            {
+              deviceList.ToList().ForEach(removeDevices);
+            });
+          }
 
           await this.webSocketService.SendMessage(new ClearAllDevicesMessageResponse(e.ObjectId));
         }
@@ -362,7 +369,10 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       plugins.Add(plugin);
       // A second plugin with the same id makes Dictionary.Add throw ArgumentException. That
       // happens after the plugin has already been appended to plugins.
-      pluginDevices.Add(plugin.Id, new List<SmartHomeDevice>());
+      lock (this.pluginDevicesLock)
+      {
+        pluginDevices.Add(plugin.Id, new List<SmartHomeDevice>());
+      }
 
       return plugin;
     }
@@ -389,7 +399,10 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       }
 
       plugins.Add(plugin);
-      pluginDevices.Add(plugin.Id, new List<SmartHomeDevice>());
+      lock (this.pluginDevicesLock)
+      {
+        pluginDevices.Add(plugin.Id, new List<SmartHomeDevice>());
+      }
 
       return plugin;
     }
@@ -452,13 +465,16 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       {
         SmartHomeDevice createdDevice = this.CreateSmartHomeDeviceByReflection(request.PluginId, request.DeviceId, request.DeviceProperties, deviceType);
 
-        //RemoveDevice if it is exists in this plugin
-        if (this.pluginDevices[request.PluginId].Any(d => d.Id == createdDevice.Id))
+        lock (this.pluginDevicesLock)
         {
-          log.Info("Removing old devices");
-          this.RemoveDevice(new RemoveDeviceRequest() { DeviceId = createdDevice.Id });
+          //RemoveDevice if it is exists in this plugin
+          if (this.pluginDevices[request.PluginId].Any(d => d.Id == createdDevice.Id))
+          {
+            log.Info("Removing old devices");
+            this.RemoveDevice(new RemoveDeviceRequest() { DeviceId = createdDevice.Id });
+          }
+          this.pluginDevices[request.PluginId].Add(createdDevice);
         }
-        this.pluginDevices[request.PluginId].Add(createdDevice);
         return new CreateDeviceResponse(createdDevice);
       }
       catch (Exception ex)
@@ -472,28 +488,32 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     {
       try
       {
-        // An unknown plugin id throws KeyNotFoundException, which the catch turns into an error
-        // response.
-        if (this.pluginDevices[request.PluginId].Any(x => x.Id == request.DeviceId))
+        lock (this.pluginDevicesLock)
         {
-          EDeviceType deviceType = (EDeviceType)Enum.Parse(typeof(EDeviceType), request.DeviceProperties["DeviceType"].ToString(), true);
-          log.Info($"Updating device with id: {request.DeviceId}");
+          // An unknown plugin id throws KeyNotFoundException, which the catch turns into an error
+          // response.
+          if (this.pluginDevices[request.PluginId].Any(x => x.Id == request.DeviceId))
+          {
+            EDeviceType deviceType = (EDeviceType)Enum.Parse(typeof(EDeviceType), request.DeviceProperties["DeviceType"].ToString(), true);
+            log.Info($"Updating device with id: {request.DeviceId}");
 
-          //remove old device
-          var oldDevice = this.pluginDevices[request.PluginId]
-          .Single(x => x.Id == request.DeviceId);
-          oldDevice.ValueChanged -= this.CreatedDevice_ValueChanged;
-          this.pluginDevices[request.PluginId].Remove(oldDevice);
+            // The updated device is built first, so a failed build keeps the old device.
+            SmartHomeDevice updatedDevice = this.CreateSmartHomeDeviceByReflection(request.PluginId, request.DeviceId, request.DeviceProperties, deviceType);
+            updatedDevice.Id = request.DeviceId;
 
-          //add updated device
-          SmartHomeDevice updatedDevice = this.CreateSmartHomeDeviceByReflection(request.PluginId, request.DeviceId, request.DeviceProperties, deviceType);
-          updatedDevice.Id = request.DeviceId;
-          updatedDevice.ValueChanged += this.CreatedDevice_ValueChanged;
-          this.pluginDevices[request.PluginId].Add(updatedDevice);
+            //remove old device
+            var oldDevice = this.pluginDevices[request.PluginId]
+            .Single(x => x.Id == request.DeviceId);
+            oldDevice.ValueChanged -= this.CreatedDevice_ValueChanged;
+            this.pluginDevices[request.PluginId].Remove(oldDevice);
 
-          return new UpdateDeviceResponse(updatedDevice);
+            //add updated device
+            this.pluginDevices[request.PluginId].Add(updatedDevice);
+
+            return new UpdateDeviceResponse(updatedDevice);
+          }
+          return new UpdateDeviceResponse("Device doesn't exists!");
         }
-        return new UpdateDeviceResponse("Device doesn't exists!");
       }
       catch (Exception ex)
       {
@@ -506,15 +526,18 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     {
       try
       {
-        SmartHomeDevice? deviceRemoveCandidate = this.FindSmartHomeDevice(request.DeviceId);
-        if (deviceRemoveCandidate != null)
+        lock (this.pluginDevicesLock)
         {
-          log.Info($"Removing device with id:{request.DeviceId}");
-          deviceRemoveCandidate.ValueChanged -= this.CreatedDevice_ValueChanged;
-          this.RemoveDeviceFromPluginDevices(deviceRemoveCandidate);
-          return new RemoveDeviceResponse();
+          SmartHomeDevice? deviceRemoveCandidate = this.FindSmartHomeDevice(request.DeviceId);
+          if (deviceRemoveCandidate != null)
+          {
+            log.Info($"Removing device with id:{request.DeviceId}");
+            deviceRemoveCandidate.ValueChanged -= this.CreatedDevice_ValueChanged;
+            this.RemoveDeviceFromPluginDevices(deviceRemoveCandidate);
+            return new RemoveDeviceResponse();
+          }
+          return new RemoveDeviceResponse("Device doesn't exists!");
         }
-        return new RemoveDeviceResponse("Device doesn't exists!");
       }
       catch (Exception ex)
       {
@@ -525,15 +548,18 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
 
     private SmartHomeDevice? FindSmartHomeDevice(Guid deviceId)
     {
-      foreach (ICollection<SmartHomeDevice> deviceCollection in this.pluginDevices.Values)
+      lock (this.pluginDevicesLock)
       {
-        SmartHomeDevice? searchedDevice = deviceCollection.FirstOrDefault(x => x.Id == deviceId);
-        if (searchedDevice != null)
+        foreach (ICollection<SmartHomeDevice> deviceCollection in this.pluginDevices.Values)
         {
-          return searchedDevice;
+          SmartHomeDevice? searchedDevice = deviceCollection.FirstOrDefault(x => x.Id == deviceId);
+          if (searchedDevice != null)
+          {
+            return searchedDevice;
+          }
         }
+        return null;
       }
-      return null;
     }
 
     private void RemoveDeviceFromPluginDevices(SmartHomeDevice device)
@@ -800,7 +826,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
             // comes back with DateTimeKind.Unspecified.
             return DateTimeOffset.Parse(jValue.ToString()).DateTime;
           }
-          else if (Guid.TryParse(jValue.ToString(), out Guid guidValue))
+          else if (propertyType != typeof(string) && Guid.TryParse(jValue.ToString(), out Guid guidValue))
           {
             return guidValue;
           }
