@@ -64,12 +64,12 @@ internal partial class SignalRServiceCommandProcessing
 
             _Logger.Info($"Update device {request.DeviceId}");
 
+            device = CreateDeviceInstance(request.PluginId, request.DeviceId,
+                request.DeviceProperties, deviceType);
+
             oldDevice = _devices[request.PluginId].Single(dv => dv.Id == request.DeviceId);
             DisposeDevice(oldDevice);
             _devices[request.PluginId].Remove(oldDevice);
-
-            device = CreateDeviceInstance(request.PluginId, request.DeviceId,
-                request.DeviceProperties, deviceType);
 
 
             device.Id = request.DeviceId;
@@ -190,7 +190,8 @@ internal partial class SignalRServiceCommandProcessing
 
         var device = GetDevice(request.DeviceId);
 
-        response.Data = await device.RequestHistoricData(request.Duration);
+        if (device is not null)
+            response.Data = await device.RequestHistoricData(request.Duration);
 
         return new FetchDeviceHistoryServerDataResponseMessage(response);
     }
