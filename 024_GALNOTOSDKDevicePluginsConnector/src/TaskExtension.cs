@@ -29,7 +29,16 @@ public static class TaskExtension
         Task.Run(() =>
         {
             subscribeToEvent(handler);
-            action();
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                unsubscribeToEvent(handler);
+                tcs.TrySetException(ex);
+                return;
+            }
 
             // Timeout handling
             timeoutCts = new CancellationTokenSource(timeout);
@@ -84,7 +93,16 @@ public static class TaskExtension
         Task.Run(() =>
         {
             subscribeToEvent(handler);
-            action();
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                unsubscribeToEvent(handler);
+                tcs.TrySetException(ex);
+                return;
+            }
 
             // Timeout handling
             timeoutCts = new CancellationTokenSource(timeout);
@@ -127,7 +145,16 @@ public static class TaskExtension
         Task.Run(() =>
         {
             subscribeToEvent(handler);
-            action();
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                unsubscribeToEvent();
+                tcs.TrySetException(ex);
+                return;
+            }
 
             // Timeout handling
             timeoutCts = new CancellationTokenSource(timeout);
