@@ -119,7 +119,7 @@ partial class YouviPluginConnector : ConnectorBase, IDisposable {
     }
     
     public async Task<String> GetVersionAsync() {
-        return await this.GetDescriptionAsync();
+        return await Task.FromResult(this.Revision.ToString());
     }
     
     public async Task<String> GetDescriptionAsync() {
