@@ -38,7 +38,7 @@ namespace GALNOTO.ServiceManager.Service.Services.Logs
         #region Methods
         /// <summary>
         /// The installation directory is read from the registry on first use. If no product entry
-        /// is found it stays null, and Path.Combine then builds paths relative to the working
+        /// is found an empty path is used, and Path.Combine then builds paths relative to the working
         /// directory.
         /// </summary>
         public IEnumerable<FileInfo> GetLogs()
@@ -184,7 +184,7 @@ namespace GALNOTO.ServiceManager.Service.Services.Logs
             {
                 // Caches the lookup result. A null result is not cached, so the registry is
                 // queried again on the next access.
-                return youviInstallationDirectory ?? (youviInstallationDirectory = GetYouviInstallationDirectory());
+                return youviInstallationDirectory ?? (youviInstallationDirectory = GetYouviInstallationDirectory()) ?? string.Empty;
             }
         }
 
