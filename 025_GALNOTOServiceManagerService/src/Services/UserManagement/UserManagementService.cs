@@ -35,7 +35,7 @@ namespace GALNOTO.ServiceManager.Service.Services.UserManagement
                 // The stored hash is compared with a fresh hash of the supplied password, made
                 // with that user's own salt. Any mismatch goes down the same null path, so the
                 // caller cannot tell a wrong password from any other rejected input.
-                if (user is null || string.IsNullOrWhiteSpace(user.Username) || dbUser?.Password != Utility.CreatePassowrdHash(user.Password, dbUser.Salt))
+                if (user is null || string.IsNullOrWhiteSpace(user.Username) || dbUser is null || dbUser.Password != Utility.CreatePassowrdHash(user.Password, dbUser.Salt))
                 {
                     log.Info("Invalid creadentials");
                     return null;
