@@ -302,6 +302,21 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
                 service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
             }
+            else if (service.Status.Equals(ServiceControllerStatus.PausePending) || service.Status.Equals(ServiceControllerStatus.ContinuePending) || service.Status.Equals(ServiceControllerStatus.Paused))
+            {
+                if (service.Status.Equals(ServiceControllerStatus.PausePending))
+                {
+                    service.WaitForStatus(ServiceControllerStatus.Paused, timeout);
+                }
+                else if (service.Status.Equals(ServiceControllerStatus.ContinuePending))
+                {
+                    service.WaitForStatus(ServiceControllerStatus.Running, timeout);
+                }
+
+                service.Stop();
+
+                service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+            }
 
 
             Refresh();
