@@ -9,6 +9,7 @@ using GALNOTO.Logic.Domain.Model.Activities.KNXTelegram;
 using GALNOTO.Logic.Domain.Model.Activities.ToastNotification;
 using GALNOTO.Logic.Domain.Model.Activities.VisuAction;
 using GALNOTO.Logic.Domain.Model.YouviConfiguration;
+using GALNOTO.Logic.Service.Interfaces;
 using GALNOTO.Logic.Service.Model.Activities;
 
 namespace Backend.Tests.P017;
@@ -46,6 +47,13 @@ public class ActivityExecutorTests(LogicFixture logic)
         Assert.Equal("POST", context.Request.HttpMethod);
         Assert.Equal("/hook", context.Request.Url!.AbsolutePath);
         Assert.Equal("{\"on\":true}", body);
+    }
+
+    [Fact]
+    public async Task SmartHomePlaceholderIsEvaluated()
+    {
+        string url = await logic.Get<IPlaceholderExpressionService>().ReplacePlaceholders("http://127.0.0.1/hook?level={{smartHome(20 + 22).value}}");
+        Assert.Equal("http://127.0.0.1/hook?level=42", url);
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using GALNOTO.MessageBus.Common.Interfaces;
 using GALNOTO.MessageBus.Common.Models;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices;
+using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.CustomButton.ActionButton;
 using GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices;
 using TaldaLor.API.Model.DatapointTypes;
 using TaldaLor.Interface.Util;
@@ -58,5 +59,32 @@ public class SmartHomeDeviceTests
 
         Assert.Equal(21.0, temperature.Value.Temperature);
         Assert.Equal(18.0, wind.Value.WindSpeed);
+    }
+
+    [Fact]
+    public void DynamicValueButtonIsBuiltWithTheGivenValue()
+    {
+        var button = (ActionDynamicValueButton)Factory(new RecordingSender()).CreateActionButton(
+            new List<DeviceDatapoint>
+            {
+                new("3/0/1", new DPTScaling(), false, false, EDatapointRole.WriteAddress),
+                new("3/0/2", new DPTScaling(), true, true, EDatapointRole.SliderFeedback),
+            },
+            "Fan", EActionButtonType.DynamicValue, 1, null, null, null, null, null, 40, 100, 0, null);
+
+        Assert.Equal(40, button.Value);
+    }
+
+    [Fact]
+    public void PluginAirConditioningSwitchingToCoolingSendsCoolingToTheBus()
+    {
+        var sender = new RecordingSender();
+        var airConditioning = Factory(sender).CreatePluginAirConditioningDevice(Guid.NewGuid(), "Office", 1,
+            null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "4/0/2", null, null);
+
+        airConditioning.HandleValueChanged(Newtonsoft.Json.Linq.JToken.Parse("{\"IsHeating\": false, \"IsCooling\": true}"));
+
+        // DPT 1.100: 0 is cooling, 1 is heating.
+        Assert.Equal(new[] { ("4/0/2", "0", "1.100"), ("4/0/2", "0", "1.100") }, sender.Sent);
     }
 }

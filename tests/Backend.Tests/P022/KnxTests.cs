@@ -112,16 +112,18 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
         using MessageBusAdapter adapter = _services.Bus(BelriniaTelegramMessage.MessageTopic);
         await Task.Delay(1000);
-        var telegrams = Collect<BelriniaTelegramMessage>(adapter, t => t.BelriniaTelegramSource == BelriniaTelegramSource.Rest, 3);
+        var telegrams = Collect<BelriniaTelegramMessage>(adapter, t => t.BelriniaTelegramSource == BelriniaTelegramSource.Rest, 4);
 
         Assert.True((await client.Post<JToken>("api/v4/command", new { DestinationAddress = "1/0/1", DatapointTypeNumber = "1.001", Value = "1", KnxCommandType = "Write" })).IsSuccess);
         // A read carries no value: refused.
         Assert.Equal(HttpStatusCode.BadRequest, (await client.Post<JToken>("api/v4/command", new { DestinationAddress = "1/0/1", DatapointTypeNumber = "1.001", Value = "1", KnxCommandType = "ValueRead" })).StatusCode);
         Assert.True((await client.Post<JToken>("api/v4/command/raw", new { DestinationAddress = "1/0/2", Value = "01,FF", KnxCommandType = "Write" })).IsSuccess);
+        // A raw read carries no value and goes out as a read.
+        Assert.True((await client.Post<JToken>("api/v4/command/raw", new { DestinationAddress = "1/0/2", Value = "", KnxCommandType = "ValueRead" })).IsSuccess);
         // cEMI L_Data.req 1.1.1 -> 1/0/3, GroupValueWrite 1
         Assert.True((await client.Post<JToken>("api/v4/command/cemi-encoded", new byte[] { 0x11, 0x00, 0xBC, 0xE0, 0x11, 0x01, 0x08, 0x03, 0x01, 0x00, 0x81 })).IsSuccess);
         var sent = await telegrams;
-        Assert.Equal(3, sent.Count);
+        Assert.Equal(4, sent.Count);
 
         var payload = await client.Get<JToken>("api/v4/command/payload?destinationAddress=1/0/1&datapointTypeNumber=1.001&value=1");
         Assert.True(payload.IsSuccess, payload.ErrorMessage);
@@ -154,6 +156,29 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
         // No connector with that id: the service answers without asking.
         var connect = await client.Post<JToken>("api/v4/connection/connect", new { DeviceId = "no-such-device" });
         Assert.Equal(KNXConnectionState.KNX_AL_DISCONNECT, Enum.Parse<KNXConnectionState>((string)connect.Body));
+    }
+
+    [Fact]
+    public async Task ASerialPortOtherThanTheFirstIsConnected()
+    {
+        using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        using MessageBusAdapter adapter = _services.Bus(GetAvailableUsbInterfacesMessage.MessageTopic, GetAvailableTpPortsMessage.MessageTopic, OpenKnxConnectionTPMessage.MessageTopic);
+        // The KNX adapter lists no USB interface and two serial ports, and answers an opened port as connected.
+        adapter.MessageReceived += (_, message) =>
+        {
+            if (message is GetAvailableUsbInterfacesMessage)
+                adapter.SendMessage(new AvailableUsbInterfacesMessage(new List<UsbInterfaceDevice>()));
+            else if (message is GetAvailableTpPortsMessage)
+                adapter.SendMessage(new AvailableTpPortsMessage(new List<string> { "/dev/ttyS0", "/dev/ttyS1" }));
+            else if (message is OpenKnxConnectionTPMessage)
+                adapter.SendMessage(new ConnectionStateMessage(KNXConnectionState.Connected, default));
+        };
+        await Task.Delay(1000);
+        Assert.Equal(2, (await client.Get<JArray>("api/v4/connection/connector-devices")).Body.Count);
+
+        var connect = await client.Post<JToken>("api/v4/connection/connect", new { DeviceId = "/dev/ttyS1" });
+        Assert.True(connect.IsSuccess, connect.ErrorMessage);
+        Assert.Equal(KNXConnectionState.Connected, Enum.Parse<KNXConnectionState>((string)connect.Body));
     }
 
     [Fact]
