@@ -38,7 +38,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 b.Property<int>("DeviceValueChangeId").HasColumnType("int");
                 b.Property<string>("NameOfVariable").HasColumnType("varchar(512)");
                 b.HasIndex("NameOfVariable");
-                b.Property<string>("NameOfVariable").HasColumnType("varchar(512)");
                 b.ToTable("DeviceValueChange");
                 b.HasKey("DeviceValueChangeId");
             }

@@ -8,7 +8,6 @@ namespace GALNOTO.Database.DAL.Migrations
 	{
 		private void ConfigureDeviceValueConfigProfile(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
 		{
-			b.HasOne("GALNOTO.Database.DAL.Models.DeviceProfile", "DeviceProfile").WithMany("Values").HasForeignKey("DeviceProfileId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired();
 			// The explicit constraint name is what the database will carry for this key, so keep
 			// it in step with the stored schema.
 			b.HasOne("GALNOTO.Database.DAL.Models.DeviceProfile", "DeviceProfile").WithMany("Values").HasForeignKey("DeviceProfileId").OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade).IsRequired().HasConstraintName("FK_DeviceValueConfig_DeviceProfile_new");

@@ -52,16 +52,8 @@ namespace GALNOTO.Database.DAL.Migrations
                 // unchanged.
                 if (!string.IsNullOrEmpty(buildingPartId))
                 {
-                    // If the value is missing or empty, the key is set; otherwise the existing
-                    // value is overwritten.
-                    if (string.IsNullOrEmpty(deviceConfiguration.DeviceProperties["BuildingPartId"]?.ToString()))
-                    {
-                        deviceConfiguration.DeviceProperties["BuildingPartId"] = buildingPartId;
-                    }
-                    else
-                    {
-                        deviceConfiguration.DeviceProperties["BuildingPartId"] = buildingPartId;
-                    }
+                    // The key is set whether it is missing, empty or already holds a value.
+                    deviceConfiguration.DeviceProperties["BuildingPartId"] = buildingPartId;
 
                     using var command = connection.CreateCommand();
                     command.CommandText =

@@ -119,7 +119,7 @@ partial class YouviPluginConnector : ConnectorBase, IDisposable {
     }
     
     public async Task<String> GetVersionAsync() {
-        return await Task.FromResult(this.Revision.ToString());
+        return this.Revision.ToString();
     }
     
     public async Task<String> GetDescriptionAsync() {

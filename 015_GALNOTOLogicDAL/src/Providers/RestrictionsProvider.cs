@@ -13,7 +13,7 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
     private readonly AutoMapper.IMapper _mapper;
 
     // Ids of the restrictions whose references are being resolved along the current call chain.
-    private static readonly System.Threading.AsyncLocal<System.Collections.Generic.HashSet<int>> _restrictionsInProgress = new System.Threading.AsyncLocal<System.Collections.Generic.HashSet<int>>();
+    private static readonly System.Threading.AsyncLocal<System.Collections.Immutable.ImmutableHashSet<int>> _restrictionsInProgress = new System.Threading.AsyncLocal<System.Collections.Immutable.ImmutableHashSet<int>>();
 
     public RestrictionsProvider(GALNOTO.Logic.DAL.Interfaces.IStatesProvider statesProvider, GALNOTO.Logic.Domain.Interfaces.IDevicePropertyProvider devicePropertyProvider, AutoMapper.IMapper mapper)
     {
@@ -178,9 +178,7 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         // Referenced restrictions are taken from knownRestrictions when they are already there.
         // Otherwise they are loaded separately, which opens another context and resolves that
         // restriction's own references in the same way.
-        System.Collections.Generic.HashSet<int> inProgress = _restrictionsInProgress.Value == null ? new System.Collections.Generic.HashSet<int>() : new System.Collections.Generic.HashSet<int>(_restrictionsInProgress.Value);
-        inProgress.Add(restriction.Id);
-        _restrictionsInProgress.Value = inProgress;
+        _restrictionsInProgress.Value = (_restrictionsInProgress.Value ?? System.Collections.Immutable.ImmutableHashSet<int>.Empty).Add(restriction.Id);
         GALNOTO.Logic.Domain.Model.Restriction[] restrictions = await System.Threading.Tasks.Task.WhenAll(restriction.RestrictionReferenceChecks.Select(c => this.GetReferenceRestriction(c.RestrictionReferenceId, knownRestrictions)));
         System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck> restrictionReferenceChecks = restrictions.Select(r => new GALNOTO.Logic.Domain.Model.Checks.RestrictionReferenceCheck(r));
         System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Checks.DayCheck> dayChecks = restriction.DayNightChecks.Where(c => c.Type == GALNOTO.Logic.Domain.Model.Checks.ECheckType.Day).Select(c => new GALNOTO.Logic.Domain.Model.Checks.DayCheck(c.Longitude, c.Latitude));

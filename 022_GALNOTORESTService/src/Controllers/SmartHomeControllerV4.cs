@@ -32,8 +32,8 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 var devs = _projectsService.Current.SmartHomeDevices.Values
                     // A panel is assigned to a door intercom by its client setup (clients/register, device routes).
-                    .Where(x => x is DoorIntercomDevice door && door.ClientsSetup?.Any(s => s.ClientDevice?.Id == panelId) == true)
                     .OfType<DoorIntercomDevice>()
+                    .Where(door => door.ClientsSetup?.Any(s => s.ClientDevice?.Id == panelId) == true)
                     .ToList()
                     .Select(x => x.SipConfigSettingsOf(panelId))
                     .ToList();

@@ -19,14 +19,6 @@ public sealed class EnableETag : ActionFilterAttribute
         return Convert.ToBase64String(checksum, 0, checksum.Length);
     }
 
-    public override void OnActionExecuted(ActionExecutedContext context)
-    {
-        if (context is null)
-        {
-            throw new ArgumentNullException(nameof(context));
-        }
-    }
-
     public override async Task OnResultExecutionAsync(ResultExecutingContext context, ResultExecutionDelegate next)
     {
         string token = default!;

@@ -1,6 +1,5 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
+using Backend.Tests.P022;
 using GALNOTO.Configuration.Service.Services.WebSocket;
 using Microsoft.AspNetCore.SignalR.Client;
 using Xunit;
@@ -14,10 +13,7 @@ public class WebSocketServiceTests
     [Fact]
     public async Task Reconnect_WhileHubIsDown_KeepsRetrying_UntilClosed()
     {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
+        int port = P022ServiceFixture.FreePort();
 
         var service = new WebSocketService();
         var connection = new HubConnectionBuilder().WithUrl($"http://127.0.0.1:{port}/youviWebSocket").Build();

@@ -42,9 +42,6 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Registration
             if (currentPage == EPageNames.REGISTRATION)
             {
                 navigation.IsNextAvailable = true;
-                // Refresh every time the page is shown, so the stored choice is shown as it is
-                // on each visit.
-                OnPropertyChanged("IsNewsletterChecked");
             }
         }
 

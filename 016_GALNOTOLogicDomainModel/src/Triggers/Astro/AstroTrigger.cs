@@ -14,8 +14,6 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
     {
         #region State
 
-        private bool _isActive;
-
         private CancellationTokenSource _cts;
 
         private readonly object _syncRoot = new object();
@@ -43,11 +41,10 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
             // Guards against starting a second timer loop on repeated Activate.
             lock (this._syncRoot)
             {
-                if (!this._isActive)
+                if (this._cts == null)
                 {
                     log.Info($"Activate AstroTrigger for {this.Name}");
 
-                    this._isActive = true;
                     CancellationTokenSource cts = new CancellationTokenSource();
                     this._cts = cts;
 
@@ -61,8 +58,8 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
             // A running Task.Delay is cancelled, so the loop exits at once.
             lock (this._syncRoot)
             {
-                this._isActive = false;
                 this._cts?.Cancel();
+                this._cts = null;
             }
         }
 
@@ -113,7 +110,7 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
                 {
                     if (this._cts == cts)
                     {
-                        this._isActive = false;
+                        this._cts = null;
                     }
                 }
             }

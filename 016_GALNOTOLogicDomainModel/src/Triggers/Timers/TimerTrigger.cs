@@ -40,20 +40,17 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Timers
 
         public override void Activate()
         {
-            // The flag keeps a second Activate from starting a second worker loop while the first
-            // still runs.
+            // _isRunning keeps a repeated Activate, or one right after Deactivate, from starting a
+            // second worker loop while the first still runs.
             lock (this._sync)
             {
-                if (!this._isActive)
-                {
-                    this._isActive = true;
+                this._isActive = true;
 
-                    // Start own task
-                    if (!this._isRunning)
-                    {
-                        this._isRunning = true;
-                        Task.Run(this.RunTriggerWorker);
-                    }
+                // Start own task
+                if (!this._isRunning)
+                {
+                    this._isRunning = true;
+                    Task.Run(this.RunTriggerWorker);
                 }
             }
         }

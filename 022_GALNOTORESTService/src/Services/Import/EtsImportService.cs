@@ -166,7 +166,7 @@ public class EtsImportService : IImportService
                 }
             }
 
-            EtsProjectData projectData = new EtsProjectData();
+            EtsProjectData projectData;
 
             try
             {

@@ -293,24 +293,20 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             {
                 service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
             }
-            else if (service.Status.Equals(ServiceControllerStatus.StartPending))
+            else if (service.Status.Equals(ServiceControllerStatus.StartPending) || service.Status.Equals(ServiceControllerStatus.ContinuePending))
             {
-                // A start in progress is allowed to finish so that Stop acts on a running service.
+                // A start or continue in progress is allowed to finish so that Stop acts on a running service.
                 service.WaitForStatus(ServiceControllerStatus.Running, timeout);
 
                 service.Stop();
 
                 service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
             }
-            else if (service.Status.Equals(ServiceControllerStatus.PausePending) || service.Status.Equals(ServiceControllerStatus.ContinuePending) || service.Status.Equals(ServiceControllerStatus.Paused))
+            else if (service.Status.Equals(ServiceControllerStatus.PausePending) || service.Status.Equals(ServiceControllerStatus.Paused))
             {
                 if (service.Status.Equals(ServiceControllerStatus.PausePending))
                 {
                     service.WaitForStatus(ServiceControllerStatus.Paused, timeout);
-                }
-                else if (service.Status.Equals(ServiceControllerStatus.ContinuePending))
-                {
-                    service.WaitForStatus(ServiceControllerStatus.Running, timeout);
                 }
 
                 service.Stop();

@@ -334,27 +334,8 @@ internal class DestinationAddressFilterBuilder
     /// </summary>
     private void AddMiddleAndSubgroupCondition(DestinationAddress destinationAddress)
     {
-        var middleBits = new List<bool>();
         var subBits = new List<bool>();
-        var bitArray = new System.Collections.BitArray(new int[] { destinationAddress.MiddleGroup!.Value });
-        for (int i = 0; i < 3; i++)
-        {
-            middleBits.Add(bitArray.Get(i));
-        }
-
-        middleBits.Add(0 == 1);
-        var middleBytes = new byte[1];
-        bitArray = new System.Collections.BitArray(middleBits.ToArray());
-        bitArray.CopyTo(middleBytes, 0);
-        var middleGroupHex = BitConverter.ToString(middleBytes);
-        char firstSecondChar = middleGroupHex[1];
-        middleBits.RemoveAt(3);
-        middleBits.Add(1 == 1);
-        bitArray = new System.Collections.BitArray(middleBits.ToArray());
-        bitArray.CopyTo(middleBytes, 0);
-        middleGroupHex = BitConverter.ToString(middleBytes);
-        var secondFirstChar = middleGroupHex[1];
-        bitArray = new System.Collections.BitArray(new int[] { destinationAddress.SubGroup!.Value });
+        var bitArray = new System.Collections.BitArray(new int[] { destinationAddress.SubGroup!.Value });
         for (int i = 0; i < 8; i++)
         {
             subBits.Add(bitArray.Get(i));
@@ -363,7 +344,7 @@ internal class DestinationAddressFilterBuilder
         bitArray = new System.Collections.BitArray(subBits.ToArray());
         bitArray.CopyTo(subBytes, 0);
         var subGroupHex = BitConverter.ToString(subBytes);
-        AddCondition($"(SUBSTRING(HEX(DestinationAddress), -3, 1) = '{firstSecondChar}' OR SUBSTRING(HEX(DestinationAddress), -3, 1) = '{secondFirstChar}') AND SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroupHex}'");
+        AddCondition($"{AddMiddleGroupCondition(destinationAddress)} AND SUBSTRING(HEX(DestinationAddress), -2, 2) = '{subGroupHex}'");
     }
 
     /// <summary>

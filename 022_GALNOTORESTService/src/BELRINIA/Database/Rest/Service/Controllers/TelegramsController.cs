@@ -394,7 +394,6 @@ namespace BELRINIA.Database.Rest.Service.Controllers
             {
                 string message = "Unhandled exception while getting data of Telegrams for module Telegrams: " + exc.Message;
                 m_log.Error(message, exc);
-                response = null;
                 throw;
             }
 
