@@ -9,8 +9,7 @@ namespace GALNOTO.Database.DAL.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Location and State store their enum names as varchar(100). The column type is taken exactly as
-            // written, so the server must accept these names when the table is created.
+            // Location and State store their enum names as varchar(100).
             migrationBuilder.CreateTable(
                 name: "ShlDevices",
                 columns: table => new

@@ -280,8 +280,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "Id",
                 keyValue: 24);
 
-            // Removes the seeded icon with Id 25 ("dining_room_coffee_machine.png"). Each
-            // DeleteData call targets exactly one key value.
+            // Removes the seeded icon with Id 25 ("dining_room_coffee_machine.png").
             migrationBuilder.DeleteData(
                 table: "shlicontype",
                 keyColumn: "Id",

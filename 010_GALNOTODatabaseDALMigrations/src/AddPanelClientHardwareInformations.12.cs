@@ -86,8 +86,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             internal void ConfigureBaseBoardRelations(EntityTypeBuilder b)
             {
-                // The board is one-to-one with the hardware record, while the chassis entries are
-                // many per record. Both cascade from the same parent.
+                // The board is one-to-one with the hardware record and cascades from it.
                 b.HasOne("GALNOTO.Database.DAL.Models.PanelClientHardwareInformations", "PanelClientHardwareInformation").WithOne("PanelClientHardwareInformationBaseBoard").HasForeignKey("GALNOTO.Database.DAL.Models.PanelClientHardwareInformationBaseBoards", "PanelClientHardwareInformationId").OnDelete(DeleteBehavior.Cascade).IsRequired(true);
                 b.Navigation("PanelClientHardwareInformation");
             }

@@ -160,9 +160,9 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 process.StartInfo = startInfo;
                 process.Start();
 
-                // StandardError is redirected, so this check always passes and an error entry is
-                // logged even when the output is empty. The error stream is read in the background,
-                // so the timed wait below applies while it is being read.
+                // The error stream is read in the background, so the timed wait below applies while
+                // it is being read. StandardError is redirected, so the check after the wait always
+                // passes and an error entry is logged even when the output is empty.
                 var errorTask = process.StandardError.ReadToEndAsync();
 
                 // On timeout the process is left running; disposing the Process object does not

@@ -11,9 +11,8 @@ public partial class SmartHomeDeviceParser
         internal bool IsHeatingIndication(EpdDatapoint datapoint)
         {
             // Matches when any identifier is a substring of the lower-cased ObjectFunction or
-            // Name. Identifiers must therefore be lower case to ever match. ObjectFunction is
-            // checked before Name and the left side short-circuits, so a null Name is only reached
-            // when ObjectFunction gave no match.
+            // Name. Identifiers must therefore be lower case to ever match. A null ObjectFunction or
+            // Name counts as no match.
             return (datapoint.ObjectFunction != null && KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.ObjectFunction.ToLower().Contains(i)))
                 || (datapoint.Name != null && KnxTemperatureControl.HeatingIndicationNameIdentifiers.Any(i => datapoint.Name.ToLower().Contains(i)));
         }

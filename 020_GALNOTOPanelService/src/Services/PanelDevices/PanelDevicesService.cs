@@ -86,7 +86,8 @@ namespace GALNOTO.PanelService.Services.PanelDevices
         }
 
         /// <summary>
-        /// Updates the cached address and sends it to the server with the panel's identifier.
+        /// Sends the address to the server with the panel's identifier, and caches it only once it
+        /// was sent.
         /// </summary>
         private async Task HandleNewIp(IPAddress ipAddress)
         {

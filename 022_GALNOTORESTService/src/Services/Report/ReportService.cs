@@ -290,7 +290,7 @@ namespace GALNOTO.REST.Service.Services.Report
             if (values.Count == 0)
                 return;
 
-            // Min, Max and Average on nullable doubles ignore null entries.
+            // values holds no nulls here, so Min/Max/Average are non-null.
             double? min = values.Min();
             double? max = values.Max();
             double? avg = values.Average();
