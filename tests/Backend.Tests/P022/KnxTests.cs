@@ -185,14 +185,17 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     public async Task IpRouterSettingsAndInterfaces()
     {
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        // The multicast address is stored over the bus (the service's own settings handler). It is stored before the
+        // adapter starts, as the adapter opens its connection at start with the stored settings, which the service
+        // stores again.
+        Assert.Equal("224.0.23.13", (string)(await client.Post<JToken>("api/v4/ip-router/multicast-address?address=224.0.23.13", new { })).Body["Response"]);
+        await Task.Delay(1000);
         // The KNX adapter (014) on this bus searches the interfaces: it finds two KNX IP routers (the stand-in's).
         using var knxAdapter = new GALNOTO.KnxAdapter.Service.KNXAdapterWorker();
         knxAdapter.Initialize(IPAddress.Loopback, _services.Ports);
         using TaldaLor.IP.Router.IPRouterWorker router1 = new(), router2 = new();
         router1.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 200 } });
         router2.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 201 } });
-        // The multicast address is stored over the bus (the service's own settings handler) while the adapter joins it.
-        Assert.Equal("224.0.23.13", (string)(await client.Post<JToken>("api/v4/ip-router/multicast-address?address=224.0.23.13", new { })).Body["Response"]);
         await Task.Delay(1000);
         var interfaces = await client.Get<JArray>("api/v4/ip-router/ip-interfaces");
         Assert.True(interfaces.IsSuccess, interfaces.ErrorMessage);
