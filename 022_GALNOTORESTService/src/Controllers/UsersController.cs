@@ -278,9 +278,9 @@ namespace GALNOTO.REST.Service.Controllers
             try
             {
                 _logger.Info($"using route api/users/logout/{username}");
-                string accessToken = Request.Headers["Authorization"].ToString().Replace("Bearer ", string.Empty);
-                YouviUserDTO? caller = _userManagementService.GetUserInformationFromAccessToken(accessToken);
-                if (caller is null || (caller.Username != username && caller.YouviUserType != EYouviUserType.Administrator))
+                // The caller is named by the claims of the access token that authorized this request.
+                if (User.FindFirst(AuthenticationExtension.CLAIM_TYPE_USERNAME)?.Value != username
+                    && !User.HasClaim(AuthenticationExtension.CLAIM_TYPE_EYOUVIUSERTYPE, nameof(EYouviUserType.Administrator)))
                 {
                     toReturn = StatusCode(StatusCodes.Status403Forbidden);
                 }
