@@ -185,6 +185,10 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     public async Task IpRouterSettingsAndInterfaces()
     {
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
+        // The adapter's start-up open, which the service stores, is awaited below.
+        using MessageBusAdapter bus = _services.Bus(OpenKnxConnectionTPMessage.MessageTopic);
+        var opened = new TaskCompletionSource();
+        bus.MessageReceived += (_, message) => { if (message is OpenKnxConnectionTPMessage) opened.TrySetResult(); };
         // The multicast address is stored over the bus (the service's own settings handler). It is stored before the
         // adapter starts, as the adapter opens its connection at start with the stored settings, which the service
         // stores again.
@@ -193,6 +197,7 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
         // The KNX adapter (014) on this bus searches the interfaces: it finds two KNX IP routers (the stand-in's).
         using var knxAdapter = new GALNOTO.KnxAdapter.Service.KNXAdapterWorker();
         knxAdapter.Initialize(IPAddress.Loopback, _services.Ports);
+        await opened.Task.WaitAsync(TimeSpan.FromSeconds(30));
         using TaldaLor.IP.Router.IPRouterWorker router1 = new(), router2 = new();
         router1.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 200 } });
         router2.StartIPRouter(new() { IPAddress = IPAddress.Loopback, RoutingMulticastAddress = IPAddress.Parse("224.0.23.12"), PhysicalAddress = new() { Area = 1, Line = 1, DeviceAddress = 201 } });
