@@ -14,7 +14,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
 {
     /// <summary>
     /// State the pieces of MessageBusService use but none declares: the backing fields of the events with their own
-    /// add/remove (named as the dispatcher in MessageBusService.8.cs raises them), the logger and the topics the
+    /// add/remove (named as the dispatcher in MessageBusService.Dispatch.cs raises them), the logger and the topics the
     /// constructor subscribes to (those the dispatcher handles).
     /// </summary>
     public partial class MessageBusService

@@ -104,7 +104,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
         /// DatabaseQueryCompleted carries telegram query results, while StoreQueryCompleted carries
         /// the result of a store; the two names look alike but the payload types differ.
         /// </summary>
-#if OTHER_VERSION // other version: DatabaseQueryCompleted carries DatabaseQueryCompletedResponse (MessageBusService.5.cs, IMessageBusService)
+#if OTHER_VERSION // other version: DatabaseQueryCompleted carries DatabaseQueryCompletedResponse (MessageBusService.DatabaseQueryEvents.cs, IMessageBusService)
         public event EventHandler<GetTelegramsResponse> DatabaseQueryCompleted;
 #endif
         public event EventHandler<DatabaseQueryCompletedResponse> StoreQueryCompleted;

@@ -77,7 +77,7 @@ namespace GALNOTO.REST.Service.Services.MessageBus
             foreach (string topic in DispatchedTopics)
                 _messageBus.SubscribeToMessage(topic);
             _messageBus.MessageBusConnectionStateChanged += MessageBusAdapter_MessageBusConnectionStateChanged;
-#if OTHER_VERSION // other version: replies of the IP router product, declared nowhere; this service dispatches the topics of MessageBusService.8.cs
+#if OTHER_VERSION // other version: replies of the IP router product, declared nowhere; this service dispatches the topics of MessageBusService.Dispatch.cs
             _messageBus.SubscribeToMessage(IoTBridgeLicenseStatusMessage.CommandName);
             _messageBus.SubscribeToMessage(IoTBridgeResetLicenseStatusMessage.CommandName);
 
