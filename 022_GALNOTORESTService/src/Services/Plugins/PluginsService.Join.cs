@@ -13,7 +13,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
     /// </summary>
     public partial class PluginsService
     {
-        /// <summary>Set by the static constructor (PluginsService.5).</summary>
+        /// <summary>Set by the static constructor (PluginsService.StaticsAndThirdPartyLicenses).</summary>
         private static readonly LogManagerFactory LogManager;
         private static readonly string Hwdiskdriveid;
 
@@ -36,7 +36,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
         private static string licensePublicKey => Hwdiskdriveid;
         private static string __tokenString => Hwdiskdriveid;
 
-        // PluginsService.13 (obfuscated names): logger, smart-home devices, plugin provider, REST client container,
+        // PluginsService.RestartAndToken (obfuscated names): logger, smart-home devices, plugin provider, REST client container,
         // service manager client.
         private LogManagerFactory crr => LogFactory;
         private ISmartHomeDevicesService crx => _smartHomeDevicesService;
@@ -61,7 +61,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
 
 namespace GALNOTO.REST.Service.Services.Plugins
 {
-    /// <summary>The method-name call of the logging wrapper that PluginsService.2 makes (missing in 002's LogManagerFactory).</summary>
+    /// <summary>The method-name call of the logging wrapper that PluginsService.Devices makes (missing in 002's LogManagerFactory).</summary>
     internal static class PluginsServiceLogExtensions
     {
         public static void SetMethodName(this LogManagerFactory log, string methodName) => log.Debug("Entering " + methodName);

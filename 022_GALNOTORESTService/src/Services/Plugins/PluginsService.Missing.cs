@@ -91,7 +91,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             {
                 return new UpdatePluginDeviceResponse("No response from plugin");
             }
-            // As UpdateDevice of another build (PluginsService.14): the device is stored only after the plugin
+            // As UpdateDevice of another build (PluginsService.Manifest): the device is stored only after the plugin
             // reports success, as the device the plugin returned.
             if (response.Payload.IsSuccess)
             {

@@ -279,7 +279,7 @@ public partial class PluginsService : IPluginsService
         _ = Task.Run(InitializeInstalledPlugins);
     }
 
-#if OTHER_VERSION // GetPluginDefinitions of PluginsService.10 is built (asks the plugin service)
+#if OTHER_VERSION // GetPluginDefinitions of PluginsService.DefinitionsAndUpload is built (asks the plugin service)
     /// <summary>
     /// Returns a description of all available plugins.
     /// </summary>

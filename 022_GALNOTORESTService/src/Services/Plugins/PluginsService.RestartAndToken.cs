@@ -13,7 +13,7 @@ namespace GALNOTO.REST.Service.Services.Plugins;
 
 public partial class PluginsService : IPluginsService
 {
-#if OTHER_VERSION // sends through a message Run() declared nowhere; RemovePluginDevice of PluginsService.2 is built
+#if OTHER_VERSION // sends through a message Run() declared nowhere; RemovePluginDevice of PluginsService.Devices is built
     public async Task<RemovePluginDeviceResponse> RemoveDeviceInPlugin(RemovePluginDeviceRequest removeRequest)
     {
         // The device leaves discovery only after the plugin reports success, so a failed or

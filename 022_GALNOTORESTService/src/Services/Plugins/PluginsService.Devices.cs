@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             {
                 return new RemovePluginDeviceResponse("No response from plugin");
             }
-            // As RemoveDeviceInPlugin of another build (PluginsService.13): the device leaves the smart home only
+            // As RemoveDeviceInPlugin of another build (PluginsService.RestartAndToken): the device leaves the smart home only
             // after the plugin reports success.
             if (response.Payload.IsSuccess)
             {
@@ -120,7 +120,7 @@ namespace GALNOTO.REST.Service.Services.Plugins
             return license.ProductKey.Contains("Plugin_");
         }
 
-#if OTHER_VERSION // licence tokens as JWT of another build (GetPublicKey, LicenseModel.Error, GetPluginById declared nowhere), and helpers only the left-out pieces call; the licence check built is IsValidLicense of PluginsService.12
+#if OTHER_VERSION // licence tokens as JWT of another build (GetPublicKey, LicenseModel.Error, GetPluginById declared nowhere), and helpers only the left-out pieces call; the licence check built is IsValidLicense of PluginsService.Initialization
         private async Task EnableDevices(LicenseModel license)
         {
             logger.SetMethodName("EnableDevices");
