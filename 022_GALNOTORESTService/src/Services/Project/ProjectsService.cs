@@ -173,7 +173,7 @@ public partial class ProjectsService : IProjectsService, IDisposable, IIndividua
 
     private void MessageBusService_DeleteProjectRequested(object? sender, DeleteProjectEventArgs e)
     {
-#if !OTHER_VERSION // this build's bus request carries the project id: DeleteProject (ProjectsService.2.cs) removes it and answers
+#if !OTHER_VERSION // this build's bus request carries the project id: DeleteProject (ProjectsService.Projects.cs) removes it and answers
         _ = Task.Run(() => DeleteProject((int)e.ProjectID, e.RequestID));
 #else // other version: the request carried the project, and the answer was a DeleteProjectResponseMessage
         _ = Task.Run(() =>

@@ -24,7 +24,7 @@ namespace GALNOTO.REST.Service.Services.Project
     public partial class ProjectsService : IProjectsService, IDisposable, IIndividualAddressesService, IGroupAddressesService, IBuildingService
 
     {
-#if OTHER_VERSION // other version: Current with locking and change notice is in ProjectsService.2.cs
+#if OTHER_VERSION // other version: Current with locking and change notice is in ProjectsService.Projects.cs
         public ProjectModel Current { get; set; }
 #endif
 
