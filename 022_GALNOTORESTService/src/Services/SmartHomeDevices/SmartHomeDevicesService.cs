@@ -284,7 +284,7 @@ public partial class SmartHomeDevicesService
         }
     }
 
-#if OTHER_VERSION // other version of HandleDeviceValueChangedAsync (SmartHomeDevicesService.7.cs): per-user history of another DAL (GetUsers, AddDeviceHistoryRangeAsync)
+#if OTHER_VERSION // other version of HandleDeviceValueChangedAsync (SmartHomeDevicesService.ValueListeners.cs): per-user history of another DAL (GetUsers, AddDeviceHistoryRangeAsync)
     private async Task SavePluginDeviceHistoryAsync(PluginDevice device, string value)
     {
         // Only values that parse as a long are recorded; for example "42" is saved, "on" and "4.2"
@@ -396,7 +396,7 @@ public partial class SmartHomeDevicesService
     {
         _isInitializing = true;
         // The set-up of the loaded project's devices (listeners, value changes, parameters) stands
-        // in SimLoadProject_FinishedLoadingAsync (SmartHomeDevicesService.7.cs); nothing else calls it.
+        // in SimLoadProject_FinishedLoadingAsync (SmartHomeDevicesService.ValueListeners.cs); nothing else calls it.
         await SimLoadProject_FinishedLoadingAsync(this, EventArgs.Empty);
     }
 }

@@ -213,7 +213,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             }
         }
 
-#if OTHER_VERSION // other version: ReadDeviceParameters of SmartHomeDevicesService.7.cs reads the devices' parameters
+#if OTHER_VERSION // other version: ReadDeviceParameters of SmartHomeDevicesService.ValueListeners.cs reads the devices' parameters
         /// <summary>
         /// Read device parameter values from the Database
         /// </summary>
