@@ -21,7 +21,7 @@ public partial class PluginsService : IPluginsService
         {
             // Single throws when there is not exactly one pending connect request for this plugin;
             // the catch below logs it.
-            var connectionParameters = taldalorContext.PluginConnectRequests().Single(request => request.PluginId == pluginId).ConnectionParameters;
+            var connectionParameters = _pluginProvider.PluginConnectRequests().Single(request => request.PluginId == pluginId).ConnectionParameters;
 
             if (connectionParameters is null)
             {
@@ -65,11 +65,9 @@ public partial class PluginsService : IPluginsService
     {
         // Throws when no definition, or more than one, has this name, including when the
         // definition list came back empty.
-        var plugin = (from definition in await GetPluginDefinitions()
-                      where definition.Name == pluginName
-                      select definition).Single();
-
-        return plugin;
+        return (from definition in await GetPluginDefinitions()
+                 where definition.Name == pluginName
+                 select definition).Single();
     }
 
     /// <summary>
@@ -94,10 +92,9 @@ public partial class PluginsService : IPluginsService
 
             // A null response (no matching reply before PluginRequestTimeout) yields an empty
             // list; null entries in the payload are dropped.
-            var plugins = response is null
+            return response is null
                 ? new List<PluginDTO>()
                 : ((PluginWebSocketMessage<IEnumerable<PluginDTO>>)response).Payload.Where(plugin => plugin is not null);
-            return plugins;
         }
         catch (Exception exception)
         {
@@ -120,7 +117,7 @@ public partial class PluginsService : IPluginsService
         // The plugin is saved and announced with a "moduleChanged" Add event only after unpacking
         // and initialization have succeeded.
         ActivateLicense(plugin);
-        taldalorContext.SavePlugin(new PluginInformation(plugin, fileName));
+        _pluginProvider.SavePlugin(new PluginInformation(plugin, fileName));
         ((WebSocketService)webSocketService).SendMessage<WebSocketExternalModuleModel>("moduleChanged", new WebSocketExternalModuleModel(WebSocketEvents.Add, MapPluginToExternalModule(plugin)));
 
         return plugin;

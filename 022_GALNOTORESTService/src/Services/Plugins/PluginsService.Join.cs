@@ -25,7 +25,6 @@ namespace GALNOTO.REST.Service.Services.Plugins
         private ISmartHomeDevicesService smartHomeDevicesService => _smartHomeDevicesService;
         private IProjectsService projectsService => _projectService;
         private IPluginDeviceProvider pluginDeviceProvider => _pluginProvider;
-        private IPluginDeviceProvider taldalorContext => _pluginProvider;
         private IPluginDeviceProvider _pluginManager => _pluginProvider;
         private ILicenseService licenseService => _licenseService;
         private ILicenseService Tokenizer => _licenseService;
@@ -35,14 +34,6 @@ namespace GALNOTO.REST.Service.Services.Plugins
         /// <summary>The hardware key the plugin licences are checked against.</summary>
         private static string licensePublicKey => Hwdiskdriveid;
         private static string __tokenString => Hwdiskdriveid;
-
-        // PluginsService.RestartAndToken (obfuscated names): logger, smart-home devices, plugin provider, REST client container,
-        // service manager client.
-        private LogManagerFactory crr => LogFactory;
-        private ISmartHomeDevicesService crx => _smartHomeDevicesService;
-        private IPluginDeviceProvider csb => _pluginProvider;
-        private TaldaLor.Crypto.RestClient.RestClientCryptoContainer csf => restClientCryptoContainer;
-        private TaldaLor.Crypto.RestClient.RestClientCrypto cse => _restClient;
 
         private string pluginPath => PluginFolder;
         private string basePluginDirectory => PluginFolder;

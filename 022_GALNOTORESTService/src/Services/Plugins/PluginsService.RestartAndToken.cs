@@ -21,14 +21,14 @@ public partial class PluginsService : IPluginsService
         var result = await RemoveDevice(removeRequest);
 
         if (result.IsSuccess)
-            crx.RemoveDevice(removeRequest.DeviceId);
+            _smartHomeDevicesService.RemoveDevice(removeRequest.DeviceId);
 
         return result;
     }
 
     private async Task<RemovePluginDeviceResponse> RemoveDevice(RemovePluginDeviceRequest removeRequest)
     {
-        crr.Info($"Send delete plugin device request {removeRequest.DeviceId}");
+        LogFactory.Info($"Send delete plugin device request {removeRequest.DeviceId}");
         var response = await new RemovePluginDeviceRequestMessage(removeRequest).Run();
 
         var payload = response as RemovePluginDeviceResponseMessage;
@@ -52,13 +52,13 @@ public partial class PluginsService : IPluginsService
 
                 // Every device the plugin owned is dropped from discovery while the host is
                 // stopped, so none stays listed for a plugin that has gone.
-                csb.RemovePlugin(ServiceName, out var list);
+                _pluginProvider.RemovePlugin(ServiceName, out var list);
 
                 if (list.Count > 0)
                 {
                     foreach (var item in list)
                     {
-                        crx.RemoveDevice(item);
+                        _smartHomeDevicesService.RemoveDevice(item);
                     }
                 }
                 await StartPluginService();
@@ -67,7 +67,7 @@ public partial class PluginsService : IPluginsService
         }
         catch (Exception ex)
         {
-            crr.Error("Reset plugin service", ex);
+            LogFactory.Error("Reset plugin service", ex);
 
             // Started again before rethrowing so a failure after the stop does not leave the
             // plugin host down; if the stop itself threw, this start still runs.
@@ -90,7 +90,7 @@ public partial class PluginsService : IPluginsService
         values.Add("grant_type", $"authorization_code");
         values.Add("redirect_uri", parameters.RedirectURL);
 
-        var result = await csf.Instance(parameters.ServerTokenURL ?? "").Post<GALNOTO.MessageBus.Common.Models.Plugins.Token>(string.Empty, values, null, "urlencode", null, headers);
+        var result = await restClientCryptoContainer.Instance(parameters.ServerTokenURL ?? "").Post<GALNOTO.MessageBus.Common.Models.Plugins.Token>(string.Empty, values, null, "urlencode", null, headers);
 
         if (!result.IsSuccess)
             throw new Exception("Token not found");
@@ -100,7 +100,7 @@ public partial class PluginsService : IPluginsService
 
     public async Task RestartAsync()
     {
-        var response = await cse.Get<List<ServiceModel>>("/api/ServiceList");
+        var response = await _restClient.Get<List<ServiceModel>>("/api/ServiceList");
 
         var list = response.Body;
 
@@ -108,7 +108,7 @@ public partial class PluginsService : IPluginsService
         // name.
         if (list.Find((x) => x.ServiceName == "YOUVI.REST.Service") != null)
         {
-            var result = await cse.Post<object>("/api/Restart", "", null, "urlencode");
+            var result = await _restClient.Post<object>("/api/Restart", "", null, "urlencode");
         }
     }
 }

@@ -23,10 +23,10 @@ namespace GALNOTO.REST.Service.Services.Plugins
         // UnpackPlugin returns the path of the manifest file; the JSON is read from disk after
         // unpacking.
         string manifestpath = await UnpackPlugin(file);
-        using (StreamReader file2 = System.IO.File.OpenText(manifestpath))
+        using (StreamReader manifestReader = System.IO.File.OpenText(manifestpath))
         {
           var serializer = new JsonSerializer();
-          manifestDTO = (ManifestDTO)serializer.Deserialize(file2, typeof(ManifestDTO));
+          manifestDTO = (ManifestDTO)serializer.Deserialize(manifestReader, typeof(ManifestDTO));
         }
         // A manifest without an Id or Version throws here, since the deserialized object or its
         // Version may be null.
