@@ -177,13 +177,13 @@ namespace GALNOTO.REST.Service.Services.Project
             var subRanges = groupRangeDTO.GroupRanges.OrderBy(gr => gr.RangeStart).ThenBy(gr => gr.RangeEnd).Select(gr => GetRangeFilterRules(gr, additionalStyle));
             var groupAddresses = groupRangeDTO.GroupAddresses.OrderBy(ga => ga.Address).Select(ga =>
             {
-                var airly = new GroupAddressIPFilterRule();
-                airly.Address = GetGroupAddress(ga, additionalStyle);
-                airly.Description = ga.Description;
-                airly.IsChecked = true;
-                return airly;
+                var groupAddressRule = new GroupAddressIPFilterRule();
+                groupAddressRule.Address = GetGroupAddress(ga, additionalStyle);
+                groupAddressRule.Description = ga.Description;
+                groupAddressRule.IsChecked = true;
+                return groupAddressRule;
             });
-            var subRange1 = subRanges.Where(sr => !string.IsNullOrEmpty(sr.Address)).ToList();
+            var subRangeRules = subRanges.Where(sr => !string.IsNullOrEmpty(sr.Address)).ToList();
             var subGroupAddresses = groupAddresses.Where(ga => !string.IsNullOrEmpty(ga.Address)).ToList();
 
             filterGroup.Address = $"{groupRangeDTO.RangeStart}-{groupRangeDTO.RangeEnd}";
@@ -207,7 +207,7 @@ namespace GALNOTO.REST.Service.Services.Project
                 }
             }
 
-            filterGroup.Children.AddRange(subRange1);
+            filterGroup.Children.AddRange(subRangeRules);
             filterGroup.Children.AddRange(subGroupAddresses);
 
             return filterGroup;

@@ -100,9 +100,9 @@ namespace GALNOTO.REST.Service.Services.Project
         /// <summary>
         /// Sendet das aktuelle Projekt
         /// </summary>
-        /// <param name="arg1"></param>
-        /// <param name="arg2"></param>
-        private void SendCurrentActiveProjectModel(object? arg1, RequestCurrentProjectMessage arg2)
+        /// <param name="sender"></param>
+        /// <param name="request"></param>
+        private void SendCurrentActiveProjectModel(object? sender, RequestCurrentProjectMessage request)
         {
             // The project is read under the shared lock so that its id and device list come from
             // the same state, even while another handler changes the current project.

@@ -137,8 +137,8 @@ namespace GALNOTO.REST.Service.Services.Project
 				// SetCommonParameters runs on this list. It changes the devices that the building
 				// and dictionary below reuse only if Parse returns the same instances each time it
 				// is enumerated.
-				List<SmartHomeDevice> als = SmartHomeDevices.ToList();
-				als.ForEach(s => s.SetCommonParameters());
+				List<SmartHomeDevice> parsedDevices = SmartHomeDevices.ToList();
+				parsedDevices.ForEach(s => s.SetCommonParameters());
 
 				EpdBuildingPart building = SmartHomeDeviceParser.GetBuildingWithDevices(newProject, SmartHomeDevices, mIconProvider);
 				// ToDictionary throws if two parsed devices share an Id.
