@@ -266,15 +266,13 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
 
         private EpdBuildingPart FindBuildingPartWithDevice(SmartHomeDevice smartHomeDevice)
         {
-            SmartHomeDevice deviceToFind = smartHomeDevice;
-
             // The root building part is checked first because GetAllSubBuildingParts is only asked
             // for the parts below it. If no part holds the id, null is returned.
-            if (_projectsService.Current.BuildingWithSmartHomeDevices.SmartHomeDeviceIds.Contains(deviceToFind.Id))
+            if (_projectsService.Current.BuildingWithSmartHomeDevices.SmartHomeDeviceIds.Contains(smartHomeDevice.Id))
                 return _projectsService.Current.BuildingWithSmartHomeDevices;
 
             return _projectsService.Current.BuildingWithSmartHomeDevices
-                .GetAllSubBuildingParts().FirstOrDefault(bp => bp.SmartHomeDeviceIds.Contains(deviceToFind.Id));
+                .GetAllSubBuildingParts().FirstOrDefault(bp => bp.SmartHomeDeviceIds.Contains(smartHomeDevice.Id));
         }
 
         private void SendGroupFunctionWebSocketMessages(SmartHomeDevice smartHomeDevice, EpdBuildingPart buildingPart, bool added = true)

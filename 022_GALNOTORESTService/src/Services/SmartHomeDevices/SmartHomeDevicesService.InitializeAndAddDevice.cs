@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Common.Utils;
 using TaldaLor.Interface;
+using TaldaLor.ETS.Project.Import.Model;
 using TaldaLor.LicenseManager;
 using System;
 using System.Collections.Generic;
@@ -43,7 +44,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             {
                 var projectModel = _projectsService.Current;
                 _projectId = projectModel.Id;
-                _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
+                _groupAddressStyle = projectModel.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
 
                 await InitDevices();
                 UpdateGroupFunctions();

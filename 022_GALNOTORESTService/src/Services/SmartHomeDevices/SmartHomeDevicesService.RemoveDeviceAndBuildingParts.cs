@@ -122,17 +122,15 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// <exception cref="InvalidCastException">Thrown if the cast was not possible.</exception>
         private void RemoveSensorInAllEnergyMonitoringDevices(SmartHomeDevice smartHomeDevice)
         {
-            var removedDevice = smartHomeDevice;
-
             try
             {
                 // The EnergyMonitoringDTO returned by GetExpertDTO is mutated in place. The lazy
                 // query is enumerated while its sensor lists are being changed, so each device's
                 // GetExpertDTO runs again during iteration.
-                var energyMonitoringDevices = _projectsService.Current.SmartHomeDevices.Values.Where(x => x.GetExpertDTO() is EnergyMonitoringDTO).Where(x => ((EnergyMonitoringDTO)x.GetExpertDTO()).EnergyMonitoringSensors.Contains(removedDevice.Id));
+                var energyMonitoringDevices = _projectsService.Current.SmartHomeDevices.Values.Where(x => x.GetExpertDTO() is EnergyMonitoringDTO).Where(x => ((EnergyMonitoringDTO)x.GetExpertDTO()).EnergyMonitoringSensors.Contains(smartHomeDevice.Id));
                 foreach (var device in energyMonitoringDevices)
                 {
-                    ((EnergyMonitoringDTO)device.GetExpertDTO()).EnergyMonitoringSensors.Remove(removedDevice.Id);
+                    ((EnergyMonitoringDTO)device.GetExpertDTO()).EnergyMonitoringSensors.Remove(smartHomeDevice.Id);
                 }
             }
             catch (Exception e)

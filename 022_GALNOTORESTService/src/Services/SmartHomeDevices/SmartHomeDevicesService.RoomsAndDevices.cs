@@ -288,14 +288,14 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
         /// <summary>
         /// Remove a given Device from the Building Part with a specific id within the buildings structure.  
         /// </summary>
-        /// <param name="smartHomeDevices">Structure of all buildings</param>
+        /// <param name="building">Structure of all buildings</param>
         /// <param name="deviceId">Id of the Device that shall be removed</param>
-        private void RemoveDeviceFromBuildingStructure(EpdBuildingPart smartHomeDevices, Guid deviceId)
+        private void RemoveDeviceFromBuildingStructure(EpdBuildingPart building, Guid deviceId)
         {
-            var combinedBuildingList = smartHomeDevices.GetAllSubBuildingParts();
+            var combinedBuildingList = building.GetAllSubBuildingParts();
             // Every part holding the id is cleared, not just the first one, and clients get one
             // Delete message per part.
-            var buildingListWithDevice = combinedBuildingList.Where(add => add.SmartHomeDeviceIds.Contains(deviceId));
+            var buildingListWithDevice = combinedBuildingList.Where(buildingPart => buildingPart.SmartHomeDeviceIds.Contains(deviceId));
             foreach (var room in buildingListWithDevice)
             {
                 room.SmartHomeDeviceIds.Remove(deviceId);

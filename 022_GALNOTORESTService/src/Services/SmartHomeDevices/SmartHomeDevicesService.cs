@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
+using TaldaLor.ETS.Project.Import.Model;
 using SkiaSharp;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;
@@ -114,7 +115,7 @@ public partial class SmartHomeDevicesService
         // refreshed on a project change.
         ProjectModel projectModel = _projectsService.Current;
         _projectId = projectModel.Id;
-        _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
+        _groupAddressStyle = projectModel.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
 
         // Device setup runs in the background and is not awaited, so the constructor returns
         // before devices are ready.
@@ -151,10 +152,10 @@ public partial class SmartHomeDevicesService
                 // The destination is turned into the same string form used as the handler key; a
                 // different style would miss every handler.
                 string groupAddressAsString = GroupAddressUtil.GroupAddressToString(telegram.DestinationAddress, _groupAddressStyle);
-                if (_deviceValueEventHandlers.TryGetValue(_projectId, out var value)
-                    && value.TryGetValue(groupAddressAsString, out var value2))
+                if (_deviceValueEventHandlers.TryGetValue(_projectId, out var handlersOfProject)
+                    && handlersOfProject.TryGetValue(groupAddressAsString, out var handlersOfAddress))
                 {
-                    foreach (var (_, iKNXTelegramHandle) in value2)
+                    foreach (var (_, iKNXTelegramHandle) in handlersOfAddress)
                     {
                         iKNXTelegramHandle.HandleTelegram(telegram);
                     }
@@ -172,9 +173,9 @@ public partial class SmartHomeDevicesService
         }
     }
 
-    private void MessageBusService_ConnectionStateChanged(object? sender, KNXConnectionState isConnected)
+    private void MessageBusService_ConnectionStateChanged(object? sender, KNXConnectionState connectionState)
     {
-        if (isConnected == KNXConnectionState.Connected)
+        if (connectionState == KNXConnectionState.Connected)
         {
             // Devices are restarted off the bus thread once the connection is back; other states
             // do nothing.
@@ -188,12 +189,12 @@ public partial class SmartHomeDevicesService
         // echoed back.
         IEnumerable<SmartHomeDeviceDTO> devices = _projectsService.Current.SmartHomeDevices.Values.Select((SmartHomeDevice d) => d.GetSimpleDTO());
         List<SmartHomeDeviceDTO> list = devices.ToList();
-        GetSmartHomeDevicesResponseMessage msg2 = new GetSmartHomeDevicesResponseMessage
+        GetSmartHomeDevicesResponseMessage response = new GetSmartHomeDevicesResponseMessage
         {
             Devices = list,
             ProjectId = msg.ProjectId
         };
-        _mbLowLayerService.Send(msg2);
+        _mbLowLayerService.Send(response);
     }
 
     private void MessageBusService_ExecuteActionRequested(object? sender, ExecuteDeviceActionMessage msg)
@@ -232,12 +233,12 @@ public partial class SmartHomeDevicesService
             Guid deviceId = Guid.Parse(msg.DeviceId);
             smartHomeDeviceDTO = _projectsService.Current.SmartHomeDevices[deviceId].GetExpertDTO();
 
-            SmartHomeDeviceResponseMessage msg2 = new SmartHomeDeviceResponseMessage
+            SmartHomeDeviceResponseMessage response = new SmartHomeDeviceResponseMessage
             {
                 MessageId = msg.MessageId,
                 SmartHomeDevice = smartHomeDeviceDTO
             };
-            _mbLowLayerService.Send(msg2);
+            _mbLowLayerService.Send(response);
         }
         catch (Exception)
         {
@@ -265,9 +266,9 @@ public partial class SmartHomeDevicesService
 
             // A sender that is not a SmartHomeDevice throws here and is only logged, so no update
             // is pushed.
-            WebSocketDeviceValueModel msg1 = new WebSocketDeviceValueModel(WebSocketEvents.Update, (sender as SmartHomeDevice).GetSimpleDTO(), args);
+            WebSocketDeviceValueModel valueModel = new WebSocketDeviceValueModel(WebSocketEvents.Update, (sender as SmartHomeDevice).GetSimpleDTO(), args);
 
-            _webSocketService.SendMessage("shl_deviceValueChanged", msg1);
+            _webSocketService.SendMessage("shl_deviceValueChanged", valueModel);
 
             // A main-door ring on an intercom also updates the stored device.
             if (args == "doorRingsMainDoor")
@@ -332,7 +333,7 @@ public partial class SmartHomeDevicesService
     private async Task HandleProjectChanged()
     {
         _projectId = _projectsService.Current.Id;
-        _groupAddressStyle = _projectsService.Current.GroupAddressStyle ?? 3;
+        _groupAddressStyle = _projectsService.Current.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
         await InitDevices();
     }
 
@@ -369,7 +370,7 @@ public partial class SmartHomeDevicesService
     /// </summary>
     private void DecreaseIndicesBehindDeletedPart(int deletedOrder, EpdBuildingPart moveParent)
     {
-        bool flag = false;
+        bool isBehindDeletedPart = false;
         // Siblings are walked in index order so that every index from deletedOrder up is shifted,
         // whatever order the list is stored in.
         foreach (EpdBuildingPart item in moveParent.SubBuildingParts.OrderBy((EpdBuildingPart c) => c.Index))
@@ -377,10 +378,10 @@ public partial class SmartHomeDevicesService
             // If no sibling has exactly deletedOrder, no index is changed.
             if (item.Index == deletedOrder)
             {
-                flag = true;
+                isBehindDeletedPart = true;
             }
 
-            if (flag)
+            if (isBehindDeletedPart)
             {
                 item.Index--;
                 UpdateBuildingPart(item);
