@@ -79,8 +79,8 @@ namespace GALNOTO.REST.Service.Services.WebSocket
             if (dataNamespace == "events.bus.heartbeat")
             {
                 var answer = new WebSocketMessageWrapper() { NameSpace = "events.bus.heartbeat", Message = "" };
-                var data1 = JsonConvert.SerializeObject(answer);
-                SendMessage(data1);
+                var answerJson = JsonConvert.SerializeObject(answer);
+                SendMessage(answerJson);
             }
             else if (dataNamespace == "events.bus.plugin")
             {
@@ -111,18 +111,18 @@ namespace GALNOTO.REST.Service.Services.WebSocket
             switch (@event)
             {
                 case "connectPluginResponse":
-                    var msg = JsonConvert.DeserializeObject<ConnectPluginResponseMessage>(message.ToString());
-                    ConnectPluginResponseMessageReceived?.Invoke(this, msg);
+                    var connectPluginResponse = JsonConvert.DeserializeObject<ConnectPluginResponseMessage>(message.ToString());
+                    ConnectPluginResponseMessageReceived?.Invoke(this, connectPluginResponse);
                     break;
 
                 case "initializePluginResponse":
-                    var msg2 = JsonConvert.DeserializeObject<InitializePluginResponseMessage>(message.ToString());
-                    InitializePluginResponseMessageReceived?.Invoke(this, msg2);
+                    var initializePluginResponse = JsonConvert.DeserializeObject<InitializePluginResponseMessage>(message.ToString());
+                    InitializePluginResponseMessageReceived?.Invoke(this, initializePluginResponse);
                     break;
 
                 case "createDeviceResponse":
-                    var msg3 = JsonConvert.DeserializeObject<CreatePluginDeviceResponseMessage>(message.ToString());
-                    CreateDeviceResponseMessageReceived?.Invoke(this, msg3);
+                    var createDeviceResponse = JsonConvert.DeserializeObject<CreatePluginDeviceResponseMessage>(message.ToString());
+                    CreateDeviceResponseMessageReceived?.Invoke(this, createDeviceResponse);
                     break;
 
                 // This label is a request name, but the message it carries is deserialized as
@@ -130,105 +130,105 @@ namespace GALNOTO.REST.Service.Services.WebSocket
                 // ReadDeviceValueResponseMessageReceived. Keep the label and the type as they are
                 // unless the plugin service changes too.
                 case "readDeviceValueRequest":
-                    var msg4 = JsonConvert.DeserializeObject<PluginReadValueResponseMessage>(message.ToString());
-                    ReadDeviceValueResponseMessageReceived?.Invoke(this, msg4);
+                    var readValueResponse = JsonConvert.DeserializeObject<PluginReadValueResponseMessage>(message.ToString());
+                    ReadDeviceValueResponseMessageReceived?.Invoke(this, readValueResponse);
                     break;
 
                 case "pluginServiceStarted":
-                    var msg5 = JsonConvert.DeserializeObject<PluginServiceStartedMessage>(message.ToString());
-                    PluginServiceStartedMessageReceived?.Invoke(this, msg5);
+                    var pluginServiceStarted = JsonConvert.DeserializeObject<PluginServiceStartedMessage>(message.ToString());
+                    PluginServiceStartedMessageReceived?.Invoke(this, pluginServiceStarted);
                     break;
 
                 case "getPluginsResponse":
-                    var msg6 = JsonConvert.DeserializeObject<GetPluginsResponseMessage>(message.ToString());
-                    GetPluginsResponseMessageReceived?.Invoke(this, msg6);
+                    var getPluginsResponse = JsonConvert.DeserializeObject<GetPluginsResponseMessage>(message.ToString());
+                    GetPluginsResponseMessageReceived?.Invoke(this, getPluginsResponse);
                     break;
 
                 case "updateDeviceResponse":
-                    var msg7 = JsonConvert.DeserializeObject<UpdatePluginDeviceResponseMessage>(message.ToString());
-                    UpdateDeviceResponseMessageReceived?.Invoke(this, msg7);
+                    var updateDeviceResponse = JsonConvert.DeserializeObject<UpdatePluginDeviceResponseMessage>(message.ToString());
+                    UpdateDeviceResponseMessageReceived?.Invoke(this, updateDeviceResponse);
                     break;
 
                 case "removeDeviceResponse":
-                    var msg8 = JsonConvert.DeserializeObject<RemovePluginDeviceResponseMessage>(message.ToString());
-                    RemoveDeviceResponseMessageReceived?.Invoke(this, msg8);
+                    var removeDeviceResponse = JsonConvert.DeserializeObject<RemovePluginDeviceResponseMessage>(message.ToString());
+                    RemoveDeviceResponseMessageReceived?.Invoke(this, removeDeviceResponse);
                     break;
 
                 case "getConnectionParamsRequest":
-                    var msg9 = JsonConvert.DeserializeObject<GetConnectionParamsRequestMessage>(message.ToString());
-                    GetConnectionParamsRequestMessageReceived?.Invoke(this, msg9);
+                    var connectionParamsRequest = JsonConvert.DeserializeObject<GetConnectionParamsRequestMessage>(message.ToString());
+                    GetConnectionParamsRequestMessageReceived?.Invoke(this, connectionParamsRequest);
                     break;
 
                 case "pluginDiscoveryResponse":
-                    var msg10 = JsonConvert.DeserializeObject<DiscoveryPluginDevicesResponseMessage>(message.ToString());
-                    DiscoveryDevicesResponseMessageReceived?.Invoke(this, msg10);
+                    var discoveryResponse = JsonConvert.DeserializeObject<DiscoveryPluginDevicesResponseMessage>(message.ToString());
+                    DiscoveryDevicesResponseMessageReceived?.Invoke(this, discoveryResponse);
                     break;
 
                 case "getCityNameRequest":
-                    var msg11 = JsonConvert.DeserializeObject<FetchCityNameRequestMessage>(message.ToString());
-                    FetchCityNameRequestMessageReceived?.Invoke(this, msg11);
+                    var cityNameRequest = JsonConvert.DeserializeObject<FetchCityNameRequestMessage>(message.ToString());
+                    FetchCityNameRequestMessageReceived?.Invoke(this, cityNameRequest);
                     break;
 
                 case "getYOUVILanguageRequest":
-                    var msg12 = JsonConvert.DeserializeObject<FetchLanguageRequestMessage>(message.ToString());
-                    FetchYOUVILanguageRequestMessageReceived?.Invoke(this, msg12);
+                    var languageRequest = JsonConvert.DeserializeObject<FetchLanguageRequestMessage>(message.ToString());
+                    FetchYOUVILanguageRequestMessageReceived?.Invoke(this, languageRequest);
                     break;
 
                 case "getConnectionManagerExistenceResponse":
-                    var msg13 = JsonConvert.DeserializeObject<IsConnectionManagerExistResponseMessage>(message.ToString());
-                    IsConnectionManagerExistsMessageReceived?.Invoke(this, msg13);
+                    var connectionManagerExistResponse = JsonConvert.DeserializeObject<IsConnectionManagerExistResponseMessage>(message.ToString());
+                    IsConnectionManagerExistsMessageReceived?.Invoke(this, connectionManagerExistResponse);
                     break;
 
                 case "clearAllDevicesResponse":
-                    var msg14 = JsonConvert.DeserializeObject<ClearAllDevicesResponse>(message.ToString());
-                    ClearAllDevicesMessageReceived?.Invoke(this, msg14);
+                    var clearAllDevicesResponse = JsonConvert.DeserializeObject<ClearAllDevicesResponse>(message.ToString());
+                    ClearAllDevicesMessageReceived?.Invoke(this, clearAllDevicesResponse);
                     break;
 
                 case "pluginSoundTracksDiscoveryResponse":
-                    var msg15 = JsonConvert.DeserializeObject<DiscoverySoundTracksResponseMessage>(message.ToString());
-                    DiscoverySoundTracksResponseMessageReceived?.Invoke(this, msg15);
+                    var soundTracksResponse = JsonConvert.DeserializeObject<DiscoverySoundTracksResponseMessage>(message.ToString());
+                    DiscoverySoundTracksResponseMessageReceived?.Invoke(this, soundTracksResponse);
                     break;
 
                 case "pluginSoundPlayListDiscoveryResponse":
-                    var msg16 = JsonConvert.DeserializeObject<DiscoverySoundPlayListResponseMessage>(message.ToString());
-                    DiscoveryPlayListResponseMessageReceived?.Invoke(this, msg16);
+                    var playListResponse = JsonConvert.DeserializeObject<DiscoverySoundPlayListResponseMessage>(message.ToString());
+                    DiscoveryPlayListResponseMessageReceived?.Invoke(this, playListResponse);
                     break;
 
                 case "authorizePluginResponse":
-                    var msg17 = JsonConvert.DeserializeObject<AuthorizationPluginResponseMessage>(message.ToString());
-                    AuthorizePluginResponseMessageReceived?.Invoke(this, msg17);
+                    var authorizationResponse = JsonConvert.DeserializeObject<AuthorizationPluginResponseMessage>(message.ToString());
+                    AuthorizePluginResponseMessageReceived?.Invoke(this, authorizationResponse);
                     break;
 
                 case "newPluginTokenRequest":
-                    var msg18 = JsonConvert.DeserializeObject<NewTokenRequestMessage>(message.ToString());
-                    NewPluginTokenRequestReceived?.Invoke(this, msg18);
+                    var newTokenRequest = JsonConvert.DeserializeObject<NewTokenRequestMessage>(message.ToString());
+                    NewPluginTokenRequestReceived?.Invoke(this, newTokenRequest);
                     break;
 
                 case "updateDeviceConfigurationRequest":
-                    var msg19 = JsonConvert.DeserializeObject<UpdateYOUVIDeviceConfigurationRequestMessage>(message.ToString());
-                    UpdateYOUVIDeviceConfigurationRequestReceived?.Invoke(this, msg19);
+                    var updateDeviceConfigurationRequest = JsonConvert.DeserializeObject<UpdateYOUVIDeviceConfigurationRequestMessage>(message.ToString());
+                    UpdateYOUVIDeviceConfigurationRequestReceived?.Invoke(this, updateDeviceConfigurationRequest);
                     break;
 
                 case "createDeviceConfigurationRequest":
-                    var msg20 = JsonConvert.DeserializeObject<CreateYOUVIDeviceConfigurationReqMessage>(message.ToString());
-                    CreateYOUVIDeviceConfigurationRequestReceived?.Invoke(this, msg20);
+                    var createDeviceConfigurationRequest = JsonConvert.DeserializeObject<CreateYOUVIDeviceConfigurationReqMessage>(message.ToString());
+                    CreateYOUVIDeviceConfigurationRequestReceived?.Invoke(this, createDeviceConfigurationRequest);
                     break;
 
                 case "removeDeviceRequest":
-                    var msg21 = JsonConvert.DeserializeObject<RemoveYOUVIDeviceConfigurationReqMessage>(message.ToString());
-                    RemoveYOUVIDeviceRequestReceived?.Invoke(this, msg21);
+                    var removeDeviceRequest = JsonConvert.DeserializeObject<RemoveYOUVIDeviceConfigurationReqMessage>(message.ToString());
+                    RemoveYOUVIDeviceRequestReceived?.Invoke(this, removeDeviceRequest);
                     break;
                 case "disconnectPluginResponse":
-                    var msg22 = JsonConvert.DeserializeObject<DisconnectPluginResponseMessage>(message.ToString());
-                    DisconnectResponseReceived?.Invoke(this, msg22);
+                    var disconnectResponse = JsonConvert.DeserializeObject<DisconnectPluginResponseMessage>(message.ToString());
+                    DisconnectResponseReceived?.Invoke(this, disconnectResponse);
                     break;
                     case "fetchHistoryServerDataResponse":
-                    var msg23 = JsonConvert.DeserializeObject<FetchDeviceHistoryServerDataResponseMessage>(message.ToString());
-                    FetchDeviceHistoryServerDataResponseMessageReceived?.Invoke(this, msg23);
+                    var historyServerDataResponse = JsonConvert.DeserializeObject<FetchDeviceHistoryServerDataResponseMessage>(message.ToString());
+                    FetchDeviceHistoryServerDataResponseMessageReceived?.Invoke(this, historyServerDataResponse);
                     break;
                 case "deviceSupportsHistoryDataResponse":
-                    var msg24 = JsonConvert.DeserializeObject<DeviceSupportsHistoryDataResponseMessage>(message.ToString());
-                    DeviceSupportsHistoryDataResponseMessageReceived?.Invoke(this, msg24);
+                    var supportsHistoryDataResponse = JsonConvert.DeserializeObject<DeviceSupportsHistoryDataResponseMessage>(message.ToString());
+                    DeviceSupportsHistoryDataResponseMessageReceived?.Invoke(this, supportsHistoryDataResponse);
                     break;
                 // Sent by the plugin service (024) and missing here: a plugin's connection state, and a
                 // plugin's questions for the room of its device and to move it.
