@@ -79,9 +79,7 @@ public class EtsImportService : IImportService
         using (var generator = new Rfc2898DeriveBytes(passwordBytes, saltBytes, Iterations, HashAlgorithmName.SHA256))
         {
             var dg = generator.GetBytes(32);
-            var hashPassword = Convert.ToBase64String(dg);
-
-            return hashPassword;
+            return Convert.ToBase64String(dg);
         }
     }
 

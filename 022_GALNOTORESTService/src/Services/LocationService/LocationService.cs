@@ -27,8 +27,7 @@ namespace GALNOTO.REST.Service.Services.LocationService
             {
                 // The raw service response is passed through unchanged, so callers must check it
                 // for success themselves.
-                var result = await RestClientCrypto.Get<JObject?>("Marker/GetToken");
-                return result;
+                return await RestClientCrypto.Get<JObject?>("Marker/GetToken");
             }
             catch (Exception ex)
             {
@@ -45,8 +44,7 @@ namespace GALNOTO.REST.Service.Services.LocationService
             {
                 // The coordinate object is forwarded as the request body without checks; the
                 // remote service decides what fields it needs.
-                var cityNameRes = await RestClientCrypto.Post<JObject?>("Marker/GetCityNameByLatLong", latLng);
-                return cityNameRes;
+                return await RestClientCrypto.Post<JObject?>("Marker/GetCityNameByLatLong", latLng);
             }
             catch (Exception ex)
             {
@@ -59,8 +57,7 @@ namespace GALNOTO.REST.Service.Services.LocationService
         {
             try
             {
-                var cityNameRes = await RestClientCrypto.Post<JObject?>("Marker/GetCitySuggestions", CityName);
-                return cityNameRes;
+                return await RestClientCrypto.Post<JObject?>("Marker/GetCitySuggestions", CityName);
             }
             catch (Exception ex)
             {

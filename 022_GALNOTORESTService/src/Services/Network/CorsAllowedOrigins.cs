@@ -70,15 +70,15 @@ namespace GALNOTO.REST.Service.Services.Network
         private static string[] GetOriginFor(string ip)
         {
             // The configuration is read again on every call, once for each address.
-            int port1 = YouviServicesConfigurationManager.Read().YouviConfigurationServicePort;
-            int port2 = YouviServicesConfigurationManager.Read().WebMonitorPort;
+            int configurationServicePort = YouviServicesConfigurationManager.Read().YouviConfigurationServicePort;
+            int webMonitorPort = YouviServicesConfigurationManager.Read().WebMonitorPort;
             LogicUIServiceConfiguration logicUIConfig = LogicUIServiceConfigurationManager.Read();
             // Falls back to port 9180 when no logic UI configuration can be read.
-            int port3 = (logicUIConfig == null ? 9180 : logicUIConfig.LogicUIServicePort);
+            int logicUIPort = (logicUIConfig == null ? 9180 : logicUIConfig.LogicUIServicePort);
             return new[] {
-                $"http://{ip}:{port1}",
-                $"http://{ip}:{port2}",
-                $"http://{ip}:{port3}"
+                $"http://{ip}:{configurationServicePort}",
+                $"http://{ip}:{webMonitorPort}",
+                $"http://{ip}:{logicUIPort}"
             };
         }
 

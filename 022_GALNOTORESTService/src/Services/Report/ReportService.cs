@@ -117,8 +117,7 @@ namespace GALNOTO.REST.Service.Services.Report
             {
                 // Failures are logged and turned into an empty list, so callers never see the
                 // exception.
-                var values = await _historyDataProvider.FetchHistoryServerDataPluginDevice(deviceId, fromDate, toDate, interval);
-                return values;
+                return await _historyDataProvider.FetchHistoryServerDataPluginDevice(deviceId, fromDate, toDate, interval);
             }
             catch (Exception ex)
             {
@@ -169,7 +168,7 @@ namespace GALNOTO.REST.Service.Services.Report
                 DateTime startTime = now.AddHours(-1);
 
                 // Only device types listed in TelegramReport.SupportedDeviceType are collected.
-                var devices = _projectsService.Current.SmartHomeDevices.Values.Where(fml => IsSupportedForHistoryData(fml)).ToList();
+                var devices = _projectsService.Current.SmartHomeDevices.Values.Where(smartHomeDevice => IsSupportedForHistoryData(smartHomeDevice)).ToList();
 
                 List<Tuple<DateTime, object>> values = new List<Tuple<DateTime, object>>();
                 List<BelriniaTelegram> telegrams = null;

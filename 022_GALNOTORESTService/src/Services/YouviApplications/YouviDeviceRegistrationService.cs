@@ -183,8 +183,8 @@ namespace GALNOTO.REST.Service.Services.YouviApplications
                 }
                 else if (temporaryDevice.Type == EYouviClientDeviceType.MobileApp)
                 {
-                    var device1 = payload.ToObject<YouviClientMobileDevice>();
-                    Register(device1);
+                    var mobileDevice = payload.ToObject<YouviClientMobileDevice>();
+                    Register(mobileDevice);
                 }
 
                 if (device != null)
@@ -391,8 +391,7 @@ namespace GALNOTO.REST.Service.Services.YouviApplications
 
         public PanelInfoDTO GetClientInformation(string clientId)
         {
-            PanelInfoDTO panelInfoDTO = youviClientDeviceProvider.GetPanelClientInformations(clientId);
-            return panelInfoDTO;
+            return youviClientDeviceProvider.GetPanelClientInformations(clientId);
         }
 
         /// <summary>
