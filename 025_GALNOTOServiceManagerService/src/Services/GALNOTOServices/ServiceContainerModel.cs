@@ -44,7 +44,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
 
             youviServices.ServiceStartedMessageReceived += YouviServices_ServiceStartedMessageReceived;
 
-            Initilize(osHandlerService, service.ServiceName);
+            Initialize(osHandlerService, service.ServiceName);
         }
 
         private void YouviServices_ServiceStartedMessageReceived(object sender, (string serviceName, bool started) e)
@@ -58,7 +58,7 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
             }
         }
 
-        private void Initilize(IOSHandlerService osHandlerService, string serviceName)
+        private void Initialize(IOSHandlerService osHandlerService, string serviceName)
         {
             DependentServices = new List<ServiceContainerModel>();
             this.osHandlerService = osHandlerService;
