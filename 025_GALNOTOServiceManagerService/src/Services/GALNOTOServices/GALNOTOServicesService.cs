@@ -185,11 +185,11 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
                 // These five are started in parallel and none of them is awaited. A failure inside
                 // one of them is not caught by the catch below, and the finally block sets
                 // NotRunning while they may still be retrying.
-                Task.Factory.StartNew(this.StartMessageBusService);
-                Task.Factory.StartNew(this.StartSpectrometerService);
-                Task.Factory.StartNew(this.StartDeviceService);
-                Task.Factory.StartNew(this.StartSoftwareUpdateService);
-                Task.Factory.StartNew(this.StartHttpRestApiService);
+                Task.Factory.StartNew(this.StartBusMonitorService);
+                Task.Factory.StartNew(this.StartKnxAdapterService);
+                Task.Factory.StartNew(this.StartPluginService);
+                Task.Factory.StartNew(this.StartLogicService);
+                Task.Factory.StartNew(this.StartRestService);
             }
             catch (Exception e)
             {
@@ -229,11 +229,11 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
         {
             // Each EServiceType value becomes a container only if the OS reports a service
             // installed with that name. Values that are not found return null and are dropped.
-            var dict = Enum.GetValues(typeof(EServiceType)).Cast<EServiceType>().Select(s => FindGalnotoService(s)).Where(s => s != null);
+            var foundServices = Enum.GetValues(typeof(EServiceType)).Cast<EServiceType>().Select(s => FindGalnotoService(s)).Where(s => s != null);
 
             // The key is the container's Name. Two types that give the same Name would make
             // ToDictionary throw.
-            return dict.ToDictionary(x => x.Name);
+            return foundServices.ToDictionary(x => x.Name);
         }
 
         private void InitializeExternalModuleServices(Dictionary<string, ServiceContainerModel> services)
@@ -588,20 +588,20 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
         #endregion
 
         #region " Security Released Start "
-        // Start MessageBusService
-        private Task StartMessageBusService() => TryStartService(EServiceType.WebMonitorService.ServiceName());
+        // Start BusMonitorService
+        private Task StartBusMonitorService() => TryStartService(EServiceType.WebMonitorService.ServiceName());
 
-        // Start SpectrometerService
-        private Task StartSpectrometerService() => TryStartService(EServiceType.KnxAdapterService.ServiceName());
+        // Start KnxAdapterService
+        private Task StartKnxAdapterService() => TryStartService(EServiceType.KnxAdapterService.ServiceName());
 
-        // Start DeviceService
-        private Task StartDeviceService() => TryStartService(EServiceType.PluginService.ServiceName());
+        // Start PluginService
+        private Task StartPluginService() => TryStartService(EServiceType.PluginService.ServiceName());
 
-        // Start SoftwareUpdateService
-        private Task StartSoftwareUpdateService() => TryStartService(EServiceType.LogicService.ServiceName());
+        // Start LogicService
+        private Task StartLogicService() => TryStartService(EServiceType.LogicService.ServiceName());
 
-        // Start HttpRestApiService
-        private Task StartHttpRestApiService() => TryStartService(EServiceType.BelriniaRestService.ServiceName());
+        // Start RestService
+        private Task StartRestService() => TryStartService(EServiceType.BelriniaRestService.ServiceName());
         #endregion
 
         #region " Interface IDisposable "
