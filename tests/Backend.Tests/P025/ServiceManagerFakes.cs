@@ -104,7 +104,7 @@ internal sealed class NoExternalModules : IExternalModuleInformationService
 internal sealed class FakeServicesService : sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.IYOUVIServicesService
 {
     public Dictionary<string, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel> Services { get; } = new();
-    public event EventHandler<(string message, bool confirmed)> ServiceStartedMessageReceived;
+    public event EventHandler<(string serviceName, bool started)> ServiceStartedMessageReceived;
     public void Raise(GALNOTO.MessageBus.Common.Message.ServiceStartedMessage message) => ServiceStartedMessageReceived?.Invoke(this, (message.ServiceName, message.Started));
     public void Service_StatusChanged(object sender, sm::GALNOTO.ServiceManager.Service.Services.GALNOTOServices.ServiceContainerModel service) { }
     public void SendServiceStatus(string serviceName) { }

@@ -27,8 +27,8 @@ namespace GALNOTO.ServiceManager.Service.Services.GALNOTOServices
         void RemoveService(string serviceName);
         void AddService(ServiceContainerModel serviceContainerModel);
         /// <summary>
-        /// Raised with a message and whether the start was confirmed.
+        /// Raised with the name of the service whose start message arrived and whether it reports started.
         /// </summary>
-        event EventHandler<(string message, bool confirmed)> ServiceStartedMessageReceived;
+        event EventHandler<(string serviceName, bool started)> ServiceStartedMessageReceived;
     }
 }
