@@ -38,7 +38,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         ///     Get list of all services
         /// </summary>
         /// <response code="200">List with all services that the base service has running.</response>
-        [ProducesResponseType(typeof(IEnumerable<ServiceModel>), 200)]
+        [ProducesResponseType(typeof(IEnumerable<ServiceModel>), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v2/service-manager/services")]
         public IActionResult GetServices()
@@ -56,7 +56,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Warn(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -65,7 +65,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         /// <param name="serviceName">Name of the service, it needs to be the as the process name of the service.</param>
         /// <response code="200">Boolean of the state of the service.</response>
-        [ProducesResponseType(typeof(ServiceModel), 200)]
+        [ProducesResponseType(typeof(ServiceModel), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v2/service-manager/services/{serviceName}")]
         public IActionResult IsServiceRunning(string serviceName)
@@ -82,7 +82,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Warn(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -91,7 +91,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         /// <param name="service">Name of the service, it needs to be the as the process name of the service.</param>
         /// <response code="200">No return</response>
-        [ProducesResponseType(typeof(void), 200)]
+        [ProducesResponseType(typeof(void), StatusCodes.Status200OK)]
         [HttpPost]
         [Route("~/api/v2/service-manager/services/{service}/start")]
         public async Task<IActionResult> StartService(string service)
@@ -111,7 +111,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Error(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -120,7 +120,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         /// <param name="service">Name of the service, it needs to be the as the process name of the service.</param>
         /// <response code="200">No return</response>
-        [ProducesResponseType(typeof(bool), 200)]
+        [ProducesResponseType(typeof(bool), StatusCodes.Status200OK)]
         [HttpPost]
         [Route("~/api/v2/service-manager/services/{service}/stop")]
         public IActionResult StopService(string service)
@@ -140,7 +140,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Error(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -149,7 +149,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         /// <param name="service">Name of the service, it needs to be the as the process name of the service.</param>
         /// <response code="200">No return</response>
-        [ProducesResponseType(typeof(bool), 200)]
+        [ProducesResponseType(typeof(bool), StatusCodes.Status200OK)]
         [HttpPost]
         [Route("~/api/v2/service-manager/services/{service}/restart")]
         public async Task<IActionResult> RestartService(string service)
@@ -168,7 +168,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Error(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -177,7 +177,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         /// <param name="serviceInformationModel">Information of the service module that needs to be initialized.</param>
         /// <response code="200">No return</response>
-        [ProducesResponseType(typeof(bool), 200)]
+        [ProducesResponseType(typeof(bool), StatusCodes.Status200OK)]
         [HttpPost]
         [Route("~/api/v2/service-manager/services/{service}/initialize")]
         public IActionResult InitializeService(ExternalModuleInformationModel serviceInformationModel)
@@ -216,7 +216,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
             catch (Exception ex)
             {
                 log.Warn(ex.ToString());
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -224,7 +224,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         ///     Verify if the service manager is in the process of start services to know if all services are running and /or initialized
         /// </summary>
         /// <response code="200">No return</response>
-        [ProducesResponseType(typeof(EStartingServicesStatus), 200)]
+        [ProducesResponseType(typeof(EStartingServicesStatus), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v2/service-manager/is-starting-services")]
         public IActionResult IsServiceManagerStartingServices()

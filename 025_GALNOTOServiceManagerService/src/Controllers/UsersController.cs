@@ -26,7 +26,7 @@ namespace GALNOTO.ServiceManager.Service.Controllers
         /// </summary>
         [HttpPost]
         [Route("~/api/v2/users/login")]
-        [ProducesResponseType(typeof(GalnotoUserDTO), 200)]
+        [ProducesResponseType(typeof(GalnotoUserDTO), StatusCodes.Status200OK)]
         [AllowAnonymous]
         public IActionResult Login(GalnotoUserDTO user)
         {

@@ -59,7 +59,7 @@ namespace GALNOTO.ServiceManager.Service.Filters
                 {
                     // Only the status code changes; the body that was already written stays in the
                     // response.
-                    response.StatusCode = 304;
+                    response.StatusCode = StatusCodes.Status304NotModified;
                 }
             }
         }

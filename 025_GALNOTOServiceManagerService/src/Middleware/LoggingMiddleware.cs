@@ -117,7 +117,7 @@ internal class LoggingMiddleware
         if (response.HttpContext.Request.Path.Value!.Contains("api"))
         {
             // Status codes of 400 and above are logged as warnings, everything below as info.
-            if (statusCode < 400)
+            if (statusCode < StatusCodes.Status400BadRequest)
                 log.Info(ResponseTemplate, requestId, statusCode, responseBody);
             else
                 log.Warn(ResponseTemplate, requestId, statusCode, responseBody);
