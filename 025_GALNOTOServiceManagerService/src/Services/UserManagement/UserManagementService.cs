@@ -41,8 +41,6 @@ namespace GALNOTO.ServiceManager.Service.Services.UserManagement
                     return null;
                 }
 
-                string sKey = "aa2acfd9fe76a97ee3ad1ab790558342276081611f3822e5393dcff83b628d18";
-
                 //JWT Token Config
                 var claims = new List<Claim> {
                     new Claim("Username", user.Username),
@@ -57,12 +55,11 @@ namespace GALNOTO.ServiceManager.Service.Services.UserManagement
                 JwtSecurityToken secToken = new JwtSecurityToken(
                         claims: claims,
                         expires: expiry,
-                        signingCredentials: new SigningCredentials(new SymmetricSecurityKey(Convert.FromBase64String(sKey)), SecurityAlgorithms.HmacSha384));
+                        signingCredentials: new SigningCredentials(new SymmetricSecurityKey(Convert.FromBase64String(Constants.CryptoKey)), SecurityAlgorithms.HmacSha384));
 
-                string TokenValue = new JwtSecurityTokenHandler().WriteToken(secToken);
                 // The token is set on the record built from the database, not on the caller's
                 // object.
-                dbUser.Token = TokenValue;
+                dbUser.Token = new JwtSecurityTokenHandler().WriteToken(secToken);
                 
                 return dbUser;
             }
