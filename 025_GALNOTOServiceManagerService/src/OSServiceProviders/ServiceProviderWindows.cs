@@ -63,12 +63,12 @@ namespace GALNOTO.ServiceManager.Service.OSServiceProviders
         {
             var serviceController = new System.ServiceProcess.ServiceController(serviceName);
             var servicesDependedOn = serviceController.ServicesDependedOn;
-            var service = new List<string>();
+            var servicesDependedOnList = new List<string>();
             foreach (var serviceDependedOn in servicesDependedOn)
             {
-                service.Add(serviceDependedOn.ServiceName);
+                servicesDependedOnList.Add(serviceDependedOn.ServiceName);
             }
-            return service;
+            return servicesDependedOnList;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace GALNOTO.ServiceManager.Service.Services.Logs
         #region Properties
         private static readonly LogManagerFactory log = LogManager.GetLogger<LogsServiceLinux>();
         private string youviInstallationDirectory = SManagerExternalModuleInformationConfiguration.YoUVIInstallationDirectoryLinux;
-        private string getSystemInfoScriptPath = SystemInformationConfiguration.SystemInfoScriptPath;
+        private string systemInfoScriptPath = SystemInformationConfiguration.SystemInfoScriptPath;
         #endregion
 
         #region Methods
@@ -49,8 +49,8 @@ namespace GALNOTO.ServiceManager.Service.Services.Logs
 
                 // The script's log file is added even when the script failed, so a failed run can
                 // still be diagnosed.
-                var logFiless = Directory.GetFiles(infoFolderPath, SystemInformationConfiguration.OsInfoFileLogName);
-                foreach (var logFile in logFiless)
+                var scriptLogFiles = Directory.GetFiles(infoFolderPath, SystemInformationConfiguration.OsInfoFileLogName);
+                foreach (var logFile in scriptLogFiles)
                 {
                     systemInformationLogFiles.Add(new FileInfo(logFile));
                 }
@@ -79,7 +79,7 @@ namespace GALNOTO.ServiceManager.Service.Services.Logs
             process.StartInfo = new ProcessStartInfo
             {
                 FileName = "/bin/bash",
-                Arguments = $"{getSystemInfoScriptPath} \"{folderPath}\"",
+                Arguments = $"{systemInfoScriptPath} \"{folderPath}\"",
                 UseShellExecute = false,
                 CreateNoWindow = true,
                 RedirectStandardOutput = true
