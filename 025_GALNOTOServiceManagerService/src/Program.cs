@@ -261,8 +261,7 @@ public class Program
             if (OperatingSystem.IsWindows() && !Debugger.IsAttached)
             {
                 // change lifetime to receive the IServiceProvider
-                var lifetime1 = app.Services.GetService<IHostLifetime>();
-                ((AdditionalTimeLifetimeService)lifetime1).SetServiceProvider(app.Services);
+                ((AdditionalTimeLifetimeService)app.Services.GetService<IHostLifetime>()).SetServiceProvider(app.Services);
             }
             else if (OperatingSystem.IsLinux() || Debugger.IsAttached)
             {
