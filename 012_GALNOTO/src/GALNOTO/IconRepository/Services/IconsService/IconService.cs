@@ -179,8 +179,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
 
                     if (File.Exists(Path.Combine(destinationFolder, _predefinedIconSourcesDirectory, iconResourceId)))
                     {
-                        var iconName = GetNewImageNameByName(Path.Combine(_currentPath, _customIconDirectory, _predefinedIconSourcesDirectory), iconResourceId);
-                        iconResourceId = iconName;
+                        iconResourceId = GetNewImageNameByName(Path.Combine(_currentPath, _customIconDirectory, _predefinedIconSourcesDirectory), iconResourceId);
                     }
 
                     Directory.CreateDirectory(Path.Combine(_currentPath, _customIconDirectory, _customIconSourcesDirectory));
@@ -250,15 +249,15 @@ namespace GALNOTO.IconRepository.Services.IconsService
             var toggleLightColoredMarkedIcon = string.Empty;
             if (eIconGroup == EIconGroup.Custom_icon)
             {
-                toggleLightColoredMarkedIcon = originalSvg.Replace("#ffffff", "#575757");
-                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace("#fff", "#575757");
-                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace("white", "#575757");
+                toggleLightColoredMarkedIcon = originalSvg.Replace(_white, _tintColor);
+                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace(_shortWhite, _tintColor);
+                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace(_whiteName, _tintColor);
             }
             if (eIconGroup == EIconGroup.Predefined_icon_light)
             {
-                toggleLightColoredMarkedIcon = originalSvg.Replace("#ffffff", "#575757");
-                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace("#fff", "#575757");
-                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace("white", "#575757");
+                toggleLightColoredMarkedIcon = originalSvg.Replace(_white, _tintColor);
+                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace(_shortWhite, _tintColor);
+                toggleLightColoredMarkedIcon = toggleLightColoredMarkedIcon.Replace(_whiteName, _tintColor);
             }
             return toggleLightColoredMarkedIcon;
         }
@@ -305,14 +304,13 @@ namespace GALNOTO.IconRepository.Services.IconsService
 
         private List<Translation> GenerateTranslationNames(string resourceId, bool isDefault)
         {
-            string defaultLanguage = resourceId;
             if (isDefault)
             {
-                return _defaultLanguages.Select(x => new Translation(x, LocalizeIconNames.GetCurrentCultureTranslation(defaultLanguage, x))).ToList();
+                return _defaultLanguages.Select(x => new Translation(x, LocalizeIconNames.GetCurrentCultureTranslation(resourceId, x))).ToList();
             }
             else
             {
-                return _defaultLanguages.Select(x => new Translation(x, defaultLanguage)).ToList();
+                return _defaultLanguages.Select(x => new Translation(x, resourceId)).ToList();
             }
         }
 
@@ -338,8 +336,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
         private FileInfo FindImageByName(string directory, string query)
         {
             var files = Directory.GetFiles(directory).Select(x => new FileInfo(x)).ToList();
-            var specificFile = files.FirstOrDefault(x => x.Name.Split('.')[0] == query);
-            return specificFile;
+            return files.FirstOrDefault(x => x.Name.Split('.')[0] == query);
         }
 
         private string GetNewImageNameByName(string path, string name)
@@ -348,7 +345,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
             {
                 var imageWithSameNameFiles = new DirectoryInfo(path).GetFiles($"{name.Split('.')[0]}*");
                 var lastCreatedImageWithSameName = imageWithSameNameFiles.OrderByDescending(x => x.CreationTime).First();
-                var index = Regex.Match(lastCreatedImageWithSameName.Name, @"([0-9]+)").Value.Replace(".", "").ToString();
+                var index = Regex.Match(lastCreatedImageWithSameName.Name, @"([0-9]+)").Value.Replace(".", "");
                 return $"{name.Split('.')[0]}" + "_" + $"{(Convert.ToInt32(string.IsNullOrEmpty(index) ? "0" : index) + 1).ToString()}" + $".{name.Split('.')[1]}";
             }
             catch (Exception ex)
@@ -371,8 +368,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
                     return null;
                 }
 
-                var fileStream = new FileStream(iconZipFilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
-                return fileStream;
+                return new FileStream(iconZipFilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
             }
             catch (Exception ex)
             {
@@ -387,12 +383,11 @@ namespace GALNOTO.IconRepository.Services.IconsService
             var basePath = storageType == StorageType.IconRepository ? Environment.CurrentDirectory : _currentPath;
             basePath = Path.Combine(basePath, StorageDirectories.IconRepositoryName);
 
-            string iconVariantSubPath;
             string fileExtension;
 
             if (iconType == EIconType.YouviIcon.ToString())
             {
-                iconVariantSubPath = VariantContants.Predefined_icon_dark;
+                fileExtension = VariantContants.Predefined_icon_dark;
 
                 string iconGroupSubPath = storageType == StorageType.Custom ? StorageDirectories.IconRepositorySourceName : StorageDirectories.IconRepositorySourceDarkModeName;
 
@@ -407,7 +402,7 @@ namespace GALNOTO.IconRepository.Services.IconsService
             }
             else
             {
-                iconVariantSubPath = VariantContants.Custom_icon_thumbnail;
+                fileExtension = VariantContants.Custom_icon_thumbnail;
                 if (variant == EIconType.BackgroundImage.ToString())
                 {
                     basePath = Path.Combine(basePath, StorageDirectories.BackgroundImagesName, StorageDirectories.ThumbnailsName);
@@ -417,7 +412,6 @@ namespace GALNOTO.IconRepository.Services.IconsService
                     basePath = Path.Combine(basePath, StorageDirectories.BackgroundImagesName);
                 }
             }
-            fileExtension = iconVariantSubPath;
 
             //try to find path for svg or png
             string filePath = Path.Combine(basePath, resourceId + fileExtension);
