@@ -94,7 +94,7 @@ public class MailsettingsTests : IClassFixture<ConfigurationPageFixture>
     private sealed class NoRestService : IYouviRestService
     {
         public event EventHandler<UserSettingsModel> SettingsChanged { add { } remove { } }
-        public Task Initialize(string Template, string Values) => throw new NotSupportedException();
+        public Task Initialize(string accessToken, string refreshToken) => throw new NotSupportedException();
         public Task<UserSettingsModel> FetchSettings() => throw new NotSupportedException();
         public Task SaveSettings(UserSettingsModel userSettings) => throw new NotSupportedException();
         public Task<TestMailResponse> TestEmailSettings() => throw new NotSupportedException();

@@ -10,7 +10,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
     {
         event EventHandler<UserSettingsModel> SettingsChanged;
 
-        Task Initialize(string Template, string Values);
+        Task Initialize(string accessToken, string refreshToken);
 
         Task<UserSettingsModel> FetchSettings();
 

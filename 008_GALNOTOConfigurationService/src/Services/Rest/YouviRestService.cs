@@ -23,10 +23,10 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         private static readonly LogManagerFactory _logger = LogManager.GetLogger<YouviRestService>();
 
         private readonly RestClientCrypto _restClient;
-        private readonly RestClientCryptoContainer _restclienContainer;
+        private readonly RestClientCryptoContainer _restClientContainer;
         private readonly IWebSocketService _webSocketService;
 
-        private int PORT;
+        private int _port;
 
         //----------| Events |-----------------------------
         public event EventHandler<UserSettingsModel>? SettingsChanged;
@@ -36,16 +36,16 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         {
             _webSocketService = webSocketService;
 
-            _restclienContainer = container;
+            _restClientContainer = container;
             // The port is read once at construction. Every URL below uses it, so a changed
             // configuration takes effect only after a restart.
-            PORT = YouviServicesConfigurationManager.Read().RESTServicePort;
-            _restClient = container.Instance($"http://localhost:{PORT}");
+            _port = YouviServicesConfigurationManager.Read().RESTServicePort;
+            _restClient = container.Instance($"http://localhost:{_port}");
             // The service user comes from the settings "YouviRestService:Username" / "YouviRestService:Password".
             _restClient.InitializeGalnotoSecurity("00000000-0000-0000-0000-000000000000", "JALSANIA-YouviConfigurationService", "************", configuration["YouviRestService:Username"] ?? "", configuration["YouviRestService:Password"] ?? "", "************", null);
         }
 
-        public async Task Initialize(string Template, string Values)
+        public async Task Initialize(string accessToken, string refreshToken)
         {
             var retryDelay = DataLoader.GetInt(201);
             var maxAttempts = DataLoader.GetInt(89);
@@ -65,7 +65,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
 
                         // Tokens are replaced again on every attempt, because a failure here
                         // counts as a failed connect and is retried too.
-                        await _restClient.ReplaceTokens(Template, Values);
+                        await _restClient.ReplaceTokens(accessToken, refreshToken);
 
                         // Connect to YOUVI
                         await ConnectToYouvi();
@@ -140,9 +140,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
             {
                 _logger.Info("Recieved updated settings!");
 
-                var loadSettingsTask = FetchSettings();
-
-                var loadedSettings = await loadSettingsTask;
+                var loadedSettings = await FetchSettings();
 
                 // fire event
                 this.SettingsChanged?.Invoke(this, loadedSettings);
@@ -160,7 +158,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         /// </summary>
         public async Task<UserSettingsModel> FetchSettings()
         {
-            string url = $"http://localhost:{PORT}/{SettingsEndpoint}";
+            string url = $"http://localhost:{_port}/{SettingsEndpoint}";
 
             _logger.Info("FetchSettings: '{0}'", url);
 
@@ -185,20 +183,20 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         {
             try
             {
-                string url = $"http://localhost:{PORT}/{SettingsEndpoint}";
+                string url = $"http://localhost:{_port}/{SettingsEndpoint}";
 
                 _logger.Info("SaveSettings: {0} to '{1}'", userSettings, url);
 
-                var restRespone = await _restClient.Put<object>(url, userSettings);
+                var restResponse = await _restClient.Put<object>(url, userSettings);
 
                 // We dont care about the response, as the setting in Youvi will be associated back to us using the WebSocket
-                if (restRespone.IsSuccess)
+                if (restResponse.IsSuccess)
                 {
                     _logger.Info("Request succeeded");
                 }
                 else
                 {
-                    _logger.Warn("Request returned in statuscode '{0}' with error '{1}", restRespone.StatusCode, restRespone.ErrorMessage);
+                    _logger.Warn("Request returned in statuscode '{0}' with error '{1}", restResponse.StatusCode, restResponse.ErrorMessage);
                 }
             }
             catch (Exception ex)
@@ -213,7 +211,7 @@ namespace GALNOTO.Configuration.Service.Services.Rest
         /// </summary>
         public async Task<TestMailResponse> TestEmailSettings()
         {
-            string url = $"http://localhost:{PORT}/{EmailTestEndpoint}";
+            string url = $"http://localhost:{_port}/{EmailTestEndpoint}";
 
             _logger.Info("Request Email Test Settings: '{0}'", url);
 

@@ -144,7 +144,7 @@ namespace GALNOTO.Configuration.Service.Services.WebSocket
             {
                 // The returned string is not used. Failures, including a null connection, are
                 // logged and never reach the caller.
-                var returnJson = await _connection
+                await _connection
                     .InvokeAsync<string>("SendMessage", message);
             }
             catch (Exception e)
