@@ -88,8 +88,8 @@ namespace GALNOTO.InstallerWrapper.App
         {
             // Accepts an argument such as "language=de"; without one the UI follows the system
             // culture. An unknown culture name throws CultureNotFoundException.
-            string my_language_str = GetValueFromArgs(e.Args, "language");
-            LocalizeDictionary.Instance.Culture = string.IsNullOrEmpty(my_language_str) ? CultureInfo.CurrentCulture : CultureInfo.GetCultureInfo(my_language_str);
+            string language = GetValueFromArgs(e.Args, "language");
+            LocalizeDictionary.Instance.Culture = string.IsNullOrEmpty(language) ? CultureInfo.CurrentCulture : CultureInfo.GetCultureInfo(language);
 
             try
             {
@@ -123,11 +123,9 @@ namespace GALNOTO.InstallerWrapper.App
             string mutexId;
 
             var attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(GuidAttribute), false);
-            mutexId = ((GuidAttribute)attributes.GetValue(0)).Value.ToString();
+            mutexId = ((GuidAttribute)attributes.GetValue(0)).Value;
 
-            var mutexCreator = string.Format("Global\\{{{0}}}", mutexId);
-
-            return mutexCreator;
+            return string.Format("Global\\{{{0}}}", mutexId);
         }
 
         private static void CreateMainWindow(string[] args)

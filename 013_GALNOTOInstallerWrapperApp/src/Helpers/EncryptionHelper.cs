@@ -23,8 +23,8 @@ namespace GALNOTO.InstallerWrapper.App.Helpers
 
 		public static string Encrypt(string plainText, string passPhrase)
 		{
-			byte[] salt = Generate256BitsOfRandomEntropy();
-			byte[] iv = Generate256BitsOfRandomEntropy();
+			byte[] salt = Generate128BitsOfRandomEntropy();
+			byte[] iv = Generate128BitsOfRandomEntropy();
 			byte[] plainTextBytes = Encoding.UTF8.GetBytes(plainText);
 			using (Rfc2898DeriveBytes password = new Rfc2898DeriveBytes(passPhrase, salt, DerivationIterations, HashAlgorithmName.SHA256))
 			{
@@ -96,7 +96,7 @@ namespace GALNOTO.InstallerWrapper.App.Helpers
 		/// <summary>
 		/// generate randomized array of bytes
 		/// </summary>
-		private static byte[] Generate256BitsOfRandomEntropy()
+		private static byte[] Generate128BitsOfRandomEntropy()
 		{
 			// 16 bytes are used for both salt and IV; Decrypt reads back exactly 16 of each.
 			var randomBytes = new byte[16];

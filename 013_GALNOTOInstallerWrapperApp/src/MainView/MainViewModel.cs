@@ -91,7 +91,7 @@ namespace GALNOTO.InstallerWrapper.App.MainView
 			log.Info("Action: Close application.");
 			// The Yes action hides the dialog before shutting down. Any exception is logged here
 			// so it does not escape the dialog callback.
-			Action showDlgAction = new Action(() =>
+			Action shutdownAction = new Action(() =>
 			{
 				try
 				{
@@ -105,7 +105,7 @@ namespace GALNOTO.InstallerWrapper.App.MainView
 			});
 
 			dialogService.ShowMessageDialog("Title", DialogType.Info,
-				"AreYouSureYouWantToCloseApplication", "Yes", showDlgAction,
+				"AreYouSureYouWantToCloseApplication", "Yes", shutdownAction,
 				"No", () => { dialogService.HideMessageDialog(); });
 		}
 
@@ -160,7 +160,7 @@ namespace GALNOTO.InstallerWrapper.App.MainView
 			if (!Reporter.IsRunning)
 			{
 				IsReporterOpening = true;
-				Reporter.Start(EStartType.USER, "Installer");
+				Reporter.Start(EStartType.USER, Constants.ApplicationName);
 
 				// IsReporterOpening is cleared after a fixed 4 seconds, not on any signal from the
 				// reporter. It is set from a thread-pool thread.

@@ -134,7 +134,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
             // Restart requests come only from the dependency installers. They are collected here
             // and acted on after the product install, so the restart dialog never interrupts the
             // rest of the step.
-            bool reStarRequired = false;
+            bool restartRequired = false;
 
             try
             {
@@ -161,11 +161,11 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                 switch (installationService.Parameters.InstallationType)
                 {
                     case EInstallationType.ControlOnly:
-                        reStarRequired = (await CheckClientDependencies()).reStartRequired;
+                        restartRequired = (await CheckClientDependencies()).reStartRequired;
                         clientOnly = true;
                         break;
                     default:
-                        reStarRequired = (await CheckDependencies()).reStartRequired;
+                        restartRequired = (await CheckDependencies()).reStartRequired;
                         break;
                 }
 
@@ -207,7 +207,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
 
             // Only the result of the dependency install decides this. Upgrading or repairing the
             // products never triggers a restart request.
-            if (reStarRequired)
+            if (restartRequired)
             {
                 TryRequestSystemRestart();
             }
@@ -224,8 +224,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
         {
             bool found = false;
 
-            var confictingSoftwareInstallationItem = new InstallationItemViewModel(EInstallationSymbols.Searching, "CheckingIfConfictingSoftwareIsInstalled", "Searching", "");
-            InstallationDataSource.Add(confictingSoftwareInstallationItem);
+            var conflictingSoftwareInstallationItem = new InstallationItemViewModel(EInstallationSymbols.Searching, "CheckingIfConfictingSoftwareIsInstalled", "Searching", "");
+            InstallationDataSource.Add(conflictingSoftwareInstallationItem);
 
             try
             {
@@ -234,8 +234,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                 if (installationService.IsInstalled(ETypeOfApplication.BelriniaBusMonitor) != EInstallationStatus.NotInstalled
                     || installationService.IsInstalled(ETypeOfApplication.BelriniaIpRouter) != EInstallationStatus.NotInstalled)
                 {
-                    confictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
-                    confictingSoftwareInstallationItem.StatusKey = "Found";
+                    conflictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                    conflictingSoftwareInstallationItem.StatusKey = "Found";
                     found = true;
 
                     // A declined prompt stops the check right away, so the remaining products are
@@ -250,8 +250,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                 // installed. Alongside an existing server install they are left alone.
                 if(installationService.IsIoTBridgeInstalled() && installationService.IsInstalled(ETypeOfApplication.BelriniaOs) == EInstallationStatus.NotInstalled)
                 {
-                    confictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
-                    confictingSoftwareInstallationItem.StatusKey = "Found";
+                    conflictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                    conflictingSoftwareInstallationItem.StatusKey = "Found";
                     found = true;
 
                     if (!await UserActionOnIoTBridgeDetected())
@@ -262,8 +262,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
 
                 if (installationService.IsLogicUIInstalled() && installationService.IsInstalled(ETypeOfApplication.BelriniaOs) == EInstallationStatus.NotInstalled)
                 {
-                    confictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
-                    confictingSoftwareInstallationItem.StatusKey = "Found";
+                    conflictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                    conflictingSoftwareInstallationItem.StatusKey = "Found";
                     found = true;
 
                     if (!await UserActionOnLogicDetected())
@@ -274,8 +274,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
 
                 if (!found)
                 {
-                    confictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
-                    confictingSoftwareInstallationItem.StatusKey = "NotFound";
+                    conflictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                    conflictingSoftwareInstallationItem.StatusKey = "NotFound";
                 }
 
                 return true;
@@ -284,8 +284,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
             {
                 log.Warn(ex.ToString());
 
-                confictingSoftwareInstallationItem.StatusKey = "Failed";
-                confictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Failed;
+                conflictingSoftwareInstallationItem.StatusKey = "Failed";
+                conflictingSoftwareInstallationItem.ImageType = EInstallationSymbols.Failed;
                 return false;
             }
         }
@@ -298,7 +298,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
         private Task<bool> UserActionOnInstallNewerYouviVersion(string newVersion, string oldVersion, bool clientOnly)
         {
             var tcs = new TaskCompletionSource<bool>();
-            var objName = clientOnly ? "YOUVI Panel" : "YOUVI";
+            var productName = clientOnly ? "YOUVI Panel" : "YOUVI";
             var downloadKey = clientOnly ? "DownloadNewerPanelMSI" : "DownloadNewerMSI";
             messageDialogService.ShowMessageDialog("Title", DialogType.Info, "NewerVersionFound", "Install",
                 async () =>
@@ -335,7 +335,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                 },
                 true, // center of screen
                 false, // always visible
-                objName, newVersion, objName, oldVersion
+                productName, newVersion, productName, oldVersion
                 );
 
             return tcs.Task;
@@ -669,40 +669,40 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     var installDependenciesItem = new InstallationItemViewModel(EInstallationSymbols.Running, "InstallingDependencies", "Installing", "");
                     InstallationDataSource.Add(installDependenciesItem);
 
-                    bool reStarRequired = false;
+                    bool restartRequired = false;
 
                     if (!cppPackage2022isInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.CRedistributablePackage2022, installDependenciesItem);
                         cppPackage2022isInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!aspnetCoreRuntimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.AspNetCoreRuntime, installDependenciesItem);
                         aspnetCoreRuntimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!dotNetDesktopRuntimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.DotNetDesktopRuntime, installDependenciesItem);
                         dotNetDesktopRuntimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!webView2runtimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.WebView2Runtime, installDependenciesItem);
                         webView2runtimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     return (cppPackage2022isInstalled
                         && aspnetCoreRuntimeIsInstalled
                         && webView2runtimeIsInstalled
-                        && dotNetDesktopRuntimeIsInstalled, reStarRequired);
+                        && dotNetDesktopRuntimeIsInstalled, restartRequired);
                 }
             }
             catch (Exception ex)
@@ -769,48 +769,48 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     var installDependenciesItem = new InstallationItemViewModel(EInstallationSymbols.Running, "InstallingDependencies", "Installing", "");
                     InstallationDataSource.Add(installDependenciesItem);
 
-                    bool reStarRequired = false;
+                    bool restartRequired = false;
 
                     if(!cppPackage2013isInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.CRedistributablePackage2013, installDependenciesItem);
                         cppPackage2013isInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!cppPackage2022isInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.CRedistributablePackage2022, installDependenciesItem);
                         cppPackage2022isInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!aspnetCoreRuntimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.AspNetCoreRuntime, installDependenciesItem);
                         aspnetCoreRuntimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!dotNetDesktopRuntimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.DotNetDesktopRuntime, installDependenciesItem);
                         dotNetDesktopRuntimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!mySQLServerIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.MySQLServer, installDependenciesItem);
                         mySQLServerIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     if (!webView2runtimeIsInstalled)
                     {
                         var result = await InstallDependencies(ETypeOfApplication.WebView2Runtime, installDependenciesItem);
                         webView2runtimeIsInstalled = result.isInstalled;
-                        reStarRequired |= result.reStartRequired;
+                        restartRequired |= result.reStartRequired;
                     }
 
                     // The returned flag covers every dependency except MySQL. Callers here use
@@ -819,7 +819,7 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                         && cppPackage2022isInstalled
                         && aspnetCoreRuntimeIsInstalled
                         && webView2runtimeIsInstalled
-                        && dotNetDesktopRuntimeIsInstalled, reStarRequired);
+                        && dotNetDesktopRuntimeIsInstalled, restartRequired);
                 }
             }
             catch (Exception ex)
@@ -947,8 +947,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
         /// </summary>
         private async Task ProcessAppInstallation(ETypeOfApplication typeOfApplication, EInstallationStatus appInstallationStatus, string pathToEts, string etsPassword)
         {
-            var osInstalltionItem = new InstallationItemViewModel(EInstallationSymbols.Searching, typeOfApplication == ETypeOfApplication.BelriniaOs ? "CheckingIfBelriniaOsIsInstalled" : "CheckingIfBelriniaClientIsInstalled", "Searching", "");
-            InstallationDataSource.Add(osInstalltionItem);
+            var osInstallationItem = new InstallationItemViewModel(EInstallationSymbols.Searching, typeOfApplication == ETypeOfApplication.BelriniaOs ? "CheckingIfBelriniaOsIsInstalled" : "CheckingIfBelriniaClientIsInstalled", "Searching", "");
+            InstallationDataSource.Add(osInstallationItem);
 
             try
             {
@@ -957,8 +957,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     // Install App on Clean Machine
                     case EInstallationStatus.NotInstalled:
                         {
-                            osInstalltionItem.ImageType = EInstallationSymbols.Succeeded;
-                            osInstalltionItem.StatusKey = "NotFound";
+                            osInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                            osInstallationItem.StatusKey = "NotFound";
 
                             await InstallAppOnCleanMachine(typeOfApplication, EInstallationType.Full, pathToEts, etsPassword);
                             break;
@@ -967,9 +967,9 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     // App is installed, but an older version, user can choose between a upgrade or a uninstall
                     case EInstallationStatus.InstalledOlderVersion:
                         {
-                            osInstalltionItem.ImageType = EInstallationSymbols.Succeeded;
-                            osInstalltionItem.Version = installationService.GetInstalledVersion(typeOfApplication);
-                            osInstalltionItem.StatusKey = "FoundWithVersion";
+                            osInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                            osInstallationItem.Version = installationService.GetInstalledVersion(typeOfApplication);
+                            osInstallationItem.StatusKey = "FoundWithVersion";
 
                             // The silent path applies only to the client, and only when
                             // ProcessInstallation set the flag for a server-only install.
@@ -988,9 +988,9 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
                     case EInstallationStatus.InstalledSameVersion:
                     case EInstallationStatus.InstalledNewerVersion:
                         {
-                            osInstalltionItem.ImageType = EInstallationSymbols.Succeeded;
-                            osInstalltionItem.Version = installationService.GetInstalledVersion(typeOfApplication);
-                            osInstalltionItem.StatusKey = "FoundWithVersion";
+                            osInstallationItem.ImageType = EInstallationSymbols.Succeeded;
+                            osInstallationItem.Version = installationService.GetInstalledVersion(typeOfApplication);
+                            osInstallationItem.StatusKey = "FoundWithVersion";
 
                             await MaintanenceOs(true, typeOfApplication);
                             break;
@@ -1004,8 +1004,8 @@ namespace GALNOTO.InstallerWrapper.App.Pages.Installation
             {
                 log.Warn(ex.ToString());
 
-                osInstalltionItem.StatusKey = "Failed";
-                osInstalltionItem.ImageType = EInstallationSymbols.Failed;
+                osInstallationItem.StatusKey = "Failed";
+                osInstallationItem.ImageType = EInstallationSymbols.Failed;
             }
         }
 

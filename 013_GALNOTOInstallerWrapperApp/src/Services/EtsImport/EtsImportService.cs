@@ -73,17 +73,17 @@ public class EtsImportService : IEtsImportService
 
     public bool ValidatePassword(string filePath, string password)
     {
-        using IonicZip::ZipFile inner = IonicZip::ZipFile.Read(filePath);
+        using IonicZip::ZipFile archive = IonicZip::ZipFile.Read(filePath);
         try {
-            IonicZip::ZipEntry executable = inner.FirstOrDefault(fn => fn.FileName == protectedFileName)!;
-            if (executable == null)
+            IonicZip::ZipEntry protectedEntry = archive.FirstOrDefault(fn => fn.FileName == protectedFileName)!;
+            if (protectedEntry == null)
                 return IonicZip::ZipFile.CheckZipPassword(filePath, password);
 
             // The nested archive is extracted to a temp file so its password can be checked as a
             // file of its own.
             var tempPath = Path.GetTempFileName();
             log.Info($"TEMPFILEPATH: {tempPath}");
-            using (var crcStream = executable.OpenReader())
+            using (var crcStream = protectedEntry.OpenReader())
             {
                 using (Stream s = File.Create(tempPath))
                 {

@@ -277,8 +277,8 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                 // The registry entry holds the InstallerFilePath set in
                 // FillInstallationProductsList. For a type without a bundled MSI that path is
                 // null, and opening the package database would fail.
-                string ProductVersion = GetProductInstallerInfo(productInfoFromRegistry.InstallerFilePath, "ProductVersion");
-                return CompareProductsVersion(productInfoFromRegistry.Version, ProductVersion);
+                string installerProductVersion = GetProductInstallerInfo(productInfoFromRegistry.InstallerFilePath, "ProductVersion");
+                return CompareProductsVersion(productInfoFromRegistry.Version, installerProductVersion);
             }
             return EInstallationStatus.NotInstalled;
         }
@@ -609,10 +609,10 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                         {
                             log.Info("Installing MySQLServer");
                             string installationFolder = Path.Combine(GetAppLocation(), "Resources", "MySQLServer");
-                            string backupDestinationPath = Path.Combine(Path.GetPathRoot(Environment.SystemDirectory), "Program Files (x86)", "TaldaLor", "YOUVI", "YOUVI - Database Service", "MySQLServer");
+                            string destinationPath = Path.Combine(Path.GetPathRoot(Environment.SystemDirectory), "Program Files (x86)", "TaldaLor", "YOUVI", "YOUVI - Database Service", "MySQLServer");
                             // CopyFolder uses File.Copy without overwrite, so an existing file at
                             // the target makes it return false.
-                            bool isInstallSucceeded = CopyFolder(installationFolder, backupDestinationPath);
+                            bool isInstallSucceeded = CopyFolder(installationFolder, destinationPath);
 
                             log.Info("Installed MySQLServer");
 
@@ -873,23 +873,23 @@ namespace GALNOTO.InstallerWrapper.App.Services.Installation
                         return;
                 }
 
-                ProcessStartInfo process = new ProcessStartInfo(appPath);
-                process.WorkingDirectory = productInfo.InstallLocation;
+                ProcessStartInfo startInfo = new ProcessStartInfo(appPath);
+                startInfo.WorkingDirectory = productInfo.InstallLocation;
 
-                process.Arguments = arguments;
-                process.UseShellExecute = false; 
+                startInfo.Arguments = arguments;
+                startInfo.UseShellExecute = false; 
 
                 try
                 {
                     // Tries to start the configuration tool without elevation first. If that
                     // throws InvalidOperationException, it starts the process normally, which
                     // keeps this process's elevation.
-                    UACHelper.UACHelper.StartLimited(process);
+                    UACHelper.UACHelper.StartLimited(startInfo);
                 }
                 catch (System.InvalidOperationException)
                 {
                     log.Info("Process can't be started in limited mode");
-                    Process.Start(process);
+                    Process.Start(startInfo);
                     log.Info("Process started elevated");
                 }
             }
