@@ -45,7 +45,7 @@ public partial class App : Application, IDisposable
 
 	private static void InitializeLog()
 	{
-		SeriLogConfiguration.InitzializeSerilog();
+		SeriLogConfiguration.InitializeSerilog();
 		log.Info("Starting application version: {0}", Assembly.GetEntryAssembly().GetName().Version);
 	}
 
@@ -81,10 +81,10 @@ public partial class App : Application, IDisposable
 
 	private static string CreateMutexId()
 	{
-		string attribute = ((GuidAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(GuidAttribute), inherit: false).GetValue(0)).Value.ToString();
+		string assemblyGuid = ((GuidAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(GuidAttribute), inherit: false).GetValue(0)).Value;
 		// The doubled braces are literal, giving "Global\{<assembly GUID>}". The Global prefix
 		// makes the mutex shared across all sessions on the machine.
-		return string.Format("Global\\{{{0}}}", attribute);
+		return string.Format("Global\\{{{0}}}", assemblyGuid);
 	}
 
 	private static void StartApplication(string[] args)

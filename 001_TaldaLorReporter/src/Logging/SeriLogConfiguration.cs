@@ -6,7 +6,7 @@ namespace TaldaLor.Reporter.Logging
 {
     public static class SeriLogConfiguration
     {
-        public static void InitzializeSerilog()
+        public static void InitializeSerilog()
         {
             // Resolved from the program folder, not the working directory. appsettings.json is
             // required, so a missing file throws.
