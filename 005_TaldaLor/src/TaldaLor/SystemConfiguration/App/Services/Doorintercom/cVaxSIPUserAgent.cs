@@ -100,8 +100,7 @@ namespace TaldaLor.SystemConfiguration.App.Services.Doorintercom
       try
       {
         lineNo = FindLine();
-        bool acceptSucessfull = AcceptCall(lineNo, callId, GetActiveAudioInDevice(), GetActiveAudioOutDevice());
-        return acceptSucessfull;
+        return AcceptCall(lineNo, callId, GetActiveAudioInDevice(), GetActiveAudioOutDevice());
       }
       catch (Exception ex)
       {
@@ -118,10 +117,10 @@ namespace TaldaLor.SystemConfiguration.App.Services.Doorintercom
     {
       try
       {
-        bool hangupSucessfull = DisconnectCall(lineNo);
+        bool hangupSuccessful = DisconnectCall(lineNo);
         lineNo = -1;
         callId = string.Empty;
-        return hangupSucessfull; ;
+        return hangupSuccessful;
       }
       catch (Exception ex)
       {
@@ -135,10 +134,10 @@ namespace TaldaLor.SystemConfiguration.App.Services.Doorintercom
       try
       {
         // Rejects by call id alone; no line is claimed for a call that is never accepted.
-        bool rejectSuccessfull = RejectCall(callId);
+        bool rejectSuccessful = RejectCall(callId);
         lineNo = -1;
         callId = string.Empty;
-        return rejectSuccessfull;
+        return rejectSuccessful;
       }
       catch (Exception ex)
       {

@@ -110,8 +110,8 @@ namespace TaldaLor.SystemConfiguration.App.Services.WebSocket
         {
             try
             {
-                var j = JObject.Parse(messageString);
-                var nameSpace = j.GetValue("NameSpace");
+                var root = JObject.Parse(messageString);
+                var nameSpace = root.GetValue("NameSpace");
 
                 switch (nameSpace.ToString())
                 {
