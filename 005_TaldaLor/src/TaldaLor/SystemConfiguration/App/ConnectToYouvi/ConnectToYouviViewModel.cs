@@ -326,13 +326,13 @@ namespace TaldaLor.SystemConfiguration.App.ConnectToYouvi
             this.dialogService.ShowDialog(connectToYouviPage, false);
         }
 
-        private async Task<RestClientCrypto> GetManualRestClient(string IPAddress, int port)
+        private async Task<RestClientCrypto> GetManualRestClient(string ipAddress, int port)
         {
-            log.Info($"Initial secure to: http://{IPAddress}:{port}");
+            log.Info($"Initial secure to: http://{ipAddress}:{port}");
             // Any cached client for this address and port is discarded first, so every call starts
             // a fresh security handshake and login instead of reusing an earlier session.
-            clientsContainer.Remove($"http://{IPAddress}:{port}");
-            var http = clientsContainer.Instance($"http://{IPAddress}:{port}");
+            clientsContainer.Remove($"http://{ipAddress}:{port}");
+            var http = clientsContainer.Instance($"http://{ipAddress}:{port}");
             // The client is re-initialised with the fixed system user credentials and its login is
             // awaited before the client is returned, so callers can issue requests right away.
             http.InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", Constants.SystemUserUsername, Constants.SystemUserPassword, "api/v4/users/refresh-token");

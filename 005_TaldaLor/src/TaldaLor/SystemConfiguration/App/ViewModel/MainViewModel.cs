@@ -81,7 +81,7 @@ namespace TaldaLor.SystemConfiguration.App.ViewModel
 
             // The returned task is not awaited, so the constructor returns while the connection
             // loop keeps running.
-            InitializeConnectonToYouvi();
+            InitializeConnectionToYouvi();
         }
 
         private void PanelSignalRClientService_MessageReceived(object? sender, SignalRBaseMessage message)
@@ -107,7 +107,7 @@ namespace TaldaLor.SystemConfiguration.App.ViewModel
             if (youvi == null && !isConnecting)
             {
                 log.Info("Youvi is disconnected. Trying to reconnect to youvi.");
-                this.InitializeConnectonToYouvi();
+                this.InitializeConnectionToYouvi();
             }
         }
 
@@ -115,7 +115,7 @@ namespace TaldaLor.SystemConfiguration.App.ViewModel
         /// Retries until a server connects and returns on the first success. An exception ends the
         /// loop after logging, and only a later disconnect event starts a new one.
         /// </summary>
-        private async Task InitializeConnectonToYouvi()
+        private async Task InitializeConnectionToYouvi()
         {
             try
             {
