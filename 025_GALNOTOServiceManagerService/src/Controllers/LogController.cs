@@ -70,12 +70,10 @@ namespace GALNOTO.ServiceManager.Service.Controllers
 
                     // Return file containing logs.
                     FileStream fileStream = new(zipTempPathEncrypted, FileMode.Open, FileAccess.Read, FileShare.Read, 4 * 1024, FileOptions.DeleteOnClose);
-                    var result = new FileStreamResult(fileStream, MediaTypeNames.Application.Octet)
+                    return new FileStreamResult(fileStream, MediaTypeNames.Application.Octet)
                     {
                         FileDownloadName = $"logs-{Utility.GetCurrentTimeTimestamp100u()}.zip"
                     };
-
-                    return result;
                 }
 
                 // wrong or expired decrypt key
@@ -119,12 +117,10 @@ namespace GALNOTO.ServiceManager.Service.Controllers
 
                 // Return file containing logs.
                 FileStream fileStream = new(zipTempPath, FileMode.Open, FileAccess.Read, FileShare.Read, 4 * 1024, FileOptions.DeleteOnClose);
-                var result = new FileStreamResult(fileStream, MediaTypeNames.Application.Octet)
+                return new FileStreamResult(fileStream, MediaTypeNames.Application.Octet)
                 {
                     FileDownloadName = $"logs-{Utility.GetCurrentTimeTimestamp100u()}.zip"
                 };
-
-                return result;
             }
             catch (Exception ex)
             {
