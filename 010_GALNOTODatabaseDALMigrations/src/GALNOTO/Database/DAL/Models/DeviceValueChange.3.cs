@@ -1,6 +1,0 @@
-namespace GALNOTO.Database.DAL.Models
-{
-    public partial class DeviceValueChange
-    {
-    }
-}
