@@ -133,14 +133,14 @@ namespace GALNOTO.Database.DAL.Helpers
             // Camera Setup
             if (smartHomeDeviceDTO.GetType() == typeof(CameraDevice))
             {
-                var castedDevice = (CameraDevice)smartHomeDeviceDTO;
+                var cameraDevice = (CameraDevice)smartHomeDeviceDTO;
 
                 // Clearing and re-adding replaces every stream setup on each save. Each stream
                 // becomes a new child record with no link to the previous rows. A null
                 // CameraStreams list throws here, after the common fields have already been
                 // written to the entity.
                 smartHomeDeviceEntity.ShlDeviceCameraStreamsSetup.Clear();
-                castedDevice.CameraStreams.ForEach(cameraStream =>
+                cameraDevice.CameraStreams.ForEach(cameraStream =>
                 {
                     smartHomeDeviceEntity.ShlDeviceCameraStreamsSetup.Add(MapCameraStreamSetup(cameraStream));
                 });
@@ -184,19 +184,19 @@ namespace GALNOTO.Database.DAL.Helpers
             }
 
             // Custom temperature numeric sensor (mapped as Scene - Sensor)
-            if (smartHomeDeviceDTO is KnxNumericSensor castedTemperatureScene)
+            if (smartHomeDeviceDTO is KnxNumericSensor numericSensor)
             {
                 smartHomeDeviceEntity.ShlNumericSensorSetup =
-                    MapNumericSensorSetup(castedTemperatureScene, smartHomeDeviceEntity.ShlNumericSensorSetup);
+                    MapNumericSensorSetup(numericSensor, smartHomeDeviceEntity.ShlNumericSensorSetup);
 
                 return;
             }
 
             // Pressure sensor
-            if (smartHomeDeviceDTO is KnxPressureSensor castePressureSensor)
+            if (smartHomeDeviceDTO is KnxPressureSensor pressureSensor)
             {
                 smartHomeDeviceEntity.ShlPressureSensorSetup =
-                    MapPressureSensorSetup(castePressureSensor, smartHomeDeviceEntity.ShlPressureSensorSetup);
+                    MapPressureSensorSetup(pressureSensor, smartHomeDeviceEntity.ShlPressureSensorSetup);
 
                 return;
             }
@@ -384,9 +384,7 @@ namespace GALNOTO.Database.DAL.Helpers
         {
             var cameraStreams = new List<ShlCameraStream>();
 
-            ShlCameraStream lowResStream;
-
-            lowResStream = new ShlCameraStream
+            ShlCameraStream lowResStream = new ShlCameraStream
             {
                 RefreshRate = cameraStream.LowRefreshRate,
                 ShlCameraStreamResolutionId = (int)CameraStreamResolution.LOW_RESOLUTION,
@@ -395,9 +393,7 @@ namespace GALNOTO.Database.DAL.Helpers
             };
             cameraStreams.Add(lowResStream);
 
-            ShlCameraStream highResStream;
-
-            highResStream = new ShlCameraStream
+            ShlCameraStream highResStream = new ShlCameraStream
             {
                 RefreshRate = cameraStream.HighRefreshRate,
                 ShlCameraStreamResolutionId = (int)CameraStreamResolution.HIGH_RESOLUTION,
@@ -406,14 +402,12 @@ namespace GALNOTO.Database.DAL.Helpers
             };
             cameraStreams.Add(highResStream);
 
-            var shlCameraStreamSetup = new ShlDeviceCameraStreamSetup
+            return new ShlDeviceCameraStreamSetup
             {
                 Name = cameraStream.Name,
                 Guid = cameraStream.Guid.ToString(),
                 ShlCameraStreams = cameraStreams
             };
-
-            return shlCameraStreamSetup;
         }
     }
 }

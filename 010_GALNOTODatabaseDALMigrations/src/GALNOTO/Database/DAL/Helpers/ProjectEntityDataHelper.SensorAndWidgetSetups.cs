@@ -115,15 +115,13 @@ namespace GALNOTO.Database.DAL.Helpers
                 setup.FanSpeedLevel1Value = ventilationFanSpeedControl.FanSpeedLevel1Value;
                 setup.FanSpeedLevel2Value = ventilationFanSpeedControl.FanSpeedLevel2Value;
                 setup.FanSpeedLevel3Value = ventilationFanSpeedControl.FanSpeedLevel3Value;
-                // The casts to the base type read the base class members, in case the subtype
-                // hides them.
-                setup.MinimalTemperature = ((KnxVentilation)ventilationFanSpeedControl).MinimalTemperature;
-                setup.MaximalTemperature = ((KnxVentilation)ventilationFanSpeedControl).MaximalTemperature;
+                setup.MinimalTemperature = ventilationFanSpeedControl.MinimalTemperature;
+                setup.MaximalTemperature = ventilationFanSpeedControl.MaximalTemperature;
             }
             else if (ventilation is VentilationPresetControl ventilationPresetControl)
             {
-                setup.MinimalTemperature = ((KnxVentilation)ventilationPresetControl).MinimalTemperature;
-                setup.MaximalTemperature = ((KnxVentilation)ventilationPresetControl).MaximalTemperature;
+                setup.MinimalTemperature = ventilationPresetControl.MinimalTemperature;
+                setup.MaximalTemperature = ventilationPresetControl.MaximalTemperature;
             }
 
             return setup;

@@ -166,7 +166,7 @@ namespace GALNOTO.Database.DAL.Helpers
 
         private ShlDeviceDatapoint MapSmartHomeDeviceDatapointToSmartHomeDeviceDatapointEntity(DeviceDatapoint smartHomeDeviceDatapointDTO)
         {
-            var smartHomeDeviceDatapointEntity = new ShlDeviceDatapoint
+            return new ShlDeviceDatapoint
             {
                 FeedbackFlag = smartHomeDeviceDatapointDTO.FeedbackFlag,
                 GroupAddress = smartHomeDeviceDatapointDTO.GroupAddress,
@@ -174,8 +174,6 @@ namespace GALNOTO.Database.DAL.Helpers
                 ShlDeviceDatapointRoleId = (int)smartHomeDeviceDatapointDTO.DatapointRole,
                 KnxDatapointType = MapDatapointTypeToDatapointTypeEntity(smartHomeDeviceDatapointDTO.DatapointTypeDTO)
             };
-
-            return smartHomeDeviceDatapointEntity;
         }
         private ShlBuildingPart MapSmartHomeBuildingPart(EpdBuildingPart buildingPart, GalnoTo galnoTo, int? projectId = null)
         {
@@ -281,8 +279,7 @@ namespace GALNOTO.Database.DAL.Helpers
 
             foreach (var groupAddressDTO in groupRangeDTO.GroupAddresses)
             {
-                KnxGroupAddress groupAddressEntity;
-                groupAddressEntity = MapGroupToGroupEntity(groupAddressDTO, projectId);
+                KnxGroupAddress groupAddressEntity = MapGroupToGroupEntity(groupAddressDTO, projectId);
 
                 groupRangeEntity.KnxGroupAddresses.Add(groupAddressEntity);
                 // Dictionary.Add throws on a duplicate key, so two group addresses with the same
