@@ -30,13 +30,13 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 						// An exact start and end match decides the branch. No match adds the whole
 						// range with its children, a match adds only the first child range or
 						// address. Further children or addresses in the input are never read.
-						KnxGroupRange firstOrDefault = youviEntities.KnxGroupRanges.Where(x => x.GalnoToId == projectId && x.RangeStart == groupRange.RangeStart && x.RangeEnd == groupRange.RangeEnd).FirstOrDefault();
+						KnxGroupRange existingGroupRange = youviEntities.KnxGroupRanges.Where(x => x.GalnoToId == projectId && x.RangeStart == groupRange.RangeStart && x.RangeEnd == groupRange.RangeEnd).FirstOrDefault();
 						// Single throws when the project does not exist, which ends the method
 						// before anything is added.
 						GalnoTo galnoTo = youviEntities.GalnoTos.Single(p => p.Id == projectId);
-						if (firstOrDefault == null)
+						if (existingGroupRange == null)
 						{
-							youviEntities.KnxGroupRanges.Add(projectEntityDataHelper.MapGroupRange(groupRange, galnoTo, new int?(projectId)));
+							youviEntities.KnxGroupRanges.Add(projectEntityDataHelper.MapGroupRange(groupRange, galnoTo, projectId));
 						}
 						else if (groupRange.GroupRanges.Any())
 						{
@@ -46,18 +46,18 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 							knxGroupRange = youviEntities.KnxGroupRanges.Where(x => x.GalnoToId == projectId && x.RangeStart == childGroupRange.RangeStart && x.RangeEnd == childGroupRange.RangeEnd).FirstOrDefault();
 							if (knxGroupRange == null)
 							{
-								firstOrDefault.KnxGroupRanges.Add(projectEntityDataHelper.MapGroupRange(childGroupRange, galnoTo, new int?(projectId)));
+								existingGroupRange.KnxGroupRanges.Add(projectEntityDataHelper.MapGroupRange(childGroupRange, galnoTo, projectId));
 							}
 							else
 							{
 								// Only the first address of the child range is added; an empty
 								// address list passes null to the mapper.
-								knxGroupRange.KnxGroupAddresses.Add(projectEntityDataHelper.MapGroupToGroupEntity(childGroupRange.GroupAddresses.FirstOrDefault(), new int?(projectId)));
+								knxGroupRange.KnxGroupAddresses.Add(projectEntityDataHelper.MapGroupToGroupEntity(childGroupRange.GroupAddresses.FirstOrDefault(), projectId));
 							}
 						}
 						else
 						{
-							firstOrDefault.KnxGroupAddresses.Add(projectEntityDataHelper.MapGroupToGroupEntity(groupRange.GroupAddresses.FirstOrDefault(), new int?(projectId)));
+							existingGroupRange.KnxGroupAddresses.Add(projectEntityDataHelper.MapGroupToGroupEntity(groupRange.GroupAddresses.FirstOrDefault(), projectId));
 						}
 						// Save and commit happen together so a failed save rolls back the whole
 						// transaction, and the error is rethrown to the caller.
@@ -75,9 +75,9 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 					}
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				log.Error("CreateGroupAddress() failed", ex2);
+				log.Error("CreateGroupAddress() failed", ex);
 				throw;
 			}
 		}
@@ -117,11 +117,9 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 			{
 				using (YouviEntities youviEntities = new YouviEntities())
 				{
-					DatabaseFacade database = youviEntities.Database;
-					object[] parameters = new object[1] { id };
 					// The {0} placeholder makes EF Core send the id as a parameter rather than as
 					// text pasted into the SQL.
-					database.ExecuteSqlRaw(SET_CURRENT_PROJECT, parameters);
+					youviEntities.Database.ExecuteSqlRaw(SET_CURRENT_PROJECT, id);
 				}
 			}
 			catch (Exception ex)

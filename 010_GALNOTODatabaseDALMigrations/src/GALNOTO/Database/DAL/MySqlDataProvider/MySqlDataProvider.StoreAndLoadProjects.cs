@@ -120,16 +120,16 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
             try
             {
                 log.Info("Get all projects");
-                var s = new Stopwatch();
+                var stopwatch = new Stopwatch();
                 var dto = new ProjectEntitiesDataDTO();
-                var dh = new ProjectDataHelper();
+                var projectDataHelper = new ProjectDataHelper();
                 IDictionary<int, ProjectModel> result = null;
 
                 // All queries run on one context, and each is materialized with ToList, so the
                 // mapper receives plain in-memory lists.
                 using (var dbEntities = new YouviEntities())
                 {
-                    s.Start();
+                    stopwatch.Start();
                     dto.AllGroupRanges = QueryForRanges(dbEntities).ToList();
                     dto.SmartHomeBuildingData = QueryForSmartHomeBuildingData(dbEntities).ToList();
                     dto.AllDevices = QueryForDevices(dbEntities).ToList();
@@ -142,13 +142,13 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                     dto.ShlDeviceParentsChildren = QueryForSmartHomeDeviceHierarchy(dbEntities).ToList();
 
                     dbEntities.SaveChanges();
-                    result = dh.MapProjectModels(dto, deviceFactory);
+                    result = projectDataHelper.MapProjectModels(dto, deviceFactory);
                 }
 
                 // The elapsed time covers both the database reads and the mapping into project
                 // models.
-                s.Stop();
-                log.Info($"Get all projects took: {s.Elapsed}");
+                stopwatch.Stop();
+                log.Info($"Get all projects took: {stopwatch.Elapsed}");
                 return result;
             }
             catch (Exception e)
@@ -167,14 +167,14 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
             try
             {
                 log.Info("Get all projects for migrate telegram data");
-                var s = new Stopwatch();
+                var stopwatch = new Stopwatch();
                 var dto = new ProjectEntitiesDataDTO();
-                var dh = new ProjectDataHelper();
+                var projectDataHelper = new ProjectDataHelper();
 
 
                 using (var dbEntities = new YouviEntities())
                 {
-                    s.Start();
+                    stopwatch.Start();
                     dto.AllGroupRanges = QueryForRanges(dbEntities).ToList();
                     dto.BuildingData = QueryForBuildingData(dbEntities).ToList();
                     dto.ShlDeviceParentsChildren = QueryForSmartHomeDeviceHierarchy(dbEntities).ToList();
@@ -187,10 +187,10 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
 
                 // Mapping runs after the context is disposed. It relies on every list above having
                 // been fully materialized by ToList.
-                var result = dh.MapProjectModels(dto, deviceFactory);
+                var result = projectDataHelper.MapProjectModels(dto, deviceFactory);
 
-                s.Stop();
-                log.Info($"GetAllProjectsForMigrateTelegramData took: {s.Elapsed}");
+                stopwatch.Stop();
+                log.Info($"GetAllProjectsForMigrateTelegramData took: {stopwatch.Elapsed}");
 
                 return result;
             }
