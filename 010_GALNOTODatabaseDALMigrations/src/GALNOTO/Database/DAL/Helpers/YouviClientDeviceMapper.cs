@@ -18,7 +18,7 @@ namespace GALNOTO.Database.DAL.Helpers
         {
             // Type id 0 is treated as a panel; every other id, including unknown values, falls
             // through to the mobile shape.
-            if (clientDevice.YouviClientDeviceTypeId == 0)
+            if (clientDevice.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.Panel)
             {
                 return new MessageBus.Common.Models.YouviClientPanelDevice
                 {

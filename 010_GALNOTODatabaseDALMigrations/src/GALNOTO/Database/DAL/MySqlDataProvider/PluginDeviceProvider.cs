@@ -68,7 +68,7 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
         {
             using (var context = new YouviEntities())
             {
-                return context.ShlDevices.Where(d => d.ShlDeviceFamilyTypeId == 1).Include(d => d.ShlPluginDeviceSetup)
+                return context.ShlDevices.Where(d => d.ShlDeviceFamilyTypeId == (int)EDeviceFamily.Plugin).Include(d => d.ShlPluginDeviceSetup)
                     .ToList();
             }
         }

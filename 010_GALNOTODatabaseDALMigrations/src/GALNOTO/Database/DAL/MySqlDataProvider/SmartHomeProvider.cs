@@ -515,8 +515,8 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                     entity.ShlBuildingPartId = newBuildingPart.Id.ToString();
                     entity.Name = newBuildingPart.Name;
                     entity.Index = newBuildingPart.Index;
-                    // A BuildingPartType value of 1 marks the part as a room.
-                    entity.IsRoom = (int)newBuildingPart.BuildingPartType == 1;
+                    // Only the Room building part type marks the part as a room.
+                    entity.IsRoom = newBuildingPart.BuildingPartType == EBuildingPartType.Room;
 
                     // The parent part must already exist in the same project. Its internal id, not
                     // its Guid, is stored as the parent reference.

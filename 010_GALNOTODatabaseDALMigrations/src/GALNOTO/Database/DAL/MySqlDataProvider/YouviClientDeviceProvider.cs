@@ -11,6 +11,8 @@ using GALNOTO.MessageBus.Common.Models.YouviUsers;
 using YouviClientDeviceDTO = GALNOTO.MessageBus.Common.Models.YouviClientDevice;
 using YouviClientPanelDeviceDTO = GALNOTO.MessageBus.Common.Models.YouviClientPanelDevice;
 using YouviClientMobileDeviceDTO = GALNOTO.MessageBus.Common.Models.YouviClientMobileDevice;
+using EClientDeviceStatus = GALNOTO.MessageBus.Common.Models.EClientDeviceStatus;
+using EYouviClientDeviceType = GALNOTO.MessageBus.Common.Models.EYouviClientDeviceType;
 
 namespace GALNOTO.Database.DAL.MySqlDataProvider;
 
@@ -113,7 +115,7 @@ public class YouviClientDeviceProvider : IYouviClientDeviceProvider
                     // InvalidCastException if the runtime type does not match the Type value. The
                     // YouviClientPanelDevice or YouviClientMobileDevice row must already be
                     // loaded, or the assignment throws a NullReferenceException.
-                    if (youviClientDevice.YouviClientDeviceTypeId == 0)
+                    if (youviClientDevice.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.Panel)
                     {
                         YouviClientPanelDeviceDTO panelDevice = (YouviClientPanelDeviceDTO) clientDevice;
                         youviClientDevice.YouviClientPanelDevice.PanelTypeId = (int) panelDevice.PanelType;
@@ -129,14 +131,14 @@ public class YouviClientDeviceProvider : IYouviClientDeviceProvider
                         youviClientDevice.YouviClientPanelDevice.MotherboardManufacturer = panelDevice.MotherboardManufacturer;
                         youviClientDevice.YouviClientPanelDevice.MotherboardModel = panelDevice.MotherboardModel;
                     }
-                    else if (youviClientDevice.YouviClientDeviceTypeId == 1)
+                    else if (youviClientDevice.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.MobileApp)
                         youviClientDevice.YouviClientMobileDevice.InstallationId = ((YouviClientMobileDeviceDTO) clientDevice).InstallationId;
                     entities.SaveChanges();
                     return YouviClientDeviceMapper.Map(youviClientDevice);
                 }
                 // New devices always start with StatusId 1, whatever Status the DTO carries.
                 // Updates, by contrast, copy the DTO status.
-                newDevice.StatusId = 1;
+                newDevice.StatusId = (int)EClientDeviceStatus.Online;
                 entities.YouviClientDevices.Add(newDevice);
                 entities.SaveChanges();
             }
@@ -262,7 +264,7 @@ public class YouviClientDeviceProvider : IYouviClientDeviceProvider
                 var device = GetEntity(panelInfo.PanelId, entities);
                 // Only type 0 (panel) devices are updated. A missing device and a non-panel device
                 // both just log a warning and return without an exception.
-                if (device != null && device.YouviClientDeviceTypeId == 0)
+                if (device != null && device.YouviClientDeviceTypeId == (int)EYouviClientDeviceType.Panel)
                 {
                     // PanelTypeId, IpAddress and HttpPort are not touched here. Only the hardware
                     // and OS details from PanelInfoDTO are updated.
