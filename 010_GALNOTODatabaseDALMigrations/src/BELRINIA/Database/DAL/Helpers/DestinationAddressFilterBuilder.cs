@@ -311,7 +311,7 @@ internal class DestinationAddressFilterBuilder
             middleBits.Add(bitArray.Get(i));
         }
         // Bit 3 is clear for the first candidate digit.
-        middleBits.Add(0 == 1 ? true : false);
+        middleBits.Add(false);
         bitArray = new System.Collections.BitArray(middleBits.ToArray());
         bitArray.CopyTo(middleBytes, 0);
         var middleGroupHex = BitConverter.ToString(middleBytes);
@@ -320,7 +320,7 @@ internal class DestinationAddressFilterBuilder
         char firstSecondChar = middleGroupHex[1];
         middleBits.RemoveAt(3);
         // Bit 3 is set for the second candidate digit.
-        middleBits.Add(1 == 1 ? true : false);
+        middleBits.Add(true);
         bitArray = new System.Collections.BitArray(middleBits.ToArray());
         bitArray.CopyTo(middleBytes, 0);
         middleGroupHex = BitConverter.ToString(middleBytes);
@@ -385,7 +385,7 @@ internal class DestinationAddressFilterBuilder
         {
             groupBits.Add(bitArray.Get(i + 8));
         }
-        groupBits.Add(0 == 1 ? true : false);
+        groupBits.Add(false);
 
         bitArray = new System.Collections.BitArray(groupBits.ToArray());
         bitArray.CopyTo(subBytes, 0);
@@ -393,7 +393,7 @@ internal class DestinationAddressFilterBuilder
         char firstGroupChar = subGroupString[1];
         
         groupBits.RemoveAt(3);
-        groupBits.Add(1 == 1 ? true : false);
+        groupBits.Add(true);
         bitArray = new System.Collections.BitArray(groupBits.ToArray());
         bitArray.CopyTo(subBytes, 0);
         subGroupString = BitConverter.ToString(subBytes);

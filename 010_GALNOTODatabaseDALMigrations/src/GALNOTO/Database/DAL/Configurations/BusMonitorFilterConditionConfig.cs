@@ -14,12 +14,12 @@ namespace GALNOTO.Database.DAL.Configurations
         {
             builder.HasOne(filter => filter.BusMonitorFilter)
                 .WithMany(condition => condition.BusMonitorFilterConditions)
-                .HasForeignKey(condition => (object)condition.BusMonitorFilterId)
+                .HasForeignKey(condition => condition.BusMonitorFilterId)
                 .HasConstraintName("FK_NOTIFICATION;BusMonitorFilterCondition;;BusMonitorFilterId");
 
             builder.HasOne(conditionColumn => conditionColumn.BusMonitorFilterColumn)
                 .WithMany(condition => condition.BusMonitorFilterConditions)
-                .HasForeignKey(condition => (object)condition.BusMonitorFilterColumnId)
+                .HasForeignKey(condition => condition.BusMonitorFilterColumnId)
                 .HasConstraintName("FK_NOTIFICATION;BusMonitorFilterCondition;;BusMonitorFilterColumnId");
         }
     }

@@ -13,7 +13,7 @@ namespace GALNOTO.Database.DAL.Configurations
         {
             builder.HasOne(x => x.ShlWindSpeedUnit).
             WithMany(y => y.ShlWeatherForecastSetups).
-            HasForeignKey(b => (object)b.ShlWindSpeedUnitId).
+            HasForeignKey(b => b.ShlWindSpeedUnitId).
             HasConstraintName("KeyShlWSU");
         }
     }
