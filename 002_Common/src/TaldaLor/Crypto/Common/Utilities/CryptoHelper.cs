@@ -13,8 +13,7 @@ namespace TaldaLor.Crypto.Common.Utilities
         {
             var plainBytes = Encoding.UTF8.GetBytes(plainText);
             var encryptor = symmetricAlgorithmManager.CreateEncryptor();
-            var encryptedBytes = encryptor.TransformFinalBlock(plainBytes, 0, plainBytes.Length);
-            return encryptedBytes;
+            return encryptor.TransformFinalBlock(plainBytes, 0, plainBytes.Length);
         }
 
         public static string EncryptToBase64(string plainText, RijndaelManaged symmetricAlgorithmManager)

@@ -10,18 +10,16 @@ namespace TaldaLor.Crypto.Common.Utilities
         /// </summary>
         public static string GetCurrentTimeTimestamp100u()
         {
-            var formatTimestampFrom = DateTime.UtcNow;
             // The invariant culture keeps the digits and calendar fixed regardless of the
             // machine's locale.
-            return formatTimestampFrom.ToString(@"yyyyMMddHHmmssfff", CultureInfo.InvariantCulture);
+            return DateTime.UtcNow.ToString(@"yyyyMMddHHmmssfff", CultureInfo.InvariantCulture);
         }
 
         public static string GetCurrentTimeTimestampInNano()
         {
-            var formatTimestampFrom = DateTime.UtcNow;
             // The "_fffffff" suffix gives seven fractional digits, which is 100-nanosecond ticks.
             // For example, 2024-01-02 03:04:05.1234567 UTC becomes 20240102030405_1234567.
-            return formatTimestampFrom.ToString(@"yyyyMMddHHmmss_fffffff", CultureInfo.InvariantCulture);
+            return DateTime.UtcNow.ToString(@"yyyyMMddHHmmss_fffffff", CultureInfo.InvariantCulture);
         }
 
         public static DateTime ExtractTimestampInNano(string timestamp)
@@ -29,8 +27,7 @@ namespace TaldaLor.Crypto.Common.Utilities
             // Input must match exactly, including the underscore and all seven digits. Anything
             // else throws FormatException, and null throws ArgumentNullException. The result's
             // Kind is Unspecified, not Utc.
-            var parsedTimestamp = DateTime.ParseExact(timestamp, @"yyyyMMddHHmmss_fffffff", CultureInfo.InvariantCulture);
-            return parsedTimestamp;
+            return DateTime.ParseExact(timestamp, @"yyyyMMddHHmmss_fffffff", CultureInfo.InvariantCulture);
         }
     }
 }
