@@ -47,7 +47,7 @@ public class ServiceAdapter : IHostedService, IDisposable
         _appLifetime.ApplicationStopped.Register(OnStopped);
         // Initialization is awaited inside StartAsync, so the host waits through the migration
         // retries before it considers the service started.
-        var isInitialized = await Initialize();
+        await Initialize();
     }
 
     public Task StopAsync(CancellationToken cancellationToken)
@@ -129,7 +129,7 @@ public class ServiceAdapter : IHostedService, IDisposable
         {
             // After all attempts fail, the result is false and nothing is thrown, so startup still
             // goes on to create and initialize the worker.
-            var migrateSucceeded = await ServiceAdapter.MigrateIfNeeded();
+            await ServiceAdapter.MigrateIfNeeded();
         }
         catch (Exception ex)
         {
