@@ -23,10 +23,10 @@ public partial class TriggersProvider : ITriggersProvider
 	{
 		using var ctx = new YouviLogicDbContext();        
         // A missing id is reported as EntityNotFoundException rather than silently ignored.
-        var t = await ctx.Triggers.FindAsync(id);
-        if (t == null)
+        var trigger = await ctx.Triggers.FindAsync(id);
+        if (trigger == null)
             throw new EntityNotFoundException("Destination trigger does not exist.",id);
-        Log.Info($"Try delete destination trigger with id '{t.Id}' and name '{t.Name}'.");
+        Log.Info($"Try delete destination trigger with id '{trigger.Id}' and name '{trigger.Name}'.");
 		// Routines reference a trigger by TriggerId, so a trigger still referenced by any routine
 		// must stay; the ids of those routines go into the exception so the caller can tell which
 		// ones block the delete.
@@ -38,7 +38,7 @@ public partial class TriggersProvider : ITriggersProvider
 		}
 		// Removal only happens after both checks pass; nothing is written when either exception is
 		// thrown.
-		ctx.Triggers.Remove(t);
+		ctx.Triggers.Remove(trigger);
         await ctx.SaveChangesAsync();        
 	}
 
