@@ -51,7 +51,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// Month, which FillTimersSetup reads by name. Only schedule rows with type id 2 are
         /// selected.
         /// </summary>
-        private const string rp = @"
+        private const string DailyTimersSql = @"
                 SELECT task.GalnoToId, task.IsActive, task_command_shl.ShlDeviceActionId, task_command_shl.Parameter, task_command_shl.ShlDeviceGuid, task_schedule.* FROM
                 task INNER JOIN
                 task_command_shl ON task.Id = task_command_shl.LogicModuleTaskId
@@ -67,7 +67,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// </summary>
         public void MigrateYouvi3TimersSetup()
         {
-            List<LogicModuleTimerSetup> daylyTimer;
+            List<LogicModuleTimerSetup> dailyTimers;
             try
             {
                 logger.Info("Started timer migration");
@@ -75,8 +75,8 @@ namespace GALNOTO.Logic.DAL.Providers
                 // MapProjectIds can translate the old project ids.
                 DropYouviLogicTemp();
                 CopyProjects();
-                daylyTimer = ReadDailyTimersSetup();
-                CreateRoutines(daylyTimer, MapProjectIds());
+                dailyTimers = ReadDailyTimersSetup();
+                CreateRoutines(dailyTimers, MapProjectIds());
                 logger.Info("Finished timer migration");
             }
             catch (Exception ex)
@@ -90,11 +90,11 @@ namespace GALNOTO.Logic.DAL.Providers
         /// One connection is shared by every timer. ids[t.ProjectId] throws KeyNotFoundException
         /// when a timer's project has no mapping, which stops all remaining timers.
         /// </summary>
-        private void CreateRoutines(List<LogicModuleTimerSetup> t, Dictionary<int,int> ids)
+        private void CreateRoutines(List<LogicModuleTimerSetup> timers, Dictionary<int,int> ids)
         {
             using var db = new MySqlConnection(ConnectionStringManager.Instance.ConnectionString);
             db.Open();
-            t.ForEach((t) => CreateRoutine(t,ids[t.ProjectId], db));
+            timers.ForEach((t) => CreateRoutine(t,ids[t.ProjectId], db));
         }
 
         /// <summary>
@@ -149,9 +149,8 @@ namespace GALNOTO.Logic.DAL.Providers
             return false;
         }
 
-        private int CreateDailyTrigger(int t, string betName, MySqlConnection db)
+        private int CreateDailyTrigger(int projectId, string description, MySqlConnection db)
         {
-            int id;
             const string sql = @"
                         INSERT INTO trigger_simple (ProjectId,Description,FailedEmailEnabled) 
                         VALUES (@t,@desc,@mailenabled)
@@ -159,13 +158,12 @@ namespace GALNOTO.Logic.DAL.Providers
 
             using var cmd = db.CreateCommand();
             cmd.CommandText = sql;
-            cmd.Parameters.AddWithValue("@t", t);
-            cmd.Parameters.AddWithValue("@desc", betName);
+            cmd.Parameters.AddWithValue("@t", projectId);
+            cmd.Parameters.AddWithValue("@desc", description);
             cmd.Parameters.AddWithValue("@mailenabled", 1);
             cmd.ExecuteNonQuery();
             // LastInsertedId is a long, and the cast assumes ids fit in an int.
-            id = (int)cmd.LastInsertedId;
-            return id;
+            return (int)cmd.LastInsertedId;
         }
        
 
@@ -177,8 +175,7 @@ namespace GALNOTO.Logic.DAL.Providers
         private TimeSpan UTCTimeSpanToLocal(TimeSpan t)
         {
             var refDate = new DateTime(t.Ticks);
-            var rddt = refDate.AddDays(0);
-            return rddt.ToLocalTime().TimeOfDay;
+            return refDate.AddDays(0).ToLocalTime().TimeOfDay;
         }
 
         /// <summary>
@@ -189,8 +186,8 @@ namespace GALNOTO.Logic.DAL.Providers
         {
 
             {
-                DateTime else_date = DateTime.Now;
-                var refdate = new DateTime(else_date.Year, else_date.Month, else_date.Day, t.OnTime.Hours, t.OnTime.Minutes,t.OnTime.Seconds);
+                DateTime now = DateTime.Now;
+                var refdate = new DateTime(now.Year, now.Month, now.Day, t.OnTime.Hours, t.OnTime.Minutes,t.OnTime.Seconds);
                
 
                 const string sql =
@@ -266,9 +263,8 @@ namespace GALNOTO.Logic.DAL.Providers
             return String.Join(',', dows);
         }
 
-        private int CreateAction(int projecId,string betName, MySqlConnection db)
+        private int CreateAction(int projectId,string description, MySqlConnection db)
         {
-            int id;
             const string sql = @"
                         INSERT INTO SMART_BUILD_ACTION (TypeId, Description, ProjectId) 
                         VALUES (3,@desc,@pid)
@@ -276,11 +272,10 @@ namespace GALNOTO.Logic.DAL.Providers
 
             using var cmd = db.CreateCommand();
             cmd.CommandText = sql;
-            cmd.Parameters.AddWithValue("@desc", betName);
-            cmd.Parameters.AddWithValue("@pid", projecId);
+            cmd.Parameters.AddWithValue("@desc", description);
+            cmd.Parameters.AddWithValue("@pid", projectId);
             cmd.ExecuteNonQuery();
-            id = (int)cmd.LastInsertedId;
-            return id;
+            return (int)cmd.LastInsertedId;
         }
         /// <summary>
         /// The activity is created inactive, with a zero start time and type 0. It is linked to the
@@ -288,7 +283,6 @@ namespace GALNOTO.Logic.DAL.Providers
         /// </summary>
         private int CreateActivity(int actionId, MySqlConnection db)
         {
-            int activity;
             const string activitySql = @"
                     INSERT INTO activity (
                             ActionId, 
@@ -311,8 +305,7 @@ namespace GALNOTO.Logic.DAL.Providers
             activityCmd.Parameters.AddWithValue("@aid", actionId);
             activityCmd.Parameters.AddWithValue("@sd",new TimeSpan(0,0,0));
             activityCmd.ExecuteNonQuery();
-            activity = (int)activityCmd.LastInsertedId;
-            return activity;
+            return (int)activityCmd.LastInsertedId;
         }
         /// <summary>
         /// The device command carries the original device guid, action id and parameter unchanged,
@@ -348,7 +341,7 @@ namespace GALNOTO.Logic.DAL.Providers
             using var db = new MySqlConnection(ConnectionStringManager.Instance.ConnectionStringTemp);
             db.Open();
             using var cmd = db.CreateCommand();
-            cmd.CommandText = rp;
+            cmd.CommandText = DailyTimersSql;
             using var reader = cmd.ExecuteReader();
             FillTimersSetup(timers, reader);
             logger.Info("Started daily timers read entries");
@@ -360,7 +353,7 @@ namespace GALNOTO.Logic.DAL.Providers
         /// directly, so a NULL there throws InvalidCastException. Convert.ToInt32 also throws on
         /// NULL for GalnoToId, Interval and ShlDeviceActionId.
         /// </summary>
-        private void FillTimersSetup(List<LogicModuleTimerSetup> t, MySqlDataReader reader)
+        private void FillTimersSetup(List<LogicModuleTimerSetup> timers, MySqlDataReader reader)
         {
             while (reader.Read())
             {
@@ -412,7 +405,7 @@ namespace GALNOTO.Logic.DAL.Providers
                 {
                     setup.Month = Convert.ToInt32(reader["Month"]);
                 }
-                t.Add(setup);
+                timers.Add(setup);
             }
         }
 
