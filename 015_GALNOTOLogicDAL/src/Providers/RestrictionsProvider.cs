@@ -115,16 +115,16 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
             }
             // The incoming domain restriction is converted to a detached entity only to borrow its
             // check collections. The tracked entity keeps its Id and ProjectId.
-            GALNOTO.Logic.DAL.Model.Restriction oldRestriction = this.Convert(newRestriction);
+            GALNOTO.Logic.DAL.Model.Restriction convertedRestriction = this.Convert(newRestriction);
             // Assigning new collections replaces the loaded checks. What happens to the old child
             // rows on save depends on the relationship configuration in the context.
-            result.DeviceValueChecks = oldRestriction.DeviceValueChecks;
-            result.RestrictionReferenceChecks = oldRestriction.RestrictionReferenceChecks;
-            result.StateValueChecks = oldRestriction.StateValueChecks;
-            result.TimeRangeChecks = oldRestriction.TimeRangeChecks;
-            result.DayNightChecks = oldRestriction.DayNightChecks;
-            result.Operator = oldRestriction.Operator;
-            result.Name = oldRestriction.Name;
+            result.DeviceValueChecks = convertedRestriction.DeviceValueChecks;
+            result.RestrictionReferenceChecks = convertedRestriction.RestrictionReferenceChecks;
+            result.StateValueChecks = convertedRestriction.StateValueChecks;
+            result.TimeRangeChecks = convertedRestriction.TimeRangeChecks;
+            result.DayNightChecks = convertedRestriction.DayNightChecks;
+            result.Operator = convertedRestriction.Operator;
+            result.Name = convertedRestriction.Name;
             await context.SaveChangesAsync();
             return newRestriction;
         }
@@ -186,8 +186,7 @@ public class RestrictionsProvider : GALNOTO.Logic.DAL.Interfaces.IRestrictionsPr
         // Checks come back grouped by kind in a fixed order: time range, device value, state
         // value, reference, day, then night. The order in which they were saved is not kept.
         System.Collections.Generic.List<GALNOTO.Logic.Domain.Model.Checks.Check> checks = timeRangeChecks.Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(deviceValueChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(stateValueChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(restrictionReferenceChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(dayChecks).Concat<GALNOTO.Logic.Domain.Model.Checks.Check>(nightCheck).ToList();
-        GALNOTO.Logic.Domain.Model.Restriction result2 = new GALNOTO.Logic.Domain.Model.Restriction(restriction.Id, restriction.Name, restriction.Operator, checks);
-        return result2;
+        return new GALNOTO.Logic.Domain.Model.Restriction(restriction.Id, restriction.Name, restriction.Operator, checks);
     }
 
     private async System.Threading.Tasks.Task<GALNOTO.Logic.Domain.Model.Restriction> GetReferenceRestriction(int id, System.Collections.Generic.IEnumerable<GALNOTO.Logic.Domain.Model.Restriction> knownRestrictions)
