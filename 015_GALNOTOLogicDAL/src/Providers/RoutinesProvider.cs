@@ -73,8 +73,7 @@ namespace GALNOTO.Logic.DAL.Providers
             {
                 DAL.Model.Routine routine = await LoadRoutineEntity(id, dbContext);
 
-                Routine entity = await InitializeRoutine(routine);
-                return entity;
+                return await InitializeRoutine(routine);
             }
         }
 
@@ -118,9 +117,7 @@ namespace GALNOTO.Logic.DAL.Providers
             {
                 List<DAL.Model.Routine> entities = await dbContext.Routines.Where(routine => routine.TriggerId == trigger.Id).ToListAsync();
 
-                Routine[] triggeredRoutines = await Task.WhenAll(entities.Select(entity => InitializeRoutine(entity)));
-
-                return triggeredRoutines;
+                return await Task.WhenAll(entities.Select(entity => InitializeRoutine(entity)));
             }
         }
 
@@ -197,19 +194,18 @@ namespace GALNOTO.Logic.DAL.Providers
         /// Trigger, action and optional restriction are each loaded through their providers. A
         /// routine without RestrictionId gets a null restriction.
         /// </summary>
-        private async Task<Routine> InitializeRoutine(DAL.Model.Routine t)
+        private async Task<Routine> InitializeRoutine(DAL.Model.Routine entity)
         {
-            Trigger trigger = await triggersProvider.LoadTrigger(t.TriggerId);
-            RoutineAction action = await actionsProvider.LoadAction(t.ActionId);
+            Trigger trigger = await triggersProvider.LoadTrigger(entity.TriggerId);
+            RoutineAction action = await actionsProvider.LoadAction(entity.ActionId);
             Restriction restriction = null;
 
-            if (t.RestrictionId != null) restriction = await restrictionsProvider.LoadRestriction(t.RestrictionId.Value);
+            if (entity.RestrictionId != null) restriction = await restrictionsProvider.LoadRestriction(entity.RestrictionId.Value);
 
-            Routine routine = new Routine(t.Id, t.Name, trigger, restriction, action)
+            return new Routine(entity.Id, entity.Name, trigger, restriction, action)
             {
-                Enabled = t.Enabled
+                Enabled = entity.Enabled
             };
-            return routine;
         }
 
         /// <summary>
@@ -224,11 +220,9 @@ namespace GALNOTO.Logic.DAL.Providers
             return routine;
         }
 
-        private RoutineHistoryItem InitializeRoutineHistory(DAL.Model.RoutineHistoryItem t)
+        private RoutineHistoryItem InitializeRoutineHistory(DAL.Model.RoutineHistoryItem entity)
         {
-            RoutineHistoryItem routineHistoryItem = new RoutineHistoryItem(t.Id, t.RoutineId, t.RoutineExecutionResult, t.Time);
-
-            return routineHistoryItem;
+            return new RoutineHistoryItem(entity.Id, entity.RoutineId, entity.RoutineExecutionResult, entity.Time);
         }
 
         /// <summary>
@@ -444,7 +438,7 @@ namespace GALNOTO.Logic.DAL.Providers
                         .Select(action => action.Id)
                         .ToListAsync();
 
-                    List<int> smartHomeCommands = ExecuteQuery(GetSmartHomeCommandsScript, reader => new DAL.Model.Activities.SmartHomeCommand
+                    List<int> deletedDeviceActivityIds = ExecuteQuery(GetSmartHomeCommandsScript, reader => new DAL.Model.Activities.SmartHomeCommand
                     {
                         DeviceId = reader.GetGuid("DeviceId"),
                         ActivityId = reader.GetInt32("ActivityId")
@@ -453,23 +447,23 @@ namespace GALNOTO.Logic.DAL.Providers
                         .Select(t => t.ActivityId)
                         .ToList();
 
-                    List<int> activities = ExecuteQuery(GetActivitiesScript, reader => new DAL.Model.Activities.Activity
+                    List<int> deletedDeviceActionIds = ExecuteQuery(GetActivitiesScript, reader => new DAL.Model.Activities.Activity
                     {
                         Id = reader.GetInt32("Id"),
                         ActionId = reader.GetInt32("ActionId")
                     })
-                        .Where(t => smartHomeCommands.Contains(t.Id))
+                        .Where(t => deletedDeviceActivityIds.Contains(t.Id))
                         .Select(t => t.ActionId)
                         .ToList();
 
-                    List<int> affectedActionIds = actionIds.Intersect(activities).ToList();
+                    List<int> affectedActionIds = actionIds.Intersect(deletedDeviceActionIds).ToList();
 
                     List<int> restrictionIds = await dbContext.Restrictions
                         .Where(restriction => restriction.ProjectId == project.Id)
                         .Select(restriction => restriction.Id)
                         .ToListAsync();
 
-                    List<int> valueChecks = ExecuteQuery(GetValueChecksScript, reader => new DAL.Model.Checks.DeviceValueCheck
+                    List<int> deletedDeviceConditionIds = ExecuteQuery(GetValueChecksScript, reader => new DAL.Model.Checks.DeviceValueCheck
                     {
                         ConditionId = reader.GetInt32("ConditionId"),
                         DeviceId = reader.GetGuid("DeviceId")
@@ -478,7 +472,7 @@ namespace GALNOTO.Logic.DAL.Providers
                         .Select(t => t.ConditionId)
                         .ToList();
 
-                    List<int> affectedRestrictionIds = restrictionIds.Intersect(valueChecks).ToList();
+                    List<int> affectedRestrictionIds = restrictionIds.Intersect(deletedDeviceConditionIds).ToList();
 
                     DisableRoutines(dbContext, routines, affectedTriggerIds, affectedActionIds, affectedRestrictionIds);
                 }
