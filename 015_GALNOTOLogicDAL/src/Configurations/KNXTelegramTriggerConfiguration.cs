@@ -6,9 +6,9 @@ namespace GALNOTO.Logic.DAL.Configurations;
 
 internal class KNXTelegramTriggerConfiguration : IEntityTypeConfiguration<KNXTelegramTrigger>
 {
-    public void Configure(EntityTypeBuilder<KNXTelegramTrigger> t)
+    public void Configure(EntityTypeBuilder<KNXTelegramTrigger> builder)
     {
-        // TriggerId is the primary key; the boxing cast is fine for a single-property key.
-        t.HasKey(m => (object)m.TriggerId);
+        // TriggerId is the primary key.
+        builder.HasKey(m => m.TriggerId);
     }
 }

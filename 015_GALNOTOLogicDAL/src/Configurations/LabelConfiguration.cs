@@ -6,13 +6,13 @@ namespace GALNOTO.Logic.DAL.Configurations;
 
 internal class LabelConfiguration : IEntityTypeConfiguration<Model.Label>
 {
-    public void Configure(EntityTypeBuilder<Model.Label> t)
+    public void Configure(EntityTypeBuilder<Model.Label> builder)
     {
         // Color is not mapped; only Argb is stored, so Color must be derived from Argb.
-        t.Ignore((Label m) => (object)m.Color);
+        builder.Ignore((Label m) => m.Color);
         // Seeded Ids must stay fixed, since migrations match seed rows by key; changing one
         // deletes and reinserts that row.
-        t.HasData(new Model.Label
+        builder.HasData(new Model.Label
         {
             Id = 1,
             Name = "Red",

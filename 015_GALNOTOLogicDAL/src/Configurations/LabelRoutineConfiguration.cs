@@ -6,13 +6,13 @@ namespace GALNOTO.Logic.DAL.Configurations;
 
 internal class LabelRoutineConfiguration : IEntityTypeConfiguration<LabelRoutine>
 {
-    public void Configure(EntityTypeBuilder<LabelRoutine> t)
+    public void Configure(EntityTypeBuilder<LabelRoutine> builder)
     {
         // The composite key allows each label to be attached to a routine at most once.
-        t.HasKey((LabelRoutine m) => new { m.LabelId, m.RoutineId });
+        builder.HasKey((LabelRoutine m) => new { m.LabelId, m.RoutineId });
         // Both sides use default cascade delete, so removing a routine or label drops its link
         // rows.
-        t.HasOne((LabelRoutine m) => m.Routine).WithMany((Routine m) => m.LabelRoutines).HasForeignKey((LabelRoutine m) => m.RoutineId);
-        t.HasOne((LabelRoutine m) => m.Label).WithMany((Label m) => m.LabelRoutines).HasForeignKey((LabelRoutine m) => m.LabelId);
+        builder.HasOne((LabelRoutine m) => m.Routine).WithMany((Routine m) => m.LabelRoutines).HasForeignKey((LabelRoutine m) => m.RoutineId);
+        builder.HasOne((LabelRoutine m) => m.Label).WithMany((Label m) => m.LabelRoutines).HasForeignKey((LabelRoutine m) => m.LabelId);
     }
 }

@@ -6,13 +6,13 @@ namespace GALNOTO.Logic.DAL.Configurations;
 
 internal class SecureLogicUserConfiguration : IEntityTypeConfiguration<SecureLogicUser>
 {
-    public void Configure(EntityTypeBuilder<SecureLogicUser> t)
+    public void Configure(EntityTypeBuilder<SecureLogicUser> builder)
     {
         // Required with a 66-character limit; longer names fail on save.
-        t.Property((SecureLogicUser m) => m.Username).IsRequired().HasMaxLength(66);
-        t.Property((SecureLogicUser m) => m.Password).IsRequired().HasMaxLength(67);
+        builder.Property((SecureLogicUser m) => m.Username).IsRequired().HasMaxLength(66);
+        builder.Property((SecureLogicUser m) => m.Password).IsRequired().HasMaxLength(67);
         // The alternate key makes Username unique, and it must not change once saved.
-        t.HasAlternateKey((SecureLogicUser m) => m.Username).HasName("u_Username");
-        t.Property((SecureLogicUser m) => m.Salt).IsRequired().HasMaxLength(68);
+        builder.HasAlternateKey((SecureLogicUser m) => m.Username).HasName("u_Username");
+        builder.Property((SecureLogicUser m) => m.Salt).IsRequired().HasMaxLength(68);
     }
 }

@@ -6,11 +6,11 @@ namespace GALNOTO.Logic.DAL.Configurations
 {
     internal class StateCommandConfiguration : IEntityTypeConfiguration<StateCommand>
     {
-        public void Configure(EntityTypeBuilder<StateCommand> t)
+        public void Configure(EntityTypeBuilder<StateCommand> builder)
         {
             // ActivityId on StateCommand makes it the dependent side; removing the Activity
             // cascades to its single StateCommand row.
-            t.HasOne(x => x.Activity).WithOne(x => x.StateCommand)
+            builder.HasOne(x => x.Activity).WithOne(x => x.StateCommand)
                 .HasForeignKey<StateCommand>(x => x.ActivityId)
                 .OnDelete(DeleteBehavior.Cascade);
         }

@@ -6,11 +6,11 @@ namespace GALNOTO.Logic.DAL.Configurations
 {
     internal class StateTriggerConfiguration : IEntityTypeConfiguration<StateTrigger>
     {
-        public void Configure(EntityTypeBuilder<StateTrigger> t)
+        public void Configure(EntityTypeBuilder<StateTrigger> builder)
         {
             // TriggerId is the primary key, so at most one StateTrigger exists per trigger
             // identifier.
-            t.HasKey(x => x.TriggerId);
+            builder.HasKey(x => x.TriggerId);
         }
     }
 }

@@ -11,18 +11,18 @@ namespace GALNOTO.Logic.DAL.Configurations
     /// </summary>
     internal class TriggerConfiguration : IEntityTypeConfiguration<Trigger>
     {
-        public void Configure(EntityTypeBuilder<Trigger> t)
+        public void Configure(EntityTypeBuilder<Trigger> builder)
         {
             // Without HasForeignKey, EF Core cannot tell which side of a one-to-one is dependent.
-            t.HasOne(fo => fo.StateTrigger)
+            builder.HasOne(fo => fo.StateTrigger)
                 .WithOne(s => s.Trigger)
                 .HasForeignKey<StateTrigger>(e => e.TriggerId);
 
-            t.HasOne(fo => fo.Timer)
+            builder.HasOne(fo => fo.Timer)
                 .WithOne(s => s.Trigger)
                 .HasForeignKey<Timer>(e => e.TriggerId);
 
-            t.HasOne(fo => fo.DeviceTrigger)
+            builder.HasOne(fo => fo.DeviceTrigger)
                 .WithOne(s => s.Trigger)
                 .HasForeignKey<DeviceTrigger>(e => e.TriggerId);
         }

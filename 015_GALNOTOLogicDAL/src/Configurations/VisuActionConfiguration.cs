@@ -6,16 +6,16 @@ namespace GALNOTO.Logic.DAL.Configurations
 {
     internal class VisuActionConfiguration : IEntityTypeConfiguration<VisuActionCommand>
     {
-        public void Configure(EntityTypeBuilder<VisuActionCommand> t)
+        public void Configure(EntityTypeBuilder<VisuActionCommand> builder)
         {
             // The command is the dependent here, so deleting its Activity deletes the command too.
-            t.HasOne(c => c.Activity)
+            builder.HasOne(c => c.Activity)
                 .WithOne(a => a.VisuActionCommand)
                 .HasForeignKey<VisuActionCommand>(c => c.ActivityId).OnDelete(DeleteBehavior.Cascade);
 
             // Deletes cascade down the chain: removing an Activity removes its action command and
             // then that command's widget-resize command.
-            t.HasOne(c => c.VisuChangeWidgetSizeCommand)
+            builder.HasOne(c => c.VisuChangeWidgetSizeCommand)
                 .WithOne(a => a.VisuActionCommand)
                 .HasForeignKey<VisuChangeWidgetSizeCommand>(a => a.VisuActionCommandId)
                 .OnDelete(DeleteBehavior.Cascade)
