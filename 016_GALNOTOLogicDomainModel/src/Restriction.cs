@@ -37,10 +37,10 @@ namespace GALNOTO.Logic.Domain.Model {
             var isPassingChecks = await Task.WhenAll(Checks.Select(c => c.IsPassing()));
             switch(Operator) {
             case EBoolOperator.AND:
-                return isPassingChecks.All(@as => @as);
+                return isPassingChecks.All(isPassing => isPassing);
 
             case EBoolOperator.OR:
-                return isPassingChecks.Any(@as => @as);
+                return isPassingChecks.Any(isPassing => isPassing);
 
             // Reached only for an operator value outside AND and OR, such as one cast from an
             // integer.

@@ -33,9 +33,9 @@ namespace GALNOTO.Logic.Domain.Model.Triggers
             foreach (NetworkInterface netWork in networkInterfaces)
             {
                 var networkInterfaceProperties = netWork.GetIPProperties();
-                var iPInterfaceProperties = networkInterfaceProperties.UnicastAddresses.Select(uni => uni.Address);
+                var unicastAddresses = networkInterfaceProperties.UnicastAddresses.Select(uni => uni.Address);
 
-                foreach (IPAddress address in iPInterfaceProperties)
+                foreach (IPAddress address in unicastAddresses)
                 {
                     if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
                         networkInterfaceProperties.GatewayAddresses != null &&

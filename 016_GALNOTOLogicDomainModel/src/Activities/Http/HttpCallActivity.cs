@@ -8,7 +8,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
     {
         private static readonly LogManagerFactory logger = LogManager.GetLogger<HttpCallActivity>();
 
-        private readonly IActivityExecutor<HttpCallActivity> _m_executor;
+        private readonly IActivityExecutor<HttpCallActivity> _executor;
         public HttpCallCommand Command { get; private set; }
 
         /// <summary>
@@ -16,7 +16,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
         /// </summary>
         public HttpCallActivity(HttpCallCommand command, TimeSpan delay, IActivityExecutor<HttpCallActivity> executor) : base(delay)
         {
-            _m_executor = executor;
+            _executor = executor;
             Command = command;
             Type = EActivityType.HttpCall;
 
@@ -27,7 +27,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
         /// </summary>
         public HttpCallActivity(HttpCallCommand command, IActivityExecutor<HttpCallActivity> executor)
         {
-            _m_executor = executor;
+            _executor = executor;
             Command = command;
             Type = EActivityType.HttpCall;
 
@@ -41,7 +41,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.Http
         {
             logger.Info(this);
             await Task.Delay(Delay);
-            await _m_executor.Execute(this);
+            await _executor.Execute(this);
         }
 
         public override string ToString()

@@ -14,14 +14,14 @@ namespace GALNOTO.Logic.Domain.Model.Activities.KNXTelegram
         /// </summary>
         private static readonly LogManagerFactory logger = LogManager.GetLogger<DeviceActivity>();
 
-        private readonly IActivityExecutor<KNXTelegramCommandActivity> _m_executor;
+        private readonly IActivityExecutor<KNXTelegramCommandActivity> _executor;
         public string DestinationAddress { get; set; }
         public string Value { get; set; }
         public string DatapointTypeNumber { get; set; }
 
         public KNXTelegramCommandActivity(string destinationAddress, string value, string datapointTypeNumber, TimeSpan delay, IActivityExecutor<KNXTelegramCommandActivity> executor) : base(delay)
         {
-            _m_executor = executor;
+            _executor = executor;
             DestinationAddress = destinationAddress;
             Value = value;
             DatapointTypeNumber = datapointTypeNumber;
@@ -36,7 +36,7 @@ namespace GALNOTO.Logic.Domain.Model.Activities.KNXTelegram
         {
             logger.Info(this);
             await Task.Delay(Delay);
-            await _m_executor.Execute(this);
+            await _executor.Execute(this);
         }
 
         public override string ToString()

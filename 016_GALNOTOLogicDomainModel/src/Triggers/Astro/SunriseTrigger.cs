@@ -22,8 +22,8 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.Astro
 
         protected override TimeSpan GetTimerDelay()
         {
-            DateTime sunsetTime = CalculateNextSunrise();
-            return sunsetTime.Subtract(DateTime.UtcNow);
+            DateTime sunriseTime = CalculateNextSunrise();
+            return sunriseTime.Subtract(DateTime.UtcNow);
         }
         private DateTime CalculateNextSunrise()
         {
