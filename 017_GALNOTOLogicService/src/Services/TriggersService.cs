@@ -32,7 +32,7 @@ internal class TriggersService : ITriggersService
     private readonly IStatesService _statesService;
     private readonly ITriggersProvider _triggersProvider;
     private readonly ILicenseService _licenseService;
-    private static readonly ETriggerType[] Ag5NotAllowedTriggerTypes = [ETriggerType.Sunset, ETriggerType.Sunrise];
+    private static readonly ETriggerType[] ReadOnlyTriggerTypes = [ETriggerType.Sunset, ETriggerType.Sunrise];
     private readonly ConcurrentDictionary<int, CacheTrigger> _cacheTriggers = new ();
 
     public TriggersService(IYouviRestService youviRestService, 
@@ -61,8 +61,8 @@ internal class TriggersService : ITriggersService
     private void SetupSubscriptions()
     {
         _youviRestService.LocationChanged += YouviRestService_LocationChanged;
-        _youviRestService.CurrentProjectChanged += SmartHomeService_CurrentProjectChanged;
-        _youviRestService.DeviceValueChanged += SmartHomeService_DeviceValueChanged;
+        _youviRestService.CurrentProjectChanged += YouviRestService_CurrentProjectChanged;
+        _youviRestService.DeviceValueChanged += YouviRestService_DeviceValueChanged;
         _youviRestService.TelegramMessageReceived += YouviRestService_TelegramMessageReceived;
         _statesService.StateChanged += StatesService_StateChanged;
     }
@@ -105,7 +105,7 @@ internal class TriggersService : ITriggersService
     /// </summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="project">The changed project.</param>
-    private void SmartHomeService_CurrentProjectChanged(object? sender, GalnoTo project)
+    private void YouviRestService_CurrentProjectChanged(object? sender, GalnoTo project)
     {
         // The handler is fire-and-forget and the event source is never blocked. Exceptions are
         // caught and logged inside the Handle method because nothing observes the returned task.
@@ -117,7 +117,7 @@ internal class TriggersService : ITriggersService
     /// </summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="args">Tuple of device ID and device data.</param>
-    private void SmartHomeService_DeviceValueChanged(object? sender, (string deviceId, SmartHomeDevice device) args)
+    private void YouviRestService_DeviceValueChanged(object? sender, (string deviceId, SmartHomeDevice device) args)
     {
         _ = HandleDeviceValueChanged(args).ConfigureAwait(false);
     }
@@ -148,9 +148,7 @@ internal class TriggersService : ITriggersService
     /// <returns>A collection of all triggers.</returns>
     public async Task<ICollection<Trigger>> GetAll()
     {
-        var result = await _triggersProvider.LoadTriggers();
-
-        return result;
+        return await _triggersProvider.LoadTriggers();
     }
     
     /// <summary>
@@ -160,9 +158,7 @@ internal class TriggersService : ITriggersService
     /// <returns>The requested trigger.</returns>
     public async Task<Trigger> GetById(int id)
     {
-        var trigger = await _triggersProvider.LoadTrigger(id);
-
-        return trigger;
+        return await _triggersProvider.LoadTrigger(id);
     }
 
     /// <summary>
@@ -183,12 +179,12 @@ internal class TriggersService : ITriggersService
         
         // Sunrise and sunset triggers are created and maintained only by this service from the
         // location data, so clients may not create, update or delete them.
-        if (Ag5NotAllowedTriggerTypes.Contains(request.TriggerInfo.Type))
+        if (ReadOnlyTriggerTypes.Contains(request.TriggerInfo.Type))
             throw new ReadOnlyEntityException("Read only trigger type!", request.TriggerInfo.Type);
         
-        var t = await CreateTriggerInstance(request.TriggerInfo);
+        var newTrigger = await CreateTriggerInstance(request.TriggerInfo);
         
-        var trigger = await _triggersProvider.SaveTrigger(t);
+        var trigger = await _triggersProvider.SaveTrigger(newTrigger);
 
         // Only cacheable triggers are cached; triggers of other types are evaluated from the
         // provider when their event arrives.
@@ -211,7 +207,7 @@ internal class TriggersService : ITriggersService
         if (isLicenseRequired && !await _licenseService.IsLicenseValid())
             throw new LicenseException("License has expired.", ERequestedAction.Update);
         
-        if (Ag5NotAllowedTriggerTypes.Contains(request.TriggerInfo.Type))
+        if (ReadOnlyTriggerTypes.Contains(request.TriggerInfo.Type))
             throw new ReadOnlyEntityException("Read only trigger type!", request.TriggerInfo.Type);
 
         // A new instance is built from the request, and the id is then copied over so the provider
@@ -242,7 +238,7 @@ internal class TriggersService : ITriggersService
     public async Task<Trigger> DeleteTrigger(int id)
     {
         var trigger = await GetById(id);
-        if (Ag5NotAllowedTriggerTypes.Contains(trigger.Type))
+        if (ReadOnlyTriggerTypes.Contains(trigger.Type))
             throw new ReadOnlyEntityException("Read only trigger type!", trigger.Type);
 
         await _triggersProvider.DeleteTrigger(id);
@@ -429,11 +425,11 @@ internal class TriggersService : ITriggersService
         if (request is HttpTriggerDTO httpTriggerDto)
             return new HttpTrigger(0, httpTriggerDto.Name);
 
-        if (request is KNXTelegramTriggerDTO polirTelegramTriggerDTO)
+        if (request is KNXTelegramTriggerDTO knxTelegramTriggerDTO)
         {
-            var payload = await _youviRestService.GetPayload(polirTelegramTriggerDTO.DestinationAddress, polirTelegramTriggerDTO.DatapointTypeNumber, polirTelegramTriggerDTO.Value);
+            var payload = await _youviRestService.GetPayload(knxTelegramTriggerDTO.DestinationAddress, knxTelegramTriggerDTO.DatapointTypeNumber, knxTelegramTriggerDTO.Value);
 
-            return new KNXTelegramTrigger(0, polirTelegramTriggerDTO.Name,  polirTelegramTriggerDTO.DestinationAddress, polirTelegramTriggerDTO.Value, polirTelegramTriggerDTO.DatapointTypeNumber, payload);
+            return new KNXTelegramTrigger(0, knxTelegramTriggerDTO.Name,  knxTelegramTriggerDTO.DestinationAddress, knxTelegramTriggerDTO.Value, knxTelegramTriggerDTO.DatapointTypeNumber, payload);
         }
         // Any DTO type not handled above ends up here.
         throw new ArgumentException($"Unable to handle type {request.GetType()}", nameof(request)); 
