@@ -27,7 +27,7 @@ namespace GALNOTO.Logic.Service.Services
             IRestrictionsService restrictionsService,
             IActionsService actionsService,
             IRoutinesProvider routinesProvider,
-            IYouviRestService smartHomeService)
+            IYouviRestService youviRestService)
         {
             _triggerService = triggersService;
 
@@ -36,17 +36,17 @@ namespace GALNOTO.Logic.Service.Services
 
             _routinesProvider = routinesProvider;
 
-            _youviRestService = smartHomeService;
+            _youviRestService = youviRestService;
             // Blocks the constructor until every device is fetched and routines referencing
             // missing devices are disabled, so routines are reconciled before any trigger or
             // removal event is subscribed below. A failure here throws out of the constructor.
             routinesProvider
-                .CheckAndDisableRoutinesWithDeletedDevices(smartHomeService.FetchAllDevices().GetAwaiter().GetResult())
+                .CheckAndDisableRoutinesWithDeletedDevices(youviRestService.FetchAllDevices().GetAwaiter().GetResult())
                 .GetAwaiter().GetResult();
             // Subscribing after the reconciliation means no trigger can run a routine that still
             // points to a deleted device from before startup.
             _triggerService.TriggerFired += TriggersService_TriggerFired;
-            _youviRestService.DeviceRemoved += SmartHomeService_DeviceRemoved;
+            _youviRestService.DeviceRemoved += YouviRestService_DeviceRemoved;
         }
 
         private void TriggersService_TriggerFired(object sender, Trigger trigger)
@@ -56,7 +56,7 @@ namespace GALNOTO.Logic.Service.Services
             HandleTriggerFired(trigger).ConfigureAwait(false);
         }
 
-        private void SmartHomeService_DeviceRemoved(object sender, SmartHomeDevice device)
+        private void YouviRestService_DeviceRemoved(object sender, SmartHomeDevice device)
         {
             // The result is not awaited, as with triggers; HandleDeviceRemoved logs its own
             // failures.
@@ -144,8 +144,7 @@ namespace GALNOTO.Logic.Service.Services
 
         public async Task<ICollection<Routine>> GetAll()
         {
-            var routines = await _routinesProvider.LoadRoutines();
-            return routines;
+            return await _routinesProvider.LoadRoutines();
         }
 
         public async Task<Routine?> GetById(int id)
@@ -174,9 +173,7 @@ namespace GALNOTO.Logic.Service.Services
             // Id 0 marks a new routine; the provider returns the saved instance, which callers
             // should use instead of this one.
             var routine = new Routine(0, request.Name, trigger, restriction, action);
-            var savedRoutine = await _routinesProvider.SaveRoutine(routine);
-
-            return savedRoutine;
+            return await _routinesProvider.SaveRoutine(routine);
         }
 
         public async Task<Routine> UpdateRoutine(UpdateRoutineRequest request)
@@ -192,20 +189,17 @@ namespace GALNOTO.Logic.Service.Services
             {
                 Enabled = request.Enabled
             };
-            var updatedRoutine = await _routinesProvider.UpdateRoutine(routine);
-            return updatedRoutine;
+            return await _routinesProvider.UpdateRoutine(routine);
         }
 
         public async Task<Routine> DeleteRoutine(int id)
         {
-            var deletedRoutine = await _routinesProvider.DeleteRoutine(id);
-            return deletedRoutine;
+            return await _routinesProvider.DeleteRoutine(id);
         }
 
         public async Task<ICollection<RoutineHistoryItem>> GetRoutineHistories(int items, int offset)
         {
-            var history = await _routinesProvider.LoadRoutineHistories(items, offset);
-            return history;
+            return await _routinesProvider.LoadRoutineHistories(items, offset);
         }
 
         private async Task HandleDeviceRemoved(SmartHomeDevice device)
