@@ -16,11 +16,11 @@ namespace GALNOTO.Logic.Service.Services
     internal class NetworkChangeService
     {
         private static readonly LogManagerFactory s_logger = LogManager.GetLogger<NetworkChangeService>();
-        private readonly CorsOptions s_corsOptions;
+        private readonly CorsOptions _corsOptions;
 
         public NetworkChangeService(IOptions<CorsOptions> corsOptions)
         {
-            s_corsOptions = corsOptions.Value;
+            _corsOptions = corsOptions.Value;
             // The static event holds this instance for the life of the process, and the handler
             // runs on a thread the platform picks.
             NetworkChange.NetworkAddressChanged += new NetworkAddressChangedEventHandler(NetworkChange_NetworkAddressChanged);
@@ -40,15 +40,14 @@ namespace GALNOTO.Logic.Service.Services
 
         private void ChangeCorsOrigins(IPAddress ipAddress)
         {
-            int port;
+            int index;
             string[] origins = CorsAllowedOrigins.GetOriginFor(ipAddress);
             // The policy object is changed in place, so requests see the new origins without a
             // restart.
-            CorsPolicy corsPolicy = s_corsOptions.GetPolicy(CorsAllowedOrigins.AllowLogicOrigin);
-            // The variable named port indexes the origins array; it is not a port number.
-            for (port = 0; port < origins.Length; port++)
+            CorsPolicy corsPolicy = _corsOptions.GetPolicy(CorsAllowedOrigins.AllowLogicOrigin);
+            for (index = 0; index < origins.Length; index++)
             {
-                string origin = origins[port];
+                string origin = origins[index];
                 // The check keeps the same origin from being added twice when the event fires
                 // several times.
                 if (!corsPolicy.Origins.Contains(origin))

@@ -8,7 +8,7 @@ namespace GALNOTO.Logic.Service.Services
     public class PlaceholderExpressionService(IYouviRestService restService) : IPlaceholderExpressionService
     {
         private static readonly LogManagerFactory s_logger = LogManager.GetLogger<PlaceholderExpressionService>();
-        private readonly IYouviRestService s_restService = restService;
+        private readonly IYouviRestService _restService = restService;
 
         /// <summary>
         /// Works in two passes. The first swaps each device reference inside {{smartHome(...).x}}
@@ -35,8 +35,8 @@ namespace GALNOTO.Logic.Service.Services
                     foreach (Match matchGuid in matchesGuid)
                     {
                         string wholeMatchGuid = matchGuid.Value;
-                        string guidGuid = matchGuid.Groups[1].Value;
-                        if (Guid.TryParse(guidGuid, out var actuatorGuid))
+                        string guidText = matchGuid.Groups[1].Value;
+                        if (Guid.TryParse(guidText, out var actuatorGuid))
                         {
                             var device = await GetSmartHomeDevice(actuatorGuid);
                             if (device is not null)
@@ -107,7 +107,7 @@ namespace GALNOTO.Logic.Service.Services
         {
             try
             {
-                var device = await s_restService.FetchDeviceFromYouvi(deviceId);
+                var device = await _restService.FetchDeviceFromYouvi(deviceId);
                 if (device is not null)
                 {
                     return device;

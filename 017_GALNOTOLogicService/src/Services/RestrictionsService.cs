@@ -35,7 +35,7 @@ namespace GALNOTO.Logic.Service.Services
             youviRestService.LocationChanged += YouviRestService_LocationChanged!;
         }
 
-        private void YouviRestService_LocationChanged(object newLocationObject, Location newLocation)
+        private void YouviRestService_LocationChanged(object sender, Location newLocation)
         {
             // The task is not awaited, so the event handler returns at once. Any exception is
             // caught and logged inside HandleLocationChanged rather than reaching the event
@@ -209,7 +209,7 @@ namespace GALNOTO.Logic.Service.Services
                 request.ComparisonOperator,
                 request.PropertyName,
                 request.PropertyValue, 
-                (IDevicePropertyProvider)youviRestService);
+                youviRestService);
         }
 
         /// <summary>

@@ -51,6 +51,6 @@ public class StatesExecutorService : IActivityExecutor<StateActivity>
         };
         // The returned state is not used here; awaiting still lets failures from the state service
         // propagate out of Execute.
-        var state = await mStatesService.ChangeState(changeStateValueRequest);
+        await mStatesService.ChangeState(changeStateValueRequest);
     }
 }

@@ -120,8 +120,7 @@ namespace GALNOTO.Logic.Service.Services
                 d.ActionButtons.Any(action => action is ActionLogicStateButton));
             // Materialised once so the device list from the REST call is not filtered again on
             // each enumeration.
-            IEnumerable<CustomButtonDevice>? localLogicStateDevices = localDevices.Cast<CustomButtonDevice>().ToList();
-            return localLogicStateDevices;
+            return localDevices.Cast<CustomButtonDevice>().ToList();
         }
     }
 }

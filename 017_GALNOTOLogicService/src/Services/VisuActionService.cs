@@ -21,10 +21,10 @@ namespace GALNOTO.Logic.Service.Services
         /// <summary>
         /// The messaging service is injected once and shared by every Execute call.
         /// </summary>
-        private readonly IYouviRestService adu;
+        private readonly IYouviRestService _restService;
         public VisuActionService(IYouviRestService rest)
         {
-            adu = rest;
+            _restService = rest;
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace GALNOTO.Logic.Service.Services
 			var msgModel = new SendMessageModel(msg.ClientId, JsonConvert.SerializeObject(msg), Domain.Model.EDeviceMessageType.StatusResponse);
 
 			// send message to specific clients
-			await adu.SendMessageToClient(msgModel);
+			await _restService.SendMessageToClient(msgModel);
 
             #endregion
         }

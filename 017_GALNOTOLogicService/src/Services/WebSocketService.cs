@@ -138,7 +138,7 @@ public class WebSocketService : IWebSocketService
         {
             // Send errors are logged and swallowed, so callers get no sign of failure. This
             // includes a null connection before opening or after closing.
-            var methodResult = await _connection!.InvokeAsync<string>(nameof(IWSProxy.SendMessageToYouvi), message);
+            await _connection!.InvokeAsync<string>(nameof(IWSProxy.SendMessageToYouvi), message);
         }
         catch (Exception ex)
         {
