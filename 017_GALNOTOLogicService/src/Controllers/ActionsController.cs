@@ -32,12 +32,10 @@ public class ActionsController : ControllerBase
 	/// Get all actions
 	/// </summary>
 	[HttpGet]
-	[ProducesResponseType(200)]
+	[ProducesResponseType(StatusCodes.Status200OK)]
 	public async Task<IEnumerable<RoutineAction>> Get()
 	{
-		ICollection<RoutineAction> all = await _actionsService.GetAll();
-
-		return all;
+		return await _actionsService.GetAll();
 	}
 
 	/// <summary>
@@ -45,8 +43,8 @@ public class ActionsController : ControllerBase
 	/// </summary>
 	/// <param name="id">id of routine action</param>
 	[HttpGet("{id}", Name = "Get-Actions")]
-	[ProducesResponseType(200)]
-	[ProducesResponseType(404)]
+	[ProducesResponseType(StatusCodes.Status200OK)]
+	[ProducesResponseType(StatusCodes.Status404NotFound)]
 	public async Task<RoutineAction> Get(int id)
 	{
 		// The declared 404 is not produced here; whatever the service returns for an unknown id is
@@ -58,9 +56,9 @@ public class ActionsController : ControllerBase
 	/// Create routine action
 	/// </summary>
 	[HttpPost]
-	[ProducesResponseType(typeof(RoutineAction), 200)]
-	[ProducesResponseType(302)]
-	[ProducesResponseType(400)]
+	[ProducesResponseType(typeof(RoutineAction), StatusCodes.Status200OK)]
+	[ProducesResponseType(StatusCodes.Status302Found)]
+	[ProducesResponseType(StatusCodes.Status400BadRequest)]
 	public async Task<RoutineAction> Post([FromBody] CreateActionRequest request)
 	{
 		return await _actionsService.CreateAction(request);
@@ -70,10 +68,10 @@ public class ActionsController : ControllerBase
 	/// Update routine action
 	/// </summary>
 	[HttpPut]
-	[ProducesResponseType(typeof(RoutineAction), 200)]
-	[ProducesResponseType(typeof(RoutineAction), 302)]
-	[ProducesResponseType(400)]
-	[ProducesResponseType(404)]
+	[ProducesResponseType(typeof(RoutineAction), StatusCodes.Status200OK)]
+	[ProducesResponseType(typeof(RoutineAction), StatusCodes.Status302Found)]
+	[ProducesResponseType(StatusCodes.Status400BadRequest)]
+	[ProducesResponseType(StatusCodes.Status404NotFound)]
 	public async Task<RoutineAction> Put([FromBody] UpdateActionRequest request)
 	{
 		// The id to update is carried in the request body, not the route, unlike Get, Delete and
@@ -85,9 +83,9 @@ public class ActionsController : ControllerBase
 	/// Delete routine action
 	/// </summary>
 	/// <param name="id">id of routine action</param>
-	[ProducesResponseType(200)]
-	[ProducesResponseType(403)]
-	[ProducesResponseType(404)]
+	[ProducesResponseType(StatusCodes.Status200OK)]
+	[ProducesResponseType(StatusCodes.Status403Forbidden)]
+	[ProducesResponseType(StatusCodes.Status404NotFound)]
 	[HttpDelete("{id}")]
 	public async Task<RoutineAction> Delete(int id)
 	{
@@ -99,8 +97,8 @@ public class ActionsController : ControllerBase
 	/// Execute routine action
 	/// </summary>
 	/// <param name="id">id of routine action</param>
-	[ProducesResponseType(200)]
-	[ProducesResponseType(404)]
+	[ProducesResponseType(StatusCodes.Status200OK)]
+	[ProducesResponseType(StatusCodes.Status404NotFound)]
 	[HttpPost("{id}/execute")]
 	public async Task<TestResult> ExecuteAction(int id)
 	{

@@ -31,7 +31,7 @@ namespace GALNOTO.Logic.Service.Controllers
         /// Get all states
         /// </summary>
         [HttpGet]
-        [ProducesResponseType(typeof(IEnumerable<State>), 200)]
+        [ProducesResponseType(typeof(IEnumerable<State>), StatusCodes.Status200OK)]
         public async Task<IEnumerable<State>> Get()
         {
             return await _statesService.GetAll();
@@ -41,8 +41,8 @@ namespace GALNOTO.Logic.Service.Controllers
         /// Get state by id
         /// </summary>
         [HttpGet("{id}")]
-        [ProducesResponseType(typeof(State), 200)]
-        [ProducesResponseType(404)]
+        [ProducesResponseType(typeof(State), StatusCodes.Status200OK)]
+        [ProducesResponseType(StatusCodes.Status404NotFound)]
         public async Task<State> Get(int id)
         {
             return await _statesService.GetById(id);
@@ -52,8 +52,8 @@ namespace GALNOTO.Logic.Service.Controllers
         /// Create state
         /// </summary>
         [HttpPost]
-        [ProducesResponseType(typeof(State), 200)]
-        [ProducesResponseType(400)]
+        [ProducesResponseType(typeof(State), StatusCodes.Status200OK)]
+        [ProducesResponseType(StatusCodes.Status400BadRequest)]
         public async Task<State> Post([FromBody] CreateStateRequest request)
         {
             return await _statesService.CreateState(request);
@@ -63,9 +63,9 @@ namespace GALNOTO.Logic.Service.Controllers
         /// Update state
         /// </summary>
         [HttpPut]
-        [ProducesResponseType(typeof(State), 200)]
-        [ProducesResponseType(400)]
-        [ProducesResponseType(404)]
+        [ProducesResponseType(typeof(State), StatusCodes.Status200OK)]
+        [ProducesResponseType(StatusCodes.Status400BadRequest)]
+        [ProducesResponseType(StatusCodes.Status404NotFound)]
         public async Task<State> Put([FromBody] UpdateStateRequest request)
         {
             // The route carries no id, so the state to update is identified only by what the
@@ -77,8 +77,8 @@ namespace GALNOTO.Logic.Service.Controllers
         /// Set state value
         /// </summary>
         [HttpPost("set-value")]
-        [ProducesResponseType(typeof(State), 200)]
-        [ProducesResponseType(404)]
+        [ProducesResponseType(typeof(State), StatusCodes.Status200OK)]
+        [ProducesResponseType(StatusCodes.Status404NotFound)]
         public async Task<State> SetState(ChangeStateValueRequest request)
         {
             // The parameter has no [FromBody], but [ApiController] binds a complex-type parameter
@@ -89,9 +89,9 @@ namespace GALNOTO.Logic.Service.Controllers
         /// <summary>
         /// Delete state by id
         /// </summary>
-        [ProducesResponseType(typeof(State), 200)]
-        [ProducesResponseType(403)]
-        [ProducesResponseType(404)]
+        [ProducesResponseType(typeof(State), StatusCodes.Status200OK)]
+        [ProducesResponseType(StatusCodes.Status403Forbidden)]
+        [ProducesResponseType(StatusCodes.Status404NotFound)]
         [HttpDelete("{id}")]
         public async Task<State> Delete(int id)
         {

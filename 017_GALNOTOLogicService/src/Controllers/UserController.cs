@@ -20,14 +20,14 @@ namespace GALNOTO.Logic.Service.Controllers
         /// </summary>
         [HttpPost]
         [AllowAnonymous]
-        [ProducesResponseType(typeof(GalnotoUserDTO), 200)]
+        [ProducesResponseType(typeof(GalnotoUserDTO), StatusCodes.Status200OK)]
         [Route("~/api/v2/users/login")]
         public IActionResult YouviLogin(GalnotoUserDTO user)
         {
-            var user1 = youviCryptoManagementService.Login(user);
+            var loggedInUser = youviCryptoManagementService.Login(user);
             // Only the token is copied onto the request object, so the response echoes what the
             // client sent plus the token, not the stored record.
-            user.Token = user1.Token;
+            user.Token = loggedInUser.Token;
             return this.Ok(user);
         }
 

@@ -38,14 +38,14 @@ public class DeviceValueCheckValidator : AbstractValidator<DeviceValueCheckDTO>
             return true;
     }
 
-    private bool IsNumeric(object a)
+    private bool IsNumeric(object value)
     {
         // With a null value, an ordered comparison always fails validation.
-        if (a == null) return false;
+        if (value == null) return false;
 
         double res;
         // Invariant formatting turns a boxed 1.5 into "1.5", never "1,5". NumberStyles.Float
         // accepts "-1e3" but rejects "1,000".
-        return double.TryParse(Convert.ToString(a, CultureInfo.InvariantCulture), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out res);
+        return double.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out res);
     }
 }
