@@ -97,9 +97,9 @@ public partial class TriggersProvider : ITriggersProvider
         // type keeps only records whose parent trigger is marked as a bus-telegram trigger.
         var triggers = await ctx.KNXTelegramTriggers.Where(t=>t.Trigger.Type == ETriggerType.KNXTelegramCommand).Include(t=>t.Trigger).ToArrayAsync();
         var result = new List<KNXTelegramTrigger>();
-        foreach (var deviceTrigger in triggers)
+        foreach (var knxTrigger in triggers)
         {
-            result.Add(CreateTriggerInstance(deviceTrigger));
+            result.Add(CreateTriggerInstance(knxTrigger));
         }
 
         return result;
