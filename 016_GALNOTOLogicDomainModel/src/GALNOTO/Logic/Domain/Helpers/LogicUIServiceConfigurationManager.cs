@@ -18,11 +18,11 @@ namespace GALNOTO.Logic.Domain.Helpers
         /// </summary>
         public static LogicUIServiceConfiguration? Read()
         {
-            LogicUIServiceConfiguration? LogicUIServiceConfiguration = null;
+            LogicUIServiceConfiguration? logicUIServiceConfiguration = null;
 
             if (File.Exists(LogicUIConfigurationFilePath))
             {
-                LogicUIServiceConfiguration = new LogicUIServiceConfiguration();
+                logicUIServiceConfiguration = new LogicUIServiceConfiguration();
 
                 using (StreamReader sr = File.OpenText(LogicUIConfigurationFilePath))
                 {
@@ -42,13 +42,13 @@ namespace GALNOTO.Logic.Domain.Helpers
                         {
                             // int.Parse throws FormatException on non-numeric data, and the
                             // exception stops the whole read.
-                            LogicUIServiceConfiguration.LogicUIServicePort = int.Parse(data);
+                            logicUIServiceConfiguration.LogicUIServicePort = int.Parse(data);
                         }
                     }
                 }
             }
 
-            return LogicUIServiceConfiguration;
+            return logicUIServiceConfiguration;
         }
 
 
