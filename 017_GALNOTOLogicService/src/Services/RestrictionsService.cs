@@ -2,7 +2,6 @@ using System.Drawing;
 using TaldaLor.Common.Utils.CommonLogging;
 using GALNOTO.Logic.DAL.Interfaces;
 using GALNOTO.Logic.Domain.Exceptions;
-using GALNOTO.Logic.Domain.Interfaces;
 using GALNOTO.Logic.Domain.Model;
 using GALNOTO.Logic.Domain.Model.Checks;
 using GALNOTO.Logic.Service.Interfaces;
