@@ -74,11 +74,11 @@ namespace GALNOTO.Logic.Domain.Model.Triggers.DeviceValueChanged
                 IList propertyValues = (IList)newDeviceValue.GetType().GetProperty(this.PropertyName).GetValue(newDeviceValue);
 
                 // An empty list has no entry to fail, so the result is true.
-                foreach (var p in propertyValues)
+                foreach (var value in propertyValues)
                 {
-                    object convertedPropertyValue = TypeConverter.ConvertToType(p, this.PropertyValue.GetType());
+                    object convertedPropertyValue = TypeConverter.ConvertToType(value, this.PropertyValue.GetType());
 
-                    if (!DeviceValueHelper.CompareValues(this.ComparisonOperator, p, convertedPropertyValue, this.PropertyValue))
+                    if (!DeviceValueHelper.CompareValues(this.ComparisonOperator, value, convertedPropertyValue, this.PropertyValue))
                     {
                         // One failing entry is enough to keep the trigger from firing.
                         return false;
