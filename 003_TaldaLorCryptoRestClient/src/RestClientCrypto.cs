@@ -173,7 +173,7 @@ namespace TaldaLor.Crypto.RestClient
 			}
 			return CreateResponse<T>(response, response.StatusCode);
 		}
-#if OTHER_VERSION // other version of Get<T> in RestClientCrypto.4.cs (which retries after 401/403)
+#if OTHER_VERSION // other version of Get<T> in RestClientCrypto.GetAndTokens.cs (which retries after 401/403)
 		//<summary>
 		//Executes an asynchron http-get request.
 		//<param name="timeout"></param>

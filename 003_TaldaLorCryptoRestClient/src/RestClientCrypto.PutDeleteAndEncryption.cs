@@ -12,7 +12,7 @@ namespace TaldaLor.Crypto.RestClient
 {
     public partial class RestClientCrypto : IDisposable
     {
-#if OTHER_VERSION // other version of Get2<T> in RestClientCrypto.4.cs
+#if OTHER_VERSION // other version of Get2<T> in RestClientCrypto.GetAndTokens.cs
         private async Task<RestClientResponse<T>> Get2<T>(string requestUri,
             Dictionary<string, string> headers = null)
         {
@@ -55,7 +55,7 @@ namespace TaldaLor.Crypto.RestClient
 
         // #### SESSION SECURITY ####
 
-#if OTHER_VERSION // other version of SendRequest<T> in RestClientCrypto.7.cs
+#if OTHER_VERSION // other version of SendRequest<T> in RestClientCrypto.SendAndHandshake.cs
         private async Task<RestClientResponse<T>> SendRequest<T>(HttpRequestMessage request,
             TimeSpan? timeout = default, bool useExternalTokenHttpClient = false)
         {
@@ -167,7 +167,7 @@ namespace TaldaLor.Crypto.RestClient
 
         #region private methods
 
-#if OTHER_VERSION // other version of EnsureInitialized in RestClientCrypto.5.cs
+#if OTHER_VERSION // other version of EnsureInitialized in RestClientCrypto.Initialization.cs
         /// <summary>
         ///     initializes the class with the required information
         /// </summary>
@@ -191,7 +191,7 @@ namespace TaldaLor.Crypto.RestClient
         }
 #endif
 
-#if OTHER_VERSION // other version: the handshake on a client is RetrieveKeyHandshakeAsync in RestClientCrypto.7.cs
+#if OTHER_VERSION // other version: the handshake on a client is RetrieveKeyHandshakeAsync in RestClientCrypto.SendAndHandshake.cs
         private async Task InitializeHttpClient(HttpClient httpClient, bool useExternalTokenHttpClient)
         {
             await EnsureInitialized();
@@ -236,7 +236,7 @@ namespace TaldaLor.Crypto.RestClient
 
         #region public methods
 
-#if OTHER_VERSION // other version of InitializeLogin in RestClientCrypto.5.cs
+#if OTHER_VERSION // other version of InitializeLogin in RestClientCrypto.Initialization.cs
         public async Task<RestClientResponse<object>> InitializeLogin(bool forceInitialize = false)
         {
             if (!await ReLoginRestService())
