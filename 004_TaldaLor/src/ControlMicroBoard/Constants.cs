@@ -13,7 +13,7 @@ namespace TaldaLor.ControlMicroBoard
         /// </summary>
         public const int PACKAGE_LENGTH = 62;
         public static long VENDOR_ID = 6906L;
-        public static int VENDOR_ID_CODE = 26699;
+        public static int PRODUCT_ID = 26699;
         public static int VERSION_CODE = 1313823410;
     }
 }
