@@ -56,13 +56,13 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             }
         }
 
-        internal BrightnessSensor1st(IBradeTraConnection pc, Action<ValueResponseArgs> ira)
+        internal BrightnessSensor1st(IBradeTraConnection connection, Action<ValueResponseArgs> valueResponseCallback)
         {
             logger.Info(nameof(BrightnessSensor1st));
 
             this.brightnessValue = new BrightnessValue();
-            this.connection = pc;
-            this.valueResponseCallback = ira;
+            this.connection = connection;
+            this.valueResponseCallback = valueResponseCallback;
             // The default interval comes from the distance sensor's measurement settings.
             this.MeasurementInterval = TaldaLor.ControlMicroBoard.Models.Distance.DistanceSensorMeasurement.DefaultMeasurementInterval;
         }
@@ -96,13 +96,13 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             CancellationTokenSource loopTokenSource = this.cancellationTokenSource;
             while (!loopTokenSource.IsCancellationRequested)
             {
-                double num = await GetMeasurement();
+                double brightness = await GetMeasurement();
 
                 // The listener is told only when the value differs from the last stored one, so a
                 // steady reading causes no callbacks.
-                if (num != this.LastMeasuredBrightness)
+                if (brightness != this.LastMeasuredBrightness)
                 {
-                    this.brightnessValue.Brightness = num;
+                    this.brightnessValue.Brightness = brightness;
                     this.valueResponseCallback.Invoke(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
                 }
 
@@ -130,15 +130,15 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
 
                 // The first two bytes of the reply, read as an unsigned 16-bit value, hold a 4-bit
                 // exponent in the top bits and a 12-bit mantissa in the low bits.
-                int num2 = array.GetUInt16(0) >> 12;
-                int num3 = array.GetUInt16(0) & 4095;
+                int exponent = array.GetUInt16(0) >> 12;
+                int mantissa = array.GetUInt16(0) & 4095;
                 // Brightness is 0.045 × 2^exponent × mantissa. For example, a raw value of 0x2100
                 // gives exponent 2 and mantissa 256, so 0.045 × 4 × 256 = 46.08.
-                double num4 = 0.045 * Math.Pow(2, num2) * num3;
+                double brightness = 0.045 * Math.Pow(2, exponent) * mantissa;
 
-                logger.Debug("Rate value: {0}", num4);
+                logger.Debug("Rate value: {0}", brightness);
 
-                result = num4;
+                result = brightness;
             }
             catch (Exception exc)
             {

@@ -221,13 +221,13 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             CancellationTokenSource tokenSource = this.cancellationTokenSource;
             while (!tokenSource.IsCancellationRequested)
             {
-                double distance = await this.MeasureBrightness();
+                double brightness = await this.MeasureBrightness();
 
                 // Only changed readings are reported, so a steady brightness sends nothing after
                 // the first report.
-                if (distance != this.LastMeasuredBrightness)
+                if (brightness != this.LastMeasuredBrightness)
                 {
-                    this.brightnessValue.Brightness = distance;
+                    this.brightnessValue.Brightness = brightness;
                     // The same BrightnessValue instance is passed on every report, so receivers
                     // see later changes to it unless they copy the values.
                     this.valueResponse(new ValueResponseArgs(EDevice.Brightness, this.brightnessValue));
