@@ -363,10 +363,7 @@ namespace TaldaLor.ControlMicroBoard
             var message = new FirmwareMessage();
             var replyRaw = await _connection.SendMessageAsync(message);
             
-            var responseObject = message.convertToObject(replyRaw);
-            string response = (string)responseObject;
-
-            return response;
+            return (string)message.convertToObject(replyRaw);
         }
 
         /// <summary>
@@ -400,9 +397,7 @@ namespace TaldaLor.ControlMicroBoard
             var hwInfoMessage = new HWInfoMessage(v);
             byte[] hwinfo_rep_raw = await _connection.SendMessageAsync(hwInfoMessage);
 
-            var hwInfo_obj = hwInfoMessage.convertToObject(hwinfo_rep_raw);
-
-            return (USBBoardHWInfo) hwInfo_obj;
+            return (USBBoardHWInfo)hwInfoMessage.convertToObject(hwinfo_rep_raw);
         }
 
 
@@ -475,9 +470,7 @@ namespace TaldaLor.ControlMicroBoard
             var rmessage = new DeviceResetMessage();
             // The reply is only awaited and not decoded, so nothing confirms that the reset was
             // applied.
-            var reply_resetRaw = _connection.SendMessageAsync(rmessage);
-
-            await reply_resetRaw;
+            await _connection.SendMessageAsync(rmessage);
         }
         
 

@@ -83,7 +83,7 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             this.valueResponse = responseAction;
             // The default polling interval is one second. Changing MeasurementInterval takes
             // effect at the next delay.
-            this.MeasurementInterval = 1000;
+            this.MeasurementInterval = TaldaLor.ControlMicroBoard.Models.Distance.DistanceSensorMeasurement.DefaultMeasurementInterval;
 
             this.brightnessValue = new BrightnessValue();
         }
@@ -142,12 +142,11 @@ namespace TaldaLor.ControlMicroBoard.DeviceController.Brightness
             try
             {
 
-                List<I2CSequence> sequences = I2CSequenceFactory.GenerateWriteSequenceSingleByte(EI2CSlave.BrightnessSensor2nd, (byte)opcode, blocksize);
+                List<I2CSequence> sequences = I2CSequenceFactory.GenerateWriteSequenceSingleByte(EI2CSlave.BrightnessSensor2nd, opcode, blocksize);
 
                 _logger.Debug($"I2C seqence READ built, send it to the device");
 
-                var ret = await this.panelConnection.SendMessageAsync(new I2CMessage(sequences, blocksize, EI2CSlave.BrightnessSensor2nd));
-                return ret;
+                return await this.panelConnection.SendMessageAsync(new I2CMessage(sequences, blocksize, EI2CSlave.BrightnessSensor2nd));
 
             }
             catch (Exception ex)

@@ -76,7 +76,7 @@ namespace TaldaLor.ControlMicroBoard.Models.Commands
             for (int contentOffset = USBProtocolCommand.MaxConentSizeOfMessage; contentOffset < data.Length; contentOffset += USBProtocolCommand.MaxConentSizeOfMessage)
             {
                 // Only the last content frame can be shorter than MaxConentSizeOfMessage.
-                int length = (int)Math.Min(USBProtocolCommand.MaxConentSizeOfMessage, data.Length - contentOffset);
+                int length = Math.Min(USBProtocolCommand.MaxConentSizeOfMessage, data.Length - contentOffset);
                 byte[] commandData = new byte[Constants.MaxMessageSize];
                 int offset = 0;
 
