@@ -156,7 +156,7 @@ namespace TaldaLor.Crypto.RestClient
         /// <summary>
         /// Renews the token pair with the refresh token (ClearSession's "access to the token server").
         /// </summary>
-        private Task<RestClientResponse<TokenLoginRequest>> RequestPublicKey()
+        private Task<RestClientResponse<TokenLoginRequest>> RenewTokens()
         {
             return RefreshTokenAsync();
         }

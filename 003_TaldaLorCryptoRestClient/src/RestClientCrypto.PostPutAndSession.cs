@@ -154,7 +154,7 @@ namespace TaldaLor.Crypto.RestClient
                 {
                     log.Info("InitializeAccessToken");
 
-                    var response = await RequestPublicKey();
+                    var response = await RenewTokens();
 
                     // Both tokens are replaced together so that the access token and the refresh
                     // token always come from the same response.
