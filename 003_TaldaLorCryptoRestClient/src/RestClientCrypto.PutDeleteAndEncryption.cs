@@ -120,8 +120,7 @@ namespace TaldaLor.Crypto.RestClient
                 return (T)Convert.ChangeType(rawResponse, typeof(T));
             }
 
-            var deserialization = JsonConvert.DeserializeObject<T>(rawResponse);
-            return deserialization;
+            return JsonConvert.DeserializeObject<T>(rawResponse);
 
         }
 
