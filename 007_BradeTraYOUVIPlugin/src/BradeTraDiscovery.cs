@@ -122,7 +122,7 @@ namespace BradeTra.YOUVI.Plugin
             switch (deviceType)
             {
                 case EPanelDevice.AirSensor:
-                    var air = new PanelAirSensorConfiguration()
+                    return new PanelAirSensorConfiguration()
                     {
                         Name = GenerateDeviceName(youviLanguage, deviceType, panel.Name),
                         IconId = (int)EPanelDeviceIcons.AirSensor,
@@ -130,9 +130,8 @@ namespace BradeTra.YOUVI.Plugin
                         PanelPort = panel.HttpPort,
                         PanelId = Guid.Parse(panel.Id),
                     };
-                    return air;
                 case EPanelDevice.BrightnessSensor:
-                    var brightness = new PanelBrightnessSensorConfiguration()
+                    return new PanelBrightnessSensorConfiguration()
                     {
                         Name = GenerateDeviceName(youviLanguage, deviceType, panel.Name),
                         IconId = (int)EPanelDeviceIcons.Brightness,
@@ -140,9 +139,8 @@ namespace BradeTra.YOUVI.Plugin
                         PanelPort = panel.HttpPort,
                         PanelId = Guid.Parse(panel.Id),
                     };
-                    return brightness;
                 case EPanelDevice.DistanceSensor:
-                    var distance = new PanelDistanceSensorConfiguration()
+                    return new PanelDistanceSensorConfiguration()
                     {
                         Name = GenerateDeviceName(youviLanguage, deviceType, panel.Name),
                         IconId = (int)EPanelDeviceIcons.Distance,
@@ -150,9 +148,8 @@ namespace BradeTra.YOUVI.Plugin
                         PanelPort = panel.HttpPort,
                         PanelId = Guid.Parse(panel.Id),
                     };
-                    return distance;
                 case EPanelDevice.Led:
-                    var led = new PanelLedDeviceConfiguration()
+                    return new PanelLedDeviceConfiguration()
                     {
                         Name = GenerateDeviceName(youviLanguage, deviceType, panel.Name),
                         IconId = (int)EPanelDeviceIcons.Led,
@@ -160,7 +157,6 @@ namespace BradeTra.YOUVI.Plugin
                         PanelPort = panel.HttpPort,
                         PanelId = Guid.Parse(panel.Id),
                     };
-                    return led;
                 // The default case returns before GenerateDeviceName is called, so the
                 // ArgumentException in that method is never reached from this path.
                 default:
