@@ -83,20 +83,20 @@ namespace BradeTra.YOUVI.Plugin
 
                 if (command.Action == EAction.Off)
                 {
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=false", null);
+                    await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=false", null);
                     return;
                 }
 
                 if (command.Action == EAction.On)
                 {
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=true", null);
+                    await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/switch?isOn=true", null);
                     return;
                 }
 
                 if (command.Action == EAction.Brightness)
                 {
                     // The brightness parameter is placed into the URL path as given.
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/brightness/{command.Parameter}", null);
+                    await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/brightness/{command.Parameter}", null);
                     return;
                 }
 
@@ -106,7 +106,7 @@ namespace BradeTra.YOUVI.Plugin
                     // R=255, G=128, B=0. Alpha is not sent.
                     var color = System.Drawing.ColorTranslator.FromHtml(command.Parameter);
 
-                    var result = await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/color", new RGBColor() { B = color.B, G = color.G, R = color.R });
+                    await restClient.Post<object>($"{Constants.PANEL_API_PREFIX}/led/color", new RGBColor() { B = color.B, G = color.G, R = color.R });
                     return;
                 }
             }
