@@ -23,10 +23,10 @@ public class PluginLoadContext<T> : AssemblyLoadContext where T : class
         _sharedAssemblies.Add(typeAssemblyName);
     }
 
-    private HashSet<string> GetSharedAssemblies(string webpushAssemblyFullName)
+    private HashSet<string> GetSharedAssemblies(string typeAssemblyFullName)
     {
         // Throws a null reference if the assembly of T is not yet loaded in the current domain.
-        var currentContextAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => x.FullName == webpushAssemblyFullName);
+        var currentContextAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => x.FullName == typeAssemblyFullName);
 
         var assemblies = currentContextAssembly.GetReferencedAssemblies();
 

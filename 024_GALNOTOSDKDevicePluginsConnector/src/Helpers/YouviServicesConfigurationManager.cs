@@ -25,11 +25,11 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Helpers
             {
                 configuration = new YouviServicesConfiguration();
 
-                using (StreamReader Filename = File.OpenText(YouviServicesConfigurationFilePath))
+                using (StreamReader reader = File.OpenText(YouviServicesConfigurationFilePath))
                 {
                     string line = "";
 
-                    while ((line = Filename.ReadLine()) != null)
+                    while ((line = reader.ReadLine()) != null)
                     {
                         // Only the text between the first and second colon is used as the value,
                         // so a value that itself contains a colon is cut at that point.

@@ -713,8 +713,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
         // Disconnect and ChangeConnectionState are found by name, so each must exist exactly once
         // on the manager type.
         var managerType = configuration.ConnectionManager.GetType();
-        var connectMethod = managerType.GetMethods().Single(m => m.Name == "Disconnect");
-        connectMethod.Invoke(configuration.ConnectionManager, null);
+        var disconnectMethod = managerType.GetMethods().Single(m => m.Name == "Disconnect");
+        disconnectMethod.Invoke(configuration.ConnectionManager, null);
         var connectionStateChangedMethod = managerType.GetMethods().Single(m => m.Name == "ChangeConnectionState");
         // false is passed as the new connection state after disconnecting.
         var parameters = new object[] { false };
@@ -742,8 +742,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
 
         // AuthorizationData must be parameterless and return OAuthGrantTypeCodeParameters, or the
         // cast throws into the catch.
-        var connectMethod = configuration.ConnectionManager.GetType().GetMethods().Single(m => m.Name == "AuthorizationData");
-        var response = (OAuthGrantTypeCodeParameters)connectMethod.Invoke(configuration.ConnectionManager, null);
+        var authorizationDataMethod = configuration.ConnectionManager.GetType().GetMethods().Single(m => m.Name == "AuthorizationData");
+        var response = (OAuthGrantTypeCodeParameters)authorizationDataMethod.Invoke(configuration.ConnectionManager, null);
         return new AuthorizationPluginResponse(request.PluginId, response);
       }
       catch (Exception ex)

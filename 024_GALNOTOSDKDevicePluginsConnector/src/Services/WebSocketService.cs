@@ -219,8 +219,8 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
                     break;
                 case "getConnectionManagerExistence":
                     log.Info("Request for connection manager received");
-                    var jsonMessageJson = JsonConvert.DeserializeObject<IsConnectionManagerExistMessage>(jsonMessage.ToString());
-                    YOUVIConnectionManagerRequestReceived?.Invoke(this, jsonMessageJson);
+                    var connectionManagerExistMessage = JsonConvert.DeserializeObject<IsConnectionManagerExistMessage>(jsonMessage.ToString());
+                    YOUVIConnectionManagerRequestReceived?.Invoke(this, connectionManagerExistMessage);
                     break;
                 case "clearAllDevicesRequest":
                     log.Info("project changed message received, clear all devices");
