@@ -54,7 +54,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Mappers
 
                 var connectionParameters = MapConnectionParameters(connectionManagerGenericArgumentsTypes, authType);
 
-                PluginDTO pluginDTO = new PluginDTO(
+                return new PluginDTO(
                     plugin.Id,
                     plugin.Name,
                     isConnectionManagerConnected,
@@ -64,8 +64,6 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Mappers
                     plugin.Version,
                     deviceRegistrations,
                     connectionParameters);
-
-                return pluginDTO;
             }
             catch (Exception ex)
             {
@@ -77,18 +75,14 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Mappers
         private static DeviceRegistrationDTO DeviceRegistrationMapper(DeviceRegistration deviceRegistration)
         {
             var propertiesDTO = DeviceRegistrationPropertiesMapper(deviceRegistration.CreateRequestType);
-            DeviceRegistrationDTO deviceRegistrationDTO = new DeviceRegistrationDTO(deviceRegistration.DeviceType, propertiesDTO);
-
-            return deviceRegistrationDTO;
+            return new DeviceRegistrationDTO(deviceRegistration.DeviceType, propertiesDTO);
         }
 
         private static IEnumerable<PropertyDTO> DeviceRegistrationPropertiesMapper(Type type)
         {
             // Skips any property named "Type" on the create request type. Like the line above,
             // this is evaluated lazily.
-            var properties = type.GetProperties().Where(prop => prop.Name != "Type").Select(PropertyMapper);
-
-            return properties;
+            return type.GetProperties().Where(prop => prop.Name != "Type").Select(PropertyMapper);
         }
 
         private static PropertyDTO PropertyMapper(PropertyInfo propertyInfo)
