@@ -323,7 +323,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       var request = new GetConnectionParamsRequestMessage(pluginId);
       // The handler is attached through the subscriber callback and filtered by ObjectId, so
       // concurrent requests of the same kind do not receive each other's responses.
-      GetConnectionParamsResponseMessage m = await (TaskExtension.Run<GetConnectionParamsResponseMessage>(action: () =>
+      GetConnectionParamsResponseMessage response = await (TaskExtension.Run<GetConnectionParamsResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -335,12 +335,12 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       }));
       // A null result means no matching response arrived, and it surfaces to the caller as a
       // TimeoutException.
-      if (m == null)
+      if (response == null)
       {
         throw new TimeoutException("No response from YOUVI");
       }
       // The payload is converted to the caller's type with Json.NET's ToObject.
-      return m.Payload.ToObject<T>();
+      return response.Payload.ToObject<T>();
     }
 
     /// <summary>
@@ -410,7 +410,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     public async Task<string> GetConfiguredCityName()
     {
       var request = new FetchCityNameRequestMessage();
-      FetchCityNameResponseMessage m = await (TaskExtension.Run<FetchCityNameResponseMessage>(action: () =>
+      FetchCityNameResponseMessage response = await (TaskExtension.Run<FetchCityNameResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -420,18 +420,18 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       {
         this.webSocketService.CityNameResponseReceived -= handler;
       }));
-      if (m == null)
+      if (response == null)
       {
         log.Error("Failed to fetch city name");
         throw new TimeoutException("No response from YOUVI");
       }
-      return m.Payload.City;
+      return response.Payload.City;
     }
 
     public async Task<string> GetConfiguredLanguage()
     {
       var request = new FetchGALNOTOLanguageRequestMessage();
-      FetchGALNOTOLanguageResponseMessage m = await (TaskExtension.Run<FetchGALNOTOLanguageResponseMessage>(action: () =>
+      FetchGALNOTOLanguageResponseMessage response = await (TaskExtension.Run<FetchGALNOTOLanguageResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -441,12 +441,12 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       {
         this.webSocketService.YOUVILanguageResponseReceived -= handler;
       }));
-      if (m == null)
+      if (response == null)
       {
         log.Error("Failed to fetch city name");
         throw new TimeoutException("No response from YOUVI");
       }
-      return m.Payload.Language;
+      return response.Payload.Language;
     }
     public async Task GenerateNewAccessToken(OAuthGrantTypeCodeParameters OAuthInformation, Guid pluginId)
     {
@@ -922,7 +922,7 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
     public async Task<string> GetDeviceBuildingPartId(Guid deviceId, Guid pluginId)
     {
       var request = new GetBuildingPartIdRequestMessage(deviceId, pluginId);
-      var m = await TaskExtension.Run<GetBuildingPartIdResponseMessage>(action: () =>
+      var response = await TaskExtension.Run<GetBuildingPartIdResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -932,17 +932,17 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
       {
         this.webSocketService.BuildingPartIdResponseReceived -= handler;
       });
-      if (m == null)
+      if (response == null)
       {
         log.Error("Failed to fetch building part id");
         throw new TimeoutException("No response from YOUVI");
       }
-      return m.Payload.BuildingPartId;
+      return response.Payload.BuildingPartId;
     }
     public async Task<bool> MoveDeviceToBuildingPart(Guid deviceId, string sourceRoom, string destinationRoom, Guid pluginId)
     {
       var request = new MoveDeviceToRoomRequestMessage(deviceId, pluginId, sourceRoom, destinationRoom);
-      var m = await TaskExtension.Run<MoveDeviceToRoomResponseMessage>(action: () =>
+      var response = await TaskExtension.Run<MoveDeviceToRoomResponseMessage>(action: () =>
       {
         this.webSocketService.SendMessage(request);
       }, handlerSubscriberAction: (handler) =>
@@ -953,12 +953,12 @@ namespace GALNOTO.SDK.DevicePlugins.Connector.Services
         this.webSocketService.MovingDeviceToRoomReceived -= handler;
       });
       // A null result means the server did not answer the move.
-      if (m == null)
+      if (response == null)
       {
         log.Error("Failed to fetch building part id");
         throw new TimeoutException("No response from YOUVI");
       }
-      return m.Payload.IsSuccess;
+      return response.Payload.IsSuccess;
     }
 
     public void Dispose()
