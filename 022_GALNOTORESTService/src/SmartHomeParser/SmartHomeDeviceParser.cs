@@ -10,7 +10,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser;
 
 public partial class SmartHomeDeviceParser
 {
-#if OTHER_VERSION // repeat of the Logger in SmartHomeDeviceParser.2.cs (that one names the class)
+#if OTHER_VERSION // repeat of the Logger in SmartHomeDeviceParser.DefinedAndComplexDevices.cs (that one names the class)
     private static readonly LogManagerFactory Logger = LogManager.GetLogger();
 #endif
     private static readonly string[] WindowContactNames = new string[5] { "Fensterkontakt", "Fensterflügelkontakt", "Fensterfluegelkontakt", "Tor", "Tuer" };
