@@ -1,7 +1,7 @@
 namespace GALNOTO.REST.Service.Controllers
 {
     /// <summary>
-    /// Routes of the guid-based device create/update actions (SmartHomeController.8.cs). They sit beside the
+    /// Routes of the guid-based device create/update actions (SmartHomeController.CreateAndUpdate.cs). They sit beside the
     /// address-based ~/api/v4/smart-home/devices routes of SmartHomeControllerV4.cs, so they use the singular "device".
     /// </summary>
     public static class RouteDefinition

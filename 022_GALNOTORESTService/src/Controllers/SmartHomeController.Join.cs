@@ -9,7 +9,7 @@ namespace GALNOTO.REST.Service.Controllers
     /// <summary>
     /// Joins the SmartHomeController pieces, which come from builds that name the same things differently:
     /// the logger (_logger / Log), the create path (InternalCreateDevice of V4 is another version; this build's
-    /// create is AddSmartHomeDevice of .8), and the names the pieces use but no piece declares.
+    /// create is AddSmartHomeDevice of SmartHomeController.CreateAndUpdate.cs), and the names the pieces use but no piece declares.
     /// </summary>
     public partial class SmartHomeController
     {
@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.Controllers
             public static string Get(string name) => Texts.TryGetValue(name, out var text) ? text : name;
         }
 
-        /// <summary>Log and answer texts of the building-part piece (.2), whose constants class is not in the repository.</summary>
+        /// <summary>Log and answer texts of the building-part piece (SmartHomeController.BuildingParts.cs), whose constants class is not in the repository.</summary>
         private static class LogConsts
         {
             public const string GetBuildingStructureV4 = "[GET] building structure";

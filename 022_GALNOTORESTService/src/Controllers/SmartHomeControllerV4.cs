@@ -119,7 +119,7 @@ namespace GALNOTO.REST.Service.Controllers
             return InternalDeleteDevice(id);
         }
 
-#if OTHER_VERSION // other version: creates with session saving and router sync of another product; this build creates through AddSmartHomeDevice (SmartHomeController.8.cs), see SmartHomeController.Join.cs
+#if OTHER_VERSION // other version: creates with session saving and router sync of another product; this build creates through AddSmartHomeDevice (SmartHomeController.CreateAndUpdate.cs), see SmartHomeController.Join.cs
         async Task<IActionResult> InternalCreateDevice(JObject jsonDevice)
         {
 
@@ -172,7 +172,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 #endif
 
-#if OTHER_VERSION // other version: updates by address with session saving and router sync of another product; InternalUpdateDevice of SmartHomeController.8.cs updates by device guid
+#if OTHER_VERSION // other version: updates by address with session saving and router sync of another product; InternalUpdateDevice of SmartHomeController.CreateAndUpdate.cs updates by device guid
         async Task<IActionResult> InternalUpdateDevice(JObject jsonDevice)
         {
 
