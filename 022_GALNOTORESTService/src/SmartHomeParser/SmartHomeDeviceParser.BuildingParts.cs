@@ -37,7 +37,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 			var lo_NonEtsDevices = new EpdBuildingPart
 			{
 				Name = "Unassigned Devices",
-				Id = "UnassignedDevices",
+				Id = BuildingPartParser.UNASSIGNED_KEY,
 				BuildingPartType = EBuildingPartType.Room,
 				SmartHomeDeviceIds = new HashSet<Guid>(),
 				IconId = 83,

@@ -155,7 +155,6 @@ public partial class SmartHomeDeviceParser
     public static EpdBuildingPart GetBuildingWithDevices(ProjectModel projectModel, IEnumerable<SmartHomeDevice> devices,
         IIconProvider iconProvider)
     {
-        var oncStatusDevices = devices;
         var assignedGuids = new HashSet<Guid>();
         var deviceModelList = new List<DeviceBuildingPartModel>();
         var functionsList = new List<FunctionBuildingPartModel>();
@@ -177,13 +176,13 @@ public partial class SmartHomeDeviceParser
         // Only building parts that are not hardware devices become rooms.
         foreach (var buildingPart in projectModel.BuildingParts.Where(d => d.IsHardwareDevice == false))
         {
-            building.SubBuildingParts.Add(ProcessBuildingPart(buildingPart, oncStatusDevices, assignedGuids,
+            building.SubBuildingParts.Add(ProcessBuildingPart(buildingPart, devices, assignedGuids,
                 functionsList, deviceModelList, iconProvider));
         }
 
         // The unassigned part is added after the rooms, so assignedGuids already holds every
         // device placed in a room.
-        building.SubBuildingParts.Add(GetUnassignedDevices(oncStatusDevices, assignedGuids));
+        building.SubBuildingParts.Add(GetUnassignedDevices(devices, assignedGuids));
 
         // Rooms and their sub-parts are numbered in name order starting at 1. The unassigned part
         // is skipped here and numbered below.

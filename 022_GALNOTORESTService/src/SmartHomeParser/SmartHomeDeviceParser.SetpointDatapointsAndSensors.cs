@@ -44,7 +44,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 absoluteSetpointProperty.DatapointType,
                 absoluteSetpointProperty.ReadFlag,
                 absoluteSetpointProperty.TransmitFlag,
-                (EDatapointRole)absoluteSetpointProperty.Role);
+                absoluteSetpointProperty.Role);
 
             smartHomeLayerDatapoints.Add(smhlSetpointDP);
         }
@@ -71,7 +71,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
               offsetProperty.DatapointType,
               offsetProperty.ReadFlag,
               offsetProperty.TransmitFlag,
-              (EDatapointRole)offsetProperty.Role);
+              offsetProperty.Role);
 
             smartHomeLayerDatapoints.Add(smhlOffsetDP);
 
@@ -96,7 +96,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     hasStatusPercentage.DatapointType,
                     hasStatusPercentage.ReadFlag,
                     hasStatusPercentage.TransmitFlag,
-                    (EDatapointRole)hasStatusPercentage.Role);
+                    hasStatusPercentage.Role);
                 smartHomeLayerDatapoints.Add(smhlPercentageDP);
             }
         }
@@ -125,7 +125,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
               offsetProperty.DatapointType,
               offsetProperty.ReadFlag,
               offsetProperty.TransmitFlag,
-              (EDatapointRole)offsetProperty.Role);
+              offsetProperty.Role);
 
             smartHomeLayerDatapoints.Add(smhlOffsetDP);
 
@@ -151,7 +151,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     hasStatusPercentage.DatapointType,
                     hasStatusPercentage.ReadFlag,
                     hasStatusPercentage.TransmitFlag,
-                    (EDatapointRole)hasStatusPercentage.Role);
+                    hasStatusPercentage.Role);
                 smartHomeLayerDatapoints.Add(smhlPercentageDP);
             }
         }
@@ -176,7 +176,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 bitOffset.DatapointType,
                 bitOffset.ReadFlag,
                 bitOffset.TransmitFlag,
-                (EDatapointRole)bitOffset.Role);
+                bitOffset.Role);
 
             smartHomeLayerDatapoints.Add(smhlOffsetDP);
         }
@@ -193,12 +193,10 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     datapoint.DatapointType,
                     datapoint.ReadFlag,
                     datapoint.TransmitFlag,
-                    (EDatapointRole)datapoint.Role);
+                    datapoint.Role);
             // The sensor is named after the group address description, not the function or
             // datapoint name.
-            var brightnessSensor = deviceFactory.CreateBrightnessSensor(groupAddressRecord.Description, deviceDatapoint);
-
-            return brightnessSensor;
+            return deviceFactory.CreateBrightnessSensor(groupAddressRecord.Description, deviceDatapoint);
         }
 
         private static KnxTemperatureSensor GetTemperatureSensor(EpdFunction epdFunction, DeviceFactory deviceFactory)
@@ -212,12 +210,11 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     datapoint.DatapointType,
                     datapoint.ReadFlag,
                     datapoint.TransmitFlag,
-                    (EDatapointRole)datapoint.Role);
+                    datapoint.Role);
 
             // As with brightness, the sensor name comes from the description of the first group
             // address.
-            var temperatureSensor = deviceFactory.CreateTemperatureSensor(groupAddressRecord.Description, deviceDatapoint);
-            return temperatureSensor;
+            return deviceFactory.CreateTemperatureSensor(groupAddressRecord.Description, deviceDatapoint);
         }
     }
 }

@@ -74,8 +74,7 @@ public partial class SmartHomeDeviceParser
 
     private static IEnumerable<FunctionDTO> GetAllEtsFunctions(ProjectModel projectModel)
     {
-        var etsFunctions = projectModel.BuildingParts.SelectMany(GetFunctionsRecursive);
-        return etsFunctions;
+        return projectModel.BuildingParts.SelectMany(GetFunctionsRecursive);
     }
 
     private static IEnumerable<FunctionDTO> GetFunctionsRecursive(BuildingPartDTO buildingPart)
@@ -93,16 +92,14 @@ public partial class SmartHomeDeviceParser
         // the full address set from GetGroupAddresses; an address linked twice on one device
         // counts twice. Grouping relies on EpdGroupAddress equality, so two entries that differ
         // only in description count separately.
-        var groupAdressesCount = allDevices.SelectMany(x => x.Datapoints, (device, link) => new { device, link }).Where(pair => pair.device.Flags != null).SelectMany(pair => pair.link.GroupAddresses, (pair, groupAddress) => new EpdGroupAddress(groupAddress.Address, groupAddress.Description, groupAddress.AdditionalAddressInfo)).GroupBy(x => x).ToDictionary(x => x.Key, x => x.Count());
-        return groupAdressesCount;
+        return allDevices.SelectMany(x => x.Datapoints, (device, link) => new { device, link }).Where(pair => pair.device.Flags != null).SelectMany(pair => pair.link.GroupAddresses, (pair, groupAddress) => new EpdGroupAddress(groupAddress.Address, groupAddress.Description, groupAddress.AdditionalAddressInfo)).GroupBy(x => x).ToDictionary(x => x.Key, x => x.Count());
     }
 
     private static IEnumerable<EpdGroupAddress> GetGroupAddresses(List<DeviceDTO>? allDevices)
     {
         // Unlike the use count, this keeps addresses from devices without flags and drops repeats
         // through the HashSet.
-        var allGroupAdresses = allDevices.SelectMany(x => x.Datapoints, (device, link) => new { device, link }).SelectMany(pair => pair.link.GroupAddresses, (pair, groupAddress) => new EpdGroupAddress(groupAddress.Address, groupAddress.Description, groupAddress.AdditionalAddressInfo)).ToHashSet();
-        return allGroupAdresses;
+        return allDevices.SelectMany(x => x.Datapoints, (device, link) => new { device, link }).SelectMany(pair => pair.link.GroupAddresses, (pair, groupAddress) => new EpdGroupAddress(groupAddress.Address, groupAddress.Description, groupAddress.AdditionalAddressInfo)).ToHashSet();
     }
 
     private static List<DeviceDTO> GetAllDevices(TopologyDTO projectModel)
