@@ -19,7 +19,7 @@ public partial class SmartHomeDeviceParser
   /// </summary>
   private static HashSet<KnxBlind> GetDevicesFromBlind(
     EpdFunction epdFunction,
-    IDictionary<EpdGroupAddress, int> mainAddresses,
+    IDictionary<EpdGroupAddress, int> groupAddressUseCount,
     DeviceFactory deviceFactory)
   {
     // Only the first matching datapoint of each position list is used.
@@ -46,7 +46,7 @@ public partial class SmartHomeDeviceParser
         readUpDownWindowOccupancyDatapoint = epdFunction.Datapoints.FirstOrDefault(e => e.IsWindowOccupancyDatapoint);
       if (readUpDownWindowOccupancyDatapoint == null)
         readUpDownWindowOccupancyDatapoint = epdFunction.Datapoints.FirstOrDefault(e => e.IsObjectOccupancyDatapoint);
-      var writeUpDownWindowOccupancyMainAddress = GetMainAddress(writeUpDownWriteDatapoint, mainAddresses);
+      var writeUpDownWindowOccupancyMainAddress = GetMainAddress(writeUpDownWriteDatapoint, groupAddressUseCount);
       EpdDatapoint? epdWriteUpDown = null;
       EpdDatapoint? epdWriteStep = null;
       EpdGroupAddress? epdWriteUpDownGa = null;
@@ -59,15 +59,15 @@ public partial class SmartHomeDeviceParser
         epdWriteStep = epdReadPositionDps.Count > index_activateMovement ? epdReadPositionDps[index_activateMovement] : epdWriteUpDown;
         // Single throws if no group address, or more than one, matches the main address; the catch
         // below then drops the whole function.
-        epdWriteUpDownGa = epdWriteUpDown.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteUpDown, mainAddresses));
-        epdWriteStepGa = epdWriteStep.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteStep, mainAddresses));
+        epdWriteUpDownGa = epdWriteUpDown.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteUpDown, groupAddressUseCount));
+        epdWriteStepGa = epdWriteStep.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteStep, groupAddressUseCount));
       }
 
       dp_activateMovement = new DeviceDatapoint(writeUpDownWindowOccupancyMainAddress,
         TaldaLorAPI.CreateDPTInstance(typeof(DPTUpDown)), writeUpDownWriteDatapoint.ReadFlag, false,
         EDatapointRole.MovementActivate);
 
-      dp_stepMovement = new DeviceDatapoint(GetMainAddress(writeStepWriteDatapoint, mainAddresses),
+      dp_stepMovement = new DeviceDatapoint(GetMainAddress(writeStepWriteDatapoint, groupAddressUseCount),
         TaldaLorAPI.CreateDPTInstance(typeof(DPTStep)), writeStepWriteDatapoint.ReadFlag, false,
         EDatapointRole.MovementStep);
       // MovementScaling and Dimming are created only when target-position datapoints exist, so a
@@ -117,7 +117,7 @@ public partial class SmartHomeDeviceParser
             var temp = epdWriteSlatPositionSource;
             epdWriteSlatPositionSource = epdWriteUpDown;
             epdWriteUpDown = temp;
-            epdWriteUpDownGa = epdWriteUpDown.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteUpDown, mainAddresses));
+            epdWriteUpDownGa = epdWriteUpDown.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteUpDown, groupAddressUseCount));
             dp_absoluteMovement = new DeviceDatapoint(epdWriteUpDownGa.Address,
               TaldaLorAPI.CreateDPTInstance(typeof(DPTScaling)), epdWriteUpDown.ReadFlag, false,
               EDatapointRole.MovementScaling);
@@ -131,14 +131,14 @@ public partial class SmartHomeDeviceParser
               var temp = epdWriteSlatPosition;
               epdWriteSlatPosition = epdWriteStep;
               epdWriteStep = temp;
-              epdWriteStepGa = epdWriteStep.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteStep, mainAddresses));
+              epdWriteStepGa = epdWriteStep.GroupAddresses.Single(e => e.Address == GetMainAddress(epdWriteStep, groupAddressUseCount));
               dp_dimming = new DeviceDatapoint(epdWriteStepGa.Address,
                 TaldaLorAPI.CreateDPTInstance(typeof(DPTScaling)), epdWriteStep.ReadFlag, true,
                 EDatapointRole.Dimming);
             }
           }
 
-          var dp_slateAbsoluteMovement = new DeviceDatapoint(GetMainAddress(epdWriteSlatPositionSource, mainAddresses), TaldaLorAPI.CreateDPTInstance(typeof(DPTAngle)),
+          var dp_slateAbsoluteMovement = new DeviceDatapoint(GetMainAddress(epdWriteSlatPositionSource, groupAddressUseCount), TaldaLorAPI.CreateDPTInstance(typeof(DPTAngle)),
             false, false, EDatapointRole.SetSlateAbsolute);
 
           var readSlatPositionDatapointGroupAddress = epdWriteSlatPosition != null ? epdWriteSlatPosition.GroupAddresses.First().Address : dp_slateAbsoluteMovement.GroupAddress;

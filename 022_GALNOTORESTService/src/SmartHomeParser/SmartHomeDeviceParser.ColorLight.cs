@@ -22,7 +22,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// </summary>
         private static HashSet<KnxRGBLight> GetDevicesFromColorLight(
             EpdFunction function,
-            IDictionary<EpdGroupAddress, int> idGroupAddressMapping,
+            IDictionary<EpdGroupAddress, int> groupAddressUseCount,
             MessageBus.Common.Models.SmartHomeLayer.DeviceFactory deviceFactory
             )
         {
@@ -174,7 +174,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // A function with no matching command datapoint reaches here with cmd null. The
                 // cmd! access below then throws at the latest, so such a function yields no
                 // device.
-                cmdAdr = GetMainAddress(cmd!, idGroupAddressMapping);
+                cmdAdr = GetMainAddress(cmd!, groupAddressUseCount);
 
                 // The command datapoint carries WriteFlag false and the feedback datapoint
                 // WriteFlag true. The flags are set here as shown and are not taken from the
@@ -223,7 +223,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 if (color != null)
                 {
                     statusdatapoint = new DeviceDatapoint(
-                        GetMainAddress(color, idGroupAddressMapping),
+                        GetMainAddress(color, groupAddressUseCount),
                         color.DatapointType,
                         color.ReadFlag,
                         false,
@@ -234,7 +234,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 if (redFeedback != null)
                 {
                     redFeedbackdatapoint = new DeviceDatapoint(
-                        GetMainAddress(redFeedback, idGroupAddressMapping),
+                        GetMainAddress(redFeedback, groupAddressUseCount),
                         redFeedback.DatapointType,
                         redFeedback.ReadFlag,
                         false,
@@ -248,7 +248,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // Green feedback is always created as readable and writable, unlike red
                     // feedback, which keeps the source read flag and no write flag.
                     greenFeedbackdatapoint = new DeviceDatapoint(
-                        GetMainAddress(greenFeedback, idGroupAddressMapping),
+                        GetMainAddress(greenFeedback, groupAddressUseCount),
                         greenFeedback.DatapointType,
                         true,
                         true,
@@ -268,7 +268,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     lightDatapoints.Add(statusdatapoint);
                 // White-channel datapoints are added for every light type, before the
                 // type-specific datapoints.
-                AddWhiteChannelDatapoints(function, idGroupAddressMapping, lightDatapoints);
+                AddWhiteChannelDatapoints(function, groupAddressUseCount, lightDatapoints);
 
                 // The order of these checks matters. A function that qualifies as a multi-channel
                 // feedback light is never treated as a plain multi-channel or HSV light.
@@ -277,7 +277,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // absoluteStatusDatapoint is added as is and may be null when no absolute
                     // datapoint was found.
                     lightDatapoints.AddRange(new List<DeviceDatapoint> { cmdDatapoint, feedbackDatapoint, absoluteStatusDatapoint });
-                    AddFeedbackRGBDatapoints(function, idGroupAddressMapping, lightDatapoints, true);
+                    AddFeedbackRGBDatapoints(function, groupAddressUseCount, lightDatapoints, true);
                     if (redFeedbackdatapoint != null)
                         lightDatapoints.Add(redFeedbackdatapoint);
                     if (greenFeedbackdatapoint != null)
@@ -288,17 +288,17 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // In the multi-channel branch, the command, feedback and absolute datapoints
                     // are not added. Only the colour, white-channel, RGB feedback and channel
                     // datapoints found by the helpers end up on the device.
-                    AddFeedbackRGBDatapoints(function, idGroupAddressMapping, lightDatapoints, false);
+                    AddFeedbackRGBDatapoints(function, groupAddressUseCount, lightDatapoints, false);
                     // lightName is passed by ref, so this helper can set the name when no absolute
                     // datapoint provided one.
-                    AddMultiChannelRGBDatapoints(function, idGroupAddressMapping, lightDatapoints, ref lightName);
+                    AddMultiChannelRGBDatapoints(function, groupAddressUseCount, lightDatapoints, ref lightName);
                 }
                 else if (HSVRGBLight.IsHSVChannelRGBLight(function))
                 {
                     lightDatapoints.AddRange(new List<DeviceDatapoint> { cmdDatapoint });
                     // The HSV branch keeps only the command datapoint from the generic set. The
                     // helper may replace lightName through ref.
-                    AddHSVDatapoints(function, idGroupAddressMapping, lightDatapoints, ref lightName);
+                    AddHSVDatapoints(function, groupAddressUseCount, lightDatapoints, ref lightName);
                 }
                 else
                 {

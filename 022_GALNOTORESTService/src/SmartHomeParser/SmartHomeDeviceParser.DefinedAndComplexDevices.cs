@@ -26,7 +26,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// </summary>
         private static HashSet<KnxDevice> GetDevicesWithDefinitions(
             List<DeviceDTO> devices,
-            IDictionary<EpdGroupAddress, int> maxGaLengthLookup,
+            IDictionary<EpdGroupAddress, int> groupAddressUseCount,
             IEnumerable<EpdGroupAddress> allAutomatedGas,
             DeviceFactory deviceFactory)
         {
@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // Results go into a HashSet, so a device that matches several branches below only
                 // adds models the set does not already hold.
                 if (deviceDto.Contains<DPTAbsoluteColourTemperature>())
-                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, maxGaLengthLookup, allAutomatedGas, deviceFactory);
+                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allAutomatedGas, deviceFactory);
 
                 // Only an RGBW device counts: exactly four writable-only scaling datapoints, an
                 // RGBW datapoint and no RGB datapoint.
@@ -56,7 +56,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (!deviceDto.Contains<DPTColourRGB>())
                     {
                         if (deviceDto.Contains<DPTColourRGBW>()) 
-                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, maxGaLengthLookup, allAutomatedGas, deviceFactory);
+                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allAutomatedGas, deviceFactory);
                     }
                 }
                     
@@ -65,7 +65,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // Single throws when the product has zero or several definitions, and nothing
                     // here catches it, so the whole call fails.
                     var def = definitions.Single();
-                    knxDevices.UnionWith(def.TryParse(deviceDto, maxGaLengthLookup, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(def.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
 
                     // A device can be added to parsedDevices by more than one branch; each later
                     // Remove call then finds nothing and returns false.
@@ -76,7 +76,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
                 if (iseRCu02Def != null)
                 {
-                    knxDevices.UnionWith(iseRCu02Def.TryParse(deviceDto, maxGaLengthLookup, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(iseRCu02Def.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
 
                     parsedDevices.Add(deviceDto);
                 }
@@ -90,7 +90,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                         if (deviceDto.Datapoints.Count(x => x.Flags == DatapointFlags.WritableOnly) > 1)
                         {
                             foreach (var definition in definitionLookup[deviceDto.ProductRefId])
-                                knxDevices.UnionWith(definition.TryParse(deviceDto, maxGaLengthLookup, allAutomatedGas, deviceFactory));
+                                knxDevices.UnionWith(definition.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
 
                             parsedDevices.Add(deviceDto);
                         }
@@ -103,7 +103,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
                 if (demandControlledVentilation != null)
                 {
-                    knxDevices.UnionWith(demandControlledVentilation.TryParse(deviceDto, maxGaLengthLookup, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(demandControlledVentilation.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
 
                     parsedDevices.Add(deviceDto);
                 }
@@ -123,7 +123,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// that satisfies several checks becomes only the first kind. Consumed functions are
         /// removed from the caller's list.
         /// </summary>
-        private static HashSet<KnxDevice> GetComplexDevices(List<EpdFunction> functions, IDictionary<EpdGroupAddress, int> maxGaLengthLookup, DeviceFactory deviceFactory)
+        private static HashSet<KnxDevice> GetComplexDevices(List<EpdFunction> functions, IDictionary<EpdGroupAddress, int> groupAddressUseCount, DeviceFactory deviceFactory)
         {
             var knxDevices = new HashSet<KnxDevice>();
 
@@ -147,19 +147,19 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     }
                     else if (KnxRGBLight.IsColorLight(function))
                     {
-                        knxDevices.UnionWith(GetDevicesFromColorLight(function, maxGaLengthLookup, deviceFactory));
+                        knxDevices.UnionWith(GetDevicesFromColorLight(function, groupAddressUseCount, deviceFactory));
                         parsedFunctions.Add(function);
                     }
                     else if (KnxLightDimming.IsLightDimming(function))
                     {
-                        var devices = GetDevicesFromDimming(function, maxGaLengthLookup, deviceFactory);
+                        var devices = GetDevicesFromDimming(function, groupAddressUseCount, deviceFactory);
 
                         knxDevices.UnionWith(devices);
                         parsedFunctions.Add(function);
                     }
                     else if (KnxBlind.IsBlind(function) || KnxSlateBlind.IsSlateBlind(function))
                     {
-                        var devices = GetDevicesFromBlind(function, maxGaLengthLookup, deviceFactory);
+                        var devices = GetDevicesFromBlind(function, groupAddressUseCount, deviceFactory);
                         knxDevices.UnionWith(devices);
                         parsedFunctions.Add(function);
                     }

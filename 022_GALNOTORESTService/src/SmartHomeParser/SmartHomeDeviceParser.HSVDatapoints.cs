@@ -12,7 +12,7 @@ public partial class SmartHomeDeviceParser
     /// type 1 or 2, type 3 or 8, at least one type 5 and at least one type 17. Without them this
     /// throws.
     /// </summary>
-    private static void AddHSVDatapoints(EpdFunction epdFunction, IDictionary<EpdGroupAddress, int> numberedGroupAdresses, List<DeviceDatapoint> datapoints, ref string deviceName)
+    private static void AddHSVDatapoints(EpdFunction epdFunction, IDictionary<EpdGroupAddress, int> groupAddressUseCount, List<DeviceDatapoint> datapoints, ref string deviceName)
     {
         // Type 1 wins over type 2, whatever the order in the list.
         var setSwitch = epdFunction.Datapoints.FirstOrDefault(epdDatapoint => epdDatapoint.DatapointType == 1);
@@ -21,7 +21,7 @@ public partial class SmartHomeDeviceParser
             setSwitch = epdFunction.Datapoints.FirstOrDefault(epdDatapoint => epdDatapoint.DatapointType == 2);
         }
         // Throws when neither type 1 nor type 2 exists, since setSwitch is then null.
-        var switchOnOff = new DeviceDatapoint(GetMainAddress(setSwitch, numberedGroupAdresses),
+        var switchOnOff = new DeviceDatapoint(GetMainAddress(setSwitch, groupAddressUseCount),
                                                 setSwitch.DatapointType,
                                                 true,
                                                 true,
@@ -40,12 +40,12 @@ public partial class SmartHomeDeviceParser
         {
             setBrightness = epdFunction.Datapoints.FirstOrDefault(epdDatapoint => epdDatapoint.DatapointType == 8);
         }
-        var switchStateStatus = new DeviceDatapoint(GetMainAddress(switchStateGroupAddress, numberedGroupAdresses),
+        var switchStateStatus = new DeviceDatapoint(GetMainAddress(switchStateGroupAddress, groupAddressUseCount),
                                                 switchStateGroupAddress.DatapointType,
                                                 switchStateGroupAddress.ReadFlag,
                                                 false,
                                                 EDatapointRole.StatusSwitch);
-        var changeBrightness = new DeviceDatapoint(GetMainAddress(setBrightness, numberedGroupAdresses),
+        var changeBrightness = new DeviceDatapoint(GetMainAddress(setBrightness, groupAddressUseCount),
                                                 setBrightness.DatapointType,
                                                 true,
                                                 true,
@@ -59,7 +59,7 @@ public partial class SmartHomeDeviceParser
         {
             statusBrightness = allScaledStatusBrightness[0];
         }
-        var getStateBrightness = new DeviceDatapoint(GetMainAddress(statusBrightness, numberedGroupAdresses),
+        var getStateBrightness = new DeviceDatapoint(GetMainAddress(statusBrightness, groupAddressUseCount),
                                                 statusBrightness.DatapointType,
                                                 statusBrightness.ReadFlag,
                                                 false,
@@ -74,7 +74,7 @@ public partial class SmartHomeDeviceParser
             // when there is only one.
             statusColorTemperature = allScaledStatusBrightness.ElementAtOrDefault(1) ?? allScaledStatusBrightness[0];
         }
-        var getStateColorTemperature = new DeviceDatapoint(GetMainAddress(statusColorTemperature, numberedGroupAdresses),
+        var getStateColorTemperature = new DeviceDatapoint(GetMainAddress(statusColorTemperature, groupAddressUseCount),
                                              statusColorTemperature.DatapointType,
                                              statusColorTemperature.ReadFlag,
                                              false,
@@ -88,7 +88,7 @@ public partial class SmartHomeDeviceParser
             // throws.
             setColorTemperature = allColorDatapoints[1];
         }
-        var changeColorTemperature = new DeviceDatapoint(GetMainAddress(setColorTemperature, numberedGroupAdresses),
+        var changeColorTemperature = new DeviceDatapoint(GetMainAddress(setColorTemperature, groupAddressUseCount),
                                                 setColorTemperature.DatapointType,
                                                 true,
                                                 true,
@@ -101,7 +101,7 @@ public partial class SmartHomeDeviceParser
             // temperature may then share an address.
             setColor = allColorDatapoints[0];
         }
-        var changeColor = new DeviceDatapoint(GetMainAddress(setColor, numberedGroupAdresses),
+        var changeColor = new DeviceDatapoint(GetMainAddress(setColor, groupAddressUseCount),
                                                 setColor.DatapointType,
                                                 true,
                                                 true,
@@ -154,7 +154,7 @@ public partial class SmartHomeDeviceParser
         DeviceDatapoint? getStateHue = null;
         if (hueStatus != null)
         {
-            getStateHue = new DeviceDatapoint(GetMainAddress(hueStatus, numberedGroupAdresses),
+            getStateHue = new DeviceDatapoint(GetMainAddress(hueStatus, groupAddressUseCount),
                                              hueStatus.DatapointType,
                                              hueStatus.ReadFlag,
                                              false,
@@ -168,7 +168,7 @@ public partial class SmartHomeDeviceParser
         DeviceDatapoint? getStateSaturation = null;
         if (saturationStatus != null)
         {
-            getStateSaturation = new DeviceDatapoint(GetMainAddress(saturationStatus, numberedGroupAdresses),
+            getStateSaturation = new DeviceDatapoint(GetMainAddress(saturationStatus, groupAddressUseCount),
                                              saturationStatus.DatapointType,
                                              saturationStatus.ReadFlag,
                                              false,
@@ -182,7 +182,7 @@ public partial class SmartHomeDeviceParser
         DeviceDatapoint? getStateColor = null;
         if (valueStatus != null)
         {
-            getStateColor = new DeviceDatapoint(GetMainAddress(valueStatus, numberedGroupAdresses),
+            getStateColor = new DeviceDatapoint(GetMainAddress(valueStatus, groupAddressUseCount),
                                              valueStatus.DatapointType,
                                              valueStatus.ReadFlag,
                                              false,

@@ -25,7 +25,7 @@ public partial class SmartHomeDeviceParser
                || epdDatapoint.ObjectFunction?.IndexOf(LightDimmingDatapoint.RGB, StringComparison.OrdinalIgnoreCase) >= 0;
     }
 
-    private static HashSet<KnxLightDimming> GetDevicesFromDimming(EpdFunction epdFunction, IDictionary<EpdGroupAddress, int> datapointDict, DeviceFactory deviceFactory)
+    private static HashSet<KnxLightDimming> GetDevicesFromDimming(EpdFunction epdFunction, IDictionary<EpdGroupAddress, int> groupAddressUseCount, DeviceFactory deviceFactory)
     {
         // Switch, step and value datapoints are required, and First throws if the function lacks
         // any of them. Status and Kelvin datapoints are optional and fall back below.
@@ -41,7 +41,7 @@ public partial class SmartHomeDeviceParser
         var setKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.SetKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
         var statusKelvinEpdDatapoint = epdFunction.Datapoints.FirstOrDefault(x => x.ObjectFunction is not null && ShlDefinition.LightDimmingShlDefinition.StatusKelvin.Type.Any(t => x.ObjectFunction.Contains(t, StringComparison.OrdinalIgnoreCase)));
 
-        var mainAddress = GetMainAddress(mainEpdDatapoint, datapointDict);
+        var mainAddress = GetMainAddress(mainEpdDatapoint, groupAddressUseCount);
         var switchDatapoint = new DeviceDatapoint(mainAddress, TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), mainEpdDatapoint.ReadFlag, false, EDatapointRole.SwitchWrite);
 
         // Without a status switch datapoint, the feedback listens on the main switch address and
@@ -50,12 +50,12 @@ public partial class SmartHomeDeviceParser
         var statusSwitchReadFlag = statusSwitchEpdDatapoint is not null ? statusSwitchEpdDatapoint.ReadFlag : mainEpdDatapoint.ReadFlag;
         var statusSwitchDatapoint = new DeviceDatapoint(statusSwitchAddress, TaldaLorAPI.CreateDPTInstance(typeof(DPTSwitch)), statusSwitchReadFlag, true, EDatapointRole.SwitchFeedback);
 
-        var scalingAddressString = GetMainAddress(valueEpdDatapoint, datapointDict);
+        var scalingAddressString = GetMainAddress(valueEpdDatapoint, groupAddressUseCount);
         var scalingDatapoint = new DeviceDatapoint(scalingAddressString, TaldaLorAPI.CreateDPTInstance(typeof(DPTScaling)), valueEpdDatapoint.ReadFlag, false, EDatapointRole.Brightness);
 
         // Single throws unless exactly one of the step datapoint's group addresses is a key in
-        // datapointDict. Zero or several matching addresses both abort building this device.
-        var controlDimmingAddress = controlDimmingEpdDatapoint.GroupAddresses.Single(g => datapointDict.ContainsKey(g));
+        // groupAddressUseCount. Zero or several matching addresses both abort building this device.
+        var controlDimmingAddress = controlDimmingEpdDatapoint.GroupAddresses.Single(g => groupAddressUseCount.ContainsKey(g));
         var controlDimmingDatapoint = new DeviceDatapoint(controlDimmingAddress.Address, TaldaLorAPI.CreateDPTInstance(typeof(DPTControlDimming)), controlDimmingEpdDatapoint.ReadFlag, false, EDatapointRole.DimmingControl);
 
         // Without a brightness status, feedback falls back to the brightness control address and
@@ -71,11 +71,11 @@ public partial class SmartHomeDeviceParser
         // status on its own is ignored, and both datapoints are passed on as null.
         if (setKelvinEpdDatapoint is not null)
         {
-            var kelvinControlAddressString = GetMainAddress(setKelvinEpdDatapoint, datapointDict);
+            var kelvinControlAddressString = GetMainAddress(setKelvinEpdDatapoint, groupAddressUseCount);
             absoluteColourTemperatureDatapoint = new DeviceDatapoint(kelvinControlAddressString, TaldaLorAPI.CreateDPTInstance(typeof(DPTAbsoluteColourTemperature)), setKelvinEpdDatapoint.ReadFlag, false, EDatapointRole.ColourTemperature);
 
             // The status address is the first group address of the Kelvin status datapoint, with
-            // no datapointDict lookup. Otherwise feedback falls back to the Kelvin control
+            // no groupAddressUseCount lookup. Otherwise feedback falls back to the Kelvin control
             // address.
             var kelvinFeedbackAddressString = statusKelvinEpdDatapoint is not null ? statusKelvinEpdDatapoint.GroupAddresses.First().Address : kelvinControlAddressString;
             var colourTemperatureReadFlag = statusKelvinEpdDatapoint is not null ? statusKelvinEpdDatapoint.ReadFlag : setKelvinEpdDatapoint.ReadFlag;

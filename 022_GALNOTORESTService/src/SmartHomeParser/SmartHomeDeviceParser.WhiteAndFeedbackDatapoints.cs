@@ -13,7 +13,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// Appends at most one white state datapoint and one white control datapoint to data. A
         /// point that is not found is skipped rather than reported.
         /// </summary>
-        private static void AddWhiteChannelDatapoints(EpdFunction functionGroup, IDictionary<EpdGroupAddress, int> ohFbGaForGa, List<DeviceDatapoint> data)
+        private static void AddWhiteChannelDatapoints(EpdFunction functionGroup, IDictionary<EpdGroupAddress, int> groupAddressUseCount, List<DeviceDatapoint> data)
         {
             DeviceDatapoint? stateWhite = null;
             DeviceDatapoint? controlWhite = null;
@@ -46,7 +46,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     {
                         // The state keeps the source read flag but is never writable.
                         stateWhite = new DeviceDatapoint(
-                            GetMainAddress(stateCtrlWhite,ohFbGaForGa),
+                            GetMainAddress(stateCtrlWhite,groupAddressUseCount),
                             stateCtrlWhite.DatapointType,
                             stateCtrlWhite.ReadFlag,
                             false,
@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                         // The control is always created readable and writable, whatever flags the
                         // source point has.
                         controlWhite = new DeviceDatapoint(
-                            GetMainAddress(switchStateWhite,ohFbGaForGa),
+                            GetMainAddress(switchStateWhite,groupAddressUseCount),
                             switchStateWhite.DatapointType,
                             true,
                             true,
@@ -68,7 +68,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (stateCtrlWhite != null)
                     {
                         stateWhite = new DeviceDatapoint(
-                            GetMainAddress(stateCtrlWhite,ohFbGaForGa),
+                            GetMainAddress(stateCtrlWhite,groupAddressUseCount),
                             stateCtrlWhite.DatapointType,
                             stateCtrlWhite.ReadFlag,
                             false,
@@ -77,7 +77,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (switchStateWhite != null)
                     {
                         controlWhite = new DeviceDatapoint(
-                            GetMainAddress(switchStateWhite,ohFbGaForGa),
+                            GetMainAddress(switchStateWhite,groupAddressUseCount),
                             switchStateWhite.DatapointType,
                             true,
                             true,
@@ -101,7 +101,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         /// Appends the colour feedback datapoints for functionGroup to data. Each one is writable
         /// and readable, and its role depends on the datapoint type and neverSendHsvRestore.
         /// </summary>
-        private static void AddFeedbackRGBDatapoints(EpdFunction functionGroup, IDictionary<EpdGroupAddress, int> ohFbGaForGa, List<DeviceDatapoint> data, bool neverSendHsvRestore)
+        private static void AddFeedbackRGBDatapoints(EpdFunction functionGroup, IDictionary<EpdGroupAddress, int> groupAddressUseCount, List<DeviceDatapoint> data, bool neverSendHsvRestore)
         {
             DeviceDatapoint pushButton;
             DeviceDatapoint hueControl;
@@ -146,19 +146,19 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // feedback roles below.
                 case "HSVRestoreLastState" when !neverSendHsvRestore:
                     pushButton = new DeviceDatapoint(
-                        GetMainAddress(stateSts,ohFbGaForGa),
+                        GetMainAddress(stateSts,groupAddressUseCount),
                         stateSts.DatapointType,
                         true,
                         true,
                         EDatapointRole.RestoreLastStatePushButton);
                     hueControl = new DeviceDatapoint(
-                        GetMainAddress(hueState,ohFbGaForGa),
+                        GetMainAddress(hueState,groupAddressUseCount),
                         hueState.DatapointType,
                         true,
                         true,
                         EDatapointRole.RestoreLastStateHue);
                     saturationControl = new DeviceDatapoint(
-                        GetMainAddress(saturationState,ohFbGaForGa),
+                        GetMainAddress(saturationState,groupAddressUseCount),
                         saturationState.DatapointType,
                         true,
                         true,
@@ -166,19 +166,19 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     break;
                 default:
                     pushButton = new DeviceDatapoint(
-                        GetMainAddress(stateSts,ohFbGaForGa),
+                        GetMainAddress(stateSts,groupAddressUseCount),
                         stateSts.DatapointType,
                         true,
                         true,
                         EDatapointRole.FeedbackPushButton);
                     hueControl = new DeviceDatapoint(
-                        GetMainAddress(hueState,ohFbGaForGa),
+                        GetMainAddress(hueState,groupAddressUseCount),
                         hueState.DatapointType,
                         true,
                         true,
                         EDatapointRole.FeedbackHue);
                     saturationControl = new DeviceDatapoint(
-                        GetMainAddress(saturationState,ohFbGaForGa),
+                        GetMainAddress(saturationState,groupAddressUseCount),
                         saturationState.DatapointType,
                         true,
                         true,
@@ -188,7 +188,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (stateDpt251600 != null)
                     {
                         restoreLastStateControl = new DeviceDatapoint(
-                            GetMainAddress(stateDpt251600,ohFbGaForGa),
+                            GetMainAddress(stateDpt251600,groupAddressUseCount),
                             stateDpt251600.DatapointType,
                             true,
                             true,
