@@ -30,7 +30,7 @@ public partial class SmartHomeController : ControllerBase
     {
         // Every branch below assigns result, including the catch, so the null placeholder is never
         // returned.
-        var result = (IActionResult)null!;
+        IActionResult result = null!;
 
         try
         {
@@ -98,7 +98,7 @@ public partial class SmartHomeController : ControllerBase
     [ProducesResponseType(typeof(BuildingPart2), StatusCodes.Status200OK)]
     public IActionResult CreateBuildingPart(BuildingPartInformation buildingPartInformation)
     {
-        var result = (IActionResult)null!;
+        IActionResult result = null!;
 
         Log.Info(LogConsts.CreateBuildingPart, buildingPartInformation.BuildingPart);
 
@@ -186,7 +186,7 @@ public partial class SmartHomeController : ControllerBase
     [ProducesResponseType(typeof(BuildingPart2), StatusCodes.Status200OK)]
     public IActionResult UpdateBuildingPartV4(BuildingPart2 buildingPart)
     {
-        var result = (IActionResult)null!;
+        IActionResult result = null!;
 
         Log.Info(LogConsts.UpdateBuildingPartV4, buildingPart.Id, buildingPart);
 
@@ -234,7 +234,7 @@ public partial class SmartHomeController : ControllerBase
     [ProducesResponseType(typeof(BuildingPart2), StatusCodes.Status200OK)]
     public IActionResult DeleteBuildingPart(string id)
     {
-        var result = (IActionResult)null!;
+        IActionResult result = null!;
 
         Log.Info(LogConsts.DeleteBuildingPart, id);
 
@@ -281,7 +281,7 @@ public partial class SmartHomeController : ControllerBase
     [Route("~/api/v4/smart-home/rooms/{roomId}/devices")]
     public IActionResult GetDevicesFromRoom(string roomId)
     {
-        var result = (IActionResult)null!;
+        IActionResult result = null!;
 
         Log.Info(LogConsts.GetDevicesFromRoom, roomId);
 

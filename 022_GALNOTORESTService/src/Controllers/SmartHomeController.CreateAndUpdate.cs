@@ -135,15 +135,15 @@ namespace GALNOTO.REST.Service.Controllers
                 }
 
 
-                var UpdateDevice = await _devicesService.UpdateDevice(guid, devInstance);
+                var updatedDevice = await _devicesService.UpdateDevice(guid, devInstance);
 
 
                 // The optional-device check uses the type of the device returned by UpdateDevice,
                 // not the type sent in the request.
-                if (_optionalDeviceService.OptionalDevices().Any(ed => ed == UpdateDevice.DeviceType))
-                    _optionalDeviceService.HandleOptionalDeviceCreation(UpdateDevice);
+                if (_optionalDeviceService.OptionalDevices().Any(ed => ed == updatedDevice.DeviceType))
+                    _optionalDeviceService.HandleOptionalDeviceCreation(updatedDevice);
 
-                return Ok(UpdateDevice.GetExpertDTO());
+                return Ok(updatedDevice.GetExpertDTO());
             }
             catch (Exception ex)
             {

@@ -22,7 +22,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <param name="zoneDeviceId">Ist die ZoneDevice ID für welche als Eingangsquelle verwendet werden kann eine ZoneDevice ID ohne ein lokales Medienspeicher</param>
         [HttpGet]
         [Route("~/api/v4/smart-home/{zoneDeviceId}/tracks")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public async Task<IActionResult> AvailableZoneSources(Guid zoneDeviceId)
         {
             // The method is marked async yet awaits nothing, so the repository call runs

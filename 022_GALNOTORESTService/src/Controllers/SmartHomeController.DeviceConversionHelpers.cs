@@ -32,7 +32,7 @@ namespace GALNOTO.REST.Service.Controllers
         {
             // A missing "Type" property throws NullReferenceException. An unrecognised type throws
             // ArgumentException naming "Type".
-            KnxRGBLight light = json["Type"].ToString() switch
+            return json["Type"].ToString() switch
             {
                 RGBLightDTO.TheType => new SingleChannelRGBLight(json.ToObject<SingleChannelRGBLightDTO>(), _telegramsService),
 
@@ -43,26 +43,22 @@ namespace GALNOTO.REST.Service.Controllers
                 HSVRGBLightDTO.TheType => new HSVRGBLight(json.ToObject<HSVRGBLightDTO>(), _telegramsService),
                 _ => throw new ArgumentException("Unknown type", "Type")
             };
-
-            return light;
         }
 
         private KnxVentilation ConvertDTOToVentilation(JObject json)
         {
             // Only the preset and fan-speed variants are accepted. Any other type is rejected.
-            KnxVentilation ventilation = json["Type"].ToString() switch
+            return json["Type"].ToString() switch
             {
                 VentilationPresetControlDTO.TheType => new VentilationPresetControl(json.ToObject<VentilationPresetControlDTO>()!, _telegramsService),
                 VentilationFanSpeedControlDTO.TheType => new VentilationFanSpeedControl(json.ToObject<VentilationFanSpeedControlDTO>()!, _telegramsService),
                 _ => throw new ArgumentException("Unknown type", "Type")
             };
-
-            return ventilation;
         }
 
         private GroupFunction ConvertDTOToGroupFunction(JObject json)
         {
-            GroupFunction groupFunction = json["Type"].ToString() switch
+            return json["Type"].ToString() switch
             {
                 GroupLightsDTO.TheType => new GroupLights(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
                 GroupShadesDTO.TheType => new GroupShades(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
@@ -72,8 +68,6 @@ namespace GALNOTO.REST.Service.Controllers
                 GroupWindowSensorsDTO.TheType => new GroupWindowSensors(json.ToObject<GroupFunctionDTO>()!, GetSubDevices(json)),
                 _ => throw new ArgumentException("Unknown type", "Type")
             };
-
-            return groupFunction;
         }
 
         private List<SmartHomeDevice> GetSubDevices(JObject json)
@@ -111,16 +105,15 @@ namespace GALNOTO.REST.Service.Controllers
             CustomButtonDTO buttonDto = json.ToObject<CustomButtonDTO>()!;
             // Only the first action button decides the datapoint handling. An empty ActionButtons
             // list throws ArgumentOutOfRangeException here.
-            var firstButton = buttonDto.ActionButtons[0];
-            ActionButtonDTO buttonAction = firstButton;
+            ActionButtonDTO buttonAction = buttonDto.ActionButtons[0];
             DatapointTypeDTO? datapointTypeDTO = null;
             // Other action button kinds skip both lookups and leave datapointTypeDTO null.
             if (buttonAction is ActionGroupAddressButtonDTO gaButton)
             {
                 // If no group address matches, datapointTypeDTO stays null and is passed on as
                 // null.
-                var to = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == gaButton.WriteAddress);
-                datapointTypeDTO = to?.DatapointType;
+                var groupAddress = _groupAddressesService.GroupAddresses.FirstOrDefault(n => n.Address == gaButton.WriteAddress);
+                datapointTypeDTO = groupAddress?.DatapointType;
             }
             else if (buttonAction is ActionDynamicValueButtonDTO customButton)
             {

@@ -22,42 +22,42 @@ public partial class SmartHomeController : ControllerBase
     /// Passing null means no filtering. An empty list is different: it removes every device that is
     /// directly assigned.
     /// </summary>
-    private BuildingPart2 CreateBuildingWhithAllDevices(EpdBuildingPart x, List<YouviUserDevicePermissionModel>? useDevicesWithUserAccessOnly = null)
+    private BuildingPart2 CreateBuildingWhithAllDevices(EpdBuildingPart buildingPart, List<YouviUserDevicePermissionModel>? useDevicesWithUserAccessOnly = null)
     {
         if (useDevicesWithUserAccessOnly == null)
         {
             return new BuildingPart2
             {
-                Id = x.Id,
-                Name = x.Name,
-                IconId = x.IconId ?? 0,
-                ImageId = x.ImageId,
-                Index = x.Index,
-                BuildingPartType = x.BuildingPartType,
-                DeviceIds = CollectAllDevicesFromBuildingPart(x)!,
-                BuildingParts = x.SubBuildingParts.Select(b => CreateBuildingWhithAllDevices(b)).OrderBy(to => to.Index).ToList()
+                Id = buildingPart.Id,
+                Name = buildingPart.Name,
+                IconId = buildingPart.IconId ?? 0,
+                ImageId = buildingPart.ImageId,
+                Index = buildingPart.Index,
+                BuildingPartType = buildingPart.BuildingPartType,
+                DeviceIds = CollectAllDevicesFromBuildingPart(buildingPart)!,
+                BuildingParts = buildingPart.SubBuildingParts.Select(b => CreateBuildingWhithAllDevices(b)).OrderBy(to => to.Index).ToList()
             };
         }
         else
         {
             return new BuildingPart2
             {
-                Id = x.Id,
-                Name = x.Name,
-                IconId = x.IconId ?? 0,
-                ImageId = x.ImageId,
-                Index = x.Index,
-                BuildingPartType = x.BuildingPartType,
+                Id = buildingPart.Id,
+                Name = buildingPart.Name,
+                IconId = buildingPart.IconId ?? 0,
+                ImageId = buildingPart.ImageId,
+                Index = buildingPart.Index,
+                BuildingPartType = buildingPart.BuildingPartType,
                 DeviceIds =
-                    CollectAllDevicesFromBuildingPart(x, useDevicesWithUserAccessOnly)!,
-                BuildingParts = x.SubBuildingParts.Select(b =>
+                    CollectAllDevicesFromBuildingPart(buildingPart, useDevicesWithUserAccessOnly)!,
+                BuildingParts = buildingPart.SubBuildingParts.Select(b =>
                         CreateBuildingWhithAllDevices(b, useDevicesWithUserAccessOnly))
                     .OrderBy(to => to.Index).ToList()
             };
         }
     }
 
-    private HashSet<Guid>? CollectAllDevicesFromBuildingPart(EpdBuildingPart x, List<YouviUserDevicePermissionModel>? useDevicesWithUserAccessOnly = null)
+    private HashSet<Guid>? CollectAllDevicesFromBuildingPart(EpdBuildingPart buildingPart, List<YouviUserDevicePermissionModel>? useDevicesWithUserAccessOnly = null)
     {
         HashSet<Guid> devices;
 
@@ -66,14 +66,14 @@ public partial class SmartHomeController : ControllerBase
         {
             // This is the section's own set, not a copy. devicesFromSubDevices is built
             // separately, so this set is never modified.
-            devices = x.SmartHomeDeviceIds;
+            devices = buildingPart.SmartHomeDeviceIds;
         }
         else
         {
             // The permission list compares devices by their string form, so a device is kept only
             // if some entry's DeviceGuid equals Guid.ToString(). That format is lowercase with
             // dashes. Duplicate entries in the permission list do no harm.
-            devices = x.SmartHomeDeviceIds
+            devices = buildingPart.SmartHomeDeviceIds
                 .Where(a => useDevicesWithUserAccessOnly
                     .Any(ex => ex.DeviceGuid == a.ToString())).ToHashSet();
         }
@@ -95,7 +95,7 @@ public partial class SmartHomeController : ControllerBase
         devicesFromSubDevices.UnionWith(devices);
 
         // Füge alle eingebunden Geräte aus den UnterBuildings hinzu
-        foreach (var subBuildingPart in x.SubBuildingParts)
+        foreach (var subBuildingPart in buildingPart.SubBuildingParts)
         {
             // The same filter is passed down, so every level of the tree is limited in the same
             // way. The set from a child section includes that child's own descendants, which means
@@ -106,16 +106,16 @@ public partial class SmartHomeController : ControllerBase
         return devicesFromSubDevices;
     }
 
-    private List<Guid> GetSubDevices(GroupFunction x)
+    private List<Guid> GetSubDevices(GroupFunction groupFunction)
     {
         var list = new List<Guid>();
         // Ids can repeat when members are shared. That is harmless here because the caller merges
         // the list into a HashSet.
-        list.AddRange(x.SmartHomeDevices.Select(a => a.Id));
+        list.AddRange(groupFunction.SmartHomeDevices.Select(a => a.Id));
 
         // This recursion has no cycle guard. If a group function contains itself, directly or
         // indirectly, it would recurse without end.
-        foreach (var gf in x.SmartHomeDevices.OfType<GroupFunction>())
+        foreach (var gf in groupFunction.SmartHomeDevices.OfType<GroupFunction>())
         {
             list.AddRange(GetSubDevices(gf));
         }
@@ -150,9 +150,9 @@ public partial class SmartHomeController : ControllerBase
         return false;
     }
 
-    private string? GetUserUsername(HttpContext x)
+    private string? GetUserUsername(HttpContext httpContext)
     {
-        var item = x.User.Claims.FirstOrDefault(a => a.Type == AuthenticationExtension.CLAIM_TYPE_USERNAME);
+        var item = httpContext.User.Claims.FirstOrDefault(a => a.Type == AuthenticationExtension.CLAIM_TYPE_USERNAME);
         if (item == null)
         {
             return null;
@@ -160,9 +160,9 @@ public partial class SmartHomeController : ControllerBase
         return item.Value;
     }
 
-    private string? GetUserType(HttpContext x)
+    private string? GetUserType(HttpContext httpContext)
     {
-        var item = x.User.Claims.FirstOrDefault(a => a.Type == AuthenticationExtension.CLAIM_TYPE_EYOUVIUSERTYPE);
+        var item = httpContext.User.Claims.FirstOrDefault(a => a.Type == AuthenticationExtension.CLAIM_TYPE_EYOUVIUSERTYPE);
         if (item == null)
         {
             return null;

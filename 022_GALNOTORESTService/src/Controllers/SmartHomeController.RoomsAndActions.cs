@@ -28,7 +28,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// GET Smarthome Commands Action Model Information
         /// </summary>
         /// <returns>Ok Result as JSON (SmartHomeActionDictionary)></returns>
-        [ProducesResponseType(typeof(Dictionary<EDeviceType, object>), 200)]
+        [ProducesResponseType(typeof(Dictionary<EDeviceType, object>), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v4/smart-home/docs/devices")]
         public IActionResult GetDTOModelsV4()
@@ -43,7 +43,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// GET Smarthome Commands Action Information
         /// </summary>
         /// <returns>Ok Result as JSON (SmartHomeActionDictionary)></returns>
-        [ProducesResponseType(typeof(Dictionary<EDeviceType, string>), 200)]
+        [ProducesResponseType(typeof(Dictionary<EDeviceType, string>), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v4/smart-home/docs/actions")]
         public IActionResult GetActionInformationV4()
@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// GET Smarthome Commands Values Information
         /// </summary>
         /// <returns>Ok Result as JSON (SmartHomeValueDictionary)></returns>
-        [ProducesResponseType(typeof(Dictionary<EDeviceType, string>), 200)]
+        [ProducesResponseType(typeof(Dictionary<EDeviceType, string>), StatusCodes.Status200OK)]
         [HttpGet]
         [Route("~/api/v4/smart-home/docs/values")]
         public IActionResult GetValueInformationV4()
@@ -72,14 +72,14 @@ namespace GALNOTO.REST.Service.Controllers
         /// POST Add single Device (by deviceId) to Room (by roomId)
         /// </summary>
         [Authorize(Policy = "Admins")]
-        [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+        [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
         [HttpPost]
         [Route("~/api/v4/smart-home/rooms/{roomId}/devices/{deviceId}")]
         public IActionResult AddDeviceToRoom(string deviceId, string roomId)
         {
             IActionResult result;
 
-            var id = string.Empty;
+            var message = string.Empty;
             try
             {
                 _logger.Info("[POST] AddDeviceToRoom {DeviceId} to {RoomId}", deviceId, roomId);
@@ -98,9 +98,9 @@ namespace GALNOTO.REST.Service.Controllers
                 // the deactivated-function message rather than a missing device.
                 if (!DeviceSupportsBuildingHandling(Guid.Parse(deviceId)))
                 {
-                    id = "The function is deactivated for the type of device!";
-                    _logger.Info(id);
-                    return NotFound(id);
+                    message = "The function is deactivated for the type of device!";
+                    _logger.Info(message);
+                    return NotFound(message);
                 }
 
                 // The room is looked up only after the device checks pass, so a request with both
@@ -377,7 +377,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <param name="roomId">Raum</param>
         /// <param name="toFloorId">Etage, auf welche verschoben wird</param>
         [Authorize(Policy = "Admins")]
-        [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+        [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
         [HttpPut]
         [Route("~/api/v4/smart-home/from-floor/{fromFloorId}/move-room/{roomId}/to-floor/{toFloorId}")]
         public IActionResult MoveRoom(string roomId, string fromFloorId, string toFloorId)
@@ -403,7 +403,7 @@ namespace GALNOTO.REST.Service.Controllers
                 {
                     var s = $"Projects no projectservice: '{_projectsService}' or no current project.";
                     _logger.Error(s);
-                    result = StatusCode(500, s);
+                    result = StatusCode(StatusCodes.Status500InternalServerError, s);
                 }
                 else
                 {
@@ -482,7 +482,7 @@ namespace GALNOTO.REST.Service.Controllers
                 // braces; any failure here is a 500.
                 const string error = "MoveRoom. CollectiveLogManager '{roomId}' to Floor '{toFloorId}' failed!";
                 _logger.Error(error, e);
-                result = StatusCode(500, error);
+                result = StatusCode(StatusCodes.Status500InternalServerError, error);
             }
 
             return result;

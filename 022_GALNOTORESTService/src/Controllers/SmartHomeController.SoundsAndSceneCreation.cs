@@ -56,14 +56,14 @@ namespace GALNOTO.REST.Service.Controllers
                 if (!result.IsSuccess)
                 {
                     _logger.Error($"Plugin Discovery was not succeeded!");
-                    return StatusCode(500);
+                    return StatusCode(StatusCodes.Status500InternalServerError);
                 }
 
                 var resultTracks = await _pluginsService.DiscoverySoundTracks(new DiscoverySoundTracksRequest { PluginId = config.PluginId });
                 if (!resultTracks.IsSuccess)
                 {
                     _logger.Error($"Tracks Discovery was not succeeded!");
-                    return StatusCode(500);
+                    return StatusCode(StatusCodes.Status500InternalServerError);
                 }
                 // The result holds tracks first, tagged as Radio, then playlists, tagged as
                 // PlayList. A playlist's PlayListId fills TrackId and it has no image URL, so
@@ -105,12 +105,12 @@ namespace GALNOTO.REST.Service.Controllers
         /// </summary>
         /// <param name="deviceJson"></param>
         /// <returns></returns>
-        private async Task<IActionResult> ConvertJsonToDto(JObject deviceJson)
+        private async Task<IActionResult> CreateDeviceWithUserPermissions(JObject deviceJson)
         {
-            var id = ConvertDTOToDevice(deviceJson);
+            var device = ConvertDTOToDevice(deviceJson);
             // The expert DTO must be a CustomButtonDTO holding an ActionLogicActionButtonDTO.
             // Otherwise the cast or FirstOrDefault yields null and the next lines throw.
-            var logicDTO = (id.GetExpertDTO() as CustomButtonDTO).ActionButtons.FirstOrDefault(f => f is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
+            var logicDTO = (device.GetExpertDTO() as CustomButtonDTO).ActionButtons.FirstOrDefault(f => f is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
             var isVisuCreated = logicDTO.IsVisuCreated;
            
             // A null IsVisuCreated throws here. Only true leads to creating the device; false

@@ -52,7 +52,7 @@ namespace GALNOTO.REST.Service.Controllers
     $"http://{YouviServicesConfigurationManager.Read().LogicServicePort}");
 
         [HttpGet]
-        [ProducesResponseType(typeof(List<SmartHomeDeviceDTO>), 200)]
+        [ProducesResponseType(typeof(List<SmartHomeDeviceDTO>), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices")]
         public IActionResult GetAllDevicesV4()
         {
@@ -107,7 +107,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpGet]
-        [ProducesResponseType(typeof(List<SmartHomeDeviceDTO>), 200)]
+        [ProducesResponseType(typeof(List<SmartHomeDeviceDTO>), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices/expert")]
         public IActionResult GetAllDevicesExpertV4()
         {
@@ -149,7 +149,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpGet]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices/{id}")]
         public IActionResult GetDeviceV4(string id)
         {
@@ -201,7 +201,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpGet]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices/{id}/expert")]
         public IActionResult GetDeviceExpertV4(string id)
         {

@@ -23,7 +23,7 @@ namespace GALNOTO.REST.Service.Controllers
     public partial class SmartHomeController : ControllerBase
     {
         [HttpGet]
-        [ProducesResponseType(typeof(DoorIntercomSipSettings), 200)]
+        [ProducesResponseType(typeof(DoorIntercomSipSettings), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices/door-intercom/{panelId}")]
         public IActionResult GetDoorintercom(string panelId)
         {
@@ -55,7 +55,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpPost]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices")]
         [Authorize(Policy = "Admins")]
         public async Task<IActionResult> CreateDeviceV4(JObject jsonDevice)
@@ -64,7 +64,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpPost]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devicesscene")]
         [Authorize(Policy = "AdminsOrUsers")]
         public async Task<IActionResult> CreateDeviceSceneV4(JObject jsonDevice)
@@ -73,7 +73,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpPut]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices")]
         [Authorize(Policy = "Admins")]
         public async Task<IActionResult> UpdateDeviceV4(JObject jsonDevice)
@@ -82,7 +82,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpPut]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devicesscene")]
         [Authorize(Policy = "AdminsOrUsers")]
         public async Task<IActionResult> UpdateDeviceSceneV4(JObject jsonDevice)
@@ -91,7 +91,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpDelete]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devices/{id}")]
         [Authorize(Policy = "Admins")]
         public IActionResult DeleteDeviceV4(string id)
@@ -100,7 +100,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [HttpDelete]
-        [ProducesResponseType(typeof(SmartHomeDeviceDTO), 200)]
+        [ProducesResponseType(typeof(SmartHomeDeviceDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/smart-home/devicesscene/{id}")]
         [Authorize(Policy = "AdminsOrUsers")]
         public IActionResult DeleteDeviceSceneV4(string id)
