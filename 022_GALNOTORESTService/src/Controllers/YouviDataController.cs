@@ -167,8 +167,7 @@ namespace GALNOTO.REST.Service.Controllers
                 string backupName = "YOUVI-" + DateTime.Now.Date.ToString("yyyyMMdd") + ".ypk";
                 string backup = await _youviDataManager.Backup(RestoreConstants.YOUVI_DATA);
 
-                string backupFile = (string)backup;
-                var backupFileStream = new FileStream(backupFile, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);
+                var backupFileStream = new FileStream(backup, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);
                 var fileDownload = new FileStreamResult(backupFileStream, "application/octet-stream")
                 {
                     FileDownloadName = backupName,
