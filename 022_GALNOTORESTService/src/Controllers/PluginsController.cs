@@ -351,8 +351,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
         try
         {
             LogManager.GetLogger<PluginsController>().Info($"[Disconnect] {request.PluginId}");
-            DisconnectPluginResponse result = await pluginsService.DisconnectPlugin(request);
-            return result;
+            return await pluginsService.DisconnectPlugin(request);
         }
         catch (Exception ex)
         {
@@ -377,8 +376,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
         try
         {
             LogManager.GetLogger<PluginsController>().Info($"[AuthorizationClient] {request.PluginId}");
-            AuthorizationPluginResponse result = await pluginsService.AuthorizePlugin(request);
-            return result;
+            return await pluginsService.AuthorizePlugin(request);
         }
         catch (Exception ex)
         {
@@ -412,9 +410,7 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
             if (!auth.IsSuccess)
                 throw new Exception("Failed to authorize plugin");
 
-            MessageBus.Common.Models.Plugins.TokenDTO result =
-                await pluginsService.RequestingAccessToken(request.Code, auth.AuthorizationData);
-            return result;
+            return await pluginsService.RequestingAccessToken(request.Code, auth.AuthorizationData);
         }
         catch (Exception ex)
         {
@@ -438,12 +434,11 @@ public class PluginsController(IPluginsService pluginsService) : ControllerBase
     {
         try
         {
-            DiscoveryPluginDevicesResponse result = await pluginsService.DiscoveryDevices(
+            return await pluginsService.DiscoveryDevices(
                 new DiscoveryPluginDevicesRequest
                 {
                     PluginId = id
                 });
-            return result;
         }
         catch (Exception ex)
         {

@@ -168,12 +168,11 @@ namespace GALNOTO.REST.Service.Controllers
                 string backup = await _youviDataManager.Backup(RestoreConstants.YOUVI_DATA);
 
                 var backupFileStream = new FileStream(backup, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);
-                var fileDownload = new FileStreamResult(backupFileStream, "application/octet-stream")
+                return new FileStreamResult(backupFileStream, "application/octet-stream")
                 {
                     FileDownloadName = backupName,
                     EnableRangeProcessing = true
                 };
-                return fileDownload;
             }
             catch (Exception e)
             {

@@ -41,8 +41,7 @@ namespace GALNOTO.REST.Service.Helpers
             try
             {
                 var responseJson = await GetJsonAsync($"{VersionModuleUrl}GetAllModulesByReleaseKey?releaseKey={releaseStatusKey}");
-                var result = JsonConvert.DeserializeObject<List<YouviModuleDTO>>(responseJson);
-                return result;
+                return JsonConvert.DeserializeObject<List<YouviModuleDTO>>(responseJson);
             }
             catch (Exception e)
             {
@@ -56,8 +55,7 @@ namespace GALNOTO.REST.Service.Helpers
             try
             {
                 var responseJson = await GetJsonAsync($"{VersionModuleUrl}GetLatestModuleVersionByReleaseKey?moduleId={moduleId}&releaseKey={releaseStatusKey}");
-                var result = JsonConvert.DeserializeObject<YouviModuleVersionDTO>(responseJson);
-                return result;
+                return JsonConvert.DeserializeObject<YouviModuleVersionDTO>(responseJson);
             }
             catch (Exception e)
             {
@@ -335,8 +333,7 @@ namespace GALNOTO.REST.Service.Helpers
             // catch.
             using var httpClient = new HttpClient();
 
-            var responseJson = await httpClient.GetStringAsync(url);
-            return responseJson;
+            return await httpClient.GetStringAsync(url);
         }
 
         public static bool IsExcludedModule(string moduleName)

@@ -293,8 +293,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
 
                     memoryStream.Position = 0;
 
-                    var fileContentResult = this.File(memoryStream.ToArray(), Constants.Filename_Zip_CompressedFormat, string.Format(Constants.Filename_Zip, fileNameInZip));
-                    return fileContentResult;
+                    return this.File(memoryStream.ToArray(), Constants.Filename_Zip_CompressedFormat, string.Format(Constants.Filename_Zip, fileNameInZip));
                 }
             }
             catch (Exception exc)
