@@ -27,7 +27,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
         private static HashSet<KnxDevice> GetDevicesWithDefinitions(
             List<DeviceDTO> devices,
             IDictionary<EpdGroupAddress, int> groupAddressUseCount,
-            IEnumerable<EpdGroupAddress> allAutomatedGas,
+            IEnumerable<EpdGroupAddress> allGroupAddresses,
             DeviceFactory deviceFactory)
         {
             var definitionLookup = SmartHomeDeviceDefinitionParser.LoadDefinitions();
@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                 // Results go into a HashSet, so a device that matches several branches below only
                 // adds models the set does not already hold.
                 if (deviceDto.Contains<DPTAbsoluteColourTemperature>())
-                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allAutomatedGas, deviceFactory);
+                    FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allGroupAddresses, deviceFactory);
 
                 // Only an RGBW device counts: exactly four writable-only scaling datapoints, an
                 // RGBW datapoint and no RGB datapoint.
@@ -56,7 +56,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     if (!deviceDto.Contains<DPTColourRGB>())
                     {
                         if (deviceDto.Contains<DPTColourRGBW>()) 
-                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allAutomatedGas, deviceFactory);
+                            FindAndParseDeviceFromDefinitions(deviceDto, definitions, ref knxDevices, groupAddressUseCount, allGroupAddresses, deviceFactory);
                     }
                 }
                     
@@ -65,7 +65,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                     // Single throws when the product has zero or several definitions, and nothing
                     // here catches it, so the whole call fails.
                     var def = definitions.Single();
-                    knxDevices.UnionWith(def.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(def.TryParse(deviceDto, groupAddressUseCount, allGroupAddresses, deviceFactory));
 
                     // A device can be added to parsedDevices by more than one branch; each later
                     // Remove call then finds nothing and returns false.
@@ -76,7 +76,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
                 if (iseRCu02Def != null)
                 {
-                    knxDevices.UnionWith(iseRCu02Def.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(iseRCu02Def.TryParse(deviceDto, groupAddressUseCount, allGroupAddresses, deviceFactory));
 
                     parsedDevices.Add(deviceDto);
                 }
@@ -90,7 +90,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
                         if (deviceDto.Datapoints.Count(x => x.Flags == DatapointFlags.WritableOnly) > 1)
                         {
                             foreach (var definition in definitionLookup[deviceDto.ProductRefId])
-                                knxDevices.UnionWith(definition.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
+                                knxDevices.UnionWith(definition.TryParse(deviceDto, groupAddressUseCount, allGroupAddresses, deviceFactory));
 
                             parsedDevices.Add(deviceDto);
                         }
@@ -103,7 +103,7 @@ namespace GALNOTO.REST.Service.SmartHomeParser
 
                 if (demandControlledVentilation != null)
                 {
-                    knxDevices.UnionWith(demandControlledVentilation.TryParse(deviceDto, groupAddressUseCount, allAutomatedGas, deviceFactory));
+                    knxDevices.UnionWith(demandControlledVentilation.TryParse(deviceDto, groupAddressUseCount, allGroupAddresses, deviceFactory));
 
                     parsedDevices.Add(deviceDto);
                 }
