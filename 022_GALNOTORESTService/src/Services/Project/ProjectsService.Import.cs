@@ -153,10 +153,10 @@ namespace GALNOTO.REST.Service.Services.Project
 				// holding a single empty demo floor.
 				EpdBuildingPart smarthomepart = new EpdBuildingPart()
 				{
-					Id = "smarthome",
+					Id = BuildingPartParser.BUILDING_KEY,
 					Name = "smarthome",
 					BuildingPartType = EBuildingPartType.Building,
-					IconId = 46,
+					IconId = IconConstants.ROOT_BUILDING_PART_ICON,
 					SmartHomeDeviceIds = [],
 					SubBuildingParts = [],
 				};
