@@ -34,7 +34,7 @@ public partial class ServiceAdapter : IHostedService, IDisposable
     /// </summary>
     public Task StartAsync(CancellationToken cancellationToken)
     {
-        Log.Info(Header);
+        Log.Info(StartingText);
 
         // Registration happens during start, so these callbacks fire only for lifetime events
         // raised after this point.
@@ -65,7 +65,7 @@ public partial class ServiceAdapter : IHostedService, IDisposable
     /// </summary>
     private void OnStarted()
     {
-        Log.Info(PeakIsUp);
+        Log.Info(StartedText);
     }
 
     /// <summary>
@@ -73,7 +73,7 @@ public partial class ServiceAdapter : IHostedService, IDisposable
     /// </summary>
     private void OnStopping()
     {
-        Log.Info(Bye);
+        Log.Info(StoppingText);
     }
 
     /// <summary>
@@ -81,7 +81,7 @@ public partial class ServiceAdapter : IHostedService, IDisposable
     /// </summary>
     private void OnStopped()
     {
-        Log.Info(Cleanup);
+        Log.Info(StoppedText);
     }
     
     /// <summary>
@@ -96,14 +96,14 @@ public partial class ServiceAdapter : IHostedService, IDisposable
         try
         {
             _worker.Initialize();
-            Log.Info(Yeah);
+            Log.Info(WorkerInitializedText);
             return true;
         }
         catch (Exception ex)
         {
             // A failure is logged and reported through the return value; StartAsync then asks
             // the host to stop rather than run without a working bus.
-            Log.Error(Nein, ex);
+            Log.Error(WorkerNotInitializedText, ex);
             return false;
         }
     }
@@ -124,7 +124,7 @@ public partial class ServiceAdapter : IHostedService, IDisposable
     private void Dispose(bool disposing)
     {
         // Logged before the guard so repeated dispose calls remain visible.
-        Log.Info(QuitingConsole, disposing, _disposed);
+        Log.Info(DisposingText, disposing, _disposed);
         if (_disposed)
             return;
 
