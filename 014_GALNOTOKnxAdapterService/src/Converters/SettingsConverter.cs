@@ -156,7 +156,7 @@ namespace GALNOTO.KnxAdapter.Service.Converters
         {
             // The interface search is awaited but its result is not used; the returned address is
             // always 224.0.23.12.
-            var interfacesSearch = await IPHelper.SearchIPInterface();
+            await IPHelper.SearchIPInterface();
             return IPAddress.Parse("224.0.23.12");
         }
 

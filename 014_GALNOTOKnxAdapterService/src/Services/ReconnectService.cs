@@ -27,7 +27,7 @@ internal class ReconnectService : IDisposable
     private const int DelayThreeMinutes = 180000;
     private static readonly LogManagerFactory Logging = LogManager.GetLogger<ReconnectService>();
     private readonly MessageBusAdapter _messageBus;
-    private readonly OpenConnectionService _oac;
+    private readonly OpenConnectionService _openConnectionService;
     private IPRouterWorker _router;
     private System.Timers.Timer _timer = new();
     private System.Threading.Timer _timerSecondUsbTry;
@@ -35,12 +35,12 @@ internal class ReconnectService : IDisposable
     private OpenKnxConnectionUSBMessage _secondUsbTryMessage;
     private bool _disposed;
 
-    public ReconnectService(MessageBusAdapter messageBus, OpenConnectionService oac, IPRouterWorker router)
+    public ReconnectService(MessageBusAdapter messageBus, OpenConnectionService openConnectionService, IPRouterWorker router)
     {
         _messageBus = messageBus;
 
         _messageBus.MessageBusConnectionStateChanged += MessageBusAdapter_MessageBusConnectionStateChanged;
-        _oac = oac;
+        _openConnectionService = openConnectionService;
 
         _timer.Elapsed += Timer_Elapsed;
         _timer.Interval = DelayThreeMinutes;
@@ -57,7 +57,7 @@ internal class ReconnectService : IDisposable
 
     private void MessageBusAdapter_MessageBusConnectionStateChanged(object sender, MessageBusConnectionState e)
     {
-        if (e == MessageBusConnectionState.Connected && _oac.RouterConnectionState.RouterConnectionState == EConnectionState.NotConnected)
+        if (e == MessageBusConnectionState.Connected && _openConnectionService.RouterConnectionState.RouterConnectionState == EConnectionState.NotConnected)
         {
             // Off the bus thread: its synchronization context ends with the adapter.
             Task.Run(AutoConnect);
@@ -67,7 +67,7 @@ internal class ReconnectService : IDisposable
     private void Timer_Elapsed(object sender, ElapsedEventArgs e)
     {
         Logging.Info("Timer elapsed. Reconnect");
-        if (_oac.RouterConnectionState.RouterConnectionState == EConnectionState.NotConnected)
+        if (_openConnectionService.RouterConnectionState.RouterConnectionState == EConnectionState.NotConnected)
         {
             Reconnect();
         }
@@ -152,11 +152,11 @@ internal class ReconnectService : IDisposable
         }
     }
 
-    private bool SettingsInitialized(BelriniaOsSettingsResponseMessage settingsResonse)
+    private bool SettingsInitialized(BelriniaOsSettingsResponseMessage settingsResponse)
     {
-        if (string.IsNullOrEmpty(settingsResonse?.UsbSettings?.Id))
+        if (string.IsNullOrEmpty(settingsResponse?.UsbSettings?.Id))
         {
-            return string.IsNullOrEmpty(settingsResonse?.TpUartSettings?.PortName) == false;
+            return string.IsNullOrEmpty(settingsResponse?.TpUartSettings?.PortName) == false;
         }
         return true;
     }
@@ -165,7 +165,7 @@ internal class ReconnectService : IDisposable
     {
         IEnumerable<HidDevice> foundUsbDevices = KNXAdapterWorker.FindUsbInterfaces();
         IEnumerable<string> foundTpPorts = RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? KNXAdapterWorker.GetTpPortNames() : [];
-        var porteUpdated = false;
+        var portUpdated = false;
         msg ??= new BelriniaOsSettingsResponseMessage();
         if (SettingsInitialized(msg))
         {
@@ -178,7 +178,7 @@ internal class ReconnectService : IDisposable
                     if (device != null)
                     {
                         msg.UsbSettings = new UsbInterfaceDevice(device);
-                        porteUpdated = true;
+                        portUpdated = true;
                     }
                 }
             }
@@ -191,14 +191,14 @@ internal class ReconnectService : IDisposable
                         .FirstOrDefault(s => msg.TpUartSettings.PortName == s && !string.IsNullOrEmpty(s))
                         ?? foundTpPorts
                             .FirstOrDefault();
-                    porteUpdated = true;
+                    portUpdated = true;
                 }
             }
         }
 
         if (foundUsbDevices.Any())
         {
-            if (!porteUpdated)
+            if (!portUpdated)
             {
                 var device = foundUsbDevices
                                  .FirstOrDefault(x => new UsbInterfaceDevice(x).Equals(msg.UsbSettings))
@@ -209,7 +209,7 @@ internal class ReconnectService : IDisposable
         }
         else if (foundTpPorts.Any())
         {
-            if (!porteUpdated)
+            if (!portUpdated)
             {
                 msg.TpUartSettings.PortName = foundTpPorts.FirstOrDefault();
                 msg.ConnectionType = EConnectionType.TP_UART;
@@ -226,7 +226,7 @@ internal class ReconnectService : IDisposable
         _ = Task.Factory.StartNew(() =>
         {
             var token = cancellationTokenSource.Token;
-            EventHandler<BaseMessage> sendTelegramConfirmHandler = null;
+            EventHandler<BaseMessage> settingsResponseHandler = null;
             token.Register(() =>
             {
                 if (cancellationTokenSource != null)
@@ -234,11 +234,11 @@ internal class ReconnectService : IDisposable
                     cancellationTokenSource.Dispose();
                     cancellationTokenSource = null;
                 }
-                _messageBus.MessageReceived -= sendTelegramConfirmHandler;
+                _messageBus.MessageReceived -= settingsResponseHandler;
                 tcs.TrySetResult(null);
             });
 
-            sendTelegramConfirmHandler = (sender, message) =>
+            settingsResponseHandler = (sender, message) =>
             {
                 if (message.Topic == KnxConstants.ConfigChanged)
                 {
@@ -247,12 +247,12 @@ internal class ReconnectService : IDisposable
                         cancellationTokenSource.Dispose();
                         cancellationTokenSource = null;
                     }
-                    _messageBus.MessageReceived -= sendTelegramConfirmHandler;
+                    _messageBus.MessageReceived -= settingsResponseHandler;
                     tcs.TrySetResult(message as BelriniaOsSettingsResponseMessage);
                 }
             };
 
-            _messageBus.MessageReceived += sendTelegramConfirmHandler;
+            _messageBus.MessageReceived += settingsResponseHandler;
             _messageBus.SendMessage(new BelriniaOsSettingsRequestMessage());
         });
 
@@ -299,24 +299,24 @@ internal class ReconnectService : IDisposable
             }
         };
 
-        var s = msg.MulticastAddress;
-        if (s == null)
+        var multicastAddress = msg.MulticastAddress;
+        if (multicastAddress == null)
         {
-            s = (await SettingsConverter.GetDefaultMulticastAddress()).ToString();
+            multicastAddress = (await SettingsConverter.GetDefaultMulticastAddress()).ToString();
         }
 
         settings.IsIPRoutingOn = msg.IsIpRouterOn;
-        settings.RoutingMulticastAddress = s;
+        settings.RoutingMulticastAddress = multicastAddress;
         return settings;
     }
 
     private void InitializeSecondUsbReconnect(OpenKnxConnectionUSBMessage message)
     {
         Logging.Info("Initializing second usb reconnect...");
-        HidDevice sameUsbDeviceInAlphabeticalOrder = KNXAdapterWorker.FindUsbInterfaces().FirstOrDefault(devicePath => devicePath.DevicePath != message.UsbInterface.DevicePath);
-        if (sameUsbDeviceInAlphabeticalOrder != null && _timerSecondUsbTry == null)
+        HidDevice otherUsbDevice = KNXAdapterWorker.FindUsbInterfaces().FirstOrDefault(device => device.DevicePath != message.UsbInterface.DevicePath);
+        if (otherUsbDevice != null && _timerSecondUsbTry == null)
         {
-            _secondUsbTryMessage = new OpenKnxConnectionUSBMessage(new UsbInterfaceDevice(sameUsbDeviceInAlphabeticalOrder), message.RouterConfiguration);
+            _secondUsbTryMessage = new OpenKnxConnectionUSBMessage(new UsbInterfaceDevice(otherUsbDevice), message.RouterConfiguration);
             _router.KnxConnectionStateChanged += ControlMiniSecondTry;
             StartReconnectTimer();
         }
