@@ -226,8 +226,7 @@ namespace GALNOTO.PanelService.Services.BradeTra
 
         public async Task<bool> Connect()
         {
-            var connected = await _panel.Connect();
-            return connected;
+            return await _panel.Connect();
         }
 
         /// <summary>
@@ -286,20 +285,17 @@ namespace GALNOTO.PanelService.Services.BradeTra
 
         public string GetFirmwareVersion()
         {
-            var fwVersion = _panel.HardwareInfo.FirmwareVersion.ToString();
-            return fwVersion;
+            return _panel.HardwareInfo.FirmwareVersion.ToString();
         }
 
         public double GetScreenBrightness()
         {
-            var brightness = _panel.GetScreenBrightness();
-            return brightness;
+            return _panel.GetScreenBrightness();
         }
 
         public bool IsAirSensorAvailable()
         {
-            var available = _panel.IsAirSensorAvailable;
-            return available;
+            return _panel.IsAirSensorAvailable;
         }
 
         public bool IsBrightnessSensorActive()
@@ -309,8 +305,7 @@ namespace GALNOTO.PanelService.Services.BradeTra
 
         public bool IsBrightnessSensorAvailable()
         {
-            var available = _panel.IsBrightnessSensorAvailable;
-            return available;
+            return _panel.IsBrightnessSensorAvailable;
         }
 
         public bool IsDistanceSensorActive()
@@ -320,8 +315,7 @@ namespace GALNOTO.PanelService.Services.BradeTra
 
         public bool IsDistanceSensorAvailable()
         {
-            var available = _panel.IsDistanceSensorAvailable;
-            return available;
+            return _panel.IsDistanceSensorAvailable;
         }
 
         public void SetDistanceOffSet(int milimeter)
@@ -414,52 +408,52 @@ namespace GALNOTO.PanelService.Services.BradeTra
         {
             List<EDevice> devices = new List<EDevice>();
             var devs = Enum.GetValues(typeof(EDevice));
-            foreach (var dev in devs)
+            foreach (EDevice dev in devs)
             {
                 // The LED is reported only on these panel models, not by probing the board.
-                if ((EDevice)dev == EDevice.Led)
+                if (dev == EDevice.Led)
                 {
                     if (HardwareChecker.IsControlMicro || HardwareChecker.IsControl12 ||
                         HardwareChecker.IsControl16)
                     {
-                        devices.Add((EDevice)dev);
+                        devices.Add(dev);
                         continue;
                     }
                 }
 
-                if ((EDevice)dev == EDevice.Air)
+                if (dev == EDevice.Air)
                 {
                     if (IsAirSensorAvailable())
                     {
-                        devices.Add((EDevice)dev);
+                        devices.Add(dev);
                         continue;
                     }
                 }
 
-                if ((EDevice)dev == EDevice.Brightness)
+                if (dev == EDevice.Brightness)
                 {
                     if (IsBrightnessSensorAvailable())
                     {
-                        devices.Add((EDevice)dev);
+                        devices.Add(dev);
                         continue;
                     }
                 }
 
-                if ((EDevice)dev == EDevice.Distance)
+                if (dev == EDevice.Distance)
                 {
                     if (IsDistanceSensorAvailable())
                     {
-                        devices.Add((EDevice)dev);
+                        devices.Add(dev);
                         continue;
                     }
                 }
 
                 // The camera is listed only on Control 16 hardware.
-                if ((EDevice)dev == EDevice.Camera)
+                if (dev == EDevice.Camera)
                 {
                     if (HardwareChecker.IsControl16)
                     {
-                        devices.Add((EDevice)dev);
+                        devices.Add(dev);
                         continue;
                     }
                 }
@@ -472,31 +466,28 @@ namespace GALNOTO.PanelService.Services.BradeTra
         {
             // The stored raw level is shown as a 0–100 percent, matching what SetLedBrightness
             // accepts.
-            var ledInfo = new LedInfo(
+            return new LedInfo(
                 isOn: _panelSettings.IsLedOn,
                 brightness: Convert.ToInt32((decimal)_panelSettings.LedBrightness / Hardware.LedMaxBrightness * 100m),
                 color: _panelSettings.LedColor);
-            return ledInfo;
         }
 
         public BrightnessInfo GetBrightnessInformations()
         {
-            var brightnessInfo = new BrightnessInfo(
+            return new BrightnessInfo(
                 isOn: _panelSettings.IsBrightnessSensorOn,
                 brightness: _panel.GetScreenBrightness()
             );
-            return brightnessInfo;
         }
 
         public GALNOTO.PanelService.Models.PanelInfo.DistanceInfo GetDistanceInformations()
         {
-            var distanceInfo = new GALNOTO.PanelService.Models.PanelInfo.DistanceInfo(
+            return new GALNOTO.PanelService.Models.PanelInfo.DistanceInfo(
                 isOn: _panelSettings.IsDistanceSensorOn,
                 offSet: _panelSettings.DistanceSensorOffSet,
                 screenOffTimeout: _panelSettings.DistanceSensorScreenOffTimeout,
                 isPresent: _panel.GetDistanceSensorIsPresent()
             );
-            return distanceInfo;
         }
 
         public GALNOTO.PanelService.Models.PanelInfo.AppInfo GetAppInfo()
@@ -505,8 +496,7 @@ namespace GALNOTO.PanelService.Services.BradeTra
             // This is the version of the host executable, which may differ from the firmware
             // version.
             string appVersion = Assembly.GetEntryAssembly().GetName().Version.ToString();
-            var appInfo = new GALNOTO.PanelService.Models.PanelInfo.AppInfo(fwVersion, appVersion, _panel.CurrentCO2());
-            return appInfo;
+            return new GALNOTO.PanelService.Models.PanelInfo.AppInfo(fwVersion, appVersion, _panel.CurrentCO2());
         }
 
         public AirValue GetCO2Value() => new()

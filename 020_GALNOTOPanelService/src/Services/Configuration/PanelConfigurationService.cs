@@ -107,9 +107,7 @@ namespace GALNOTO.PanelService.Services.Configuration
 
                 // KioskSettings zurücklesen
 
-                var config = await Read();
-
-                return config;
+                return await Read();
             }
             catch (Exception ex)
             {
