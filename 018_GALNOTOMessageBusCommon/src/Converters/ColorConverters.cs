@@ -223,9 +223,7 @@ public static class ColorConverters
         tmp[2] = (tmp[2] + m) * 255;
 
         // The (int) cast truncates instead of rounding. For example, 127.5 becomes 7f.
-        var hexRGB = $"#{((int)tmp[0]).ToString("x2")}{((int)tmp[1]).ToString("x2")}{((int)tmp[2]).ToString("x2")}";
-
-        return hexRGB;
+        return $"#{((int)tmp[0]).ToString("x2")}{((int)tmp[1]).ToString("x2")}{((int)tmp[2]).ToString("x2")}";
     }
 
     /// <summary>
@@ -329,8 +327,6 @@ public static class ColorConverters
     public static string ConvertRGBtoHEX(int r, int g, int b)
     {
         var rgbColor = Color.FromArgb(r, g, b);
-        var hexRGB = $"#{rgbColor.Name[2..]}";
-
-        return hexRGB;
+        return $"#{rgbColor.Name[2..]}";
     }
 }

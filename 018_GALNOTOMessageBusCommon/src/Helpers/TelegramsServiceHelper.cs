@@ -143,8 +143,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 var telegram = CreateTelegram(groupAddress, telegramCommandType, payload, induvidualAddress);
                 var belriniaTelegram = new BelriniaTelegram(telegram, null);
 
-                var belriniaTelegramMessage = new BelriniaTelegramMessage(belriniaTelegram, telegramSource);
-                return belriniaTelegramMessage;
+                return new BelriniaTelegramMessage(belriniaTelegram, telegramSource);
             }
             catch (Exception ex)
             {
@@ -311,7 +310,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
             // The standard-frame header is fixed: no repeat, low priority, routing counter 6 and
             // sequence counter 0. PayloadLength is taken from payload, so payload must not be
             // null.
-            var telegram = new Telegram
+            return new Telegram
             {
                 FrameType = TelegramFrameType.StandardFrame,
                 Repeat = Repeat.DoNotRepeat,
@@ -326,8 +325,6 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 PayloadLength = payload.Length,
                 Payload = payload,
             };
-
-            return telegram;
         }
     }
 }

@@ -420,9 +420,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         private double CalculateDimmingStep(double dimmingPercentage)
         {
             var value = Math.Log(50 / dimmingPercentage, 2) + 3;
-            var roundedValue = Math.Round(value);
-
-            return roundedValue;
+            return Math.Round(value);
         }
 
         private EDatapointRole GetSwitchWriteDatatpointRole(ELightDimmingType lightDimmingType)
