@@ -199,9 +199,9 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 case EDeviceType.PressureSensor:
                     return ((PressureSensorValue)value).Pressure;
                 case EDeviceType.BinarySensor:
-                    // Casts the binary value to double, so a value of true or false is reported as
-                    // a number.
-                    return (double)((BinarySensorValue)value).BinaryValue;
+                    // The binary value (a byte) is returned as a double, so a value of true or false
+                    // is reported as a number.
+                    return ((BinarySensorValue)value).BinaryValue;
                 case EDeviceType.NoiseSensor:
                     return ((NoiseSensorValue)value).Noise;
                 case EDeviceType.NumericSensor:
@@ -215,7 +215,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
                 case EDeviceType.HumiditySensor:
                     return ((HumiditySensorValue)value).Humidity;
                 case EDeviceType.PercentageSensor:
-                    return (double)((PercentageSensorValue)value).Percentage;
+                    return ((PercentageSensorValue)value).Percentage;
                 case EDeviceType.RainSensor:
                     return ((RainSensorValue)value).RainAmount;
                 default:

@@ -202,7 +202,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
             // The instance is handled as dynamic because SetValue and GetPayload are found at run
             // time on the concrete type. A wrong value type then fails at run time, not at compile
             // time.
-            dynamic dptTyped = dptInstance as dynamic;
+            dynamic dptTyped = dptInstance;
 
             dptTyped.SetGroupAddress(GroupAddressUtil.GetGroupAddress(destinationAddress));
 

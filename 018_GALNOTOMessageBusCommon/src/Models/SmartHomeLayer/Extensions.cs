@@ -276,10 +276,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
                 case EDeviceType.LightDimming:
                     return new LightDimmingDTO(device as KnxLightDimming);
                 case EDeviceType.LightSwitch:
-                    // The switch is cast to AbstractSwitch before the constructor call, which
-                    // picks the SwitchDTO overload that takes that type. A null from the "as" cast
-                    // passes through this cast without error.
-                    return new SwitchDTO((AbstractSwitch)(device as KnxLightSwitch));
+                    // The switch goes to the SwitchDTO constructor that takes an AbstractSwitch. A
+                    // null from the "as" cast is passed on without error.
+                    return new SwitchDTO(device as KnxLightSwitch);
                 case EDeviceType.RGBLight:
                     // Colour lights have several channel models, so the concrete DTO is chosen by
                     // runtime class in GetColorLightDTO. The same pattern is used for temperature
@@ -288,7 +287,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer
                 case EDeviceType.SlateBlind:
                     return new SlateBlindDTO(device as KnxSlateBlind);
                 case EDeviceType.Switch:
-                    return new SwitchDTO((AbstractSwitch)(device as KnxSwitch));
+                    return new SwitchDTO(device as KnxSwitch);
                 case EDeviceType.TemperatureControl:
                     return GetTemperatureControlDTO(device as KnxTemperatureControl);
                 case EDeviceType.UpDownBlind:

@@ -19,10 +19,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.DTOs
         public EnergySensorDTO() : base() { }
 
         /// <summary>
-        /// The cast picks the KnxSensor base constructor. FeedbackDatapoint is read without a null
-        /// check, so it must be set.
+        /// The sensor goes to the KnxSensor base constructor. FeedbackDatapoint is read without a
+        /// null check, so it must be set.
         /// </summary>
-        public EnergySensorDTO(KnxEnergySensor sensor) : base((KnxSensor)sensor)
+        public EnergySensorDTO(KnxEnergySensor sensor) : base(sensor)
         {
             Value = sensor.Value;
             Unit = sensor.Unit;

@@ -180,41 +180,41 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         /// rebuilt from it by matching DatapointRole.
         /// </summary>
         [JsonIgnore]
-        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchWrite);
+        public DeviceDatapoint SwitchWriteDatapoint => switchWriteDatapoint ??= Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchWrite);
         [JsonIgnore]
-        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SwitchFeedback);
+        public DeviceDatapoint SwitchFeedbackDatapoint => switchFeedbackDatapoint ??= Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SwitchFeedback);
         [JsonIgnore]
-        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeWrite);
+        public DeviceDatapoint HvacControlModeWriteDatapoint => hvacControlModeWriteDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HvacControlModeWrite);
         [JsonIgnore]
-        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HvacControlModeFeedback);
+        public DeviceDatapoint HvacControlModeFeedbackDatapoint => hvacControlModeFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HvacControlModeFeedback);
         [JsonIgnore]
-        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedWrite);
+        public DeviceDatapoint FanSpeedWriteDatapoint => fanSpeedWriteDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FanSpeedWrite);
         [JsonIgnore]
-        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.FanSpeedFeedback);
+        public DeviceDatapoint FanSpeedFeedbackDatapoint => fanSpeedFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.FanSpeedFeedback);
         [JsonIgnore]
-        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionWrite);
+        public DeviceDatapoint VanesPositionWriteDatapoint => vanesPositionWriteDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VanesPositionWrite);
         [JsonIgnore]
-        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.VanesPositionFeedback);
+        public DeviceDatapoint VanesPositionFeedbackDatapoint => vanesPositionFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.VanesPositionFeedback);
         [JsonIgnore]
-        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureWrite);
+        public DeviceDatapoint SetpointTemperatureWriteDatapoint => setpointTemperatureWriteDatapoint ??= Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureWrite);
         [JsonIgnore]
-        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ??= Datapoints.Single(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedback);
+        public DeviceDatapoint SetpointTemperatureFeedbackDatapoint => setpointTemperatureFeedbackDatapoint ??= Datapoints.Single(dp => dp.DatapointRole == EDatapointRole.SetpointTemperatureFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.AirConErrorFeedback);
+        public DeviceDatapoint ErrorFeedbackDatapoint => errorFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.AirConErrorFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.TemperatureFeedback);
+        public DeviceDatapoint ActualTemperatureFeedbackDatapoint => actualTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.TemperatureFeedback);
         [JsonIgnore]
-        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ErrorFeedback);
+        public DeviceDatapoint ErrorMessageFeedbackDatapoint => errorMessageFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ErrorFeedback);
         [JsonIgnore]
-        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.InternalProbeFeedbackTemperature);
+        public DeviceDatapoint InternalProbeTemperatureFeedbackDatapoint => internalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.InternalProbeFeedbackTemperature);
         [JsonIgnore]
-        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.ExternalProbeFeedbackTemperature);
+        public DeviceDatapoint ExternalProbeTemperatureFeedbackDatapoint => externalProbeTemperatureFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.ExternalProbeFeedbackTemperature);
         [JsonIgnore]
-        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.OperationHoursFeedback);
+        public DeviceDatapoint OperationHoursFeedbackDatapoint => operationHoursFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.OperationHoursFeedback);
         [JsonIgnore]
-        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingWrite);
+        public DeviceDatapoint HeatingCoolingWriteDatapoint => heatingCoolingWriteDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HeatingCoolingWrite);
         [JsonIgnore]
-        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => (EDatapointRole)dp.DatapointRole == EDatapointRole.HeatingCoolingFeedback);
+        public DeviceDatapoint HeatingCoolingFeedbackDatapoint => heatingCoolingFeedbackDatapoint ??= Datapoints.SingleOrDefault(dp => dp.DatapointRole == EDatapointRole.HeatingCoolingFeedback);
         /// <summary>
         /// Exposes the same instance that HandleTelegram mutates, so any reader sees later updates.
         /// </summary>
@@ -306,7 +306,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 // The datapoint type decodes the payload and keeps the result. GetValue then reads
                 // back that decoded value, so the two calls must stay in this order.
                 SwitchFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                Value.IsOn = (DPTSwitchValues)((DPTSwitch)SwitchFeedbackDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                Value.IsOn = ((DPTSwitch)SwitchFeedbackDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
                 OnValueChanged("Switch state update");
             }
             else if (HvacControlModeFeedbackDatapoint is not null
@@ -350,7 +350,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             {
                 ErrorFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // Only the Active alarm value counts as an error. Every other value clears it.
-                value.IsErrorActive = (DPTAlarmValues)((DPTAlarm)ErrorFeedbackDatapoint.DatapointType).GetValue() == DPTAlarmValues.Active;
+                value.IsErrorActive = ((DPTAlarm)ErrorFeedbackDatapoint.DatapointType).GetValue() == DPTAlarmValues.Active;
                 OnValueChanged("Error value update");
             }
             else if (ActualTemperatureFeedbackDatapoint is not null

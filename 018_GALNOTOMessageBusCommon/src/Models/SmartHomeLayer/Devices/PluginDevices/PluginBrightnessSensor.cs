@@ -76,7 +76,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         return;
       // Invariant culture keeps the decimal separator a dot, e.g. 1234.5 stays "1234.5" rather
       // than "1234,5".
-      this.telegramsSender.SendCommand(this.FeedbackDatapoint.GroupAddress, payload.Brightness.ToString((IFormatProvider) CultureInfo.InvariantCulture), this.FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
+      this.telegramsSender.SendCommand(this.FeedbackDatapoint.GroupAddress, payload.Brightness.ToString(CultureInfo.InvariantCulture), this.FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
     }
 
     public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Automatic;

@@ -75,7 +75,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         return;
       // Sends the stored level, which equals the payload after the check above; invariant culture
       // keeps a dot as decimal separator.
-      this.telegramsSender.SendCommand(this.FeedbackDatapoint.GroupAddress, this.Value.CO2Level.ToString((IFormatProvider) CultureInfo.InvariantCulture), this.FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
+      this.telegramsSender.SendCommand(this.FeedbackDatapoint.GroupAddress, this.Value.CO2Level.ToString(CultureInfo.InvariantCulture), this.FeedbackDatapoint.DatapointType.ID, KnxCommandType.Write);
     }
 
     public override EDeviceGroupType DeviceGroupType => EDeviceGroupType.Automatic;
