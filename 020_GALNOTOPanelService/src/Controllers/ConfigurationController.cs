@@ -94,7 +94,7 @@ namespace GALNOTO.PanelService.Controllers
 
                     return Ok(devices
                          .Where(s => s.DeviceType != EDeviceType.Unknown)
-                         .Where(s => !string.IsNullOrEmpty(s.SecurePIN) || ((s.Value as SwitchValue)?.IsOn != null))
+                         .Where(s => !string.IsNullOrEmpty(s.SecurePIN) || (s.Value?.IsOn != null))
                          .ToList());
                 }
                 return Ok(availableDevices);
