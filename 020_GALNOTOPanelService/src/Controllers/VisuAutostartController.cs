@@ -33,12 +33,12 @@ namespace GALNOTO.PanelService.Controllers
             var responseEvent = Models.SignalRMessageModelEvents.EBradeTraEvent.StartVisuResponseEvent.ToString();
             var requestMessage = new SignalRMessageModel(responseEvent);
 
-            var msgResponse = new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, requestMessage);
+            var broadcastMessage = new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, requestMessage);
 
             // Subscribes before broadcasting and unsubscribes afterwards; the wait lasts at most
             // 10000 ms, i.e. 10 seconds.
-            var keyList = await TaskExtension.Run<SignalRBaseMessage>(
-                () => _messagingHub.Broadcast(msgResponse),
+            var response = await TaskExtension.Run<SignalRBaseMessage>(
+                () => _messagingHub.Broadcast(broadcastMessage),
                 handler => _messagingHub.MessageReceived += handler,
                 msg => msg.Message.ObjectId == requestMessage.ObjectId,
                 handler => _messagingHub.MessageReceived -= handler,
@@ -47,7 +47,7 @@ namespace GALNOTO.PanelService.Controllers
 
             // A null result means no matching reply arrived within the timeout, so the request
             // fails with an exception instead of returning 200.
-            if (keyList == null)
+            if (response == null)
             {
                 throw new TimeoutException("Start visu request timed out !");
             }
@@ -65,19 +65,19 @@ namespace GALNOTO.PanelService.Controllers
         {
             ToggleVisuAutostartRequestMessage data = new ToggleVisuAutostartRequestMessage(shouldVisuAutostart);
 
-            var msgResponse = new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, data);
+            var broadcastMessage = new SignalRBaseMessage(SignalRNameSpaces.PanelDevices, data);
 
             // Same request/reply pattern as StartVisu: waits up to 10 seconds for a message
             // carrying the request's ObjectId.
-            var keyList = await TaskExtension.Run<SignalRBaseMessage>(
-                () => _messagingHub.Broadcast(msgResponse),
+            var response = await TaskExtension.Run<SignalRBaseMessage>(
+                () => _messagingHub.Broadcast(broadcastMessage),
                 handler => _messagingHub.MessageReceived += handler,
                 msg => msg.Message.ObjectId == data.ObjectId,
                 handler => _messagingHub.MessageReceived -= handler,
                 null,
                 10000);
 
-            if (keyList == null)
+            if (response == null)
             {
                 throw new TimeoutException("Toggle visu autostart request timed out !");
             }

@@ -12,11 +12,11 @@ namespace GALNOTO.PanelService.Controllers
     {
         private static readonly LogManagerFactory logger = LogManager.GetLogger<YouviConnectionController>();
 
-        private IYouviConnectionService yvcService;
+        private IYouviConnectionService _connectionService;
 
         public YouviConnectionController(IYouviConnectionService youviConnectionService)
         {
-            yvcService = youviConnectionService;
+            _connectionService = youviConnectionService;
         }
 
         [HttpPost]
@@ -26,7 +26,7 @@ namespace GALNOTO.PanelService.Controllers
             try
             {
                 // Awaited, so the 200 is returned only after the connection attempt finishes.
-                await yvcService.Connect(youviConnectionModel);
+                await _connectionService.Connect(youviConnectionModel);
                 return Ok();
             }
             catch (Exception ex)
@@ -44,7 +44,7 @@ namespace GALNOTO.PanelService.Controllers
             {
                 // Called synchronously; the request thread blocks until SynchronizedConnect
                 // returns or throws.
-                yvcService.SynchronizedConnect(youvi);
+                _connectionService.SynchronizedConnect(youvi);
                 return Ok();
             }
             catch (Exception ex)

@@ -310,9 +310,8 @@ namespace GALNOTO.PanelService.Helpers
                         information = string.Empty;
                     }
 
-                    string result = information;
                     // Only the first baseboard instance is read.
-                    return result;
+                    return information;
                 }
             }
             catch (Exception ex)

@@ -9,7 +9,7 @@ namespace GALNOTO.PanelService.Services.Configuration
 {
     public class PanelConfigurationService : IPanelConfigurationService
     {
-        private readonly static LogManagerFactory LogManager = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<PanelConfigurationService>();
+        private readonly static LogManagerFactory Log = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<PanelConfigurationService>();
 
         private string configPath;
 
@@ -26,7 +26,7 @@ namespace GALNOTO.PanelService.Services.Configuration
         {
             try
             {
-                LogManager.Info("Read Configuration at {path}", configPath);
+                Log.Info("Read Configuration at {path}", configPath);
 
                 PanelServiceConfiguration panelServiceConfiguration = default;
 
@@ -37,12 +37,12 @@ namespace GALNOTO.PanelService.Services.Configuration
                     panelServiceConfiguration = new PanelServiceConfiguration();
                     using (StreamReader sr = File.OpenText(configPath))
                     {
-                        string? s = "";
-                        while ((s = await sr.ReadLineAsync()) != null)
+                        string? line = "";
+                        while ((line = await sr.ReadLineAsync()) != null)
                         {
                             // Each line must contain "=", otherwise splitted[1] throws. Only the
                             // first two parts are used, so "a=b=c" yields "b".
-                            var splitted = s.Split("=");
+                            var splitted = line.Split("=");
                             var value = splitted[1];
                             // Unknown keys are ignored. A repeated key keeps the last value read.
                             switch (splitted[0])
@@ -77,7 +77,7 @@ namespace GALNOTO.PanelService.Services.Configuration
             }
             catch (Exception ex)
             {
-                LogManager.Error("Error reading configuration", ex);
+                Log.Error("Error reading configuration", ex);
                 throw;
             }
         }
@@ -91,7 +91,7 @@ namespace GALNOTO.PanelService.Services.Configuration
         {
             try
             {
-                LogManager.Info($"Write Configuration: {panelServiceConfiguration}");
+                Log.Info($"Write Configuration: {panelServiceConfiguration}");
 
                 var configActual = await Read();
 
@@ -111,7 +111,7 @@ namespace GALNOTO.PanelService.Services.Configuration
             }
             catch (Exception ex)
             {
-                LogManager.Error("Error writing configuration", ex);
+                Log.Error("Error writing configuration", ex);
                 throw;
             }
         }

@@ -13,9 +13,9 @@ namespace GALNOTO.PanelService.Services.Network
         /// first detected change.
         /// </summary>
         private const int LanAddressMoveMilliseconds = 3000;
-        private readonly static LogManagerFactory LogManager = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<NetworkService>();
+        private readonly static LogManagerFactory Log = TaldaLor.Common.Utils.CommonLogging.LogManager.GetLogger<NetworkService>();
         public event EventHandler? LanAddressChanged;
-        private DateTime LanDecetedDate = DateTime.MinValue;
+        private DateTime LanDetectedDate = DateTime.MinValue;
         private bool Closed;
         private object lockingObject = new();
 
@@ -32,14 +32,14 @@ namespace GALNOTO.PanelService.Services.Network
         {
             lock (lockingObject)
             {
-                LogManager.Info("Lan Changed detected");
+                Log.Info("Lan Changed detected");
 
-                if (LanDecetedDate == DateTime.MinValue)
+                if (LanDetectedDate == DateTime.MinValue)
                 {
-                    LanDecetedDate = DateTime.UtcNow;
+                    LanDetectedDate = DateTime.UtcNow;
                 }
 
-                var diff = DateTime.UtcNow - LanDecetedDate;
+                var diff = DateTime.UtcNow - LanDetectedDate;
                 if (diff.TotalMilliseconds > LanAddressMoveMilliseconds)
                 {
                     OnLanAddresMoved();

@@ -18,7 +18,7 @@ public class PanelButtonService : IPanelButtonService
         _galnotoLogicService = galnotoLogicService;
         _galnotoRestService = galnotoRestService;
 
-        messageHub.MessageReceived += OnButtonLayoutChanged;
+        messageHub.MessageReceived += OnPanelDevicesMessageReceived;
         _messageHub = messageHub;
 
         _connectionService.CurrentYouviChanged += OnCurrentYouviChanged;
@@ -147,14 +147,14 @@ public class PanelButtonService : IPanelButtonService
             // IndexOf uses the type's equality, which is reference equality unless
             // PanelButtonConfig overrides it. A separately built instance for an existing slot is
             // therefore appended instead of replacing it.
-            var existingConfig = _config.IndexOf(config);
-            if (existingConfig == -1)
+            var existingConfigIndex = _config.IndexOf(config);
+            if (existingConfigIndex == -1)
             {
                 _config.Add(config);
             }
             else
             {
-                _config[existingConfig] = config;
+                _config[existingConfigIndex] = config;
             }
 
 
@@ -168,7 +168,7 @@ public class PanelButtonService : IPanelButtonService
         }
     }
 
-    private void OnButtonLayoutChanged(object? sender, SignalRBaseMessage e)
+    private void OnPanelDevicesMessageReceived(object? sender, SignalRBaseMessage e)
     {
         if (e.NameSpace == SignalRNameSpaces.PanelDevices)
         {

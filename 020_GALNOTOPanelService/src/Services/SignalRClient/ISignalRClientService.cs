@@ -7,7 +7,7 @@ namespace GALNOTO.PanelService.Services.SignalRClient
     /// </summary>
     public interface ISignalRClientService
     {
-        Task Connect(string idAddress, int port);
+        Task Connect(string ipAddress, int port);
 
         Task Disconnect();
 

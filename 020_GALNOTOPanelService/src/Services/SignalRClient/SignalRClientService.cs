@@ -21,22 +21,22 @@ namespace GALNOTO.PanelService.Services.SignalRClient
         public string YOUVIIpAddress { get; private set; }
         public int YOUVIPort { get; private set; }
 
-        public async Task Connect(string idAddress, int port)
+        public async Task Connect(string ipAddress, int port)
         {
             await Disconnect();
 
             var connection = new HubConnectionBuilder()
-                .WithUrl($"http://{idAddress}:{port}/{HubPath}")
+                .WithUrl($"http://{ipAddress}:{port}/{HubPath}")
                 .WithAutomaticReconnect()
                 .Build();
             connection.On<string>("ReceiveMessageFromYouvi", message => MessageReceived?.Invoke(this, message));
 
             await connection.StartAsync();
             _connection = connection;
-            YOUVIIpAddress = idAddress;
+            YOUVIIpAddress = ipAddress;
             YOUVIPort = port;
-            _logger.Info($"Connected to YOUVI hub {idAddress}:{port}");
-            YOUVIConnectedEvent?.Invoke(this, (idAddress, port));
+            _logger.Info($"Connected to YOUVI hub {ipAddress}:{port}");
+            YOUVIConnectedEvent?.Invoke(this, (ipAddress, port));
         }
 
         public async Task Disconnect()

@@ -14,10 +14,10 @@ namespace GALNOTO.PanelService.Services.YouviRestService
         /// <summary>
         /// Sets the Youvi API. If the call is successful, the Youvi is considered connected.
         /// </summary>
-        /// <param name="idAddress">IP address of the Youvi.</param>
+        /// <param name="ipAddress">IP address of the Youvi.</param>
         /// <param name="port">Port of the Youvi.</param>
         /// <returns>Url of the Youvi Backend Api.</returns>
-        Task<Uri> SetYouvi(string idAddress, int port);
+        Task<Uri> SetYouvi(string ipAddress, int port);
 
         /// <summary>
         /// Returns the currently loaded project.
