@@ -100,13 +100,13 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
             // The token must deserialize into WindSensorValue; only WindSpeed is taken from it,
             // other fields are ignored.
-            var tmp = deviceValue.ToObject<WindSensorValue>();
+            var windSensorValue = deviceValue.ToObject<WindSensorValue>();
 
             // Listeners are notified only when the speed actually differs, so repeated equal
             // reports raise no event.
-            if (Value.WindSpeed != tmp.WindSpeed)
+            if (Value.WindSpeed != windSensorValue.WindSpeed)
             {
-                Value.WindSpeed = tmp.WindSpeed;
+                Value.WindSpeed = windSensorValue.WindSpeed;
 
                 OnValueChanged(nameof(Value));
             }

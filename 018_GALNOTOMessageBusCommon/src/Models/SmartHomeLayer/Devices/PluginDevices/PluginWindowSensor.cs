@@ -163,11 +163,11 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
         {
             // Status and lock state are compared separately, so one report can raise two change
             // notifications.
-            var tmp = deviceValue.ToObject<WindowSensorValue>();
+            var windowSensorValue = deviceValue.ToObject<WindowSensorValue>();
 
-            if (Value.WindowStatus != tmp.WindowStatus)
+            if (Value.WindowStatus != windowSensorValue.WindowStatus)
             {
-                Value.WindowStatus = tmp.WindowStatus;
+                Value.WindowStatus = windowSensorValue.WindowStatus;
 
                 OnValueChanged(nameof(Value));
 
@@ -212,9 +212,9 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
 
             // Without any locking address, lock changes from the plugin are dropped and
             // IsWindowLocked keeps its prior value.
-            if (IsLockingActive && Value.IsWindowLocked != tmp.IsWindowLocked)
+            if (IsLockingActive && Value.IsWindowLocked != windowSensorValue.IsWindowLocked)
             {
-                Value.IsWindowLocked = tmp.IsWindowLocked;
+                Value.IsWindowLocked = windowSensorValue.IsWindowLocked;
 
                 OnValueChanged(nameof(Value));
 
