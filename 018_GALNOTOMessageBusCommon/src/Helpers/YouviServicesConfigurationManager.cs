@@ -76,32 +76,32 @@ namespace GALNOTO.MessageBus.Common.Helpers
             bool bState = false;
             try
             {
-                string szSymLink = Path.GetPathRoot(sPath);
-                if (!String.IsNullOrEmpty(szSymLink))
+                string drive = Path.GetPathRoot(sPath);
+                if (!String.IsNullOrEmpty(drive))
                 {
                     // Keeps only the drive letter and colon, e.g. "D:\\" becomes "D:", which is
                     // the form Win32_LogicalDisk.DeviceID uses.
-                    szSymLink = szSymLink.Substring(0, 2);
+                    drive = drive.Substring(0, 2);
                 }
                 else
                 {
                     // A rooted path is assumed to be on C: when no root is found.
-                    szSymLink = @"C:";
+                    drive = @"C:";
                 }
 
                 // Only the first partition of the logical disk is examined.
-                var dd2p = new ManagementObjectSearcher(
-                    "ASSOCIATORS OF {Win32_LogicalDisk.DeviceID='" + szSymLink + "'} Where ResultClass=Win32_DiskPartition").Get().OfType<ManagementObject>().FirstOrDefault();
+                var partition = new ManagementObjectSearcher(
+                    "ASSOCIATORS OF {Win32_LogicalDisk.DeviceID='" + drive + "'} Where ResultClass=Win32_DiskPartition").Get().OfType<ManagementObject>().FirstOrDefault();
 
-                if (dd2p != null)
+                if (partition != null)
                 {
-                    var p2pd = new ManagementObjectSearcher(
-                        "ASSOCIATORS OF {Win32_DiskPartition.DeviceID='" + dd2p["deviceid"] + "'} WHERE ResultClass = Win32_DiskDrive")
+                    var diskDrive = new ManagementObjectSearcher(
+                        "ASSOCIATORS OF {Win32_DiskPartition.DeviceID='" + partition["deviceid"] + "'} WHERE ResultClass = Win32_DiskDrive")
                         .Get().OfType<ManagementObject>().FirstOrDefault();
 
                     // BytesPerSector is unboxed as UInt32; any other stored type throws and is
                     // caught below as false.
-                    if (p2pd != null && (UInt32)p2pd["BytesPerSector"] > 512)
+                    if (diskDrive != null && (UInt32)diskDrive["BytesPerSector"] > 512)
                     {
                         bState = true;
                     }
@@ -257,7 +257,7 @@ namespace GALNOTO.MessageBus.Common.Helpers
         /// </summary>
         public static int GetMySQLServerPortNumber(string optionsFilePath)
         {
-            int mySQLServerConnectionString = -1;
+            int mySQLServerPort = -1;
             using (StreamReader configFile = File.OpenText(optionsFilePath))
             {
                 var line = "";
@@ -274,13 +274,13 @@ namespace GALNOTO.MessageBus.Common.Helpers
                         // following section would still match.
                         if (line.Contains("port="))
                         {
-                            mySQLServerConnectionString = int.Parse(line.Split('=')[1]);
+                            mySQLServerPort = int.Parse(line.Split('=')[1]);
                             break;
                         }
                     }
                 }
             }
-            return mySQLServerConnectionString;
+            return mySQLServerPort;
         }
     }
 }
