@@ -27,7 +27,7 @@ public partial class ClientInstallerService
 
         _logger.Info($"Starting {updater}.");
         Process.Start(new ProcessStartInfo(updater) { WorkingDirectory = Path.GetDirectoryName(updater)!, UseShellExecute = false });
-        return await Task.FromResult(true);
+        return true;
     }
 
     /// <summary>

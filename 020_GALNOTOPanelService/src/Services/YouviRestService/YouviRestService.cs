@@ -62,7 +62,7 @@ public class YouviRestService : IYouviRestService
 
         await _restClient.InitializeLogin(true);
 
-        return await Task.FromResult(_restClient.HttpClient.BaseAddress);
+        return _restClient.HttpClient.BaseAddress;
 
     }
 
