@@ -22,7 +22,7 @@ internal partial class KNXAdapterWorker
     /// handler's failure is logged and does not stop the adapter. Handlers that wait run on the
     /// thread pool, not on the bus thread, whose synchronization context ends with the adapter.
     /// </summary>
-    private void BusMonitorAdapter_MessageReceived(object? sender, BaseMessage message)
+    private void MessageBusAdapter_MessageReceived(object? sender, BaseMessage message)
     {
         try
         {

@@ -130,7 +130,7 @@ internal partial class KNXAdapterWorker : IDisposable
 
         // The receive handler is attached before the remaining subscriptions, so no subscribed
         // message arrives without a handler.
-        _messageBusAdapter.MessageReceived += BusMonitorAdapter_MessageReceived;
+        _messageBusAdapter.MessageReceived += MessageBusAdapter_MessageReceived;
 
         _messageBusAdapter.SubscribeToMessage(OpenKnxConnectionUSBMessage.MessageTopic);
         _messageBusAdapter.SubscribeToMessage(OpenKnxConnectionIPMessage.MessageTopic);
