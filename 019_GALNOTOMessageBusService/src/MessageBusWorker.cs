@@ -164,7 +164,7 @@ internal class MessageBusWorker : IDisposable
         logger.Info("Starting Logger Worker...");
 
         loggerWorker = new MessageBusAdapter(IPAddress.Loopback, configuration!.ZeroMQSubPort, configuration!.ZeroMQPubPort, true);
-        loggerWorker.MessageReceived += logger_MessageReceived;
+        loggerWorker.MessageReceived += loggerWorker_MessageReceived;
         // Receives every topic, including this service's own handshake responses and heartbeats,
         // so all traffic shows at Debug level.
         loggerWorker.SubscribeToAllMessages();
@@ -175,7 +175,7 @@ internal class MessageBusWorker : IDisposable
     /// </summary>
     /// <param name="sender">The sender.</param>
     /// <param name="message">The message.</param>
-    private void logger_MessageReceived(object? sender, BaseMessage message)
+    private void loggerWorker_MessageReceived(object? sender, BaseMessage message)
     {
         logger.Debug("Topic {0} data {1}", message.Topic, message.ToString());
     }
