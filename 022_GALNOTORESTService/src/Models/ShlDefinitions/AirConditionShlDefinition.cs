@@ -176,42 +176,42 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
         /// empty list when none of the eighteen datapoints resolves, so the caller never gets a
         /// device with no links at all.
         /// </summary>
-        internal override List<KnxDevice> ParseOneChannel(DeviceDTO knxDevice, IDictionary<EpdGroupAddress, int> tableGroupAddresses, IEnumerable<EpdGroupAddress> gaWithStates, int visibleChannelOffset, DeviceFactory deviceFactory)
+        internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
         {
             //always use end device channel offset for datapoint numbering
-            DeviceDatapoint Switch = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(SwitchWrite, visibleChannelOffset), typeof(DPTSwitch), EDatapointRole.Action, false, tableGroupAddresses);
+            DeviceDatapoint Switch = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SwitchWrite, channelNumber), typeof(DPTSwitch), EDatapointRole.Action, false, groupAddressUseCount);
             // Write and feedback share the same datapoint type and differ only in role: Action for
             // commands, State for status values.
-            DeviceDatapoint SwitchStatus = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(SwitchFeedback, visibleChannelOffset), typeof(DPTSwitch), EDatapointRole.State, false, tableGroupAddresses);
+            DeviceDatapoint SwitchStatus = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SwitchFeedback, channelNumber), typeof(DPTSwitch), EDatapointRole.State, false, groupAddressUseCount);
             // The unit's operating function uses the HVAC control mode type, not the
             // heating/cooling type used further down; the two are kept as separate pairs.
-            DeviceDatapoint function = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(HvacControlModeWrite, visibleChannelOffset), typeof(DPTHVACContrMode), EDatapointRole.Action, false, tableGroupAddresses);
-            DeviceDatapoint functionStatus = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(HvacControlModeFeedback, visibleChannelOffset), typeof(DPTHVACContrMode), EDatapointRole.State, false, tableGroupAddresses);
+            DeviceDatapoint function = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HvacControlModeWrite, channelNumber), typeof(DPTHVACContrMode), EDatapointRole.Action, false, groupAddressUseCount);
+            DeviceDatapoint functionStatus = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HvacControlModeFeedback, channelNumber), typeof(DPTHVACContrMode), EDatapointRole.State, false, groupAddressUseCount);
             // Fan speed and vane position are both scaling values in percent.
-            DeviceDatapoint FanSpeed = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(FanSpeedWrite, visibleChannelOffset), typeof(DPTScaling), EDatapointRole.Action, false, tableGroupAddresses);
-            DeviceDatapoint FanSpeedStatus = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(FanSpeedFeedback, visibleChannelOffset), typeof(DPTScaling), EDatapointRole.State, false, tableGroupAddresses);
-            DeviceDatapoint Position = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(PositionWrite, visibleChannelOffset), typeof(DPTScaling), EDatapointRole.Action, false, tableGroupAddresses);
-            DeviceDatapoint PositionFb = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(PositionFeedback, visibleChannelOffset), typeof(DPTScaling), EDatapointRole.State, false, tableGroupAddresses);
-            DeviceDatapoint temperatureSet = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(SetpointTemperatureWrite, visibleChannelOffset), typeof(DPTValueTemp), EDatapointRole.Action, false, tableGroupAddresses);
-            DeviceDatapoint temperatureSetFb = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(SetpointTemperatureFeedback, visibleChannelOffset), typeof(DPTValueTemp), EDatapointRole.State, false, tableGroupAddresses);
+            DeviceDatapoint FanSpeed = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(FanSpeedWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Action, false, groupAddressUseCount);
+            DeviceDatapoint FanSpeedStatus = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(FanSpeedFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.State, false, groupAddressUseCount);
+            DeviceDatapoint Position = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Action, false, groupAddressUseCount);
+            DeviceDatapoint PositionFb = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.State, false, groupAddressUseCount);
+            DeviceDatapoint temperatureSet = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointTemperatureWrite, channelNumber), typeof(DPTValueTemp), EDatapointRole.Action, false, groupAddressUseCount);
+            DeviceDatapoint temperatureSetFb = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointTemperatureFeedback, channelNumber), typeof(DPTValueTemp), EDatapointRole.State, false, groupAddressUseCount);
             // The names cross over: ErrorFeedback becomes the alarm datapoint with role AirConErr,
             // and AirConErrorFeedback becomes the text datapoint with role Err. The factory
             // receives them in this order, so swapping them changes which one carries the error
             // text.
-            DeviceDatapoint airConErr = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(ErrorFeedback, visibleChannelOffset), typeof(DPTAlarm), EDatapointRole.AirConErr, false, tableGroupAddresses);
-            DeviceDatapoint Err = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(AirConErrorFeedback, visibleChannelOffset), typeof(DPTString8859), EDatapointRole.Err, false, tableGroupAddresses);
+            DeviceDatapoint airConErr = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ErrorFeedback, channelNumber), typeof(DPTAlarm), EDatapointRole.AirConErr, false, groupAddressUseCount);
+            DeviceDatapoint Err = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(AirConErrorFeedback, channelNumber), typeof(DPTString8859), EDatapointRole.Err, false, groupAddressUseCount);
             // The three temperature feedbacks get distinct roles so that room, internal probe and
             // external probe values can be told apart even though they share one type.
-            DeviceDatapoint temperature = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(TemperatureFeedback, visibleChannelOffset), typeof(DPTValueTemp), EDatapointRole.Temperature, false, tableGroupAddresses);
-            DeviceDatapoint InternalTemperatureFb = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(InternalProbeFeedbackTemperature, visibleChannelOffset), typeof(DPTValueTemp), EDatapointRole.InternalTemperature, false, tableGroupAddresses);
-            DeviceDatapoint ExternalTemperatureFb = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(ExternalProbeFeedbackTemperature, visibleChannelOffset), typeof(DPTValueTemp), EDatapointRole.ExternalTemperature, false, tableGroupAddresses);
+            DeviceDatapoint temperature = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(TemperatureFeedback, channelNumber), typeof(DPTValueTemp), EDatapointRole.Temperature, false, groupAddressUseCount);
+            DeviceDatapoint InternalTemperatureFb = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(InternalProbeFeedbackTemperature, channelNumber), typeof(DPTValueTemp), EDatapointRole.InternalTemperature, false, groupAddressUseCount);
+            DeviceDatapoint ExternalTemperatureFb = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ExternalProbeFeedbackTemperature, channelNumber), typeof(DPTValueTemp), EDatapointRole.ExternalTemperature, false, groupAddressUseCount);
             // Running hours use an unsigned two-byte counter, so the value can only range from 0
             // to 65535.
-            DeviceDatapoint operationalHours = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(OperationHoursFeedback, visibleChannelOffset), typeof(DPTValue2Ucount), EDatapointRole.OperationHours, false, tableGroupAddresses);
+            DeviceDatapoint operationalHours = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(OperationHoursFeedback, channelNumber), typeof(DPTValue2Ucount), EDatapointRole.OperationHours, false, groupAddressUseCount);
             // Only this pair carries heating/cooling roles instead of Action/State, even though
             // one is the write object and one the feedback.
-            DeviceDatapoint acMode = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(HeatingCoolingWrite, visibleChannelOffset), typeof(DPTHeatCool), EDatapointRole.HeatingCooling, false, tableGroupAddresses);
-            DeviceDatapoint acModeStus = CreateDeviceDatapoint(knxDevice, CalculateAbsoluteChannelNumber(HeatingCoolingFeedback, visibleChannelOffset), typeof(DPTHeatCool), EDatapointRole.HeatingCoolingState, false, tableGroupAddresses);
+            DeviceDatapoint acMode = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HeatingCoolingWrite, channelNumber), typeof(DPTHeatCool), EDatapointRole.HeatingCooling, false, groupAddressUseCount);
+            DeviceDatapoint acModeStus = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HeatingCoolingFeedback, channelNumber), typeof(DPTHeatCool), EDatapointRole.HeatingCoolingState, false, groupAddressUseCount);
 
             List<KnxDevice> devices = new List<KnxDevice>();
 
@@ -248,7 +248,7 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
             // present status datapoint. Reordering the array changes which group address names the
             // device.
             var firstDatapoint = datapoints.Where(dp => dp != null).FirstOrDefault();
-            var deviceName = ParserShared.GetDeviceName(new[] { firstDatapoint }, gaWithStates);
+            var deviceName = ParserShared.GetDeviceName(new[] { firstDatapoint }, allGroupAddresses);
             // The fan speed step range passed here is 0 to 100 unless these fields are changed
             // elsewhere; nothing in this file assigns them after construction.
             devices.Add(deviceFactory.CreateAirConditioningDevice(deviceName, _fanSpeedRecuperateAirStepMin, _fanSpeedRecuperateAirStepMax, Switch, SwitchStatus, function, functionStatus

@@ -73,49 +73,49 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
         /// Builds at most one blind for the given channel. Returns an empty list when any of the
         /// three required control data points is not found in the project.
         /// </summary>
-        internal override List<KnxDevice> ParseOneChannel(DeviceDTO d, IDictionary<EpdGroupAddress, int> projectTranslationList, IEnumerable<EpdGroupAddress> currentProjectEpdAddresses, int actualChannelNo, DeviceFactory df)
+        internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
         {
             var devices = new List<KnxDevice>();
 
             var longTimeOperationDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                d,
-                CalculateAbsoluteChannelNumber(LongTimeOperation, actualChannelNo),
+                device,
+                CalculateAbsoluteChannelNumber(LongTimeOperation, channelNumber),
                 typeof(DPTUpDown),
                 EDatapointRole.BlindLongTimeOp,
                 false,
-                projectTranslationList);
+                groupAddressUseCount);
 
             var shortTimeOperationDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                d,
-                CalculateAbsoluteChannelNumber(this.ShortTimeOperation, actualChannelNo),
+                device,
+                CalculateAbsoluteChannelNumber(this.ShortTimeOperation, channelNumber),
                 typeof(DPTStep),
                 EDatapointRole.BlindShortTimeOp,
                 false,
-                projectTranslationList);
+                groupAddressUseCount);
 
             var PositionWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                d,
-                CalculateAbsoluteChannelNumber(PositionWrite, actualChannelNo),
+                device,
+                CalculateAbsoluteChannelNumber(PositionWrite, channelNumber),
                 typeof(DPTScaling),
                 EDatapointRole.BlindPositionWrite,
                 true,
-                projectTranslationList);
+                groupAddressUseCount);
 
             var positionFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                d,
-                CalculateAbsoluteChannelNumber(PositionFeedback, actualChannelNo),
+                device,
+                CalculateAbsoluteChannelNumber(PositionFeedback, channelNumber),
                 typeof(DPTScaling),
                 EDatapointRole.BlindPositionState,
                 true,
-                projectTranslationList);
+                groupAddressUseCount);
 
             var motionFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                d,
-                CalculateAbsoluteChannelNumber(MotionFeedback, actualChannelNo),
+                device,
+                CalculateAbsoluteChannelNumber(MotionFeedback, channelNumber),
                 typeof(DPTStart),
                 EDatapointRole.BlindMotionState,
                 true,
-                projectTranslationList);
+                groupAddressUseCount);
 
 
             // Long time, short time and position write are required. Position feedback and motion
@@ -130,18 +130,18 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
                 if (positionFeedbackDp == null)
                 {
                     positionFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(
-                        d,
-                        CalculateAbsoluteChannelNumber(PositionWrite, actualChannelNo),
+                        device,
+                        CalculateAbsoluteChannelNumber(PositionWrite, channelNumber),
                         typeof(DPTScaling),
                         EDatapointRole.BlindPositionState,
                         true,
-                        projectTranslationList);
+                        groupAddressUseCount);
                 }
 
                 // The name is taken only from the three required data points, because the optional
                 // ones may be null.
-                var deviceName = ParserShared.GetDeviceName(new DeviceDatapoint[] { longTimeOperationDp, shortTimeOperationDp, PositionWriteDp }, currentProjectEpdAddresses);
-                devices.Add(df.CreateBlind(deviceName, longTimeOperationDp, shortTimeOperationDp, PositionWriteDp, positionFeedbackDp, motionFeedbackDp));
+                var deviceName = ParserShared.GetDeviceName(new DeviceDatapoint[] { longTimeOperationDp, shortTimeOperationDp, PositionWriteDp }, allGroupAddresses);
+                devices.Add(deviceFactory.CreateBlind(deviceName, longTimeOperationDp, shortTimeOperationDp, PositionWriteDp, positionFeedbackDp, motionFeedbackDp));
             }
 
             return devices;

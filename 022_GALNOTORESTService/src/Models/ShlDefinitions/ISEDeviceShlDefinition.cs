@@ -144,27 +144,27 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
         /// Builds at most one gateway device for the channel. All twelve data points must be found;
         /// if any one is missing, the result is an empty list and no partial device is made.
         /// </summary>
-        internal override List<KnxDevice> ParseOneChannel(DeviceDTO d, IDictionary<EpdGroupAddress, int> projectTranslationList, IEnumerable<EpdGroupAddress> currentProjectEpdAddresses, int actualChannelNo, DeviceFactory df)
+        internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
         {
             var devices = new List<KnxDevice>();
             // The four write data points are created with the last flag false, while all feedback
             // data points below pass true. This matches the blind, where commands pass false and
             // states pass true.
-            var portalWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(PortalWrite, actualChannelNo), typeof(DPTEnable), EDatapointRole.ISEPortalWrite, false, projectTranslationList);
-            var installersWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(InstallersWrite, actualChannelNo), typeof(DPTEnable), EDatapointRole.ISEInstallersWrite, false, projectTranslationList);
-            var quickConnectWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(QuickConnectWrite, actualChannelNo), typeof(DPTEnable), EDatapointRole.ISEQuickConnectWrite, false, projectTranslationList);
-            var residentalWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(ResidentalWrite, actualChannelNo), typeof(DPTEnable), EDatapointRole.ISEResidentalWrite, false, projectTranslationList);
+            var portalWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PortalWrite, channelNumber), typeof(DPTEnable), EDatapointRole.ISEPortalWrite, false, groupAddressUseCount);
+            var installersWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(InstallersWrite, channelNumber), typeof(DPTEnable), EDatapointRole.ISEInstallersWrite, false, groupAddressUseCount);
+            var quickConnectWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(QuickConnectWrite, channelNumber), typeof(DPTEnable), EDatapointRole.ISEQuickConnectWrite, false, groupAddressUseCount);
+            var residentalWriteDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ResidentalWrite, channelNumber), typeof(DPTEnable), EDatapointRole.ISEResidentalWrite, false, groupAddressUseCount);
 
-            var portalFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(PortalFeedback, actualChannelNo), typeof(DPTState), EDatapointRole.ISEPortalState, true, projectTranslationList);
-            var installersFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(InstallersFeedback, actualChannelNo), typeof(DPTState), EDatapointRole.ISEInstallersState, true, projectTranslationList);
-            var quickConnectFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(QuickConnectFeedback, actualChannelNo), typeof(DPTState), EDatapointRole.ISEQuickConnectState, true, projectTranslationList);
-            var residentalFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(ResidentalFeedback, actualChannelNo), typeof(DPTState), EDatapointRole.ISEResidentalState, true, projectTranslationList);
-            var remoteAccessFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(RemoteAccessFeedback, actualChannelNo), typeof(DPTState), EDatapointRole.ISERemotAccessState, true, projectTranslationList);
+            var portalFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PortalFeedback, channelNumber), typeof(DPTState), EDatapointRole.ISEPortalState, true, groupAddressUseCount);
+            var installersFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(InstallersFeedback, channelNumber), typeof(DPTState), EDatapointRole.ISEInstallersState, true, groupAddressUseCount);
+            var quickConnectFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(QuickConnectFeedback, channelNumber), typeof(DPTState), EDatapointRole.ISEQuickConnectState, true, groupAddressUseCount);
+            var residentalFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ResidentalFeedback, channelNumber), typeof(DPTState), EDatapointRole.ISEResidentalState, true, groupAddressUseCount);
+            var remoteAccessFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(RemoteAccessFeedback, channelNumber), typeof(DPTState), EDatapointRole.ISERemotAccessState, true, groupAddressUseCount);
             // The error state uses the alarm type, and the two message data points use the ISO
             // 8859-1 string type, unlike the boolean states above.
-            var errorFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(ErrorFeedback, actualChannelNo), typeof(DPTAlarm), EDatapointRole.ISEErrorState, true, projectTranslationList);
-            var errorOneMessageFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(ErrorOneMessageFeedback, actualChannelNo), typeof(DPTString8859), EDatapointRole.ISEErrorOneMessage, true, projectTranslationList);
-            var errorTwoMessageFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(d, CalculateAbsoluteChannelNumber(ErrorTwoMessageFeedback, actualChannelNo), typeof(DPTString8859), EDatapointRole.ISEErrorTwoMessage, true, projectTranslationList);
+            var errorFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ErrorFeedback, channelNumber), typeof(DPTAlarm), EDatapointRole.ISEErrorState, true, groupAddressUseCount);
+            var errorOneMessageFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ErrorOneMessageFeedback, channelNumber), typeof(DPTString8859), EDatapointRole.ISEErrorOneMessage, true, groupAddressUseCount);
+            var errorTwoMessageFeedbackDp = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ErrorTwoMessageFeedback, channelNumber), typeof(DPTString8859), EDatapointRole.ISEErrorTwoMessage, true, groupAddressUseCount);
 
             // Unlike the blind, no feedback here is optional, so a project that lacks even one
             // error message data point gets no gateway device.
@@ -183,9 +183,9 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
             {
                 // The name comes only from the four write data points, the same way the blind
                 // takes its name from its control data points.
-                var deviceName = ParserShared.GetDeviceName(new DeviceDatapoint[] { portalWriteDp, installersWriteDp, quickConnectWriteDp, residentalWriteDp }, currentProjectEpdAddresses);
+                var deviceName = ParserShared.GetDeviceName(new DeviceDatapoint[] { portalWriteDp, installersWriteDp, quickConnectWriteDp, residentalWriteDp }, allGroupAddresses);
                 devices.Add(
-                    df.CreateKnxISERemoteDevice(
+                    deviceFactory.CreateKnxISERemoteDevice(
                         deviceName,
                        String.Empty,
                         portalWriteDp,

@@ -21,7 +21,7 @@ namespace GALNOTO.REST.Service.Models.ShlDefinitions
         /// </summary>
         public IgnoreDeviceDefinition() : base() { DeviceType = DeviceTypeIdentifier.IGNORE; ChannelOffset = 0; NumberOfChannels = 0; }
 
-        internal override List<KnxDevice> ParseOneChannel(DeviceDTO d, IDictionary<EpdGroupAddress, int> projectTranslationList, IEnumerable<EpdGroupAddress> currentProjectEpdAddresses, int actualChannelNo, DeviceFactory df)
+        internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
         {
             return new List<KnxDevice>();
         }

@@ -52,24 +52,24 @@ public class LightDimmingShlDefinition : AbstractShlDefinition
     /// returns exactly one light, with any missing feedback points taken from the matching write
     /// points.
     /// </summary>
-    internal override List<KnxDevice> ParseOneChannel(DeviceDTO dto, IDictionary<EpdGroupAddress, int> sharedDatapointsDictionary, IEnumerable<EpdGroupAddress> loadedGAs, int channelNo, DeviceFactory deviceFactory)
+    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
     {
         // Switch
-        DeviceDatapoint? switchDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SwitchWrite, channelNo), typeof(DPTSwitch), EDatapointRole.Any, false, sharedDatapointsDictionary);
+        DeviceDatapoint? switchDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SwitchWrite, channelNumber), typeof(DPTSwitch), EDatapointRole.Any, false, groupAddressUseCount);
         // Feedback points pass true and write points pass false for the same boolean argument
         // throughout, so role and flag stay paired.
-        DeviceDatapoint? switchFeedbackDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SwitchFeedback, channelNo), typeof(DPTSwitch), EDatapointRole.Status, true, sharedDatapointsDictionary);
+        DeviceDatapoint? switchFeedbackDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SwitchFeedback, channelNumber), typeof(DPTSwitch), EDatapointRole.Status, true, groupAddressUseCount);
 
         // Dimming
-        DeviceDatapoint? dimmingDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(DimmingWrite, channelNo), typeof(DPTControlDimming), EDatapointRole.UpDown, false, sharedDatapointsDictionary);
+        DeviceDatapoint? dimmingDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(DimmingWrite, channelNumber), typeof(DPTControlDimming), EDatapointRole.UpDown, false, groupAddressUseCount);
 
         // Brightness
-        DeviceDatapoint? brightnessDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(BrightnessWrite, channelNo), typeof(DPTScaling), EDatapointRole.Value, false, sharedDatapointsDictionary);
-        DeviceDatapoint? statusBrightnessDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(BrightnessFeedback, channelNo), typeof(DPTScaling), EDatapointRole.Status, true, sharedDatapointsDictionary);
+        DeviceDatapoint? brightnessDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(BrightnessWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Value, false, groupAddressUseCount);
+        DeviceDatapoint? statusBrightnessDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(BrightnessFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.Status, true, groupAddressUseCount);
 
         // Colour Temperature
-        DeviceDatapoint? colourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNo), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Value_2, false, sharedDatapointsDictionary);
-        DeviceDatapoint? statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureFeedback, channelNo), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+        DeviceDatapoint? colourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNumber), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Value_2, false, groupAddressUseCount);
+        DeviceDatapoint? statusColourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureFeedback, channelNumber), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Status_2, true, groupAddressUseCount);
 
         // Fallback Colour Temperature in percentage
         if (colourTemperatureDatapoint == null)
@@ -77,8 +77,8 @@ public class LightDimmingShlDefinition : AbstractShlDefinition
             // The percentage variant is tried only when the absolute colour temperature write
             // point is missing. When it is used, both points are replaced, so a feedback point
             // found earlier is overwritten even if the percentage feedback is missing.
-            colourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWriteInPercentage, channelNo), typeof(DPTScaling), EDatapointRole.Value_2, false, sharedDatapointsDictionary);
-            statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureFeedbackInPercentage, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+            colourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureWriteInPercentage, channelNumber), typeof(DPTScaling), EDatapointRole.Value_2, false, groupAddressUseCount);
+            statusColourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureFeedbackInPercentage, channelNumber), typeof(DPTScaling), EDatapointRole.Status_2, true, groupAddressUseCount);
         }
 
         // The colour temperature points stay optional, and a null pair passes through to the
@@ -92,25 +92,25 @@ public class LightDimmingShlDefinition : AbstractShlDefinition
         // The switch feedback falls back to the switch write index, so the status point reuses the
         // write point's index.
         if (switchFeedbackDatapoint == null)
-            switchFeedbackDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SwitchWrite, channelNo), typeof(DPTSwitch), EDatapointRole.Status, true, sharedDatapointsDictionary);
+            switchFeedbackDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SwitchWrite, channelNumber), typeof(DPTSwitch), EDatapointRole.Status, true, groupAddressUseCount);
 
         // The brightness feedback falls back to the brightness write index in the same way.
         if (statusBrightnessDatapoint == null)
-            statusBrightnessDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(BrightnessWrite, channelNo), typeof(DPTScaling), EDatapointRole.Status, true, sharedDatapointsDictionary);
+            statusBrightnessDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(BrightnessWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Status, true, groupAddressUseCount);
 
         if (colourTemperatureDatapoint != null && statusColourTemperatureDatapoint == null)
         {
             // The feedback type follows the type of the write point actually found. This keeps a
             // percentage write point from being paired with an absolute feedback point.
             if (colourTemperatureDatapoint.DatapointType.ID == DPTScaling.DPTID)
-                statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWriteInPercentage, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+                statusColourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureWriteInPercentage, channelNumber), typeof(DPTScaling), EDatapointRole.Status_2, true, groupAddressUseCount);
             else
-                statusColourTemperatureDatapoint = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNo), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+                statusColourTemperatureDatapoint = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ColourTemperatureWrite, channelNumber), typeof(DPTAbsoluteColourTemperature), EDatapointRole.Status_2, true, groupAddressUseCount);
         }
 
         // The name is derived only from the switch and brightness points, never from the colour
         // temperature points.
-        devices.Add(deviceFactory.CreateLightDimming(GetDeviceName(new[] { switchDatapoint, brightnessDatapoint }, loadedGAs), ELightDimmingType.Default, switchDatapoint, switchFeedbackDatapoint, dimmingDatapoint, brightnessDatapoint, statusBrightnessDatapoint, colourTemperatureDatapoint, statusColourTemperatureDatapoint));
+        devices.Add(deviceFactory.CreateLightDimming(GetDeviceName(new[] { switchDatapoint, brightnessDatapoint }, allGroupAddresses), ELightDimmingType.Default, switchDatapoint, switchFeedbackDatapoint, dimmingDatapoint, brightnessDatapoint, statusBrightnessDatapoint, colourTemperatureDatapoint, statusColourTemperatureDatapoint));
         return devices;
     }
 }

@@ -30,26 +30,26 @@ public class SlateBlindShlDefinition : BlindShlDefinition
     /// Returns an empty list unless the long-time, short-time and position write points all exist.
     /// Otherwise it returns exactly one device.
     /// </summary>
-    internal override List<KnxDevice> ParseOneChannel(DeviceDTO dto, IDictionary<EpdGroupAddress, int> sharedDatapointsDictionary, IEnumerable<EpdGroupAddress> loadedGAs, int channelNo, DeviceFactory deviceFactory)
+    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
     {
         // Long-time operation
-        DeviceDatapoint? longTimeOperation = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(LongTimeOperation, channelNo), typeof(DPTUpDown), EDatapointRole.UpDown, false, sharedDatapointsDictionary);
+        DeviceDatapoint? longTimeOperation = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(LongTimeOperation, channelNumber), typeof(DPTUpDown), EDatapointRole.UpDown, false, groupAddressUseCount);
 
         // Short-time operation
-        DeviceDatapoint? shortTimeOperation = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(ShortTimeOperation, channelNo), typeof(DPTStep), EDatapointRole.Step, false, sharedDatapointsDictionary);
+        DeviceDatapoint? shortTimeOperation = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ShortTimeOperation, channelNumber), typeof(DPTStep), EDatapointRole.Step, false, groupAddressUseCount);
 
         // Position
-        DeviceDatapoint? positionWrite = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(PositionWrite, channelNo), typeof(DPTScaling), EDatapointRole.Value_2, false, sharedDatapointsDictionary);
-        DeviceDatapoint? positionFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(PositionFeedback, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+        DeviceDatapoint? positionWrite = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Value_2, false, groupAddressUseCount);
+        DeviceDatapoint? positionFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.Status_2, true, groupAddressUseCount);
 
         // Slate angle
-        DeviceDatapoint? slateAngleWrite = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SlateAngleWrite, channelNo), typeof(DPTAngle), EDatapointRole.Value, false, sharedDatapointsDictionary);
+        DeviceDatapoint? slateAngleWrite = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SlateAngleWrite, channelNumber), typeof(DPTAngle), EDatapointRole.Value, false, groupAddressUseCount);
         // Slat angle uses the plain Value/Status roles, and position uses Value_2/Status_2, so the
         // two pairs never share a role.
-        DeviceDatapoint? slateAngleFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SlateAngleFeedback, channelNo), typeof(DPTAngle), EDatapointRole.Status, true, sharedDatapointsDictionary);
+        DeviceDatapoint? slateAngleFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SlateAngleFeedback, channelNumber), typeof(DPTAngle), EDatapointRole.Status, true, groupAddressUseCount);
 
         // Motion status
-        DeviceDatapoint? motionFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(MotionFeedback, channelNo), typeof(DPTStart), EDatapointRole.Status_3, true, sharedDatapointsDictionary);
+        DeviceDatapoint? motionFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(MotionFeedback, channelNumber), typeof(DPTStart), EDatapointRole.Status_3, true, groupAddressUseCount);
 
         // Motion feedback is optional and is never filled in from another point, so it may reach
         // the factory as null.
@@ -61,7 +61,7 @@ public class SlateBlindShlDefinition : BlindShlDefinition
 
         // The name is computed before the device kind is chosen. A null slat angle entry goes into
         // the name lookup as it is.
-        string deviceName = GetDeviceName(new[] { longTimeOperation, shortTimeOperation, positionWrite, slateAngleWrite }, loadedGAs);
+        string deviceName = GetDeviceName(new[] { longTimeOperation, shortTimeOperation, positionWrite, slateAngleWrite }, allGroupAddresses);
 
         // The presence of the slat angle write point alone decides the device kind. A slat angle
         // feedback point without a write point is dropped.
@@ -70,11 +70,11 @@ public class SlateBlindShlDefinition : BlindShlDefinition
             // When position feedback is missing, it is created from the position write index with
             // the status role.
             if (positionFeedback == null)
-                positionFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(PositionWrite, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+                positionFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Status_2, true, groupAddressUseCount);
 
             // When slat angle feedback is missing, it is created from the slat angle write index.
             if (slateAngleFeedback == null)
-                slateAngleFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(SlateAngleWrite, channelNo), typeof(DPTAngle), EDatapointRole.Status, true, sharedDatapointsDictionary);
+                slateAngleFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SlateAngleWrite, channelNumber), typeof(DPTAngle), EDatapointRole.Status, true, groupAddressUseCount);
 
             devices.Add(deviceFactory.CreateSlateBlind(deviceName, longTimeOperation, shortTimeOperation, positionWrite, positionFeedback, motionFeedback, slateAngleWrite, slateAngleFeedback));
             return devices;
@@ -82,7 +82,7 @@ public class SlateBlindShlDefinition : BlindShlDefinition
 
         // Without slate angle the device is a plain blind
         if (positionFeedback == null)
-            positionFeedback = CreateDeviceDatapoint(dto, CalculateAbsoluteChannelNumber(PositionWrite, channelNo), typeof(DPTScaling), EDatapointRole.Status_2, true, sharedDatapointsDictionary);
+            positionFeedback = CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(PositionWrite, channelNumber), typeof(DPTScaling), EDatapointRole.Status_2, true, groupAddressUseCount);
 
         devices.Add(deviceFactory.CreateBlind(deviceName, longTimeOperation, shortTimeOperation, positionWrite, positionFeedback, motionFeedback));
         return devices;

@@ -66,22 +66,22 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
         get;
     } = -1;
 
-    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> akList, IEnumerable<EpdGroupAddress> allAks, int currentDeviceChNumber, DeviceFactory deviceFactory)
+    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device, IDictionary<EpdGroupAddress, int> groupAddressUseCount, IEnumerable<EpdGroupAddress> allGroupAddresses, int channelNumber, DeviceFactory deviceFactory)
     {
-        var setpointWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointWrite, false, akList);
-        var absOffset = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(AbsoluteOffsetWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTempd), EDatapointRole.TemperatureControlModeTempOffset, false, akList);
-        var setpointFeedBack = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointFeedback, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointStatus, true, akList);
-        var actTemperature = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ActualTemperature, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlCurrentTempEpd, true, akList);
-        var hvacModeWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControlModeEpd, false, akList);
+        var setpointWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointWrite, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointWrite, false, groupAddressUseCount);
+        var absOffset = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(AbsoluteOffsetWrite, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTempd), EDatapointRole.TemperatureControlModeTempOffset, false, groupAddressUseCount);
+        var setpointFeedBack = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(SetpointFeedback, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlSetpointStatus, true, groupAddressUseCount);
+        var actTemperature = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(ActualTemperature, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTValueTemp), EDatapointRole.TemperatureControlCurrentTempEpd, true, groupAddressUseCount);
+        var hvacModeWrite = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControlModeEpd, false, groupAddressUseCount);
 
-        var hvacChannel = CalculateAbsoluteChannelNumber(HVACModeFeedback, currentDeviceChNumber);
+        var hvacChannel = CalculateAbsoluteChannelNumber(HVACModeFeedback, channelNumber);
         var isValidEncoding = IsKnxSpecifiedHvacEncoding(device, hvacChannel);
         var hvacmodeRaw = isValidEncoding ? typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode) : typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACModeMDTCustom);
 
-        var hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, hvacChannel, hvacmodeRaw, EDatapointRole.TemperatureControValveMode, true, akList);
+        var hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, hvacChannel, hvacmodeRaw, EDatapointRole.TemperatureControValveMode, true, groupAddressUseCount);
         if (hvacModeWrite != null && hvacModeFeedback == null)
         {
-            hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, currentDeviceChNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControValveMode, true, akList);
+            hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControValveMode, true, groupAddressUseCount);
         }
 
         var dpIs = new List<DeviceDatapoint>() { setpointWrite, absOffset, setpointFeedBack, actTemperature, hvacModeWrite, hvacModeFeedback }.Where(item => item != null);
@@ -92,13 +92,13 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
             if (IsPossibleTemperatureControl(dpIs))
             {
                 DeviceDatapoint[] controlDps = new[] { dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlModeTempOffset || item.DatapointRole == EDatapointRole.TemperatureControlSetpointWrite), dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd) };
-                var controlName = ParserShared.GetDeviceName(controlDps, allAks);
+                var controlName = ParserShared.GetDeviceName(controlDps, allGroupAddresses);
                 var temperaturControl = deviceFactory.CreateTemperatureControl(controlName, null, dpIs);
                 knxDevices.Add(temperaturControl);
             }
             else
             {
-                _logger.Warn("For channel {0} and physical address {1} {2}, an incomplete temperature control is created!", currentDeviceChNumber, device.PhysicalAddress, device.Name);
+                _logger.Warn("For channel {0} and physical address {1} {2}, an incomplete temperature control is created!", channelNumber, device.PhysicalAddress, device.Name);
             }
         }
         catch (Exception ex)

@@ -111,36 +111,36 @@ public class VentilationDeviceShlDefinition : AbstractShlDefinition
     /// channel index before lookup, and every datapoint the lookup returns as null is dropped. The
     /// result is a list with one device, or an empty list.
     /// </summary>
-    internal override List<KnxDevice> ParseOneChannel(DeviceDTO deviceDto,
-            IDictionary<EpdGroupAddress, int> gaToGoNumber, 
-            IEnumerable<EpdGroupAddress> epds, 
-            int zeroBasedChannelIndex, 
+    internal override List<KnxDevice> ParseOneChannel(DeviceDTO device,
+            IDictionary<EpdGroupAddress, int> groupAddressUseCount, 
+            IEnumerable<EpdGroupAddress> allGroupAddresses, 
+            int channelNumber, 
             DeviceFactory deviceFactory)
     {
         // Create all datapoints
-        var ventilationPresetWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.VentilationPresetWrite, zeroBasedChannelIndex), typeof(DPTValue1UCount), EDatapointRole.VentilatorWriteControl, false, gaToGoNumber);
+        var ventilationPresetWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.VentilationPresetWrite, channelNumber), typeof(DPTValue1UCount), EDatapointRole.VentilatorWriteControl, false, groupAddressUseCount);
         // Preset write and feedback share one counter type but differ in role. The role alone
         // identifies them in the control checks and name lookup below.
-        var ventilationPresetFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.VentilationPresetFeedback, zeroBasedChannelIndex), typeof(DPTValue1UCount), EDatapointRole.VentilatorReadFeedback, false, gaToGoNumber);
-        var autoModeWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.AutoModeWrite, zeroBasedChannelIndex), typeof(DPTEnable), EDatapointRole.VentilatorWriteOnOff, false, gaToGoNumber);
-        var autoModeFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.AutoModeFeedback, zeroBasedChannelIndex), typeof(DPTEnable), EDatapointRole.VentilatorReadOnOff, false, gaToGoNumber);
+        var ventilationPresetFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.VentilationPresetFeedback, channelNumber), typeof(DPTValue1UCount), EDatapointRole.VentilatorReadFeedback, false, groupAddressUseCount);
+        var autoModeWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.AutoModeWrite, channelNumber), typeof(DPTEnable), EDatapointRole.VentilatorWriteOnOff, false, groupAddressUseCount);
+        var autoModeFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.AutoModeFeedback, channelNumber), typeof(DPTEnable), EDatapointRole.VentilatorReadOnOff, false, groupAddressUseCount);
         // Boost is written as a trigger but read back as a switch, so the two datapoints have
         // different types.
-        var boostWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.BoostWrite, zeroBasedChannelIndex), typeof(DPTTrigger), EDatapointRole.SwitchWrite, false, gaToGoNumber);
-        var boostFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.BoostFeedback, zeroBasedChannelIndex), typeof(DPTSwitch), EDatapointRole.SwitchFeedback, false, gaToGoNumber);
-        var filterDirtyStatusFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.FilterDirtyStatusFeedback, zeroBasedChannelIndex), typeof(DPTBool), EDatapointRole.FilterDirtyStatus, false, gaToGoNumber);
-        var humidityFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.HumidityFeedback, zeroBasedChannelIndex), typeof(DPTValueHumidity), EDatapointRole.HumidityMeasurementsFeedback, false, gaToGoNumber);
-        var setpointTemperatureWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.SetpointTemperatureWrite, zeroBasedChannelIndex), typeof(DPTValueTemp), EDatapointRole.SetpointTemperatureWrite, false, gaToGoNumber);
-        var setpointTemperatureFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.SetpointTemperatureFeedback, zeroBasedChannelIndex), typeof(DPTValueTemp), EDatapointRole.SetpointTemperatureFeedback, false, gaToGoNumber);
-        var temperatureFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.TemperatureFeedback, zeroBasedChannelIndex), typeof(DPTValueTemp), EDatapointRole.TemperatureFeedback, false, gaToGoNumber);
+        var boostWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.BoostWrite, channelNumber), typeof(DPTTrigger), EDatapointRole.SwitchWrite, false, groupAddressUseCount);
+        var boostFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.BoostFeedback, channelNumber), typeof(DPTSwitch), EDatapointRole.SwitchFeedback, false, groupAddressUseCount);
+        var filterDirtyStatusFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.FilterDirtyStatusFeedback, channelNumber), typeof(DPTBool), EDatapointRole.FilterDirtyStatus, false, groupAddressUseCount);
+        var humidityFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.HumidityFeedback, channelNumber), typeof(DPTValueHumidity), EDatapointRole.HumidityMeasurementsFeedback, false, groupAddressUseCount);
+        var setpointTemperatureWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.SetpointTemperatureWrite, channelNumber), typeof(DPTValueTemp), EDatapointRole.SetpointTemperatureWrite, false, groupAddressUseCount);
+        var setpointTemperatureFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.SetpointTemperatureFeedback, channelNumber), typeof(DPTValueTemp), EDatapointRole.SetpointTemperatureFeedback, false, groupAddressUseCount);
+        var temperatureFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.TemperatureFeedback, channelNumber), typeof(DPTValueTemp), EDatapointRole.TemperatureFeedback, false, groupAddressUseCount);
         // Status and fan speed write use the same scaling type. Only the role tells the 0–100 %
         // status reading apart from the speed setpoint.
-        var ventilationStatusFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.VentilationStatusFeedback, zeroBasedChannelIndex), typeof(DPTScaling), EDatapointRole.VentilatorReadZeroToHundredPercent, false, gaToGoNumber);
-        var co2SensorFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.Co2SensorFeedback, zeroBasedChannelIndex), typeof(DPTValueAirQuality), EDatapointRole.Co2ConcentrationFeedback, false, gaToGoNumber);
+        var ventilationStatusFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.VentilationStatusFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.VentilatorReadZeroToHundredPercent, false, groupAddressUseCount);
+        var co2SensorFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.Co2SensorFeedback, channelNumber), typeof(DPTValueAirQuality), EDatapointRole.Co2ConcentrationFeedback, false, groupAddressUseCount);
         // Only this pair and the preset pair decide whether a device is created. All other
         // datapoints are optional extras.
-        var fanSpeedWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.FanSpeedWrite, zeroBasedChannelIndex), typeof(DPTScaling), EDatapointRole.VentilatorWriteZeroToHundredPercent, false, gaToGoNumber);
-        var fanSpeedFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(deviceDto, CalculateAbsoluteChannelNumber(this.FanSpeedFeedback, zeroBasedChannelIndex), typeof(DPTScaling), EDatapointRole.VentilatorSpeedFeedback, false, gaToGoNumber);
+        var fanSpeedWrite = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.FanSpeedWrite, channelNumber), typeof(DPTScaling), EDatapointRole.VentilatorWriteZeroToHundredPercent, false, groupAddressUseCount);
+        var fanSpeedFeedback = SmartHomeParser.SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(this.FanSpeedFeedback, channelNumber), typeof(DPTScaling), EDatapointRole.VentilatorSpeedFeedback, false, groupAddressUseCount);
 
         // Collect all datapoints
         var datapoints = new List<DeviceDatapoint?>
@@ -173,7 +173,7 @@ public class VentilationDeviceShlDefinition : AbstractShlDefinition
                 };
                 // The name comes only from the preset write and feedback datapoints. Both First
                 // calls succeed because IsVentilationPresetControl has already found both roles.
-                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, epds);
+                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, allGroupAddresses);
                 
                 // The same list instance goes to the factory. It is a deferred Where query, so
                 // every enumeration runs the null filter again over the captured datapoints.
@@ -190,7 +190,7 @@ public class VentilationDeviceShlDefinition : AbstractShlDefinition
                 };
                 // The name comes only from the fan speed write and feedback datapoints. Both First
                 // calls succeed because IsVentilationFanSpeedControl has already found both roles.
-                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, epds);
+                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, allGroupAddresses);
 
                 var ventilation = deviceFactory.CreateVentilation(feedbackName, null, datapoints);
                 devices.Add(ventilation);
@@ -199,7 +199,7 @@ public class VentilationDeviceShlDefinition : AbstractShlDefinition
             {
                 // Logs the zero-based channel index together with the device's physical address
                 // and name, so the channel can be found in the project.
-                _logger.Warn(Resources.ErrorMsgMissingGroupAddressForControlVentilation, zeroBasedChannelIndex, deviceDto.PhysicalAddress, deviceDto.Name);
+                _logger.Warn(Resources.ErrorMsgMissingGroupAddressForControlVentilation, channelNumber, device.PhysicalAddress, device.Name);
             }
         }
         catch (Exception ex)
