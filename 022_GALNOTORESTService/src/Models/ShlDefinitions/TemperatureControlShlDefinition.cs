@@ -120,10 +120,10 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
         return false;
     }
 
-    private bool IsKnxSpecifiedHvacEncoding(DeviceDTO device, int currentDeviceChNumber)
+    private bool IsKnxSpecifiedHvacEncoding(DeviceDTO device, int channelNumber)
     {
         const string dpIdPart = "DatapointType_H.";
-        var dp = device.Datapoints.SingleOrDefault(item => item.ChannelNumber == currentDeviceChNumber.ToString());
+        var dp = device.Datapoints.SingleOrDefault(item => item.ChannelNumber == channelNumber.ToString());
         return dp?.DatapointType?.Id == $"{dpIdPart}HVACModeKNXStandard";
     }
 }
