@@ -84,16 +84,16 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
             hvacModeFeedback = SmartHomeDeviceDefinitionParser.CreateDeviceDatapoint(device, CalculateAbsoluteChannelNumber(HVACModeWrite, channelNumber), typeof(TaldaLor.API.Model.DatapointTypes.DPTHVACMode), EDatapointRole.TemperatureControValveMode, true, groupAddressUseCount);
         }
 
-        var dpIs = new List<DeviceDatapoint>() { setpointWrite, absOffset, setpointFeedBack, actTemperature, hvacModeWrite, hvacModeFeedback }.Where(item => item != null);
+        var datapoints = new List<DeviceDatapoint>() { setpointWrite, absOffset, setpointFeedBack, actTemperature, hvacModeWrite, hvacModeFeedback }.Where(item => item != null);
 
         var knxDevices = new List<KnxDevice>();
         try
         {
-            if (IsPossibleTemperatureControl(dpIs))
+            if (IsPossibleTemperatureControl(datapoints))
             {
-                DeviceDatapoint[] controlDps = new[] { dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlModeTempOffset || item.DatapointRole == EDatapointRole.TemperatureControlSetpointWrite), dpIs.First(item => item.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd) };
+                DeviceDatapoint[] controlDps = new[] { datapoints.First(item => item.DatapointRole == EDatapointRole.TemperatureControlModeTempOffset || item.DatapointRole == EDatapointRole.TemperatureControlSetpointWrite), datapoints.First(item => item.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd) };
                 var controlName = ParserShared.GetDeviceName(controlDps, allGroupAddresses);
-                var temperaturControl = deviceFactory.CreateTemperatureControl(controlName, null, dpIs);
+                var temperaturControl = deviceFactory.CreateTemperatureControl(controlName, null, datapoints);
                 knxDevices.Add(temperaturControl);
             }
             else
@@ -109,12 +109,12 @@ public class TemperatureControlShlDefinition : AbstractShlDefinition
         return knxDevices;
     }
 
-    private bool IsPossibleTemperatureControl(IEnumerable<DeviceDatapoint> dpIs)
+    private bool IsPossibleTemperatureControl(IEnumerable<DeviceDatapoint> datapoints)
     {
-        if (dpIs.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd)
-            && dpIs.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlSetpointStatus))
+        if (datapoints.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlCurrentTempEpd)
+            && datapoints.Any(dp => dp.DatapointRole == EDatapointRole.TemperatureControlSetpointStatus))
         {
-            return dpIs.Count() > 4;// mind minimal: 5 dps -> setpointwrite, absoluteoffset, setpointfb, actualTemp, hvacmode
+            return datapoints.Count() > 4;// mind minimal: 5 dps -> setpointwrite, absoluteoffset, setpointfb, actualTemp, hvacmode
         }
 
         return false;
