@@ -166,33 +166,33 @@ public class VentilationDeviceShlDefinition : AbstractShlDefinition
             if (this.IsVentilationPresetControl(datapoints))
             {
                 // Get name from ventilation preset GAs
-                var feedbackDatapoints = new[] 
+                var nameDatapoints = new[] 
                 { 
                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.VentilatorWriteControl),
                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.VentilatorReadFeedback)
                 };
                 // The name comes only from the preset write and feedback datapoints. Both First
                 // calls succeed because IsVentilationPresetControl has already found both roles.
-                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, allGroupAddresses);
+                var deviceName = SmartHomeParser.ParserShared.GetDeviceName(nameDatapoints, allGroupAddresses);
                 
                 // The same list instance goes to the factory. It is a deferred Where query, so
                 // every enumeration runs the null filter again over the captured datapoints.
-                var ventilation = deviceFactory.CreateVentilation(feedbackName, null, datapoints);
+                var ventilation = deviceFactory.CreateVentilation(deviceName, null, datapoints);
                 devices.Add(ventilation);
             }
             else if (this.IsVentilationFanSpeedControl(datapoints))
             {
                 // Get name from fan speed GAs
-                var feedbackDatapoints = new[] 
+                var nameDatapoints = new[] 
                 { 
                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.VentilatorWriteZeroToHundredPercent),
                     datapoints.First(dp => dp.DatapointRole == EDatapointRole.VentilatorSpeedFeedback)
                 };
                 // The name comes only from the fan speed write and feedback datapoints. Both First
                 // calls succeed because IsVentilationFanSpeedControl has already found both roles.
-                var feedbackName = SmartHomeParser.ParserShared.GetDeviceName(feedbackDatapoints, allGroupAddresses);
+                var deviceName = SmartHomeParser.ParserShared.GetDeviceName(nameDatapoints, allGroupAddresses);
 
-                var ventilation = deviceFactory.CreateVentilation(feedbackName, null, datapoints);
+                var ventilation = deviceFactory.CreateVentilation(deviceName, null, datapoints);
                 devices.Add(ventilation);
             }
             else
