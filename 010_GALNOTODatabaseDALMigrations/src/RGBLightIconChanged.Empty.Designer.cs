@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace GALNOTO.Database.DAL.Migrations
-{
-    public partial class RGBLightIconChanged : Migration
-    {
-    }
-}
