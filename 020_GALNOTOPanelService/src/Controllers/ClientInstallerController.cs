@@ -41,7 +41,7 @@ namespace GALNOTO.PanelService.Controllers
             {
                 _logger.Error($"Getting Client versions failed.", ex);
 
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
         }
 
@@ -140,7 +140,7 @@ namespace GALNOTO.PanelService.Controllers
             catch (Exception ex)
             {
                 _logger.Error("Failed to upload updater container file.", ex);
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
             finally
             {
@@ -218,7 +218,7 @@ namespace GALNOTO.PanelService.Controllers
             catch (Exception ex)
             {
                 _logger.Error("Failed to install GALNOTO Visu.", ex);
-                return StatusCode(500);
+                return StatusCode(StatusCodes.Status500InternalServerError);
             }
             finally
             {

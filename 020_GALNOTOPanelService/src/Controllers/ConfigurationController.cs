@@ -45,7 +45,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <returns></returns>
         [HttpGet]
         [Route("button-config")]
-        [ProducesResponseType(typeof(List<PanelButtonConfig>), 200)]
+        [ProducesResponseType(typeof(List<PanelButtonConfig>), StatusCodes.Status200OK)]
         public async  Task<IActionResult> ButtonConfigAll()
         {
             try
@@ -80,7 +80,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <returns></returns>
         [HttpGet]
         [Route("button-config/shldevices")]
-        [ProducesResponseType(typeof(List<SmartHomeDevice>), 200)]
+        [ProducesResponseType(typeof(List<SmartHomeDevice>), StatusCodes.Status200OK)]
         public async Task<IActionResult> SHLDeviceList()
         {
             try
@@ -112,7 +112,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <returns></returns>
         [HttpGet]
         [Route("button-config/logic-actions")]
-        [ProducesResponseType(typeof(List<Models.Logic.ActionDTO>), 200)]
+        [ProducesResponseType(typeof(List<Models.Logic.ActionDTO>), StatusCodes.Status200OK)]
         public async Task<IActionResult> LogicActionsList()
         {
             try
@@ -137,7 +137,7 @@ namespace GALNOTO.PanelService.Controllers
         /// </summary>
         [HttpPut]
         [Route("button-config")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public IActionResult ButtonConfig(PanelButtonConfig config)
         {
             try
@@ -158,7 +158,7 @@ namespace GALNOTO.PanelService.Controllers
         /// </summary>
         /// <returns></returns>
         [HttpGet]
-        [ProducesResponseType(typeof(PanelServiceConfiguration), 200)]
+        [ProducesResponseType(typeof(PanelServiceConfiguration), StatusCodes.Status200OK)]
         public async Task<ActionResult<PanelServiceConfiguration>> Get()
         {
             try
@@ -180,7 +180,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <param name="panelServiceConfiguration"></param>
         /// <returns></returns>
         [HttpPut]
-        [ProducesResponseType(typeof(PanelServiceConfiguration), 200)]
+        [ProducesResponseType(typeof(PanelServiceConfiguration), StatusCodes.Status200OK)]
         public async Task<ActionResult<PanelServiceConfiguration>> Update(PanelServiceConfiguration panelServiceConfiguration)
         {
             try

@@ -48,7 +48,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <returns>default <see cref="ICollection{EDevice}"/></returns>
         [HttpGet]
         [Route("available-devices")]
-        [ProducesResponseType(typeof(ICollection<EDevice>), 200)]
+        [ProducesResponseType(typeof(ICollection<EDevice>), StatusCodes.Status200OK)]
         public IActionResult AvailableDevices()
         {
             // GET actions return the service's result as it comes; a null result is handed
@@ -74,7 +74,7 @@ namespace GALNOTO.PanelService.Controllers
         /// <returns>default <see cref="BrightnessInfo"/></returns>
         [HttpGet]
         [Route("brightness-sensor")]
-        [ProducesResponseType(typeof(BrightnessInfo), 200)]
+        [ProducesResponseType(typeof(BrightnessInfo), StatusCodes.Status200OK)]
         public IActionResult BrightnessDevice()
         {
             try
@@ -93,7 +93,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpGet]
         [Route("distance-sensor")]
-        [ProducesResponseType(typeof(DistanceInfo), 200)]
+        [ProducesResponseType(typeof(DistanceInfo), StatusCodes.Status200OK)]
         public IActionResult DistanceDevice()
         {
             try
@@ -110,7 +110,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpGet]
         [Route("air-sensor")]
-        [ProducesResponseType(typeof(AirValue), 200)]
+        [ProducesResponseType(typeof(AirValue), StatusCodes.Status200OK)]
         public IActionResult AirDevice()
         {
             try
@@ -128,7 +128,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpGet]
         [Route("led-device")]
-        [ProducesResponseType(typeof(LedInfo), 200)]
+        [ProducesResponseType(typeof(LedInfo), StatusCodes.Status200OK)]
         public IActionResult LedDevice()
         {
             try
@@ -147,7 +147,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpGet]
         [Route("general-informations")]
-        [ProducesResponseType(typeof(AppInfo), 200)]
+        [ProducesResponseType(typeof(AppInfo), StatusCodes.Status200OK)]
         public IActionResult GeneralPanelInformations()
         {
             try
@@ -167,7 +167,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("led/switch")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public async Task<IActionResult> LedSwitch(bool isOn)
         {
             try
@@ -191,7 +191,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("led/brightness/{brightness}")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public async Task<IActionResult> LedBrightness(int brightness)
         {
             try
@@ -217,7 +217,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("led/color")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public async Task<IActionResult> LedColor(ColorDTO color)
         {
             try
@@ -245,7 +245,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("brightness/switch")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public IActionResult BrightnessSwitch(bool isOn)
         {
             try
@@ -267,7 +267,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("distance/switch")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public IActionResult DistanceSwitch(bool isOn)
         {
             try
@@ -290,7 +290,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("distance/timeout/{timeout}")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public IActionResult DistanceTimeout(int timeout)
         {
             try
@@ -314,7 +314,7 @@ namespace GALNOTO.PanelService.Controllers
 
         [HttpPost]
         [Route("distance/offset")]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         public IActionResult DistanceOffSet(int range)
         {
             try

@@ -30,7 +30,7 @@ public class BuildingPartsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">The building part.</response>
     [HttpGet]
-    [ProducesResponseType(typeof(MessageBus.Common.Models.Project.BuildingPartDTO), 200)]
+    [ProducesResponseType(typeof(MessageBus.Common.Models.Project.BuildingPartDTO), StatusCodes.Status200OK)]
     [Route("~/api/v4/building-parts/{id}")]
     public IActionResult Get(string id)
     {
@@ -50,7 +50,7 @@ public class BuildingPartsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">List of all building parts.</response>
     [HttpGet]
-    [ProducesResponseType(typeof(IEnumerable<MessageBus.Common.Models.Project.BuildingPartDTO>), 200)]
+    [ProducesResponseType(typeof(IEnumerable<MessageBus.Common.Models.Project.BuildingPartDTO>), StatusCodes.Status200OK)]
     [Route("~/api/v4/building-parts")]
     public IActionResult GetAll()
     {

@@ -39,7 +39,7 @@ public class ClientsController : ControllerBase
     /// <response code="200">Successful response with a list of YouviClientDevice.</response>
     [Authorize(Policy = "Admins")]
     [HttpGet]
-    [ProducesResponseType(typeof(List<YouviClientDevice>), 200)]
+    [ProducesResponseType(typeof(List<YouviClientDevice>), StatusCodes.Status200OK)]
     [Route("~/api/v4/clients")]
     public IActionResult Get()
     {
@@ -51,7 +51,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting all Connected Clients on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -62,7 +62,7 @@ public class ClientsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">Client has received the message.</response>
     [HttpPost]
-    [ProducesResponseType(200)]
+    [ProducesResponseType(StatusCodes.Status200OK)]
     [Route("~/api/v4/clients/send-device-message")]
     public IActionResult SendMessageAsync([FromBody] SendMessageModel body)
     {
@@ -76,7 +76,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error on sending device message on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -87,7 +87,7 @@ public class ClientsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">Client has been registered.</response>
     [HttpPost]
-    [ProducesResponseType(typeof(Models.TokenModel), 200)]
+    [ProducesResponseType(typeof(Models.TokenModel), StatusCodes.Status200OK)]
     [Route("~/api/v4/clients/register")]
     public IActionResult RegisterDevice([FromBody] MessageBus.Common.Models.YouviClientDevice body)
     {
@@ -99,7 +99,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Register device on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -111,7 +111,7 @@ public class ClientsController : ControllerBase
     /// <response code="200">Successful response with the updated YouviClientDevice.</response>
     [Authorize(Policy = "Admins")]
     [HttpPut]
-    [ProducesResponseType(typeof(YouviClientDevice), 200)]
+    [ProducesResponseType(typeof(YouviClientDevice), StatusCodes.Status200OK)]
     [Route("~/api/v4/client")]
     public IActionResult Update([FromBody] YouviClientDevice body)
     {
@@ -123,7 +123,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error updating device on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -147,7 +147,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error deleting device on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
         return Ok();
     }
@@ -161,7 +161,7 @@ public class ClientsController : ControllerBase
     /// <response code="200">Successful response with the updated YouviClientDevice.</response>
     [Authorize(Policy = "Admins")]
     [HttpPut]
-    [ProducesResponseType(typeof(YouviClientDevice), 200)]
+    [ProducesResponseType(typeof(YouviClientDevice), StatusCodes.Status200OK)]
     [Route("~/api/v4/clients/{clientId}/set-user")]
     public IActionResult SetUser(string clientId, [FromBody] string username)
     {
@@ -176,12 +176,12 @@ public class ClientsController : ControllerBase
         {
             var message = "Key not found while updating user on API-Service";
             _logger.Error(message, notFoundEx);
-            return StatusCode(404, notFoundEx.Message);
+            return StatusCode(StatusCodes.Status404NotFound, notFoundEx.Message);
         }
         catch (Exception ex)
         {
             _logger.Error("Error updating user on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -192,7 +192,7 @@ public class ClientsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">Successful response with a list of tokens.</response>
     [HttpGet]
-    [ProducesResponseType(typeof(Models.TokenModel), 200)]
+    [ProducesResponseType(typeof(Models.TokenModel), StatusCodes.Status200OK)]
     [Route("~/api/v4/clients/tokens/{clientId}")]
     public IActionResult GetClientTokens(string clientId)
     {
@@ -204,7 +204,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting client tokens on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 
@@ -215,7 +215,7 @@ public class ClientsController : ControllerBase
     /// <returns></returns>
     /// <response code="200">Successful response with the requested Information.</response>
     [HttpGet]
-    [ProducesResponseType(typeof(MessageBus.Common.Message.Panel.PanelInfoDTO), 200)]
+    [ProducesResponseType(typeof(MessageBus.Common.Message.Panel.PanelInfoDTO), StatusCodes.Status200OK)]
     [Route("~/api/v4/clients/information/{clientId}")]
     public IActionResult GetPanelClientInformations(string clientId)
     {
@@ -227,7 +227,7 @@ public class ClientsController : ControllerBase
         catch (Exception ex)
         {
             _logger.Error("Error getting client Information on API-Service", ex);
-            return StatusCode(500);
+            return StatusCode(StatusCodes.Status500InternalServerError);
         }
     }
 

@@ -22,7 +22,7 @@ public class CommandController : ControllerBase
     }
 
     [HttpPost]
-    [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+    [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
     [Route("~/api/v4/command")]
     public IActionResult SendCommand([FromBody] KNXCommandModel command)
     {
@@ -62,7 +62,7 @@ public class CommandController : ControllerBase
 
     [HttpPost]
     [Route("~/api/v4/command/raw")]
-    [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+    [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
     public IActionResult SendRawCommand([FromBody] RawCommandModel command)
     {
         if (command == null)
@@ -96,7 +96,7 @@ public class CommandController : ControllerBase
 
     [HttpPost]
     [Route("~/api/v4/command/cemi-encoded")]
-    [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+    [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
     public IActionResult SendCEmiEncodedCommand([FromBody] byte[] cEmiEncodedTelegram)
     {
         if (cEmiEncodedTelegram == null)
@@ -142,7 +142,7 @@ public class CommandController : ControllerBase
 
     [HttpGet]
     [Route("~/api/v4/command/payload")]
-    [ProducesResponseType(typeof(SimpleStringResponse), 200)]
+    [ProducesResponseType(typeof(SimpleStringResponse), StatusCodes.Status200OK)]
     public IActionResult CreatePayload(string destinationAddress, string datapointTypeNumber, string value)
     {
         try

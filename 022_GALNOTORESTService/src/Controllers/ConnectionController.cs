@@ -26,7 +26,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// </summary>
         [Route("~/api/v4/connection/connect")]
         [HttpPost]
-        [ProducesResponseType(typeof(KNXConnectionState), 200)]
+        [ProducesResponseType(typeof(KNXConnectionState), StatusCodes.Status200OK)]
         public async Task<IActionResult> Connect(ConnectRequest request)
         {
             // request is bound from the body; the device id is forwarded unchecked to the service.
@@ -37,7 +37,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [Route("~/api/v4/connection/disconnect")]
         [HttpPost]
-        [ProducesResponseType(typeof(KNXConnectionState), 200)]
+        [ProducesResponseType(typeof(KNXConnectionState), StatusCodes.Status200OK)]
         public async Task<IActionResult> DisConnect()
         {
             var connectionState = await _knxConnectionService.Disonnect();
@@ -47,7 +47,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [Route("~/api/v4/connection/current")]
         [HttpGetAttribute]
-        [ProducesResponseType(typeof(IKnxConnector), 200)]
+        [ProducesResponseType(typeof(IKnxConnector), StatusCodes.Status200OK)]
         public IActionResult ActiveConnector()
         {
             // The only synchronous call here; whatever the service returns, including null, is
@@ -59,7 +59,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [Route("~/api/v4/connection/connector-devices")]
         [HttpGetAttribute]
-        [ProducesResponseType(typeof(IEnumerable<IKnxConnector>), 200)]
+        [ProducesResponseType(typeof(IEnumerable<IKnxConnector>), StatusCodes.Status200OK)]
         public async Task<IActionResult> GetDevices()
         {
             var devices = await _knxConnectionService.GetDevices();
@@ -70,7 +70,7 @@ namespace GALNOTO.REST.Service.Controllers
         }
 
         [Route("~/api/v4/connection")]
-        [ProducesResponseType(typeof(KNXConnectionState), 200)]
+        [ProducesResponseType(typeof(KNXConnectionState), StatusCodes.Status200OK)]
         [HttpGet]
         public async Task<IActionResult> CurrentConnectionState()
         {

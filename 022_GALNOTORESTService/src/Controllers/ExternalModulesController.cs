@@ -129,7 +129,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/e-modules/register")]
-        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), 200)]
+        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), StatusCodes.Status200OK)]
         public IActionResult Register(ExternalModuleConfigurationDTO externalModuleConfigurationDTO)
         {
             try
@@ -190,7 +190,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpGet]
         [Route("~/api/v4/e-modules/{id}")]
-        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), 200)]
+        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), StatusCodes.Status200OK)]
         public IActionResult Get(int id)
         {
             IActionResult iar = null;
@@ -227,7 +227,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpGet]
         [Route("~/api/v4/e-modules/get-by-applicationid/{applicationId}")]
-        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), 200)]
+        [ProducesResponseType(typeof(ExternalModuleConfigurationDTO), StatusCodes.Status200OK)]
         public IActionResult GetByApplicationId(string applicationId)
         {
             IActionResult iar = null;
@@ -263,7 +263,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpGet]
         [Route("~/api/v4/e-modules")]
-        [ProducesResponseType(typeof(List<ExternalModuleConfigurationDTO>), 200)]
+        [ProducesResponseType(typeof(List<ExternalModuleConfigurationDTO>), StatusCodes.Status200OK)]
         public IActionResult GetAll()
         {
             IEnumerable<ExternalModuleConfigurationDTO> modules;
@@ -326,7 +326,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <response code="200">Allways returns 200</response>
         [HttpPost]
         [AllowAnonymous]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         [Route("~/api/v4/e-modules/restart-module-services")]
         public IActionResult RestartExternalModuleServices()
         {

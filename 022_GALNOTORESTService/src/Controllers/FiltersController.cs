@@ -53,7 +53,7 @@ namespace GALNOTO.REST.Service.Controllers
             catch (Exception exp)
             {
                 Logger.Error(exp.Message, exp);
-                return StatusCode(500,"Invalid filter");
+                return StatusCode(StatusCodes.Status500InternalServerError,"Invalid filter");
             } 
         }
 

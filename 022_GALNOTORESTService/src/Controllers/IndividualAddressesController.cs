@@ -28,7 +28,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/individual-addresses/{address}")]
-        [ProducesResponseType(typeof(IndividualAddressDTO), 200)]
+        [ProducesResponseType(typeof(IndividualAddressDTO), StatusCodes.Status200OK)]
         public IActionResult Get(string address)
         {
             _log.Info("Call Get with Address: {var}", address);
@@ -45,7 +45,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/individual-addresses")]
-        [ProducesResponseType(typeof(IEnumerable<IndividualAddressDTO>), 200)]
+        [ProducesResponseType(typeof(IEnumerable<IndividualAddressDTO>), StatusCodes.Status200OK)]
         public IActionResult GetAll()
         {
             _log.Info("Call GetAll");
@@ -55,7 +55,7 @@ namespace GALNOTO.REST.Service.Controllers
      
         [HttpPost]
         [Route("~/api/v4/individual-addresses")]
-        [ProducesResponseType(typeof(IndividualAddressDTO), 200)]
+        [ProducesResponseType(typeof(IndividualAddressDTO), StatusCodes.Status200OK)]
         [Authorize(Policy = "Admins")]
         public IActionResult Create(IndividualAddressDTO model)
         {
@@ -63,7 +63,7 @@ namespace GALNOTO.REST.Service.Controllers
             var ret = this._inidividualAddressesService.CreateIndividualAddress(model);
             // A non-null result counts as success; the response echoes the posted model, not the
             // value the service returned.
-            if (ret != null) return StatusCode(200, model);
+            if (ret != null) return StatusCode(StatusCodes.Status200OK, model);
             // A null result from the service is treated as a duplicate address and answered with
             // 409 Conflict.
             _log.Info("Address {var} already exist.", model);

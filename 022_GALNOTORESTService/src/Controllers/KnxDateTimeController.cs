@@ -24,7 +24,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// Gets knx date time settings.
         /// </summary>
         [HttpGet]
-        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), 200)]
+        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), StatusCodes.Status200OK)]
         [Route("~/api/v4/knx-datetime")]
         public IActionResult Get()
         {
@@ -46,8 +46,8 @@ namespace GALNOTO.REST.Service.Controllers
         /// Upates knx date time settings
         /// </summary>
         [HttpPut]
-        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), 200)]
-        [ProducesResponseType(typeof(UpdateSettingsResult), 400)]
+        [ProducesResponseType(typeof(GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO), StatusCodes.Status200OK)]
+        [ProducesResponseType(typeof(UpdateSettingsResult), StatusCodes.Status400BadRequest)]
         [Route("~/api/v4/knx-datetime")]
         public IActionResult Update([FromBody] GALNOTO.MessageBus.Common.Models.KnxDateTimeSettingsDTO settings)
         {

@@ -41,7 +41,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings")]
-        [ProducesResponseType(typeof(UserSettingsViewModel), 200)]
+        [ProducesResponseType(typeof(UserSettingsViewModel), StatusCodes.Status200OK)]
         public IActionResult Get()
         {
             _logger.Info("Try to get user settings");
@@ -51,7 +51,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpPost]
         [Route("~/api/v4/settings/send-email")]
-        [ProducesResponseType(typeof(UserSettingsViewModel), 200)]
+        [ProducesResponseType(typeof(UserSettingsViewModel), StatusCodes.Status200OK)]
         public async Task<IActionResult> SendEmail(YouviEmailConfigurationDTO emailInfo)
         {
             try
@@ -85,7 +85,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/settings")]
-        [ProducesResponseType(typeof(UserSettingsViewModel), 202)]
+        [ProducesResponseType(typeof(UserSettingsViewModel), StatusCodes.Status202Accepted)]
         public IActionResult Create()
         {
             _logger.Info("Setting default user settings");
@@ -96,7 +96,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPut]
         [Route("~/api/v4/settings")]
-        [ProducesResponseType(typeof(UserSettingsViewModel), 202)]
+        [ProducesResponseType(typeof(UserSettingsViewModel), StatusCodes.Status202Accepted)]
         public IActionResult Update(UserSettingsModel newSettings)
         {
             try
@@ -123,7 +123,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/version")]
-        [ProducesResponseType(typeof(VersionModel), 200)]
+        [ProducesResponseType(typeof(VersionModel), StatusCodes.Status200OK)]
         public IActionResult Version()
         {
             _logger.Info("Provide service version");
@@ -133,7 +133,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/hardware")]
-        [ProducesResponseType(typeof(HardwareInformation), 200)]
+        [ProducesResponseType(typeof(HardwareInformation), StatusCodes.Status200OK)]
         public IActionResult Hardware()
         {
             try
@@ -161,7 +161,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/network-adapters")]
-        [ProducesResponseType(typeof(ICollection<IPAddress>), 200)]
+        [ProducesResponseType(typeof(ICollection<IPAddress>), StatusCodes.Status200OK)]
         public IActionResult NetworkAdapters()
         {
             try
@@ -181,7 +181,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/network-adapters/current")]
-        [ProducesResponseType(typeof(IPAddress), 200)]
+        [ProducesResponseType(typeof(IPAddress), StatusCodes.Status200OK)]
         public IActionResult CurrentNetworkAdapter()
         {
             try
@@ -202,7 +202,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPut]
         [Route("~/api/v4/settings/network-adapters/current")]
-        [ProducesResponseType(typeof(IPAddress), 200)]
+        [ProducesResponseType(typeof(IPAddress), StatusCodes.Status200OK)]
         public async Task<IActionResult> CurrentNetworkAdapter([FromBody] IPAddress ipAddress)
         {
             try
@@ -233,7 +233,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/location")]
-        [ProducesResponseType(typeof(Location), 200)]
+        [ProducesResponseType(typeof(Location), StatusCodes.Status200OK)]
         public IActionResult Location()
         {
 
@@ -253,7 +253,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/settings/location")]
-        [ProducesResponseType(typeof(Location), 200)]
+        [ProducesResponseType(typeof(Location), StatusCodes.Status200OK)]
         public IActionResult SaveLocation(Location location)
         {
             try
@@ -271,7 +271,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpPost]
         [Route("~/api/v4/settings/min-temperature")]
-        [ProducesResponseType(typeof(string), 200)]
+        [ProducesResponseType(typeof(string), StatusCodes.Status200OK)]
         public IActionResult SaveMinimalTemperatureConfiguration([FromBody] string minimalTemperature)
         {
             try
@@ -290,7 +290,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpPost]
         [Route("~/api/v4/settings/max-temperature")]
-        [ProducesResponseType(typeof(string), 200)]
+        [ProducesResponseType(typeof(string), StatusCodes.Status200OK)]
         public IActionResult SaveMaximalTemperatureConfiguration([FromBody] string maximalTemperature)
         {
             try
@@ -309,7 +309,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/min-temperature")]
-        [ProducesResponseType(typeof(string), 200)]
+        [ProducesResponseType(typeof(string), StatusCodes.Status200OK)]
         public IActionResult MinimalTemperature()
         {
             try
@@ -327,7 +327,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/max-temperature")]
-        [ProducesResponseType(typeof(string), 200)]
+        [ProducesResponseType(typeof(string), StatusCodes.Status200OK)]
         public IActionResult MaximalTemperature()
         {
             try
@@ -345,7 +345,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/email-test")]
-        [ProducesResponseType(typeof(Task<TestMailResponse>), 200)]
+        [ProducesResponseType(typeof(Task<TestMailResponse>), StatusCodes.Status200OK)]
         public async Task<IActionResult> TestEmailAsync()
         {
             try
@@ -367,7 +367,7 @@ namespace GALNOTO.REST.Service.Controllers
         [HttpGet]
         [AllowAnonymous]
         [Route("~/api/v4/settings/user-management")]
-        [ProducesResponseType(typeof(bool), 200)]
+        [ProducesResponseType(typeof(bool), StatusCodes.Status200OK)]
         public IActionResult GetUserManagementStatus()
         {
             try
@@ -409,7 +409,7 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/settings/user-management/disable")]
-        [ProducesResponseType(typeof(HttpStatusCode), 200)]
+        [ProducesResponseType(typeof(HttpStatusCode), StatusCodes.Status200OK)]
         public IActionResult DisableUserManagement()
         {
             try
@@ -429,7 +429,7 @@ namespace GALNOTO.REST.Service.Controllers
 
         [HttpGet]
         [Route("~/api/v4/settings/thirdparty-licenseinfo")]
-        [ProducesResponseType(typeof(ICollection<ThirdPartyLicenseInfo>), 200)]
+        [ProducesResponseType(typeof(ICollection<ThirdPartyLicenseInfo>), StatusCodes.Status200OK)]
         [AllowAnonymous]
         public IActionResult GetThirdPartyLicenseInfo()
         {

@@ -29,7 +29,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <returns>200 if event is added to history</returns>
         [HttpPost]
         [AllowAnonymous]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         [Route("history/add")]
         public async Task<IActionResult> Add([FromForm] string eventId, [FromForm] string panelId, [FromForm] string deviceId, [FromForm] List<IFormFile> files)
         {
@@ -57,7 +57,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// </summary>
         /// <returns>List of events</returns>
         [HttpGet]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         [Route("history")]
         public IActionResult Get(string eventDate, string panelId, string deviceId)
         {
@@ -88,7 +88,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// <returns>List of events</returns>
         [HttpGet]
         [AllowAnonymous]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         [Route("history/picture")]
         public IActionResult GetPictures(string location)
         {
@@ -116,7 +116,7 @@ namespace GALNOTO.REST.Service.Controllers
         /// </summary>
         /// <returns>List of events</returns>
         [HttpGet]
-        [ProducesResponseType(200)]
+        [ProducesResponseType(StatusCodes.Status200OK)]
         [Route("all-history")]
         public IActionResult GetAllEventsHistory(string panelId, string deviceId)
         {

@@ -69,7 +69,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
         [Authorize(Policy = "Admins")]
         [HttpPost]
         [Route("~/api/v4/telegrams")]
-        [ProducesResponseType(typeof(TelegramMessagesResponse), 200)]
+        [ProducesResponseType(typeof(TelegramMessagesResponse), StatusCodes.Status200OK)]
         public IActionResult GetAll(TelegramMessagesRequest telegramMessagesRequest)
         {
             IActionResult result = null;
@@ -82,7 +82,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
             {
                 string message = "Unhandled exception while getting Telegrams for module Telegrams: " + exc.Message;
                 m_log.Error(message, exc);
-                result = this.StatusCode(500, message);
+                result = this.StatusCode(StatusCodes.Status500InternalServerError, message);
             }
 
             return result;
@@ -108,7 +108,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
             {
                 string message = "Unhandled exception while preparing telegram zip data: " + exc.Message;
                 m_log.Error(message, exc);
-                result = this.StatusCode(500);
+                result = this.StatusCode(StatusCodes.Status500InternalServerError);
             }
 
             return result;
@@ -350,7 +350,7 @@ namespace BELRINIA.Database.Rest.Service.Controllers
             catch (Exception exc)
             {
                 m_log.Error(Constants.MsgException_Generating_Telegrams, exc);
-                result = this.StatusCode(500);
+                result = this.StatusCode(StatusCodes.Status500InternalServerError);
             }
 
             return result;
