@@ -654,7 +654,7 @@ internal partial class KNXAdapterWorker : IDisposable
     internal static async Task<IEnumerable<IPInterfaceSearch>> FindIpInterfaces(int index)
     {
         using var projectApi = new TaldaLorAPI();
-        return await projectApi.GetIPInterfaces(index, null);
+        return await projectApi.GetIPInterfaces(index, (IPAddress?)null);
     }
 
     internal static IEnumerable<HidSharp.HidDevice> FindUsbInterfaces()

@@ -75,10 +75,10 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
         {
             if (telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(FeedbackDatapoint.GroupAddress)))
             {
-                // The payload is decoded into the shared datatype instance first, then read back;
-                // only On (1) means on.
+                // The payload is decoded into the shared datatype instance first, then read back
+                // as an integer where 1 means on.
                 FeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                bool value = ((DPTSwitch)FeedbackDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                bool value = (int)((DPTSwitch)FeedbackDatapoint.DatapointType).GetValue() == 1;
                 Value.IsOn = value;
                 // Listeners are notified on every matching telegram, even when the state did not
                 // change.

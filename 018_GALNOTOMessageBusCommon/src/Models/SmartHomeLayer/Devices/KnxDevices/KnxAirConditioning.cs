@@ -306,7 +306,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 // The datapoint type decodes the payload and keeps the result. GetValue then reads
                 // back that decoded value, so the two calls must stay in this order.
                 SwitchFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                Value.IsOn = ((DPTSwitch)SwitchFeedbackDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                Value.IsOn = (DPTSwitchValues)((DPTSwitch)SwitchFeedbackDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
                 OnValueChanged("Switch state update");
             }
             else if (HvacControlModeFeedbackDatapoint is not null
@@ -350,7 +350,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
             {
                 ErrorFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // Only the Active alarm value counts as an error. Every other value clears it.
-                value.IsErrorActive = ((DPTAlarm)ErrorFeedbackDatapoint.DatapointType).GetValue() == DPTAlarmValues.Active;
+                value.IsErrorActive = (DPTAlarmValues)((DPTAlarm)ErrorFeedbackDatapoint.DatapointType).GetValue() == DPTAlarmValues.Active;
                 OnValueChanged("Error value update");
             }
             else if (ActualTemperatureFeedbackDatapoint is not null

@@ -198,7 +198,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 // The payload is decoded into the datapoint type first, so the position is read
                 // from that type afterwards.
                 PositionFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                value.Position = ((DPTScaling)PositionFeedbackDatapoint.DatapointType).GetValue();
+                value.Position = ((MultiStateDPT)(DPTScaling)PositionFeedbackDatapoint.DatapointType).GetValue();
 
                 OnValueChanged(Constants.ValueChangedReason.DEVICE_STATUS_CHANGED);
                 // Returns early so a telegram matching position feedback is never also handled as

@@ -277,7 +277,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices
                 SwitchFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // A feedback type named "Boolean" is read through DPTState and any other type
                 // through DPTSwitch. Only a raw value of 1 counts as on.
-                bool state = SwitchFeedbackDatapoint.DatapointType.Name == "Boolean" ? (true == ((((DPTState)SwitchFeedbackDatapoint.DatapointType)).GetValue() == DPTStateValues.Active)) : (true == ((((DPTSwitch)SwitchFeedbackDatapoint.DatapointType)).GetValue() == DPTSwitchValues.On));
+                bool state = SwitchFeedbackDatapoint.DatapointType.Name == "Boolean" ? (true == ((int)(((DPTState)SwitchFeedbackDatapoint.DatapointType)).GetValue() == 1)) : (true == ((int)(((DPTSwitch)SwitchFeedbackDatapoint.DatapointType)).GetValue() == 1));
                 value.IsOn = state;
                 OnValueChanged("Value");
             }

@@ -264,7 +264,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     // reads that state, so this call must come before it.
                     SwitchWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                     // A switch value of 1 means on. Any other value is turned into an OFF command.
-                    var isOn = ((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                    var isOn = (int)((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == 1;
                     Execute(new SmartHomeCommandModel()
                     {
                         DeviceId = Id,

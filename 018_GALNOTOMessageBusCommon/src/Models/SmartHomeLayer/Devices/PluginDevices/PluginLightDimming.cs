@@ -112,7 +112,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 // it, so the two calls must stay in this order.
                 SwitchWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // DPTSwitch yields 1 for on; any other value is treated as off.
-                var value = ((DPTSwitch) SwitchWriteDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                var value = (int) ((DPTSwitch) SwitchWriteDatapoint.DatapointType).GetValue() == 1;
 
                 Execute(new SmartHomeCommandModel
                 {

@@ -105,7 +105,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     SwitchWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                     // Only the value 1 counts as on; any other decoded value becomes a switch-off
                     // command.
-                    bool isOn = ((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                    bool isOn = (int)((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == 1;
                     // A bus write on the switch address is passed on as a command for this device
                     // rather than changing Value directly.
                     Execute(new SmartHomeCommandModel

@@ -122,7 +122,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                 SwitchWriteDatapoint.DatapointType.HandleTelegram(telegram.Payload);
                 // The payload is decoded into the datapoint type first. Only the value 1 counts as
                 // on, and anything else sends Off.
-                var on = ((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == DPTSwitchValues.On;
+                var on = (int)((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue() == 1;
                 Execute(new SmartHomeCommandModel
                 {
                     DeviceId = Id,

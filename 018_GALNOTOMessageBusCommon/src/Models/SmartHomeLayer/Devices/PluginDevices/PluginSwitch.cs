@@ -101,7 +101,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.PluginDevices
                     // The payload was just decoded into the write datapoint's type, so its value
                     // is read back from there; only exactly 1 maps to On, any other value maps to
                     // Off.
-                    bool toggle = DPTSwitchValues.On == ((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue();
+                    bool toggle = 1 == (int)((DPTSwitch)SwitchWriteDatapoint.DatapointType).GetValue();
 
                     Execute(new SmartHomeCommandModel() { DeviceId = Id, CommandType = ECommandType.SetSwitchValue, Action = toggle ? EAction.On : EAction.Off });
                 }

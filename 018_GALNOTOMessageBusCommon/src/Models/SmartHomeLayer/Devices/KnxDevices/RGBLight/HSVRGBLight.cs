@@ -292,7 +292,7 @@ namespace GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.KnxDevices.RGB
             if (telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(SwitchFeedbackDatapoint.GroupAddress)))
             {
                 SwitchFeedbackDatapoint.DatapointType.HandleTelegram(telegram.Payload);
-                value.IsOn = ((DPTState)SwitchFeedbackDatapoint.DatapointType).GetValue() == DPTStateValues.on;
+                value.IsOn = (int)((DPTState)SwitchFeedbackDatapoint.DatapointType).GetValue() == (int)DPTStateValues.on;
                 OnValueChanged("OnOff changed");
             }
             else if (telegram.DestinationAddress.SequenceEqual(GroupAddressUtil.GetGroupAddress(HueFeedbackDatapoint.GroupAddress)))
