@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Common.Utils;
 using TaldaLor.Interface;
-using TaldaLor.ETS.Project.Import.Model;
 using TaldaLor.LicenseManager;
 using System;
 using System.Collections.Generic;
@@ -44,7 +43,7 @@ namespace GALNOTO.REST.Service.Services.SmartHomeDevices
             {
                 var projectModel = _projectsService.Current;
                 _projectId = projectModel.Id;
-                _groupAddressStyle = projectModel.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
+                _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
 
                 await InitDevices();
                 UpdateGroupFunctions();

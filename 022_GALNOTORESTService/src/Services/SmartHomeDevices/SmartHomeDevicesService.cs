@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TaldaLor.Common.Utils.CommonLogging;
 using TaldaLor.Interface.Util;
-using TaldaLor.ETS.Project.Import.Model;
 using SkiaSharp;
 using System.Collections.Concurrent;
 using GALNOTO.Database.DAL.Interfaces;
@@ -115,7 +114,7 @@ public partial class SmartHomeDevicesService
         // refreshed on a project change.
         ProjectModel projectModel = _projectsService.Current;
         _projectId = projectModel.Id;
-        _groupAddressStyle = projectModel.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
+        _groupAddressStyle = projectModel.GroupAddressStyle ?? 3;
 
         // Device setup runs in the background and is not awaited, so the constructor returns
         // before devices are ready.
@@ -333,7 +332,7 @@ public partial class SmartHomeDevicesService
     private async Task HandleProjectChanged()
     {
         _projectId = _projectsService.Current.Id;
-        _groupAddressStyle = _projectsService.Current.GroupAddressStyle ?? (int)EGroupAddressStyle.ThreeLevel;
+        _groupAddressStyle = _projectsService.Current.GroupAddressStyle ?? 3;
         await InitDevices();
     }
 
