@@ -186,9 +186,9 @@ public sealed class KnxTests : IClassFixture<KnxTests.Services>
     {
         using RestClientCrypto client = ProjectsTests.Client(_services.Host);
         // The adapter's start-up open, which the service stores, is awaited below.
-        using MessageBusAdapter bus = _services.Bus(OpenKnxConnectionTPMessage.MessageTopic);
+        using MessageBusAdapter bus = _services.Bus(OpenKnxConnectionTPMessage.MessageTopic, OpenKnxConnectionUSBMessage.MessageTopic);
         var opened = new TaskCompletionSource();
-        bus.MessageReceived += (_, message) => { if (message is OpenKnxConnectionTPMessage) opened.TrySetResult(); };
+        bus.MessageReceived += (_, message) => { if (message is OpenKnxConnectionTPMessage or OpenKnxConnectionUSBMessage) opened.TrySetResult(); };
         // The multicast address is stored over the bus (the service's own settings handler). It is stored before the
         // adapter starts, as the adapter opens its connection at start with the stored settings, which the service
         // stores again.
