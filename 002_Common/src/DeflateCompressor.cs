@@ -325,8 +325,9 @@ internal sealed class DeflateCompressor
             }
         }
         /// <summary>
-        /// With align set, the block-type bits are followed by padding to a byte boundary and 16
-        /// zero bits. Without it, the fixed type and only the end-of-block code are written.
+        /// With align set, the block-type bits are followed by padding to a byte boundary and the
+        /// 16-bit length field of an empty stored block. Without it, the fixed type and only the
+        /// end-of-block code are written.
         /// </summary>
         public void FlushBlock(bool align, bool last)
         {
@@ -335,7 +336,7 @@ internal sealed class DeflateCompressor
             {
                 this.bitWriter.WriteBits(BlockEncoder.StoredBlockType, BlockEncoder.BlockTypeBits);
                 this.bitWriter.FlushBits();
-                this.bitWriter.WriteBits(0, 16);
+                this.bitWriter.WriteBits(0 ^ BlockEncoder.StoredLengthComplement, 16);
             }
             else
             {
