@@ -37,8 +37,8 @@ namespace GALNOTO.ServiceManager.Service.Helper
         }
 
         /// <summary>
-        /// Only the port comes from configuration; the port value must convert to an unsigned
-        /// 32-bit number or construction fails.
+        /// User and password come from the environment (YOUVI_DB_USER, YOUVI_DB_PASSWORD; defaults root and empty), the
+        /// port from configuration; the port value must convert to an unsigned 32-bit number or construction fails.
         /// </summary>
         private MySqlConnectionStringBuilder SetupMySQLConnection()
         {
@@ -46,7 +46,7 @@ namespace GALNOTO.ServiceManager.Service.Helper
             {
                 Server = "127.0.0.1",
                 Database = "galnoto_service_manager",
-                UserID = "root",
+                UserID = Environment.GetEnvironmentVariable("YOUVI_DB_USER") ?? "root",
                 Password = Environment.GetEnvironmentVariable("YOUVI_DB_PASSWORD") ?? string.Empty,
                 CharacterSet = "utf8",
                 ConnectionTimeout = 60,
