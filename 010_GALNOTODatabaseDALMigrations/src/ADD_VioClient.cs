@@ -20,6 +20,14 @@ namespace GALNOTO.Database.DAL.Migrations
         {
             // The old keys, foreign keys and indexes on the DALI tables are removed before their
             // key columns are dropped.
+            migrationBuilder.DropForeignKey(
+                name: "FK_daliclients_dalinodes_to",
+                table: "daliclients");
+
+            migrationBuilder.DropForeignKey(
+                name: "FK_daliclients_groupfunctions",
+                table: "daliclients");
+
             migrationBuilder.DropPrimaryKey(
                name: "PK_dalionodes",
                table: "dalionodes");
