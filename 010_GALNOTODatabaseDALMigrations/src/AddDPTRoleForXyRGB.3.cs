@@ -244,10 +244,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "shlDevice");
 
             migrationBuilder.DropTable(
-                name: "shlKnxAddress");
+                name: "shlLed");
 
             migrationBuilder.DropTable(
-                name: "shlLed");
+                name: "shlKnxAddress");
 
             migrationBuilder.DropTable(
                 name: "shlPeriodicTelegram");
