@@ -1156,7 +1156,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     // BrainProductionStatus shares its primary key with Brain: a status row's Id
                     // must equal an existing Brain Id, and each Brain has at most one.
                     b.HasOne("YOUVI.Common.Models.Brain", "Brain")
-                        .WithOne("ProductionStatus")
+                        .WithOne("BrainProductionStatus")
                         .HasForeignKey("YOUVI.Common.Models.BrainProductionStatus", "Id")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
@@ -1387,7 +1387,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                     b.Navigation("PhysicalConnectionSetsToCreate");
 
-                    b.Navigation("ProductionStatus");
+                    b.Navigation("BrainProductionStatus");
 
                     b.Navigation("SlaveActions");
                 });
