@@ -12,7 +12,21 @@ namespace GALNOTO.Database.DAL.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // Every table here uses the latin1 character set, so text columns can only hold
-            // characters in that set.
+            // characters in that set. YAValue is created first, with only its identity key
+            // column, because the foreign key of tblDeviceValueChange references it.
+            migrationBuilder.CreateTable(
+                name: "YAValue",
+                columns: table => new
+                {
+                    idYAValue = table.Column<int>(type: "int(11)", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_YAValue", x => x.idYAValue);
+                })
+                .Annotation("MySql:CharSet", "latin1");
+
             migrationBuilder.CreateTable(
                 name: "tblDeviceValueChange",
                 columns: table => new
@@ -74,20 +88,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     // Ids are set explicitly, as in the screen table. The seed relies on this to
                     // store 0 and to keep the gaps between ids.
                     table.PrimaryKey("PK_YALanguage", x => x.idYALanguage);
-                })
-                .Annotation("MySql:CharSet", "latin1");
-
-            // Created with only its identity key column.
-            migrationBuilder.CreateTable(
-                name: "YAValue",
-                columns: table => new
-                {
-                    idYAValue = table.Column<int>(type: "int(11)", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_YAValue", x => x.idYAValue);
                 })
                 .Annotation("MySql:CharSet", "latin1");
 
