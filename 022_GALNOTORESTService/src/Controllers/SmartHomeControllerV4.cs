@@ -69,6 +69,15 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "AdminsOrUsers")]
         public async Task<IActionResult> CreateDeviceSceneV4(JObject jsonDevice)
         {
+            // Through this route only a scene made in the visualisation is created, as DeleteDeviceSceneV4 deletes only those.
+            var actionLogicButton = (ConvertDTOToDevice(jsonDevice).GetExpertDTO() as CustomButtonDTO)?.ActionButtons.FirstOrDefault(x => x is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
+            if(actionLogicButton?.IsVisuCreated != true)
+            {
+                string message = Resources.Get("CreateDeviceSceneVisuCreatedError");
+                _logger.Info(message);
+                return NotFound(message);
+            }
+
             return await InternalCreateDevice(jsonDevice);
         }
 
@@ -87,6 +96,15 @@ namespace GALNOTO.REST.Service.Controllers
         [Authorize(Policy = "AdminsOrUsers")]
         public async Task<IActionResult> UpdateDeviceSceneV4(JObject jsonDevice)
         {
+            // Through this route only a scene made in the visualisation is changed, as DeleteDeviceSceneV4 deletes only those.
+            var actionLogicButton = (ConvertDTOToDevice(jsonDevice).GetExpertDTO() as CustomButtonDTO)?.ActionButtons.FirstOrDefault(x => x is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
+            if(actionLogicButton?.IsVisuCreated != true)
+            {
+                string message = Resources.Get("UpdateDeviceSceneVisuCreatedError");
+                _logger.Info(message);
+                return NotFound(message);
+            }
+
             return await InternalUpdateDevice(jsonDevice);
         }
 

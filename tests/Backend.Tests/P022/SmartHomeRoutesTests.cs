@@ -299,4 +299,23 @@ public sealed class SmartHomeRoutesTests : IClassFixture<AdminSession>
         foreach (string device in new[] { id, lamp.ToString() })
             Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{device}")).IsSuccess);
     }
+
+    [Fact]
+    public async Task UserCreatesAndChangesOnlyScenesThroughTheSceneRoutes()
+    {
+        // A user (not an administrator) may use the scene routes, but a plain switch is no scene made in the
+        // visualisation: it is neither created nor changed through them.
+        string tag = Guid.NewGuid().ToString("N")[..6];
+        var (hash, salt) = StoredPassword.Of("p022-user");
+        AdminSession.Sql("INSERT INTO `youvi$user` (Username, Password, Salt, YouviUserTypeId) VALUES (@u, @p, @s, 4)", ("@u", "user" + tag), ("@p", hash), ("@s", salt));
+        using var user = new RestClientCrypto(_session.Host.BaseAddress).InitializeYouviSecurity("public_key", "handshake", "api/v4/users/login", "user" + tag, "p022-user", "api/v4/users/refresh-token");
+        Assert.True((await user.InitializeLogin(true)).IsSuccess);
+        Assert.Equal(HttpStatusCode.NotFound, (await user.Post<object>("api/v4/smart-home/devicesscene", Switch("Lamp E " + tag, "1/5/1", "1/5/2"))).StatusCode);
+        Guid lamp = await Create("Lamp F " + tag, "1/5/3", "1/5/4");
+        var changed = Switch("Lamp F2 " + tag, "1/5/3", "1/5/4");
+        changed["Id"] = lamp;
+        Assert.Equal(HttpStatusCode.NotFound, (await user.Put<object>("api/v4/smart-home/devicesscene", changed)).StatusCode);
+        Assert.Equal("Lamp F " + tag, (string)(await _session.Client.Get<JObject>($"api/v4/smart-home/devices/{lamp}")).Body["Name"]);
+        Assert.True((await _session.Client.Delete<object>($"api/v4/smart-home/devices/{lamp}")).IsSuccess);
+    }
 }
