@@ -96,7 +96,8 @@ namespace GALNOTO.REST.Service.Controllers
             {
                 s_logger.Info("Get pictures " + location + "...");
 
-                if (!System.IO.File.Exists(location))
+                // Only the event pictures, which are stored in the events folder, are given out.
+                if (!System.IO.File.Exists(location) || !_youviEventsHistoryService.IsInsideEventsFolder(location))
                 {
                     return NotFound();
                 }

@@ -20,5 +20,9 @@ namespace GALNOTO.REST.Service.Services.YouviEvents
         /// </summary>
         Task Add(YouviEventHistoryDTO eventHistory, List<IFormFile> items);
         bool IsExist(string eventId);
+        /// <summary>
+        /// Whether the path lies inside the folder the event pictures are stored in.
+        /// </summary>
+        bool IsInsideEventsFolder(string path);
     }
 }

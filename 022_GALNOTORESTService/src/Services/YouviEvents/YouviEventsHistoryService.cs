@@ -162,7 +162,7 @@ namespace GALNOTO.REST.Service.Services.YouviEvents
 			}
 		}
 
-		private bool IsInsideEventsFolder(string path)
+		public bool IsInsideEventsFolder(string path)
 		{
 			var basePath = Path.GetFullPath(_youviEventsFolderLocation);
 			if (!Path.EndsInDirectorySeparator(basePath))
