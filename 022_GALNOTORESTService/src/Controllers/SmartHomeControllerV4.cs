@@ -70,8 +70,7 @@ namespace GALNOTO.REST.Service.Controllers
         public async Task<IActionResult> CreateDeviceSceneV4(JObject jsonDevice)
         {
             // Through this route only a scene made in the visualisation is created, as DeleteDeviceSceneV4 deletes only those.
-            var actionLogicButton = (ConvertDTOToDevice(jsonDevice).GetExpertDTO() as CustomButtonDTO)?.ActionButtons.FirstOrDefault(x => x is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
-            if(actionLogicButton?.IsVisuCreated != true)
+            if(!IsVisuCreatedScene(jsonDevice))
             {
                 string message = Resources.Get("CreateDeviceSceneVisuCreatedError");
                 _logger.Info(message);
@@ -97,8 +96,7 @@ namespace GALNOTO.REST.Service.Controllers
         public async Task<IActionResult> UpdateDeviceSceneV4(JObject jsonDevice)
         {
             // Through this route only a scene made in the visualisation is changed, as DeleteDeviceSceneV4 deletes only those.
-            var actionLogicButton = (ConvertDTOToDevice(jsonDevice).GetExpertDTO() as CustomButtonDTO)?.ActionButtons.FirstOrDefault(x => x is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
-            if(actionLogicButton?.IsVisuCreated != true)
+            if(!IsVisuCreatedScene(jsonDevice))
             {
                 string message = Resources.Get("UpdateDeviceSceneVisuCreatedError");
                 _logger.Info(message);
@@ -106,6 +104,15 @@ namespace GALNOTO.REST.Service.Controllers
             }
 
             return await InternalUpdateDevice(jsonDevice);
+        }
+
+        /// <summary>
+        /// Whether the device is a scene made in the visualisation: a custom button whose logic action button IsVisuCreated.
+        /// </summary>
+        private bool IsVisuCreatedScene(JObject jsonDevice)
+        {
+            var actionLogicButton = (ConvertDTOToDevice(jsonDevice).GetExpertDTO() as CustomButtonDTO)?.ActionButtons.FirstOrDefault(x => x is ActionLogicActionButtonDTO) as ActionLogicActionButtonDTO;
+            return actionLogicButton?.IsVisuCreated == true;
         }
 
         [HttpDelete]
