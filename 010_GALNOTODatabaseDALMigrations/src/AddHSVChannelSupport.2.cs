@@ -36,6 +36,12 @@ public partial class AddHSVChannelSupport : Migration
             constraints: table => { table.PrimaryKey("PK_tblDynDevice", x => x.DynDeviceId); }).Annotation(
             "MySql:CharSet", "utf8mb4");
 
+        // The earlier tblValues and tblValueGroup, which Down restores, are replaced by the new
+        // layout. tblValues goes first, as its foreign key references tblValueGroup.
+        migrationBuilder.DropTable("tblValues");
+
+        migrationBuilder.DropTable("tblValueGroup");
+
         migrationBuilder.CreateTable(
             "tblValueGroup",
             table => new
