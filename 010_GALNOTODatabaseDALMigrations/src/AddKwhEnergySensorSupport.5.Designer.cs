@@ -1105,6 +1105,11 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlDevice", b =>
                 {
+                    b.Property<int>("Shd_oid")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int(10) unsigned")
+                        .HasMaxLength(10);
+
                     b.Property<DateTimeOffset?>("Shd_LastCfgPull");
 
                     b.Property<DateTimeOffset?>("Shd_LastCfgPush");
@@ -1135,7 +1140,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasColumnType("int")
                         .HasMaxLength(10);
 
-                    b.HasKey("Shd_LastCfgPull");
+                    b.HasKey("Shd_oid");
 
                     b.HasIndex("Shd_MaxConfigVersion");
 
