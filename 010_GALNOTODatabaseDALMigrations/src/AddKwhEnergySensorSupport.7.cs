@@ -827,9 +827,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "shl_downloaded_file_checksums");
 
             migrationBuilder.DropTable(
-                name: "shl_ioelement");
-
-            migrationBuilder.DropTable(
                 name: "shl_things_list_event_log");
 
             migrationBuilder.DropTable(
@@ -846,6 +843,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropTable(
                 name: "shl_visu_element_param_tb");
+
+            migrationBuilder.DropTable(
+                name: "shl_ioelement");
 
             migrationBuilder.DropTable(
                 name: "shl_visu_element_value_change_tb");
