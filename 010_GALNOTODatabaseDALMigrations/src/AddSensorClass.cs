@@ -40,14 +40,13 @@ namespace GALNOTO.Database.DAL.Migrations
                 nullable: false,
                 defaultValue: 0);
 
-            // Every existing device starts at 0. The foreign key added at the end needs a
-            // sys_sensor_ventilation row with that id to already exist.
+            // Every existing device starts without a sensor (NULL), as no sys_sensor_ventilation
+            // row 0 exists for the foreign key added at the end.
             mb.AddColumn<short>(
                 name: "ventilation_sensor",
                 table: "shl_device",
                 type: "int(11)",
-                nullable: false,
-                defaultValue: (short)0);
+                nullable: true);
 
             mb.CreateIndex(
                 name: "fk_shl_device_sys_sensor_ventilation1",
