@@ -465,12 +465,12 @@ namespace GALNOTO.Database.DAL.Migrations
             }
 
             /// <summary>
-            /// Both foreign keys point at ShlDevice and both cascade, so an alarm goes away when
-            /// either its report device or its owning device is deleted.
+            /// One foreign key points at ShlDeviceReport, the other at ShlDevice; both cascade, so
+            /// an alarm goes away when either its report or its owning device is deleted.
             /// </summary>
             internal void dtd(EntityTypeBuilder b)
             {
-                b.HasOne("YOUVI.Database.DAL.Models.ShlDevice", "ShlDeviceReport")
+                b.HasOne("YOUVI.Database.DAL.Models.ShlDeviceReport", "ShlDeviceReport")
                     .WithMany("ShlDeviceAlarms")
                     .HasForeignKey("ParentShlDeviceReportId")
                     .OnDelete(DeleteBehavior.Cascade);
