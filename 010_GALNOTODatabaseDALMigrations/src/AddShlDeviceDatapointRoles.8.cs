@@ -217,9 +217,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasForeignKey("FkStatusCodeMessage")
                     .OnDelete(DeleteBehavior.Restrict);
 
-            // This key uses the navigation name ShlSubscriberGroup but targets the device type
-            // through FkSubscriberGroup. The column therefore holds device keys.
-            b.HasOne("YOUVI.Database.DAL.Models.TShlDevice", "ShlSubscriberGroup")
+            // FkSubscriberGroup holds subscriber group keys, as on subscribers and connection
+            // statuses.
+            b.HasOne("YOUVI.Database.DAL.Models.TShlSubscriberGroup", "ShlSubscriberGroup")
                     .WithMany("TShlEvent")
                     .HasForeignKey("FkSubscriberGroup")
                     .OnDelete(DeleteBehavior.Restrict);
