@@ -661,8 +661,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .HasForeignKey("DatapointDbId");
 
                     b.HasOne("YOUVI.Database.DAL.Models.ShlMeterReadingDb", "MeterReading")
-                        .WithOne("Series")
-                        .HasForeignKey("YOUVI.Database.DAL.Models.ShlTimeSeriesDb", "DbId")
+                        .WithMany("Series")
+                        .HasForeignKey("MeterReadingDbId")
                         .OnDelete(DeleteBehavior.Cascade);
 
                     b.HasOne("YOUVI.Database.DAL.Models.ShlDeviceDb", "Device")
