@@ -43,7 +43,8 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     DeviceUUID = table.Column<int>(type: "int", nullable: false),
                     SIPEntryPointUUID = table.Column<int>(type: "int", nullable: false),
-                    GatepointIp = table.Column<int>(type: "int", maxLength: 40, nullable: false),
+                    GatepointIp = table.Column<string>(type: "varchar(40) CHARACTER SET utf8mb4", maxLength: 40, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
                     GatepointIpType = table.Column<int>(type: "int", nullable: false),
                     FtpAccess = table.Column<int>(type: "int", nullable: false),
                     GatePointPort = table.Column<int>(type: "int", nullable: false),
