@@ -49,7 +49,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     FtpAccess = table.Column<int>(type: "int", nullable: false),
                     GatePointPort = table.Column<int>(type: "int", nullable: false),
                     GatePointUser = table.Column<int>(type: "int", nullable: false),
-                    GatepointPassword = table.Column<int>(type: "int", maxLength: 50, nullable: false),
+                    GatepointPassword = table.Column<string>(type: "varchar(50) CHARACTER SET utf8mb4", maxLength: 50, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
                     Description = table.Column<string>(type: "longtext", nullable: true),
                     ArmAvailable = table.Column<short>(type: "smallint", nullable: false),
                     KoReflectionsAvailable = table.Column<short>(type: "smallint", nullable: false),
