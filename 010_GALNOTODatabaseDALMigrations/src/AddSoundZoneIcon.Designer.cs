@@ -24,6 +24,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<short>("DataLength")
                         .HasColumnType("bit(1)");
 
+                    b.HasKey("Id");
+
                     b.HasIndex("Id")
                         .IsUnique();
 
