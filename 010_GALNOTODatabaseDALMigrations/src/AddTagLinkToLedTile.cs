@@ -10,13 +10,13 @@ namespace GALNOTO.Database.DAL.Migrations
     public partial class AddTagLinkToLedTile : Migration
     {
         /// <summary>
-        /// Links every LED tile to a required Tag.
+        /// Links LED tiles to a Tag.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing rows get TagId 0. If Tag has no row with id 0, adding the foreign key below
-            // fails while rows still exist.
-            migrationBuilder.AddColumn<int>(name: "TagId", table: "LedTile", type: "INT(6)", nullable: false, defaultValue: 0);
+            // The column is nullable so that existing rows keep no tag and the foreign key below
+            // can be added while they exist.
+            migrationBuilder.AddColumn<int>(name: "TagId", table: "LedTile", type: "INT(6)", nullable: true);
 
             migrationBuilder.CreateIndex(name: "IX_LedTile_TagId", table: "LedTile", column: "TagId");
 
