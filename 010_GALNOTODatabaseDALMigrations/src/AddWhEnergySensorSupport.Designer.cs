@@ -1913,6 +1913,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.Property<bool>("Enabled")
                         .HasColumnType("tinyint(1)");
 
+                    b.Property<string>("Friday")
+                        .HasColumnType("longtext");
+
                     b.Property<string>("Monday")
                         .HasColumnType("longtext");
 
