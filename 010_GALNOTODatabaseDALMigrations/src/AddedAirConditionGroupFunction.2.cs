@@ -592,7 +592,7 @@ namespace GALNOTO.Database.DAL.Migrations
                             NodeId = 1,
                             Id = 0,
                             Name = "Root",
-                            NodeStructureId = 61,
+                            NodeStructureId = 1,
                             ParentId = 0
                         });
                 });
