@@ -126,7 +126,7 @@ public class MailsettingsTests : IClassFixture<ConfigurationPageFixture>
             await page.EvaluateExpressionAsync<string>("document.querySelector('.rz-dialog').textContent"));
     }
 
-    private static bool Listens(int port)
+    internal static bool Listens(int port)
     {
         try
         {

@@ -115,6 +115,7 @@ public sealed class SettingsUsersTests : IClassFixture<P022ServiceFixture>
         sink.BeginOutputReadLine();
         try
         {
+            for (int i = 0; i < 100 && !P008.MailsettingsTests.Listens(port); i++) await Task.Delay(100);
             using var client = await _service.Login();
             var mail = new { EmailTo = "first@h3.test", Subject = "H3 first", TextBody = "one" };
             // Mistake the code checks: no sender configured yet.
