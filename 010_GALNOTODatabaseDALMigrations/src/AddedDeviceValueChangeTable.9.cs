@@ -79,10 +79,10 @@ namespace GALNOTO.Database.DAL.Migrations
 
             internal void ConfigureValueChangeSubTopicInterval(EntityTypeBuilder b)
             {
-                // Both this method and ConfigureValueChangeSubTopic use the constraint name
-                // FK_galnoto_ValueChangeSubTopic_galnoto_Device, with Restrict here and Cascade
-                // there, and they point at different Device collections.
-                b.HasOne("GALNOTO.Database.DAL.Models.Device", "Device").WithMany("ValueChanges").HasForeignKey("DeviceID").OnDelete(DeleteBehavior.Restrict).IsRequired().HasConstraintName("FK_galnoto_ValueChangeSubTopic_galnoto_Device");
+                // Both this method and ConfigureValueChangeSubTopic configure the same Device
+                // navigation, so both name the collection ValueChangeSubTopics, Cascade and the
+                // constraint FK_galnoto_ValueChangeSubTopic_galnoto_Device.
+                b.HasOne("GALNOTO.Database.DAL.Models.Device", "Device").WithMany("ValueChangeSubTopics").HasForeignKey("DeviceID").OnDelete(DeleteBehavior.Cascade).IsRequired().HasConstraintName("FK_galnoto_ValueChangeSubTopic_galnoto_Device");
                 b.HasOne("GALNOTO.Database.DAL.Models.Interval", "Interval").WithMany("ValueChangeSubTopics").HasForeignKey("IntervalID").OnDelete(DeleteBehavior.Restrict).IsRequired().HasConstraintName("FK_galnoto_ValueChangeSubTopic_galnoto_Interval");
                 b.Navigation("Device");
                 b.Navigation("Interval");
