@@ -40,10 +40,7 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("YOUVI.Database.DAL.Models.CSharedIconsIcons", b =>
                 {
                     b.Property<int>("Id")
-                        .ValueGeneratedOnAdd()
                         .HasColumnType("int");
-
-                    MySqlPropertyBuilderExtensions.UseMySqlIdentityColumn(b.Property<int>("Id"));
 
                     b.Property<int>("IconId")
                         .HasColumnType("int");
