@@ -568,6 +568,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "__devices_nfc_t");
 
             migrationBuilder.DropTable(
+                name: "pluswatt_events_t");
+
+            migrationBuilder.DropTable(
                 name: "__devices_pluswatt_t");
 
             migrationBuilder.DropTable(
@@ -575,9 +578,6 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropTable(
                 name: "pluswatt_calendar_t");
-
-            migrationBuilder.DropTable(
-                name: "pluswatt_events_t");
 
             migrationBuilder.DropColumn(
                 name: "nUserdefinedicon",
