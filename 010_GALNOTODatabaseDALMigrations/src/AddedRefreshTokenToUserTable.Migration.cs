@@ -16,8 +16,25 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The pluginstyle table references plugin, but plugin is only created further down, so
-            // in a single run the foreign key here points at a table that does not exist yet.
+            migrationBuilder.CreateTable(
+                name: "plugin",
+                columns: table => new
+                {
+                    PluginID = table.Column<int>(type: "int(11)", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    Url = table.Column<string>(type: "longtext", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    FilePath = table.Column<string>(type: "longtext", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PRIMARY", x => x.PluginID);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            // The pluginstyle table references plugin, which is created just above, so the
+            // foreign key here finds its table in a single run.
             migrationBuilder.CreateTable(
                 name: "pluginstyle",
                 columns: table => new
@@ -84,23 +101,6 @@ namespace GALNOTO.Database.DAL.Migrations
                         principalTable: "server",
                         principalColumn: "ServerID",
                         onDelete: ReferentialAction.Cascade);
-                })
-                .Annotation("MySql:CharSet", "utf8mb4");
-
-            migrationBuilder.CreateTable(
-                name: "plugin",
-                columns: table => new
-                {
-                    PluginID = table.Column<int>(type: "int(11)", nullable: false)
-                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    Url = table.Column<string>(type: "longtext", nullable: false)
-                        .Annotation("MySql:CharSet", "utf8mb4"),
-                    FilePath = table.Column<string>(type: "longtext", nullable: false)
-                        .Annotation("MySql:CharSet", "utf8mb4")
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PRIMARY", x => x.PluginID);
                 })
                 .Annotation("MySql:CharSet", "utf8mb4");
 
