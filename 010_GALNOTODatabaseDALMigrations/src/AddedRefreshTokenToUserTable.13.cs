@@ -58,8 +58,8 @@ namespace GALNOTO.Database.DAL.Migrations
 
             internal void bdqe(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
-                // A floor must have both a building and a room (see the next relationship). A room
-                // in turn must have a floor, set up further down. Both sides are required and
+                // A floor must have a building; its room (see the next relationship) is optional,
+                // because a room in turn must have a floor, set up further down. Both links are
                 // restricted, so neither row can be deleted while the other still references it.
                 b.HasOne("YOUVI.Database.DAL.Models.DalBuilding", "DalBuilding").
                 WithMany("DalFloors").
@@ -71,7 +71,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 WithMany("DalFloors").
                 HasForeignKey("ROOM_ID").
                 OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Restrict).
-                IsRequired().
+                IsRequired(false).
                 HasConstraintName("fk_floor_room");
                 b.Navigation("DalBuilding");
                 b.Navigation("DalRoom");
