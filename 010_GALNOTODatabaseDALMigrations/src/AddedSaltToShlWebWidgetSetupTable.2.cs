@@ -1446,14 +1446,13 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("YOUVI.Database.DAL.Entities.Application", b =>
                 {
-                    // The foreign key is AppId itself, not AppParentId, so an app row can only
-                    // exist if a device with the same id exists. Deleting that device cascades to
-                    // the app.
+                    // The foreign key is the nullable AppParentId, so an app may have no parent
+                    // device. Deleting a parent device cascades to the apps under it.
                     b.HasOne("YOUVI.Database.DAL.Entities.Device", "AppParent")
                         .WithMany()
-                        .HasForeignKey("AppId")
+                        .HasForeignKey("AppParentId")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired()
+                        .IsRequired(false)
                         .HasConstraintName("app_ibfk_1");
 
                     b.Navigation("AppParent");
