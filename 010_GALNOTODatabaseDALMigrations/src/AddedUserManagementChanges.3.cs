@@ -34,6 +34,20 @@ namespace GALNOTO.Database.DAL.Migrations
                 Description = x.Column<string>(type: "varchar(210)", nullable: true)
             }, constraints: table => table.PrimaryKey("PK_DeviceOperationType", x => x.Id));
 
+            migrationBuilder.CreateTable("OwnerEntity", columns: x => new
+            {
+                Id = x.Column<int>(type: "int", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                OwnerName = x.Column<string>(type: "varchar(214)", nullable: true),
+                DeviceOperationTypeId = x.Column<int?>(type: "int", nullable: true)
+            }, constraints: table =>
+            {
+                table.PrimaryKey("PK_OwnerEntity", x => x.Id);
+                // No onDelete is given, so the constraint uses the builder's default action rather
+                // than Cascade or Restrict.
+                table.ForeignKey(name: "FK_OwnerEntity_DeviceOperationType_DeviceOperationTypeId", column: x => x.DeviceOperationTypeId, principalTable: "DeviceOperationType", principalColumn: "Id");
+            });
+            migrationBuilder.CreateIndex(name: "IX_OwnerEntity_DeviceOperationTypeId", table: "OwnerEntity", column: "DeviceOperationTypeId");
+
             migrationBuilder.CreateTable("Address", columns: x => new
             {
                 Id = x.Column<int>(type: "int", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
@@ -97,19 +111,6 @@ namespace GALNOTO.Database.DAL.Migrations
             });
             migrationBuilder.CreateIndex(name: "IX_SensorNetwork_GatewayId", table: "SensorNetwork", column: "GatewayId");
 
-            migrationBuilder.CreateTable("OwnerEntity", columns: x => new
-            {
-                Id = x.Column<int>(type: "int", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                OwnerName = x.Column<string>(type: "varchar(214)", nullable: true),
-                DeviceOperationTypeId = x.Column<int?>(type: "int", nullable: true)
-            }, constraints: table =>
-            {
-                table.PrimaryKey("PK_OwnerEntity", x => x.Id);
-                // No onDelete is given, so the constraint uses the builder's default action rather
-                // than Cascade or Restrict.
-                table.ForeignKey(name: "FK_OwnerEntity_DeviceOperationType_DeviceOperationTypeId", column: x => x.DeviceOperationTypeId, principalTable: "DeviceOperationType", principalColumn: "Id");
-            });
-            migrationBuilder.CreateIndex(name: "IX_OwnerEntity_DeviceOperationTypeId", table: "OwnerEntity", column: "DeviceOperationTypeId");
             // Adds an index to the existing LogEntry table rather than to a table created here.
             // Down drops it by the same name, so the two names must stay equal.
             migrationBuilder.CreateIndex(name: "CompositeEntryTimeIndex", table: "LogEntry", columns: new[] { "DeviceId" });
