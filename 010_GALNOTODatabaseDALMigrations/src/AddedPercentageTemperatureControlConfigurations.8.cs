@@ -104,7 +104,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     id_ = table.Column<int>(type: "int(11)", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     id_company_ = table.Column<int>(type: "int(11)", nullable: false),
-                    is_device_id_ = table.Column<int>(type: "int(11)", nullable: false),
+                    is_device_id_ = table.Column<uint>(type: "int(10) unsigned", nullable: false),
                     id_value_descriptor_ = table.Column<int>(type: "int(11)", nullable: false),
                     id_index_ = table.Column<int>(type: "int(11)", nullable: false),
                     threshold_value_ = table.Column<double>(type: "double", nullable: false),
@@ -183,7 +183,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     trigger_id_ = table.Column<int>(type: "int(11)", nullable: false),
                     export_id_ = table.Column<int>(type: "int(11)", nullable: false),
-                    device_id_ = table.Column<int>(type: "int(11)", nullable: false),
+                    device_id_ = table.Column<uint>(type: "int(10) unsigned", nullable: false),
                     room_id_ = table.Column<int>(type: "int(11)", nullable: false),
                     valve_index_ = table.Column<int>(type: "int(11)", nullable: false),
                     set_point_ = table.Column<double>(type: "double", nullable: false),
