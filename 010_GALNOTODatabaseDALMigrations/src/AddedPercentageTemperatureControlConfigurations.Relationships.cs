@@ -105,7 +105,7 @@ namespace GALNOTO.Database.DAL.Migrations
             internal void ConfigureProgramPhaseRelations(Microsoft.EntityFrameworkCore.Metadata.Builders.EntityTypeBuilder b)
             {
                 b.HasOne("Youvi.Database.DAL.Models.Device", "ProgramPhases")
-                    .WithMany("Programs")
+                    .WithMany()
                     .HasForeignKey("DeviceProgramID")
                     .OnDelete(Microsoft.EntityFrameworkCore.DeleteBehavior.Cascade)
                     .IsRequired();
