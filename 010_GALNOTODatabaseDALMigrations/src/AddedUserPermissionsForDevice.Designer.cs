@@ -322,7 +322,6 @@ namespace GALNOTO.Database.DAL.Migrations
             modelBuilder.Entity("GALNOTO.Database.DAL.Models.ShlInformationMessageView", b =>
             {
                 b.Property<int>("ShlinformationMessageId")
-                    .ValueGeneratedOnAdd()
                     .HasColumnType("int");
 
                 b.Property<bool?>("IsShownEveryCountrdDown")
@@ -355,9 +354,10 @@ namespace GALNOTO.Database.DAL.Migrations
                     .HasColumnType("nvarchar(179)");
 
                 b.Property<int>("ShlinformationMessageViewsId")
+                    .ValueGeneratedOnAdd()
                     .HasColumnType("int");
 
-                b.HasKey("ShlinformationMessageId");
+                b.HasKey("ShlinformationMessageViewsId");
 
                 b.HasIndex("ShlinformationMessageId");
 
