@@ -40,15 +40,20 @@ namespace GALNOTO.Database.DAL.Migrations
                 columns: new[] { "YouviUserTypeId", "YouviUserTypeName" },
                 values: new object[] { 1, "RegisteredUser" });
 
+            migrationBuilder.InsertData(
+                table: "RC_YouviUserType",
+                columns: new[] { "YouviUserTypeId", "YouviUserTypeName" },
+                values: new object[] { 16, "Guest" });
+
             migrationBuilder.CreateIndex(
                 name: "RC_YouviUserRoleYouviUserTypeAccessId_idx",
                 table: "RC_YouviUserRole",
                 column: "YouviUserTypeAccessId");
 
             // Adding this key fails if any existing RC_YouviUserRole row holds a
-            // YouviUserTypeAccessId with no matching type row, so only values 0 and 1 are accepted
-            // after the seeding above. Cascade means deleting a type row also deletes the roles
-            // that point at it.
+            // YouviUserTypeAccessId with no matching type row, so only values 0, 1 and 16 are
+            // accepted after the seeding above. Cascade means deleting a type row also deletes the
+            // roles that point at it.
             migrationBuilder.AddForeignKey(
                 name: "RC_YouviUserRoleYouviUserTypeAccessId",
                 table: "RC_YouviUserRole",
