@@ -29,16 +29,16 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "index_icon",
                 keyValue: 0,
                 columns: new[] { "name_icon", "created_at_icon", "modified_at_icon" },
-                values: new object[] { "", new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3016), (ulong)0 });
+                values: new object[] { "", new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3016), new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3016) });
 
-            // Only the name and created timestamp differ from the values restored in Down.
-            // modified_at_icon is written as 0 in both directions.
+            // Only the name and timestamps differ from the values restored in Down.
+            // modified_at_icon is a datetime and takes the row's new created time.
             migrationBuilder.UpdateData(
                 table: "icons",
                 keyColumn: "index_icon",
                 keyValue: 1,
                 columns: new[] { "name_icon", "created_at_icon", "modified_at_icon" },
-                values: new object[] { "eye-f1", new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3045), (ulong)0 });
+                values: new object[] { "eye-f1", new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3045), new DateTime(2024, 6, 22, 14, 2, 19, 934, DateTimeKind.Utc).AddTicks(3045) });
            
 
             // All listed popup-access rows get the same guid string. The rows are told apart only
@@ -114,20 +114,21 @@ namespace GALNOTO.Database.DAL.Migrations
                 keyColumn: "index_animation",
                 keyValue: 6);
 
-            // Rolling back keeps the empty name on row 0 and only restores the earlier timestamp.
+            // Rolling back keeps the empty name on row 0 and only restores the earlier timestamps
+            // (modified_at_icon as the target model's seed data holds it).
             migrationBuilder.UpdateData(
                 table: "icons",
                 keyColumn: "index_icon",
                 keyValue: 0,
                 columns: new[] { "name_icon", "created_at_icon", "modified_at_icon" },
-                values: new object[] { "", new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7569), (ulong)0 });
+                values: new object[] { "", new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7569), new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7589) });
 
             migrationBuilder.UpdateData(
                 table: "icons",
                 keyColumn: "index_icon",
                 keyValue: 1,
                 columns: new[] { "name_icon", "created_at_icon", "modified_at_icon" },
-                values: new object[] { "eye-f", new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7604), (ulong)0 });
+                values: new object[] { "eye-f", new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7604), new DateTime(2024, 6, 6, 13, 39, 1, 512, DateTimeKind.Utc).AddTicks(7604) });
            
             
         }
