@@ -15,6 +15,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.InsertData(
                 table: "device_value_change",
                 columns: new[] { "value_name", "value_code", "device_type" },
+                columnTypes: new[] { "longtext", "int", "int" },
                 values: new object[] { "deviceError", 0, 210 });
         }
 
@@ -25,6 +26,7 @@ namespace GALNOTO.Database.DAL.Migrations
             migrationBuilder.DeleteData(
                 table: "device_value_change",
                 keyColumns: new[] { "value_name", "value_code", "device_type" },
+                keyColumnTypes: new[] { "longtext", "int", "int" },
                 keyValues: new object[] { "deviceError", 0, 210 });
         }
     }
