@@ -275,10 +275,9 @@ namespace GALNOTO.Database.DAL.Migrations
                     table.PrimaryKey("PK_tblSettingsMovieRequests", x => x.ID);
                 });
 
-            // The key column doubles as the foreign key to tblShlInformationMessages, so each
-            // message can have at most one row here, and that row shares the message's Id.
-            // Deleting a message deletes its row through the cascade. ShlinformationMessageViewsId
-            // is a separate, required int that is not a key.
+            // ShlinformationMessageViewsId is the generated key, and ShlinformationMessageId is the
+            // foreign key to tblShlInformationMessages, so a message can have several rows here.
+            // Deleting a message deletes its rows through the cascade.
             migrationBuilder.CreateTable(
                 name: "tblShlInformationMessageViews",
                 columns: table => new
@@ -291,15 +290,14 @@ namespace GALNOTO.Database.DAL.Migrations
                     IsShownFrom = table.Column<TimeSpan>(type: "time", nullable: true),
                     IsShownTo = table.Column<TimeSpan>(type: "time", nullable: true),
                     IsShownPeriod = table.Column<TimeSpan>(type: "time", nullable: true),
-                    ShlinformationMessageViewsId = table.Column<int>(type: "int", nullable: false),
+                    ShlinformationMessageViewsId = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
                     Message = table.Column<string>(type: "nvarchar(179)", maxLength: 179, nullable: true),
                     Language = table.Column<string>(type: "nvarchar(177)", maxLength: 177, nullable: true)
                 },
                 constraints: table =>
                 {
-                    // Sharing the key with the foreign key makes this a one-to-zero-or-one link to
-                    // a message.
-                    table.PrimaryKey("PK_tblShlInformationMessageViews", x => x.ShlinformationMessageId);
+                    table.PrimaryKey("PK_tblShlInformationMessageViews", x => x.ShlinformationMessageViewsId);
                     // This is the only cascading relationship in this migration. Every other
                     // foreign key here leaves onDelete unset, which gives
                     // ReferentialAction.NoAction. A referenced row in those tables must therefore
