@@ -19,9 +19,7 @@ INSERT INTO `User` (`UserID`, `FirstName`, `LastName`, `PasswordHash`, `UserProf
 
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Down switches to youvidev, so it only removes user 1 from that schema.
-            migrationBuilder.Sql("USE youvidev;");
-
+            // Removes user 1 from the schema Up inserted it into.
             migrationBuilder.Sql($"DELETE FROM `User` WHERE `UserID`=1");
         }
     }
