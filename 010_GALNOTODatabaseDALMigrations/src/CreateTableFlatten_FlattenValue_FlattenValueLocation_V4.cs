@@ -169,6 +169,7 @@ namespace GALNOTO.Database.DAL.Migrations
                     "fiu_locationsetting",
                     "fivc_settingtitle",
                     "fir_settingtype"},
+                new string[]{ "int", "varchar(177)", "int" },
                 new object[,]
                 {
                     {
