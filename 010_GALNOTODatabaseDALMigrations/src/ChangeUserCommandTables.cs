@@ -13,8 +13,9 @@ namespace GALNOTO.Database.DAL.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Same table layout as AddInverterControllCommand creates. Applying both migrations in
-            // sequence would try to create user_command twice.
+            // Same tables as AddInverterControllCommand creates, requester_id being the varchar(100)
+            // the model maps. Applying both migrations in sequence would try to create user_command
+            // twice.
             migrationBuilder.CreateTable(
                 name: "user_command",
                 columns: table => new
@@ -23,7 +24,7 @@ namespace GALNOTO.Database.DAL.Migrations
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     date_time_start = table.Column<DateTime>(type: "datetime(6)", nullable: false),
                     date_time_stop = table.Column<DateTime>(type: "datetime(6)", nullable: true),
-                    requester_id = table.Column<int>(type: "int", nullable: false)
+                    requester_id = table.Column<string>(type: "varchar(100)", nullable: false)
                         .Annotation("MySql:CharSet", "utf8mb4"),
                     command_status = table.Column<int>(type: "int", nullable: false)
                 },
