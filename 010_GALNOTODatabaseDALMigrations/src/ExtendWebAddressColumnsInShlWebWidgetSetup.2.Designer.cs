@@ -46,7 +46,6 @@ namespace GALNOTO.Database.DAL.Migrations
                     b.HasIndex("BrokerIdentifier");
 
                     b.HasIndex("BusTypeId")
-                        .IsUnique()
                         .HasDatabaseName("_idx_bt_DeviceValueChangeWithSource");
 
                     b.HasIndex("BusTypeId", "BrokerIdentifier", "DeviceIdentifier");

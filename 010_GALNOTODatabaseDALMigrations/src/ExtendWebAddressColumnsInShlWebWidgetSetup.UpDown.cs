@@ -216,13 +216,12 @@ namespace GALNOTO.Database.DAL.Migrations
                 table: "DeviceValueChange",
                 column: "BrokerIdentifier");
 
-            // This unique index allows at most one DeviceValueChange row per BusTypeId. A second
-            // insert with the same bus type fails with a duplicate-key error.
+            // This index serves lookups by BusTypeId; it is not unique, so a bus type can hold many
+            // DeviceValueChange rows.
             migrationBuilder.CreateIndex(
                 name: "_idx_bt_DeviceValueChangeWithSource",
                 table: "DeviceValueChange",
-                column: "BusTypeId",
-                unique: true);
+                column: "BusTypeId");
 
             // The index name is cut to 64 characters and ends in "~". Its column order is
             // BusTypeId, BrokerIdentifier, DeviceIdentifier, so it serves lookups filtering on
