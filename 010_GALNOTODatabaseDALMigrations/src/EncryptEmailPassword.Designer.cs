@@ -98,6 +98,8 @@ modelBuilder
 
                     b.Property<int>("VariableId")
                         .HasColumnType("int");
+
+                    b.HasKey("Timestamp", "Value", "VariableId");
                 });
 
             modelBuilder.Entity("YOUVI.Database.DAL.Models.CO2ValueHistory", b =>
@@ -872,8 +874,6 @@ modelBuilder
 
                     b.Property<int>("VariableId")
                         .HasColumnType("int");
-
-                    b.HasKey("Timestamp", "Value", "VariableId");
 
                     b.ToTable("SHLToLoRACalculatedFunctionEntity");
                 });
