@@ -543,7 +543,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 },
                 constraints: table =>
                 {
-                    // dbid is an 11-character string. Several other tables store it the same way,
+                    // dbid is an 11-character string. youvilog_filetransfer stores it the same way,
                     // so matching between them is a string comparison.
                     table.PrimaryKey("PK_youvilog_info", x => x.infoID);
                 });
@@ -964,7 +964,7 @@ namespace GALNOTO.Database.DAL.Migrations
                 {
                     cubedtimeframeID = table.Column<int>(nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
-                    dbid = table.Column<string>(unicode: false, maxLength: 11, nullable: false),
+                    dbid = table.Column<int>(nullable: false),
                     isCurrent = table.Column<string>(unicode: false, maxLength: 1, nullable: true),
                     fromDate = table.Column<DateTime>(type: "datetime", nullable: false),
                     toDate = table.Column<DateTime>(type: "datetime", nullable: false)
