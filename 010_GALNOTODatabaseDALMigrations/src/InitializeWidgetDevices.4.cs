@@ -39,7 +39,8 @@ namespace GALNOTO.Database.DAL.Migrations
                     CMId = table.Column<string>(maxLength: 142, nullable: true),
                     DeviceTypeId = table.Column<int>(nullable: true),
                     ErrorSinceDelay = table.Column<int>(nullable: true),
-                    LogfileId = table.Column<string>(maxLength: 22, nullable: true)
+                    LogfileId = table.Column<string>(maxLength: 22, nullable: true),
+                    ParentDeviceId = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
