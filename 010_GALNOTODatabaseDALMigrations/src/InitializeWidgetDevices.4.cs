@@ -287,10 +287,10 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "DeviceConfigDeviceType");
 
             migrationBuilder.DropTable(
-                name: "DeviceCounterTelegram");
+                name: "DeviceCounterTelegramGroup");
 
             migrationBuilder.DropTable(
-                name: "DeviceCounterTelegramGroup");
+                name: "DeviceCounterTelegram");
 
             migrationBuilder.DropTable(
                 name: "DevicePeriodicDateTimeTelegram");
