@@ -717,8 +717,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
                 b.HasKey("SymbolID");
 
-                b.HasIndex("FileExtension")
-                    .IsUnique();
+                b.HasIndex("FileExtension");
 
                 b.ToTable("Symbols");
             });
