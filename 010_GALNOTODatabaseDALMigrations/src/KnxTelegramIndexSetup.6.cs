@@ -434,9 +434,6 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "shl_api_device_type_function");
 
             migrationBuilder.DropTable(
-                name: "shl_device");
-
-            migrationBuilder.DropTable(
                 name: "shl_user");
 
             migrationBuilder.DropTable(
@@ -444,6 +441,9 @@ namespace GALNOTO.Database.DAL.Migrations
 
             migrationBuilder.DropTable(
                 name: "shl_device_value");
+
+            migrationBuilder.DropTable(
+                name: "shl_device");
 
             migrationBuilder.DropTable(
                 name: "shl_aggregation_device");
