@@ -434,6 +434,9 @@ namespace GALNOTO.Database.DAL.Migrations
                 name: "shl_api_device_type_function");
 
             migrationBuilder.DropTable(
+                name: "shl_adapter");
+
+            migrationBuilder.DropTable(
                 name: "shl_user");
 
             migrationBuilder.DropTable(
