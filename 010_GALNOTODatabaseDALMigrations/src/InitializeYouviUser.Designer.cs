@@ -1586,7 +1586,7 @@ namespace GALNOTO.Database.DAL.Migrations
 
             modelBuilder.Entity("DAL.Models.AnAtefroPerson", b =>
                 {
-                    b.HasOne("DAL.Models.Person", "FkAtDwva")
+                    b.HasOne("DAL.Models.DwValplugin", "FkAtDwva")
                         .WithMany("AtDwVal")
                         .HasForeignKey("FkAtDwvaIddev", "FkAtDwValPluPluginName")
                         .OnDelete(DeleteBehavior.Cascade);
