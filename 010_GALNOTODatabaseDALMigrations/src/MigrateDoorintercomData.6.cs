@@ -184,10 +184,11 @@ public partial class MigrateDoorintercomData : Migration
             name: "Telegram",
             schema: "Device");
 
-        // The drop and the recreate below together leave an empty AddHealthCategorieMySqlTable
-        // with the same columns as after Up. Any health log rows written since Up are removed.
-        migrationBuilder.DropTable(
-            name: "AddHealthCategorieMySqlTable");
+        // As in Up, the table is renamed, rebuilt with the same columns, and its rows are copied
+        // back before the renamed table is dropped, so the health log rows are kept.
+        migrationBuilder.RenameTable(
+            name: "AddHealthCategorieMySqlTable",
+            newName: "AddHealthCategorieMySqlTable_Previous");
 
         migrationBuilder.CreateTable(
             name: "AddHealthCategorieMySqlTable",
@@ -208,5 +209,12 @@ public partial class MigrateDoorintercomData : Migration
             },
             constraints: table => table.PrimaryKey("PK_AddHealthCategorieMySqlTable", x => x.Added))
             .Annotation("MySql:CharSet", "utf8mb4");
+
+        migrationBuilder.Sql(
+            "INSERT INTO `AddHealthCategorieMySqlTable` (`Added`, `CurrentDeviceId`, `DeviceHealthLogId`, `ErrorId`, `Health`, `HealthLog`, `KnxUacaId`, `LasLogUpdate`) " +
+            "SELECT `Added`, `CurrentDeviceId`, `DeviceHealthLogId`, `ErrorId`, `Health`, `HealthLog`, `KnxUacaId`, `LasLogUpdate` FROM `AddHealthCategorieMySqlTable_Previous`;");
+
+        migrationBuilder.DropTable(
+            name: "AddHealthCategorieMySqlTable_Previous");
     }
 }
