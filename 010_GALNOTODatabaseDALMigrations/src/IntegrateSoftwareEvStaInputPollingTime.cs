@@ -19,7 +19,7 @@ namespace GALNOTO.Database.DAL.Migrations
             // identical table.
             migrationBuilder.CreateTable(name: "SystemFeatureDefinition", columns: table => new
             {
-                SystemFeatureDefinitionId = table.Column<short>(type: "SMALLINT(6)", nullable: false).Annotation("MySql:CharSet", "utf8mb4").Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                SystemFeatureDefinitionId = table.Column<short>(type: "SMALLINT(6)", nullable: false).Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                 Name = table.Column<string>(type: "VARCHAR(50)", maxLength: 50, nullable: false).Annotation("MySql:CharSet", "utf8mb4"),
                 Description = table.Column<string>(type: "VARCHAR(100)", maxLength: 100, nullable: false).Annotation("MySql:CharSet", "utf8mb4"),
                 FeatureGroup = table.Column<short>(type: "SMALLINT(6)", nullable: false)
