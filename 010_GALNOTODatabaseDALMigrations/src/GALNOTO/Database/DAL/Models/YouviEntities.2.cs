@@ -1289,7 +1289,7 @@ public partial class YouviEntities : DbContext
             // This is the only self-reference on this table that cascades. Deleting a device row
             // also deletes every device row whose ShlDeviceBu points at it, and the deletion
             // repeats down each level.
-            entity.HasOne(d => d.ShlDeviceBu).WithMany(p => p.InverseShlDeviceBu)
+            entity.HasOne(d => d.ShlDeviceBuNavigation).WithMany(p => p.InverseShlDeviceBuNavigation)
                 .OnDelete(DeleteBehavior.Cascade)
                 .HasForeignKey(d => d.ShlDeviceBu)
                 .HasConstraintName("sn_shl_device_ibfk_2");
