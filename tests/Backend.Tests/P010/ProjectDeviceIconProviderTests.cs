@@ -94,6 +94,34 @@ public class ProjectDeviceIconProviderTests
     }
 
     [Fact]
+    public void RemovingARoomKeepsTheOtherRoomsOfItsGroupFunctions()
+    {
+        var provider = new MySqlDataProvider(null);
+        var building = new EpdBuildingPart { Id = Guid.NewGuid().ToString(), Name = "House" };
+        var project = provider.StoreProject(new ProjectModel { Guid = Guid.NewGuid().ToString(), Name = "P010 rooms", BuildingWithSmartHomeDevices = building });
+        provider.SetCurrentProject(project.Id);
+        var shl = new SmartHomeProvider();
+        var kitchen = new EpdBuildingPart { Id = Guid.NewGuid().ToString(), Name = "Kitchen", BuildingPartType = EBuildingPartType.ROOM };
+        var hall = new EpdBuildingPart { Id = Guid.NewGuid().ToString(), Name = "Hall", BuildingPartType = EBuildingPartType.ROOM };
+        shl.SaveBuildingPart(kitchen, building, project.Id);
+        shl.SaveBuildingPart(hall, building, project.Id);
+        string lights = Guid.NewGuid().ToString();
+        using (var context = new GALNOTO.Database.DAL.Models.YouviEntities())
+        {
+            context.ShlDevices.Add(new GALNOTO.Database.DAL.Models.ShlDevice { Guid = lights, Name = "All lights", GalnoToId = project.Id,
+                ShlDeviceTypeId = (int)GALNOTO.MessageBus.Common.Models.SmartHomeLayer.Devices.EDeviceType.GroupLights });
+            context.SaveChanges();
+        }
+        shl.AddSmartHomeDeviceToRoom(project.Id, lights, kitchen.Id);
+        shl.AddSmartHomeDeviceToRoom(project.Id, lights, hall.Id);
+
+        shl.RemoveBuildingPart(kitchen.Id);
+
+        Assert.Equal(hall.Id, YouviTestDatabase.Scalar($"SELECT bp.ShlBuildingPartId FROM `{YouviTestDatabase.Name}`.`shl$device_shl$building_part` db " +
+            $"JOIN `{YouviTestDatabase.Name}`.`shl$building_part` bp ON bp.Id = db.ShlBuildingPartId JOIN `{YouviTestDatabase.Name}`.`shl$device` d ON d.Id = db.ShlDeviceId WHERE d.Guid = '{lights}'"));
+    }
+
+    [Fact]
     public void IconsAreStoredInTheirCategoryFoundAndResourceNamesStayUnique()
     {
         var provider = new IconProvider();

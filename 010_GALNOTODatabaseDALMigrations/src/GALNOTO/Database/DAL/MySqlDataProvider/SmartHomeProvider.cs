@@ -597,8 +597,8 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                     // This query is lazy, so it runs again on every Contains call in the loop
                     // below. Each run reloads all device-to-building-part links.
                     var devices = subBuildingParts.SelectMany(bp => dbEntites.ShlDeviceBuildingParts.ToList()
-                        .Where(x => !this.IsGroupFunction(x.ShlDeviceId))
                         .Where(x => x.ShlBuildingPartId == bp.Id)
+                        .Where(x => !this.IsGroupFunction(dbEntites.ShlDevices.Single(d => d.Id == x.ShlDeviceId).ShlDeviceTypeId))
                         .Select(x => dbEntites.ShlDevices.Single(d => d.Id == x.ShlDeviceId).Id));
 
                     var dbps = dbEntites.ShlDeviceBuildingParts.ToList();
