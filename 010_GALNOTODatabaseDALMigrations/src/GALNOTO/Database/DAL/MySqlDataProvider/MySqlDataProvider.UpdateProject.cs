@@ -86,9 +86,6 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                             projectEntity = db.GalnoTos.Add(new GalnoTo { Id = projectEntity.Id, IsCurrent = projectEntity.IsCurrent, OriginalGalnoToId = projectIdToBeDeleted }).Entity;
                             new ProjectEntityDataHelper().MapProjectEntity(projectModel, projectEntity, youviClientDevices);
                             db.SaveChanges();
-                            // Committed once the merged project is stored, so the Rollback in the catch
-                            // block covers the deletes above.
-                            transaction.Commit();
 #if OTHER_VERSION // tables of another schema: this build's migrations have no KnxGroupAddressMembershipStates, YouviClientDevices or DeviceValueChanges keyed by project
                             // The {0} placeholders are sent as a database parameter, not pasted
                             // into the SQL text. These deletes run after the mapped data is saved
@@ -101,6 +98,9 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                                 ";DELETE FROM `DeviceValueChanges` WHERE `GalnoToId`={0};"
                                 , projectEntity.Id);
 #endif
+                            // Committed once all the work above is done, so the Rollback in the catch
+                            // block covers the deletes above.
+                            transaction.Commit();
                         }
                         catch (Exception ex)
                         {
