@@ -598,8 +598,9 @@ namespace GALNOTO.Database.DAL.MySqlDataProvider
                     // below. Each run reloads all device-to-building-part links.
                     var devices = subBuildingParts.SelectMany(bp => dbEntites.ShlDeviceBuildingParts.ToList()
                         .Where(x => x.ShlBuildingPartId == bp.Id)
-                        .Where(x => !this.IsGroupFunction(dbEntites.ShlDevices.Single(d => d.Id == x.ShlDeviceId).ShlDeviceTypeId))
-                        .Select(x => dbEntites.ShlDevices.Single(d => d.Id == x.ShlDeviceId).Id));
+                        .Select(x => dbEntites.ShlDevices.Single(d => d.Id == x.ShlDeviceId))
+                        .Where(d => !this.IsGroupFunction(d.ShlDeviceTypeId))
+                        .Select(d => d.Id));
 
                     var dbps = dbEntites.ShlDeviceBuildingParts.ToList();
                     foreach (var dbp in dbps)
